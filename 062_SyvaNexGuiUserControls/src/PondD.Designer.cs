@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SyvaNex.Gui.UserControls
+{
+    partial class PondD
+    {
+    }
+}

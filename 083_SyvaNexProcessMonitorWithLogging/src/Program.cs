@@ -72,9 +72,7 @@ namespace SyvaNex.ProcessMonitorWithLogging
 
         private static string GetLogFolderPathFromUser()
         {
-            // GetDirectoryName returns the parent of the given path, so the default offered is the
-            // drive root, not the named folder.
-            string defaultFolderPath = Path.GetDirectoryName("D:\\JK监测");
+            string defaultFolderPath = "D:\\JK监测";
             using (var dialog = new FolderBrowserDialog())
             {
                 dialog.Description = "选择日志文件夹路径";

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Data;// using DataTable
 
 
-namespace SyvaNex.AlmeLor
+namespace SyvaNex.JLibrary
 {
     public partial class JDB
     {

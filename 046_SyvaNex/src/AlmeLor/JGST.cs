@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-namespace SyvaNex.AlmeLor
+namespace SyvaNex.JLibrary
 {
     /// <summary>
     /// Field order, field types and SizeConst values must match the native layout exactly.
@@ -343,7 +343,7 @@ namespace SyvaNex.AlmeLor
     /// <summary>
     /// MODULE_UNKNOWN is -1 and lies outside the 0-based range of real types.
     /// </summary>
-    public enum MODULE_TYPE { CM = 0, BM = 1, TM = 2, PM = 3, MODULE_UNKNOWN = -1 }
+    public enum MODULE_TYPE { CM = 0, BM = 1, TM = 2, PM = 3, MODULE_UNKNOWN = -1, MODULE_CM = CM, MODULE_BM = BM, MODULE_TM = TM, MODULE_PM = PM }
 
     /// <summary>
     /// Each side value is the PM number minus one, for example PM1 is 0 and PM100 is 99, so it can

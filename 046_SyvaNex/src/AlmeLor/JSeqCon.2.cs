@@ -1,6 +1,6 @@
 using System;
 
-namespace SyvaNex.AlmeLor
+namespace SyvaNex.JLibrary
 {
     public partial class JSeqCon
     {

@@ -9,12 +9,6 @@ namespace SyvaNex.JLibrary {
 	public partial class JDB {
 		#region 공용 DLL Export
 
-		/// <summary>
-		/// Only the x86 module is bound for this entry point, unlike the others that switch by
-		/// process bitness.
-		/// </summary>
-		[DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl)]
-		private static extern bool JDB_Add_UserLog(IntPtr User_Name, IntPtr Group_Name, IntPtr Log_Text);
 
 		/// <summary>
 		/// User and group names come from the current session in JSeqCon; strings are ANSI copies
@@ -43,15 +37,7 @@ namespace SyvaNex.JLibrary {
 
 
         #region 로그인 그룹
-        /// <summary>
-        /// SetLastError lets callers read the native error with Marshal.GetLastWin32Error right
-        /// after a failed call.
-        /// </summary>
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_LoginGroupID", SetLastError = true)]
-        private static extern int _dll_JDB_Get_LoginGroupID_x86(IntPtr Group_Name, ref int Group_ID);
 
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_LoginGroupID", SetLastError = true)]
-        private static extern int _dll_JDB_Get_LoginGroupID_x64(IntPtr Group_Name, ref int Group_ID);
 
         private static bool JDB_Get_LoginGroupID(IntPtr Group_Name, ref int Group_ID)
         {
@@ -81,20 +67,12 @@ namespace SyvaNex.JLibrary {
             return retVal;
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_LoginGroupName", SetLastError = true)]
-        private static extern int _dll_JDB_Get_LoginGroupName_x86(int Group_ID, ref IntPtr Group_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_LoginGroupName", SetLastError = true)]
-        private static extern int _dll_JDB_Get_LoginGroupName_x64(int Group_ID, ref IntPtr Group_Name);
         private static bool JDB_Get_LoginGroupName(int Group_ID, ref IntPtr Group_Name)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Get_LoginGroupName_x64(Group_ID, ref Group_Name) == 1;
             else return _dll_JDB_Get_LoginGroupName_x86(Group_ID, ref Group_Name) == 1;
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_LoginGroupName", SetLastError = true)]
-        private static extern void _dll_JDB_Free_LoginGroupName_x86(ref IntPtr Group_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_LoginGroupName", SetLastError = true)]
-        private static extern void _dll_JDB_Free_LoginGroupName_x64(ref IntPtr Group_Name);
         private static void JDB_Free_LoginGroupName(ref IntPtr Group_Name)
         {
             if (Environment.Is64BitProcess == true) _dll_JDB_Free_LoginGroupName_x64(ref Group_Name);
@@ -127,16 +105,9 @@ namespace SyvaNex.JLibrary {
         #endregion
         #region 로그인 계정, 그룹 항목 삭제
         #region 로그인 그룹 리스트 구조체
-        internal struct LoginGroup_ItemPtr
-        {
-            public IntPtr GroupName;
-        }
+        // LoginGroup_ItemPtr: JDB_Records.cs
         #endregion
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Delete_LoginGroup_x86(LoginGroup_ItemPtr[] LoginGroup_List, int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Delete_LoginGroup_x64(LoginGroup_ItemPtr[] LoginGroup_List, int Item_Count);
         private static bool JDB_Delete_LoginGroup(LoginGroup_ItemPtr[] LoginGroup_List, int Item_Count)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Delete_LoginGroup_x64(LoginGroup_List, Item_Count) == 1;
@@ -208,16 +179,9 @@ namespace SyvaNex.JLibrary {
 
 
         #region 로그인 계정 리스트 구조체
-        internal struct LoginUser_ItemPtr
-        {
-            public IntPtr UserName;
-        }
+        // LoginUser_ItemPtr: JDB_Records.cs
         #endregion
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Delete_LoginUser_x86(LoginUser_ItemPtr[] LoginUser_List, int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Delete_LoginUser_x64(LoginUser_ItemPtr[] LoginUser_List, int Item_Count);
         private static bool JDB_Delete_LoginUser(LoginUser_ItemPtr[] LoginUser_List, int Item_Count)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Delete_LoginUser_x64(LoginUser_List, Item_Count) == 1;
@@ -280,10 +244,6 @@ namespace SyvaNex.JLibrary {
         #endregion
         #region 로그인 계정, 그룹 수정
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Rename_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Rename_LoginGroup_x86(IntPtr Old_Name, IntPtr New_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Rename_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Rename_LoginGroup_x64(IntPtr Old_Name, IntPtr New_Name);
         private static bool JDB_Rename_LoginGroup(IntPtr Old_Name, IntPtr New_Name)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Rename_LoginGroup_x64(Old_Name, New_Name) == 1;
@@ -310,10 +270,6 @@ namespace SyvaNex.JLibrary {
             return retVal;
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Edit_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Edit_LoginGroup_x86(IntPtr Old_Name, IntPtr New_Name, int newLevel);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Edit_LoginGroup", SetLastError = true)]
-        private static extern int _dll_JDB_Edit_LoginGroup_x64(IntPtr Old_Name, IntPtr New_Name, int newLevel);
         private static bool JDB_Edit_LoginGroup(IntPtr Old_Name, IntPtr New_Name, int newLevel)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Edit_LoginGroup_x64(Old_Name, New_Name, newLevel) == 1;
@@ -339,10 +295,6 @@ namespace SyvaNex.JLibrary {
             }
             return retVal;
         }
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Rename_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Rename_LoginUser_x86(IntPtr Old_Name, IntPtr New_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Rename_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Rename_LoginUser_x64(IntPtr Old_Name, IntPtr New_Name);
         private static bool JDB_Rename_LoginUser(IntPtr Old_Name, IntPtr New_Name)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Rename_LoginUser_x64(Old_Name, New_Name) == 1;
@@ -369,10 +321,6 @@ namespace SyvaNex.JLibrary {
             return retVal;
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Edit_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Edit_LoginUser_x86(IntPtr Old_Name, IntPtr New_Name, IntPtr New_Password, int New_GroupID);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Edit_LoginUser", SetLastError = true)]
-        private static extern int _dll_JDB_Edit_LoginUser_x64(IntPtr Old_Name, IntPtr New_Name, IntPtr New_Password, int New_GroupID);
         private static bool JDB_Edit_LoginUser(IntPtr Old_Name, IntPtr New_Name, IntPtr New_Password, int New_GroupID)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Edit_LoginUser_x64(Old_Name, New_Name, New_Password, New_GroupID) == 1;
@@ -408,10 +356,6 @@ namespace SyvaNex.JLibrary {
         #endregion
         #region 데이터베이스 테이블명
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_New_Log_Table_Name", SetLastError = true)]
-        private static extern void _dll_JDB_New_Log_Table_Name_x86(ref IntPtr Table_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_New_Log_Table_Name", SetLastError = true)]
-        private static extern void _dll_JDB_New_Log_Table_Name_x64(ref IntPtr Table_Name);
         private static void JDB_New_Log_Table_Name(ref IntPtr Table_Name)
         {
             if (Environment.Is64BitProcess == true) _dll_JDB_New_Log_Table_Name_x64(ref Table_Name);
@@ -445,10 +389,6 @@ namespace SyvaNex.JLibrary {
         #endregion
         #region 데이터베이스 테이블 유효성 검사
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Check_Log_TableName", SetLastError = true)]
-        private static extern int _dll_JDB_Check_Log_TableName_x86(IntPtr Table_Name);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Check_Log_TableName", SetLastError = true)]
-        private static extern int _dll_JDB_Check_Log_TableName_x64(IntPtr Table_Name);
 
         private static bool JDB_Check_Log_TableName(IntPtr Table_Name)
         {
@@ -477,10 +417,6 @@ namespace SyvaNex.JLibrary {
         #endregion
 
         #region 알람로그 연결, 리스트, 가져오기
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Connect_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Connect_AlarmLog_x86();
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Connect_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Connect_AlarmLog_x64();
         public static bool JDB_Connect_AlarmLog()
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Connect_AlarmLog_x64() == 1;
@@ -488,30 +424,18 @@ namespace SyvaNex.JLibrary {
         }
 
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Disconnect_AlarmLog", SetLastError = true)]
-        private static extern void _dll_JDB_Disconnect_AlarmLog_x86();
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Disconnect_AlarmLog", SetLastError = true)]
-        private static extern void _dll_JDB_Disconnect_AlarmLog_x64();
         public static void JDB_Disconnect_AlarmLog()
         {
             if (Environment.Is64BitProcess == true) _dll_JDB_Disconnect_AlarmLog_x64();
             else _dll_JDB_Disconnect_AlarmLog_x86();
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_AlarmLog_Name_List", SetLastError = true)]
-        private static extern int _dll_JDB_Get_AlarmLog_Name_List_x86(ref IntPtr Table_Name_List, ref int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_AlarmLog_Name_List", SetLastError = true)]
-        private static extern int _dll_JDB_Get_AlarmLog_Name_List_x64(ref IntPtr Table_Name_List, ref int Item_Count);
         private static bool JDB_Get_AlarmLog_Name_List(ref IntPtr Table_Name_List, ref int Item_Count)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Get_AlarmLog_Name_List_x64(ref Table_Name_List, ref Item_Count) == 1;
             else return _dll_JDB_Get_AlarmLog_Name_List_x86(ref Table_Name_List, ref Item_Count) == 1;
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_AlarmLog_Name_List", SetLastError = true)]
-        private static extern void _dll_JDB_Free_AlarmLog_Name_List_x86(ref IntPtr Table_Name_List, int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_AlarmLog_Name_List", SetLastError = true)]
-        private static extern void _dll_JDB_Free_AlarmLog_Name_List_x64(ref IntPtr Table_Name_List, int Item_Count);
 
         public static void JDB_Free_AlarmLog_Name_List(ref IntPtr Table_Name_List, int Item_Count)
         {
@@ -586,20 +510,12 @@ namespace SyvaNex.JLibrary {
         }
         #endregion
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Get_AlarmLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Get_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Get_AlarmLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
         public static int JDB_Get_AlarmLog(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Get_AlarmLog_x64(Table_Name, ref log_Item_List, ref Item_Count);
             else return _dll_JDB_Get_AlarmLog_x86(Table_Name, ref log_Item_List, ref Item_Count);
         }
 
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_AlarmLog", SetLastError = true)]
-        private static extern void _dll_JDB_Free_AlarmLog_x86(ref IntPtr log_Item_List, int Item_Count);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Free_AlarmLog", SetLastError = true)]
-        private static extern void _dll_JDB_Free_AlarmLog_x64(ref IntPtr log_Item_List, int Item_Count);
         public static void JDB_Free_AlarmLog(ref IntPtr log_Item_List, int Item_Count)
         {
             if (Environment.Is64BitProcess == true) _dll_JDB_Free_AlarmLog_x64(ref log_Item_List, Item_Count);
@@ -1026,10 +942,6 @@ namespace SyvaNex.JLibrary {
 
         #endregion
         #region 알람로그 저장
-        [DllImport("JDB_x86", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Add_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Add_AlarmLog_x86(IntPtr Table_Name, ref AlarmLog_ItemPtr log_Item);
-        [DllImport("JDB_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Add_AlarmLog", SetLastError = true)]
-        private static extern int _dll_JDB_Add_AlarmLog_x64(IntPtr Table_Name, ref AlarmLog_ItemPtr log_Item);
         private static bool JDB_Add_AlarmLog(IntPtr Table_Name, ref AlarmLog_ItemPtr log_Item)
         {
             if (Environment.Is64BitProcess == true) return _dll_JDB_Add_AlarmLog_x64(Table_Name, ref log_Item) == 1;

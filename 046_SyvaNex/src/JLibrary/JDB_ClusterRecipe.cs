@@ -1,4 +1,3 @@
-using SyvaNex.JShell_;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using SyvaNex.JShell_;
 using System;
 using System.Data;
 using System.Runtime.InteropServices;

@@ -53,6 +53,7 @@ namespace SyvaNex.JLibrary
         public const int DIGITAL_OPARAM_NUM = 4;
         public const int ANALOG_IPARAM_NUM = 3;
         public const int ANALOG_OPARAM_NUM = 3;
+        public const int WAFER_SIZE_12 = 12;      // bytes of the analog I/O parameter buffer (ANALOG_I/OPARAM_NUM ints)
         public const int STRING_IPARAM_NUM = 1;
         public const int STRING_OPARAM_NUM = 1;
 
@@ -301,6 +302,9 @@ namespace SyvaNex.JLibrary
         {
             ENGLISH,
             CHINESE,
+            // Names the GUI parts use; KOREAN is no engine language.
+            English = ENGLISH, EN = ENGLISH, ENG = ENGLISH, en = ENGLISH, NATION_EN = ENGLISH,
+            CH = CHINESE, Chinese = CHINESE, CN = CHINESE, cn = CHINESE, CHN = CHINESE, NATION_ZH = CHINESE, SimplifiedChinese = CHINESE, SIMPLIFIED_CHINESE = CHINESE, LANG_CHN = CHINESE, LANGUAGE_CHINESE = CHINESE, KOREAN,
         };
 
         /// <summary>
@@ -322,6 +326,8 @@ namespace SyvaNex.JLibrary
             /// -1 marks an unknown level.
             /// </summary>
             LVL_UNKNOWN = -1,
+            // Names the GUI parts use; the last four are no engine level.
+            INFORMATION = LVL_INFORMATION, WARNING = LVL_WARNING, COMMON_ALARM = LVL_ALARM, USER_ALARM = LVL_EMERGENCY + 1, ALARM_HAPPEN_TO_CLEAR, MATERIAL_ALARM, MANUAL_CLEAR_ALARM,
         };
 
         public enum ALARM_STYLE
@@ -425,6 +431,8 @@ namespace SyvaNex.JLibrary
             ABORT,
             EVENT2,
             UPDATE_DB,
+            // Names the GUI parts use (CONFIRM is the "EVENT2" style); RESERVED and CAMERA are no engine style.
+            IN = READ, PLC = READ, DI = READ, NAME = READ, read = READ, OUT = WRITE, Digi_Out = WRITE, directly = WRITE, IN_OUT = READ_WRITE, CONFIRM = EVENT2, RESERVED = UPDATE_DB + 1, CAMERA,
         };
 
         public enum IO_TYPE
@@ -435,6 +443,11 @@ namespace SyvaNex.JLibrary
             IO_F,
             IO_L,
             IO_UNKNOWN = -1,
+            // Names the GUI parts use for these types:
+            DIGITAL = IO_D, Digital = IO_D, digital = IO_D, D = IO_D, DI = IO_D, DO = IO_D, DIGIT = IO_D, DIGITAL_IN = IO_D, DIGITAL_INPUT = IO_D, DIGITAL_IO = IO_D, D_DIGITAL = IO_D, D_IO = IO_D, D_Value = IO_D, IO_DIGITAL = IO_D, IO_DO = IO_D, JDIGITAL = IO_D, JIO_DIGITAL = IO_D, INPUT = IO_D, INPUT_BIT = IO_D, IOTYPE_DI = IO_D, IOTYPE_DO = IO_D, OUTPUT_DI = IO_D, Output_TAG_D = IO_D, TYPE_IO_DI = IO_D, X = IO_D, X00_Digital_Input = IO_D, IN = IO_D, OUT = IO_D, Q = IO_D, INT = IO_D, IO_INTEGER = IO_D,
+            ANALOG = IO_A, analog = IO_A, A = IO_A, AI = IO_A, AO = IO_A, ANALOG_IN = IO_A, ANALOG_INPUT = IO_A, ANALOG_IO = IO_A, IO_ANALOG = IO_A, IO_AO = IO_A, TYPE_IO_AI = IO_A, IO_REAL = IO_A,
+            STRING = IO_S, String = IO_S, STR = IO_S, str = IO_S, STR_IN = IO_S, S = IO_S, S_IO = IO_S, IO_STR = IO_S, IO_STRING = IO_S, T_S = IO_S, F = IO_F, L = IO_L, LOGIC = IO_L,
+            None = IO_UNKNOWN, NONE = IO_UNKNOWN, NULL_V = IO_UNKNOWN, UNKNOWN = IO_UNKNOWN, INVALID_TYPE = IO_UNKNOWN, TYPENOUSE = IO_UNKNOWN, NO = IO_UNKNOWN, DEVICE = IO_UNKNOWN,
         };
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using static SyvaNex.JLibrary.JDefine;
 
 namespace SyvaNex.JLibrary
 {

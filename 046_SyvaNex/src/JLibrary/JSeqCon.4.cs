@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using System.Runtime.InteropServices;
-using static SyvaNex.Core.JIO;
-using SyvaNex.DLL;
 using System.Reflection;
 using static SyvaNex.JLibrary.JSeqCon;
 
@@ -1110,7 +1108,7 @@ namespace SyvaNex.JLibrary
             {
                 // The x86 path calls an import declared with the _dl_ prefix, so any rename must
                 // keep both declarations in step.
-                return _dl_JSCH_Get_BM_Count_x86();
+                return _dll_JSCH_Get_BM_Count_x86();
             }
         }
 

@@ -144,7 +144,7 @@ namespace SyvaNex.JLibrary
         /// </summary>
         public static int JSCH_Get_TM_PickMode_PM(int TM_Side, int PM_Side)
         {
-            if (Environment.Is64BitProcess) { return JSCH_Get_TM_PickMode_PM_x64(TM_Side, PM_Side); } else { return JSCH_Get_TM_PickMode_PM_x86(TM_Side, PM_Side); }
+            if (Environment.Is64BitProcess) { return _dll_JSCH_Get_TM_PickMode_PM_x64(TM_Side, PM_Side); } else { return _dll_JSCH_Get_TM_PickMode_PM_x86(TM_Side, PM_Side); }
         }
         public static int JSCH_Get_TM_PickMode_BM(int TM_Side, int PM_Side)
         {

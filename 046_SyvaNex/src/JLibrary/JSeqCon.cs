@@ -53,11 +53,11 @@ namespace SyvaNex.JLibrary
         {
             if (System.Environment.Is64BitProcess)
             {
-                JSeqCon_Release_x64();
+                _dll_JSeqCon_Release_x64();
             }
             else
             {
-                JSeqCon_Release_x86();
+                _dll_JSeqCon_Release_x86();
             }
         }
 
@@ -1056,7 +1056,7 @@ namespace SyvaNex.JLibrary
             JSeqCon.IOMap IO = JIO_Get_Map(IO_Name);
             // Name lookups only forward to the point-based call for digital I/O. For any other
             // type, the failure is logged and an empty result is returned.
-            if (IO.IO_Type == JSeqCon.IO_TYPE.IO_D)
+            if (IO.IO_Type == IO_TYPE.IO_D)
             {
                 return JDigital_Get_Annotation(IO.IO_Point);
             }
@@ -1103,7 +1103,7 @@ namespace SyvaNex.JLibrary
         public static string JDigital_Get_Append(string IO_Name)
         {
             JSeqCon.IOMap IO = JIO_Get_Map(IO_Name);
-            if (IO.IO_Type == JSeqCon.IO_TYPE.IO_D)
+            if (IO.IO_Type == IO_TYPE.IO_D)
             {
                 return JDigital_Get_Append(IO.IO_Point);
             }
@@ -1200,7 +1200,7 @@ namespace SyvaNex.JLibrary
         public static string JDigital_Get_Tag_Type(string IO_Name)
         {
             JSeqCon.IOMap IO = JIO_Get_Map(IO_Name);
-            if (IO.IO_Type == JSeqCon.IO_TYPE.IO_D)
+            if (IO.IO_Type == IO_TYPE.IO_D)
             {
                 return JDigital_Get_Tag_Type(IO.IO_Point);
             }
@@ -1256,7 +1256,7 @@ namespace SyvaNex.JLibrary
         public static bool JDigital_Read_Str(string IO_Name, ref string IO_Value)
         {
             JSeqCon.IOMap IO = JIO_Get_Map(IO_Name);
-            if (IO.IO_Type == JSeqCon.IO_TYPE.IO_D)
+            if (IO.IO_Type == IO_TYPE.IO_D)
             {
                 return JDigital_Read_Str(IO.IO_Point, ref IO_Value);
             }
@@ -1296,7 +1296,7 @@ namespace SyvaNex.JLibrary
         public static bool JDigital_Write_Str(string IO_Name, string Write_Value)
         {
             JSeqCon.IOMap IO = JIO_Get_Map(IO_Name);
-            if (IO.IO_Type == JSeqCon.IO_TYPE.IO_D)
+            if (IO.IO_Type == IO_TYPE.IO_D)
             {
                 return JDigital_Write_Str(IO.IO_Point, Write_Value);
             }

@@ -130,4 +130,17 @@ namespace SyvaNex.JLibrary
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = JDefine.MAX_ALM_RESULT_MSG_STR * JDefine.MAX_ALM_RESULT_COUNT)]
         public char[] Alarm_Recovery_Message;
     }
+    /// <summary>
+    /// The argument and run parameters of a sequence step (JSequence.ARG_INFO / RUN_INFO), as
+    /// JFunction_Get_Load_Arg_Param / JFunction_Get_Load_Run_Param return them.
+    /// </summary>
+    public struct ARG_PARAM_INFO_STRU
+    {
+        public string Arg_Param;
+    }
+
+    public struct RUN_PARAM_INFO_STRU
+    {
+        public string Run_Param;
+    }
 }

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Security.AccessControl;
 using System.Text;
 using System.Threading;
-using SyvaNex.JLibrary.MessageQ;
 
 #endregion
 
@@ -322,10 +321,10 @@ public class PROGRAM_FIFO_THREAD : JThread
                 {
                     try
                     {
-                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_EVENT) > LOG_STATUS.LOG_OFF)
+                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_EVENT) > LOG_STATUS.STS_NONE)
                             JSeqCon.JSystem_Log(LOG_TYPE.LOG_EVENT, "EVENT(SEND)开始:\"" + readstr + "\"");
                         _sequence.JProgram_Event_Code(readstr);
-                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_EVENT) > LOG_STATUS.LOG_OFF)
+                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_EVENT) > LOG_STATUS.STS_NONE)
                             JSeqCon.JSystem_Log(LOG_TYPE.LOG_EVENT, "EVENT(SEND)结束:\"" + readstr + "\"");
 
                         new PRIRIVIK().PRIRIVIK_Engine_Write("$F", "P6", "W1", JSeqCon.JFunction_Get_Point(), readstr);
@@ -425,7 +424,7 @@ public class PROGRAM_FIFO_THREAD : JThread
                     answer = "<";
                     try
                     {
-                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_CIMS) > LOG_STATUS.LOG_OFF)
+                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_CIMS) > LOG_STATUS.STS_NONE)
                             JSeqCon.JSystem_Log(LOG_TYPE.LOG_CIMS, "HAVE 开始:\"{read_data_param}\"");
 
                         _sequence.JProgram_Have_Code(readstr);
@@ -438,7 +437,7 @@ public class PROGRAM_FIFO_THREAD : JThread
                         answer += ">";
 
 
-                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_CIMS) > LOG_STATUS.LOG_OFF)
+                        if (JSeqCon.JSystem_Get_Log_Status(LOG_TYPE.LOG_CIMS) > LOG_STATUS.STS_NONE)
                             JSeqCon.JSystem_Log(LOG_TYPE.LOG_CIMS,
                                 "HAVE 结束:\"" + _sequence.HAVE_CODE_RETURN + "\"");
                     }

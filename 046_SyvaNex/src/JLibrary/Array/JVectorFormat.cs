@@ -1,6 +1,6 @@
 using System;
 
-namespace SyvaNex.JLibrary.Array
+namespace SyvaNex.JLibrary
 {
     #region Class JVectorFormat
     /// <summary>

@@ -1,0 +1,95 @@
+/* Stand-in for JMES.dll (the equipment's MES/host link): the link settings are kept in JMES.cfg in
+   the stand-ins' folder (standin.h) and read back; there is no host here, so the requests answer as
+   when it is not connected (enable/disable and offline change the modes, the rest fail) and no
+   message reaches another engine process. */
+#include "standin.h"
+#include <pthread.h>
+
+enum { DEVICE_ID, REMOTE_PORT, LOCAL_PORT, T0, T3, T5, T6, T7, T8, ENABLE, CTRLMD, LINKMD, CONNMD, LINKTEST, REMOTE_IP, LOCAL_IP, KEYS };
+static const char* keys[KEYS] = { "Device_ID", "Remote_Port", "Local_Port", "T0", "T3", "T5", "T6", "T7", "T8",
+    "Enable", "CtrlMD", "LinkMD", "ConnMD", "LinkTest", "Remote_IP", "Local_IP" };
+static char values[KEYS][64];
+static int loaded;
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
+
+static const char* cfg_path(void)
+{
+    static char path[1100];
+    return standin_data_path("JMES.cfg", path, sizeof path);
+}
+
+static void load(void)
+{
+    char line[256];
+    FILE* f;
+    int k;
+    if (loaded) return;
+    loaded = 1;
+    if (!(f = fopen(cfg_path(), "r"))) return;
+    while (fgets(line, sizeof line, f)) {
+        char* eq = strchr(line, '=');
+        if (!eq || line[0] == '#') continue;
+        *eq = 0;
+        eq[strcspn(eq + 1, "\r\n") + 1] = 0;
+        for (k = 0; k < KEYS; k++)
+            if (!strcmp(line, keys[k])) snprintf(values[k], sizeof values[k], "%s", eq + 1);
+    }
+    fclose(f);
+}
+
+static int save(void)
+{
+    FILE* f = fopen(cfg_path(), "w");
+    int k;
+    if (!f) return 0;
+    for (k = 0; k < KEYS; k++) fprintf(f, "%s=%s\n", keys[k], values[k]);
+    return fclose(f) == 0;
+}
+
+static int get_int(int k) { int v; pthread_mutex_lock(&lock); load(); v = atoi(values[k]); pthread_mutex_unlock(&lock); return v; }
+static const char* get_str(int k) { pthread_mutex_lock(&lock); load(); pthread_mutex_unlock(&lock); return values[k]; }
+static int set_str(int k, const char* v)
+{
+    int ok;
+    pthread_mutex_lock(&lock);
+    load();
+    snprintf(values[k], sizeof values[k], "%s", v ? v : "");
+    ok = save();
+    pthread_mutex_unlock(&lock);
+    return ok;
+}
+static int set_int(int k, int v) { char s[16]; snprintf(s, sizeof s, "%d", v); return set_str(k, s); }
+
+#define SETTING(name, k) int JFA_Get_##name(void) { return get_int(k); } int JFA_Set_##name(int v) { return set_int(k, v); }
+SETTING(Device_ID, DEVICE_ID) SETTING(Remote_Port, REMOTE_PORT) SETTING(Local_Port, LOCAL_PORT)
+SETTING(T0, T0) SETTING(T3, T3) SETTING(T5, T5) SETTING(T6, T6) SETTING(T7, T7) SETTING(T8, T8)
+SETTING(Enable, ENABLE) SETTING(CtrlMD, CTRLMD) SETTING(LinkMD, LINKMD) SETTING(ConnMD, CONNMD) SETTING(LinkTest, LINKTEST)
+const char* JFA_Get_Remote_IP(void) { return get_str(REMOTE_IP); }
+const char* JFA_Get_Local_IP(void) { return get_str(LOCAL_IP); }
+int JFA_Set_Remote_IP(const char* ip) { return set_str(REMOTE_IP, ip); }
+int JFA_Set_Local_IP(const char* ip) { return set_str(LOCAL_IP, ip); }
+
+/* LinkMD: 0 disconnected, 1 disabled, 2 enabled but not communicating, 3 communicating.
+   CtrlMD: 0 offline, 1 online local, 2 online remote (online needs the host). */
+int JFA_IsValid(void) { return 0; }
+int JFA_Request_Enable(void) { return set_int(ENABLE, 1) && set_int(LINKMD, 2); }
+int JFA_Request_Disable(void) { return set_int(ENABLE, 0) && set_int(LINKMD, 1) && set_int(CTRLMD, 0); }
+int JFA_Request_Offline(void) { return set_int(CTRLMD, 0); }
+int JFA_Request_Reconnect(void) { return 0; }
+int JFA_Request_Local(void) { return 0; }
+int JFA_Request_Remote(void) { return 0; }
+
+#define REPORT1(name) int JFA_##name(const char* a) { return 0; }
+#define REPORT2(name) int JFA_##name(const char* a, const char* b) { return 0; }
+REPORT1(SEND_EVENT)
+REPORT1(Report_Recipe_Lot_Create) REPORT1(Report_Recipe_Lot_Edit) REPORT1(Report_Recipe_Lot_Delete)
+REPORT1(Report_Recipe_Cluster_Create) REPORT1(Report_Recipe_Cluster_Edit) REPORT1(Report_Recipe_Cluster_Delete)
+REPORT2(Report_Recipe_PM_Create) REPORT2(Report_Recipe_PM_Edit) REPORT2(Report_Recipe_PM_Delete)
+REPORT1(Report_ECID_Create) REPORT1(Report_ECID_Edit) REPORT1(Report_ECID_Delete)
+
+int PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, int point, const char* param) { return 0; }
+int PRIRIVIK_Engine_Read(const char* head, const char* pos, const char* type, int point, const char* param, char** data, int max)
+{
+    if (data) *data = NULL;
+    return 0;
+}

@@ -123,7 +123,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             if (items.Count == 0) { base.OnClick(e); return; }
             var list = new ListBox { BorderStyle = BorderStyle.None, Font = Font, IntegralHeight = false, ItemHeight = 30 };
             list.Items.AddRange(items.ToArray());
-            PopupForm popup = null;
+            DropDownForm popup = null;
             list.MouseClick += (s, me) =>
             {
                 int i = list.IndexFromPoint(me.Location);
@@ -131,7 +131,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 popup.Close();
                 RaiseBtnClick(items[i], EventArgs.Empty);
             };
-            popup = PopupForm.Show(this, list, new Size(Width, items.Count * list.ItemHeight + 6));
+            popup = DropDownForm.Show(this, list, new Size(Width, items.Count * list.ItemHeight + 6));
         }
     }
 

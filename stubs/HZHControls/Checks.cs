@@ -50,6 +50,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public UCCheckBox()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.StandardDoubleClick, false);
             Size = new Size(173, 30);
             Cursor = Cursors.Hand;
         }
@@ -88,6 +89,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
         public UCRadioButton()
         {
+            SetStyle(ControlStyles.StandardDoubleClick, false);
             Size = new Size(173, 28);
             Cursor = Cursors.Hand;
         }
@@ -137,6 +139,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public UCSwitch()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.StandardDoubleClick, false);
             Size = new Size(83, 31);
             Cursor = Cursors.Hand;
         }

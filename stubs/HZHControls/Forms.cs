@@ -4,13 +4,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
 {
     /// <summary>A form that handles Enter/Esc (DoEnter/DoEsc), can be dragged by chosen controls and draws a border.</summary>
-    public class FrmBase : Form
+    public partial class FrmBase : Form
     {
         private Point dragStart;
         private bool dragging;
@@ -36,7 +37,10 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter && !(ActiveControl is TextBoxBase t && t.Multiline)) { DoEnter(); return true; }
+            // Enter is taken only by forms that use it (they override DoEnter); elsewhere it reaches the focused control.
+            if (keyData == Keys.Enter && !(ActiveControl is TextBoxBase t && t.Multiline)
+                && GetType().GetMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).DeclaringType != typeof(FrmBase))
+            { DoEnter(); return true; }
             if (keyData == Keys.Escape) { DoEsc(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
@@ -152,6 +156,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
             btnCancel = MakeButton("取消", false);
             var grid = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 1 };
             grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50)); grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+            grid.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             grid.Controls.Add(btnCancel, 0, 0); grid.Controls.Add(btnOK, 1, 0);
             btnPanel.Controls.Add(grid);
             btnPanel.Controls.Add(new UCSplitLine_H { Dock = DockStyle.Top });
@@ -210,6 +215,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
             panel2 = new Panel { Dock = DockStyle.Bottom, Height = 64, BackColor = Color.White };
             panel3 = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
             grid = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 1 };
+            grid.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             btnOK4 = FrmWithOKCancel1.MakeButton("确定4", true);
             btnOK3 = FrmWithOKCancel1.MakeButton("确定3", true);
             btnOK2 = FrmWithOKCancel1.MakeButton("确定2", true);
@@ -295,10 +301,11 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
         private static FrmTips Show(Form frm, string msg, Color back, bool close)
         {
             var owner = frm ?? Form.ActiveForm ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is FrmTips));
+            if (owner != null && owner.InvokeRequired) return (FrmTips)owner.Invoke(new Func<FrmTips>(() => Show(owner, msg, back, close)));
             var tip = new FrmTips(msg, back, close);
             var area = owner != null ? owner.Bounds : Screen.PrimaryScreen.WorkingArea;
             tip.Location = new Point(area.X + (area.Width - tip.Width) / 2, area.Y + area.Height / 5);
-            if (owner != null && !owner.InvokeRequired) tip.Show(owner); else tip.Show();
+            if (owner != null) tip.Show(owner); else tip.Show();
             return tip;
         }
 

@@ -31,9 +31,25 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public interface IDataGridViewRow
     {
+        event DataGridViewRowCustomEventHandler RowCustomEvent;
+        event DataGridViewEventHandler CheckBoxChangeEvent;
+        event DataGridViewEventHandler CellClick;
+        event DataGridViewEventHandler SourceChanged;
+        List<DataGridViewColumnEntity> Columns { get; set; }
+        bool IsShowCheckBox { get; set; }
         object DataSource { get; set; }
         int RowIndex { get; set; }
         bool IsChecked { get; set; }
+        int RowHeight { get; set; }
+        Color RowBackColor { get; set; }
+        Color RowForeColor { get; set; }
+        Font RowFont { get; set; }
+        ContentAlignment RowTextAlign { get; set; }
+        void ReloadCells();
+        void BindingCellData();
+        void SetSelect(bool isSelected);
+        Color GetCellBackColor(int cellIndex);
+        Color GetCellForeColor(int cellIndex);
         string GetCellText(int cellIndex);
         void SetCellText(int cellIndex, string text);
         void SetCellBackColor(int cellIndex, Color color);
@@ -55,20 +71,45 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             BackColor = Color.White;
         }
 
+        public event DataGridViewRowCustomEventHandler RowCustomEvent;
+        public event DataGridViewEventHandler CheckBoxChangeEvent;
+        public event DataGridViewEventHandler CellClick;
+        public event DataGridViewEventHandler SourceChanged;
+
         public object DataSource { get; set; }
         public int RowIndex { get; set; }
         public bool IsChecked { get { return isChecked; } set { isChecked = value; Invalidate(); } }
+        public List<DataGridViewColumnEntity> Columns { get; set; } = new List<DataGridViewColumnEntity>();
+        public bool IsShowCheckBox { get; set; }
+        public int RowHeight { get { return Height; } set { Height = value; } }
+        public Color RowBackColor { get { return BackColor; } set { BackColor = value; } }
+        public Color RowForeColor { get { return ForeColor; } set { ForeColor = value; } }
+        public Font RowFont { get { return Font; } set { Font = value; } }
+        public ContentAlignment RowTextAlign { get; set; } = ContentAlignment.MiddleCenter;
 
         internal void Bind(UCDataGridView grid, object data, int index)
         {
             Grid = grid; DataSource = data; RowIndex = index;
             Height = grid.RowHeight;
             if (grid.RowFont != null) Font = grid.RowFont;
-            var cols = grid.Columns ?? new List<DataGridViewColumnEntity>();
-            texts = cols.Select(c => CellValue(data, c)).ToArray();
-            backColors = new Color?[cols.Count];
-            foreColors = new Color?[cols.Count];
+            Columns = grid.Columns ?? new List<DataGridViewColumnEntity>();
+            IsShowCheckBox = grid.IsShowCheckBox;
+            BindingCellData();
         }
+
+        /// <summary>Reads each column's DataField from DataSource.</summary>
+        public void BindingCellData()
+        {
+            texts = Columns.Select(c => CellValue(DataSource, c)).ToArray();
+            backColors = new Color?[Columns.Count];
+            foreColors = new Color?[Columns.Count];
+            Invalidate();
+        }
+
+        public void ReloadCells() { BindingCellData(); }
+        public void SetSelect(bool isSelected) { IsChecked = isSelected; }
+        public Color GetCellBackColor(int cellIndex) { return cellIndex >= 0 && cellIndex < backColors.Length ? backColors[cellIndex] ?? BackColor : BackColor; }
+        public Color GetCellForeColor(int cellIndex) { return cellIndex >= 0 && cellIndex < foreColors.Length ? foreColors[cellIndex] ?? ForeColor : ForeColor; }
 
         private static string CellValue(object data, DataGridViewColumnEntity col)
         {
@@ -246,7 +287,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         private List<object> dataSource = new List<object>();
         private int pageSize = 10, startIndex;
 
-        public event PageControlEventHandler ShowSourceChanged;
+        public virtual event PageControlEventHandler ShowSourceChanged;
 
         public virtual List<object> DataSource
         {
@@ -327,6 +368,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 60));
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+            table.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             var mid = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(6, 150, 0, 0) };
             mid.Controls.Add(UCPagerControl.Btn(">", () => Move(left, ref leftData, ref rightData)));
             mid.Controls.Add(UCPagerControl.Btn("<", () => Move(right, ref rightData, ref leftData)));

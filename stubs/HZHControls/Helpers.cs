@@ -51,7 +51,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls
         }
 
         /// <summary>Runs the action on the control's UI thread.</summary>
-        public static void ThreadInvokerControl(Control control, Action action)
+        public static void ThreadInvokerControl(this Control control, Action action)
         {
             if (control != null && control.InvokeRequired) control.BeginInvoke(action);
             else action();

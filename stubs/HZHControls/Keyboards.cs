@@ -22,7 +22,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             if (type == KeyBoardType.UCKeyBorderAll_EN || type == KeyBoardType.UCKeyBorderAll_Num) num = false;
             KeyBoards kb = num ? (KeyBoards)new UCKeyBorderNum() : new UCKeyBorderAll();
             kb.Target = target;
-            PopupForm.Show(target, kb, num ? new Size(260, 240) : new Size(640, 240));
+            DropDownForm.Show(target, kb, num ? new Size(260, 240) : new Size(640, 240));
         }
 
         private TextBoxBase FocusedBox()

@@ -33,6 +33,8 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         }
 
 
+        public UCListItemExt() : this(new UCListExt(), new ListEntity()) { }
+
         public ListEntity DataSource { get; private set; }
         public string Title { get { return DataSource.Title; } }
 

@@ -119,7 +119,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
         public DateTime CurrentTime
         {
-            get { return timeType == DateTimePickerType.Date ? picker.Value.Date : picker.Value; }
+            get { return picker.Value; }
             set { picker.Value = value < picker.MinDate ? picker.MinDate : value > picker.MaxDate ? picker.MaxDate : value; }
         }
 

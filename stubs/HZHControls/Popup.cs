@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 {
     /// <summary>A borderless window shown under a control; it closes when it loses focus.</summary>
-    internal class PopupForm : Form
+    internal class DropDownForm : Form
     {
-        private PopupForm(Control content)
+        private DropDownForm(Control content)
         {
             FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
@@ -32,9 +32,9 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             e.Graphics.DrawRectangle(Pens.Gray, 0, 0, Width - 1, Height - 1);
         }
 
-        internal static PopupForm Show(Control anchor, Control content, Size size)
+        internal static DropDownForm Show(Control anchor, Control content, Size size)
         {
-            var f = new PopupForm(content) { Size = size };
+            var f = new DropDownForm(content) { Size = size };
             var p = anchor.PointToScreen(new Point(0, anchor.Height));
             var screen = Screen.FromControl(anchor).WorkingArea;
             if (p.Y + size.Height > screen.Bottom) p.Y = Math.Max(screen.Top, anchor.PointToScreen(Point.Empty).Y - size.Height);

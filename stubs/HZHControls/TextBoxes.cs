@@ -76,6 +76,31 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         }
     }
 
+    /// <summary>Holds a text box centred vertically (filled when multi-line), and any docked overlay.</summary>
+    internal class CenterPanel : Panel
+    {
+        internal readonly TextBox Box;
+
+        internal CenterPanel(TextBox box) { Box = box; Dock = DockStyle.Fill; box.Dock = DockStyle.None; Controls.Add(box); }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (Box.Multiline) Box.SetBounds(0, 0, ClientSize.Width, ClientSize.Height);
+            else Box.SetBounds(0, Math.Max(0, (ClientSize.Height - Box.Height) / 2), ClientSize.Width, Box.Height);
+        }
+    }
+
+    /// <summary>The default button images, drawn once and shared by every box.</summary>
+    internal static class Icons
+    {
+        internal static readonly Image Clear = FontImages.GetImage(FontIcons.A_fa_times, 24, Color.Gray);
+        internal static readonly Image Search = FontImages.GetImage(FontIcons.A_fa_search, 24, Color.Gray);
+        internal static readonly Image Keyboard = FontImages.GetImage("Keyboard", 24, Color.Gray, Color.Transparent);
+        internal static readonly Image Minus = FontImages.GetImage(FontIcons.A_fa_minus, 24, Color.Gray);
+        internal static readonly Image Plus = FontImages.GetImage(FontIcons.A_fa_plus, 24, Color.Gray);
+    }
+
     /// <summary>Maps each TextInputType name to one of the rules: free text, decimal, unsigned decimal, integer, regex.</summary>
     internal static class TextRules
     {
@@ -123,6 +148,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
     public class UCTextBoxEx : UCControlBase
     {
         public TextBoxEx txtInput;
+        private readonly CenterPanel center;
         private readonly Label lblPrompt;
         private readonly PictureBox btnClear, btnSearch, btnKeyboard;
         private Color focusBorderColor = Color.FromArgb(255, 77, 59), normalRectColor;
@@ -140,12 +166,14 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             IsShowRect = true; IsRadius = true; ConerRadius = 5; FillColor = Color.White;
             Padding = new Padding(6, 4, 4, 4);
             Size = new Size(250, 42);
-            txtInput = new TextBoxEx { BorderStyle = BorderStyle.None, Dock = DockStyle.Fill, BackColor = Color.White };
+            txtInput = new TextBoxEx { BorderStyle = BorderStyle.None, BackColor = Color.White };
+            center = new CenterPanel(txtInput) { BackColor = Color.White };
             lblPrompt = new Label { AutoSize = false, Dock = DockStyle.Fill, ForeColor = Color.Gray, BackColor = Color.White, TextAlign = ContentAlignment.MiddleLeft, Visible = false };
-            btnClear = MakeButton(FontImages.GetImage(FontIcons.A_fa_times, 24, Color.Gray));
-            btnSearch = MakeButton(FontImages.GetImage(FontIcons.A_fa_search, 24, Color.Gray));
-            btnKeyboard = MakeButton(FontImages.GetImage(FontIcons.JianHao, 24, Color.Gray));
-            Controls.Add(txtInput); Controls.Add(lblPrompt); Controls.Add(btnClear); Controls.Add(btnKeyboard); Controls.Add(btnSearch);
+            btnClear = MakeButton(Icons.Clear);
+            btnSearch = MakeButton(Icons.Search);
+            btnKeyboard = MakeButton(Icons.Keyboard);
+            center.Controls.Add(lblPrompt);
+            Controls.Add(center); Controls.Add(btnClear); Controls.Add(btnKeyboard); Controls.Add(btnSearch);
             lblPrompt.Click += (s, e) => txtInput.Focus();
             btnClear.Click += (s, e) => { txtInput.Clear(); txtInput.Focus(); };
             btnSearch.Click += (s, e) => SearchClick?.Invoke(this, e);
@@ -177,7 +205,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public Color FocusBorderColor { get { return focusBorderColor; } set { focusBorderColor = value; } }
         public bool IsFocusColor { get; set; } = true;
         public char PasswordChar { get { return txtInput.PasswordChar; } set { txtInput.PasswordChar = value; } }
-        public bool Multiline { get { return txtInput.Multiline; } set { txtInput.Multiline = value; } }
+        public bool Multiline { get { return txtInput.Multiline; } set { txtInput.Multiline = value; center.PerformLayout(); } }
         public bool ReadOnly { get { return txtInput.ReadOnly; } set { txtInput.ReadOnly = value; } }
         public TextInputType InputType { get { return txtInput.InputType; } set { txtInput.InputType = value; } }
         public KeyBoardType KeyBoardType { get; set; } = KeyBoardType.UCKeyBorderAll_EN;
@@ -203,14 +231,14 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         protected override void OnEnabledChanged(EventArgs e)
         {
             base.OnEnabledChanged(e);
-            txtInput.BackColor = Enabled ? FillColorOrWhite() : Color.FromArgb(240, 240, 240);
+            txtInput.BackColor = center.BackColor = Enabled ? FillColorOrWhite() : Color.FromArgb(240, 240, 240);
         }
 
         private Color FillColorOrWhite() { return FillColor.A == 0 ? Color.White : FillColor; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (txtInput.BackColor != FillColorOrWhite() && Enabled) { txtInput.BackColor = FillColorOrWhite(); lblPrompt.BackColor = txtInput.BackColor; }
+            if (txtInput.BackColor != FillColorOrWhite() && Enabled) { txtInput.BackColor = FillColorOrWhite(); lblPrompt.BackColor = center.BackColor = txtInput.BackColor; }
             base.OnPaint(e);
         }
     }
@@ -231,13 +259,10 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             IsShowRect = true; IsRadius = true; ConerRadius = 5; FillColor = Color.White;
             Size = new Size(152, 44);
             Padding = new Padding(2);
-            btnMinus = new PictureBox { Dock = DockStyle.Left, Width = 36, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand, Image = FontImages.GetImage(FontIcons.A_fa_minus, 24, Color.Gray) };
-            btnAdd = new PictureBox { Dock = DockStyle.Right, Width = 36, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand, Image = FontImages.GetImage(FontIcons.A_fa_plus, 24, Color.Gray) };
+            btnMinus = new PictureBox { Dock = DockStyle.Left, Width = 36, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand, Image = Icons.Minus };
+            btnAdd = new PictureBox { Dock = DockStyle.Right, Width = 36, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand, Image = Icons.Plus };
             txtNum = new TextBoxEx { BorderStyle = BorderStyle.None, TextAlign = HorizontalAlignment.Center, Text = "0", InputType = TextInputType.Number, MinValue = 0, MaxValue = maxValue };
-            var mid = new Panel { Dock = DockStyle.Fill, Padding = new Padding(0, 0, 0, 0), BackColor = Color.White };
-            mid.Controls.Add(txtNum);
-            txtNum.Dock = DockStyle.Fill;
-            mid.Resize += (s, e) => txtNum.Top = Math.Max(0, (mid.Height - txtNum.Height) / 2);
+            var mid = new CenterPanel(txtNum) { BackColor = Color.White };
             Controls.Add(mid); Controls.Add(btnMinus); Controls.Add(btnAdd);
             btnMinus.MouseDown += (s, e) => { if (Enabled) Num = num - increment; };
             btnAdd.MouseDown += (s, e) => { if (Enabled) Num = num + increment; };

@@ -13,6 +13,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
     {
         public TextBoxEx txtInput;
         private readonly Panel triangle;
+        private readonly CenterPanel center;
         private List<KeyValuePair<string, string>> source = new List<KeyValuePair<string, string>>();
         private int selectedIndex = -1;
         private ComboBoxStyle boxStyle = ComboBoxStyle.DropDown;
@@ -25,7 +26,8 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             IsShowRect = true; IsRadius = true; ConerRadius = 5; FillColor = Color.White;
             Size = new Size(173, 32);
             Padding = new Padding(6, 4, 2, 4);
-            txtInput = new TextBoxEx { BorderStyle = BorderStyle.None, Dock = DockStyle.Fill, BackColor = Color.White };
+            txtInput = new TextBoxEx { BorderStyle = BorderStyle.None, BackColor = Color.White };
+            center = new CenterPanel(txtInput) { BackColor = Color.White };
             triangle = new Panel { Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Hand, BackColor = Color.Transparent };
             triangle.Paint += (s, e) =>
             {
@@ -33,10 +35,11 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 using (var b = new SolidBrush(triangleColor))
                     e.Graphics.FillPolygon(b, new[] { new Point(cx - 5, cy - 3), new Point(cx + 5, cy - 3), new Point(cx, cy + 3) });
             };
-            Controls.Add(txtInput); Controls.Add(triangle);
+            Controls.Add(center); Controls.Add(triangle);
             triangle.MouseDown += (s, e) => ShowList();
             txtInput.MouseDown += (s, e) => { if (boxStyle == ComboBoxStyle.DropDownList) ShowList(); };
             MouseDown += (s, e) => ShowList();
+            center.MouseDown += (s, e) => ShowList();
             ApplyStyle();
         }
 
@@ -55,7 +58,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 TextRenderer.DrawText(e.Graphics, list.Items[e.Index].ToString(), list.Font, e.Bounds, sel ? Color.White : ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
             };
             if (selectedIndex >= 0 && selectedIndex < list.Items.Count) list.SelectedIndex = selectedIndex;
-            PopupForm popup = null;
+            DropDownForm popup = null;
             list.MouseClick += (s, e) =>
             {
                 int i = list.IndexFromPoint(e.Location);
@@ -65,7 +68,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 SelectedChangedEvent?.Invoke(this, EventArgs.Empty);
             };
             int h = Math.Min(DropPanelHeight > 0 ? DropPanelHeight : 300, source.Count * list.ItemHeight + 4);
-            popup = PopupForm.Show(this, list, new Size(Math.Max(Width, ItemWidth), h));
+            popup = DropDownForm.Show(this, list, new Size(Math.Max(Width, ItemWidth), h));
         }
 
         public List<KeyValuePair<string, string>> Source
@@ -105,7 +108,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         }
 
         public ComboBoxStyle BoxStyle { get { return boxStyle; } set { boxStyle = value; ApplyStyle(); } }
-        public Color BackColorExt { get { return FillColor; } set { FillColor = value; txtInput.BackColor = value.A == 0 ? Color.White : value; } }
+        public Color BackColorExt { get { return FillColor; } set { FillColor = value; txtInput.BackColor = center.BackColor = value.A == 0 ? Color.White : value; } }
         public Color TriangleColor { get { return triangleColor; } set { triangleColor = value; triangle.Invalidate(); } }
         public int DropPanelHeight { get; set; } = -1;
         public int ItemWidth { get; set; } = 70;

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -186,7 +186,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
 }
 namespace DORSAVEL.ThirdParty.HZHControls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;

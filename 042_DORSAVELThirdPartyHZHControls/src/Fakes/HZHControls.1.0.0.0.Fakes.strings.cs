@@ -9,10 +9,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// exposes comes from the real GradientColors code, whatever CallBase or the behaviour is set
     /// to.
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.GradientColors))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.GradientColors))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of GradientColors")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubGradientColors : global::DORSAVEL.ThirdParty.HZHControls.GradientColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.GradientColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubGradientColors : global::SyvaNex.Gui.ThirdParty.HZHControls.GradientColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.GradientColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         #pragma warning disable 414

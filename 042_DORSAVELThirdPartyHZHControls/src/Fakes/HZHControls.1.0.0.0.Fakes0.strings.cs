@@ -15,8 +15,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of ImagePropertyEditor")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.ImagePropertyEditor))]
-    public class StubImagePropertyEditor : global::DORSAVEL.ThirdParty.HZHControls.ImagePropertyEditor, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.ImagePropertyEditor>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.ImagePropertyEditor))]
+    public class StubImagePropertyEditor : global::SyvaNex.Gui.ThirdParty.HZHControls.ImagePropertyEditor, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.ImagePropertyEditor>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
 
         #pragma warning disable 414
@@ -68,7 +68,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.IServiceProvider, object, object> r0_9 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.IServiceProvider, object, object>)((global::System.Drawing.Design.UITypeEditor)this).EditValue;
                 // Reported under ImagePropertyEditor, unlike GetPaintValueSupported,
                 // IsDropDownResizable and PaintValue, which are reported under UITypeEditor.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.ImagePropertyEditor), r0_9, context, provider, value);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.ImagePropertyEditor), r0_9, context, provider, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.IServiceProvider, object, object> callback = this.EditValueITypeDescriptorContextIServiceProviderObject;
             if ((callback != null))
@@ -91,7 +91,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.Drawing.Design.UITypeEditorEditStyle> r0_10 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.Drawing.Design.UITypeEditorEditStyle>)((global::System.Drawing.Design.UITypeEditor)this).GetEditStyle;
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.ImagePropertyEditor), r0_10, context);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.ImagePropertyEditor), r0_10, context);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, global::System.Drawing.Design.UITypeEditorEditStyle> callback = this.GetEditStyleITypeDescriptorContext;
             if ((callback != null))

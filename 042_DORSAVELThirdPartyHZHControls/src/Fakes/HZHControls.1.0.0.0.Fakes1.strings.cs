@@ -8,10 +8,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// Test double for LineColors. Nothing is overridden, so all values come from the real
     /// LineColors. CallBase is kept only to satisfy IPartialStub and is never consulted here.
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.LineColors))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.LineColors))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of LineColors")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubLineColors : global::DORSAVEL.ThirdParty.HZHControls.LineColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.LineColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubLineColors : global::SyvaNex.Gui.ThirdParty.HZHControls.LineColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.LineColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         #pragma warning disable 414

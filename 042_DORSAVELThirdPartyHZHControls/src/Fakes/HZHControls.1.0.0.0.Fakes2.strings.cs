@@ -5,9 +5,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// StatusColors members, so the behaviour and observer settings never change what it returns.
     /// </summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of StatusColors")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubStatusColors : global::DORSAVEL.ThirdParty.HZHControls.StatusColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.StatusColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubStatusColors : global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         #pragma warning disable 414

@@ -4,10 +4,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// Test double for TableColors. It intercepts no member, so tests always get the real table
     /// colours and the stub only carries the shared Fakes settings.
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of TableColors")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubTableColors : global::DORSAVEL.ThirdParty.HZHControls.TableColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.TableColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubTableColors : global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         #pragma warning disable 414

@@ -4,10 +4,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// Test double for TextColors. With no overrides, every text colour read from it is the real
     /// one; CallBase, behaviour and observer settings have no effect on those values.
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of TextColors")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubTextColors : global::DORSAVEL.ThirdParty.HZHControls.TextColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.TextColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubTextColors : global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         #pragma warning disable 414

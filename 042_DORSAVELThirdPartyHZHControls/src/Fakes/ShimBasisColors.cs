@@ -10,8 +10,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// </summary>
     [System.Diagnostics.DebuggerDisplay("BasisColors 的填充码")]
     [System.Diagnostics.DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors))]
-    public class ShimBasisColors : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.BasisColors> {
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors))]
+    public class ShimBasisColors : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors> {
         #region Methods
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The name string must match the real accessor "get_Dark"; the last type is its
                 // Color return type.
-                ShimRuntime.SetShimPublicStatic(value, (typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors)), "get_Dark", (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimPublicStatic(value, (typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors)), "get_Dark", (typeof(global::System.Drawing.Color)));
             }
         }
 
@@ -60,21 +60,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The types list the return type (void) and then the single Color parameter, and
                 // they must match the real setter's signature.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors), "set_Dark", (typeof(void)), (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors), "set_Dark", (typeof(void)), (typeof(global::System.Drawing.Color)));
             }
         }
 
         /// <summary>
         /// 设置 BasisColors.BasisColors() 的桩。
         /// </summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.BasisColors> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors> Constructor
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Detours the public instance constructor; the delegate receives the instance
                 // being constructed.
-                ShimRuntime.SetShimPublicInstance(value, (typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors)), null, ".ctor", (typeof(void)));
+                ShimRuntime.SetShimPublicInstance(value, (typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors)), null, ".ctor", (typeof(void)));
             }
         }
         
@@ -87,7 +87,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             set
             {
                 // Same registration as Dark, for get_Light.
-                ShimRuntime.SetShimPublicStatic(value, (typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors)), "get_Light", (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimPublicStatic(value, (typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors)), "get_Light", (typeof(global::System.Drawing.Color)));
             }
         }
 
@@ -100,7 +100,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             set
             {
                 // set_Light is non-public static, as with set_Dark.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors), "set_Light", (typeof(void)), (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors), "set_Light", (typeof(void)), (typeof(global::System.Drawing.Color)));
             }
         }
 
@@ -112,7 +112,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("get_Medium", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, (typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors)), "get_Medium", (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimPublicStatic(value, (typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors)), "get_Medium", (typeof(global::System.Drawing.Color)));
             }
         }
 
@@ -124,7 +124,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("set_Medium", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors), "set_Medium", (typeof(void)), (typeof(global::System.Drawing.Color)));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors), "set_Medium", (typeof(void)), (typeof(global::System.Drawing.Color)));
             }
         }
 
@@ -138,7 +138,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Detours the type initializer, so it must be assigned before BasisColors is first
                 // touched inside the context to take effect.
-                ShimRuntime.SetShimNonPublicStatic(value, (typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors)), ".cctor", (typeof(void)));
+                ShimRuntime.SetShimNonPublicStatic(value, (typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors)), ".cctor", (typeof(void)));
             }
         }
         #endregion
@@ -165,7 +165,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             set {
                 // Write-only. The behavior is attached to the type, so it covers static members
                 // and every instance of BasisColors.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors), value);
             }
         }
         #endregion

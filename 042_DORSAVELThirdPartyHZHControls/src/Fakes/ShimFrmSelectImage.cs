@@ -10,8 +10,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("FrmSelectImage 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage))]
-    public class ShimFrmSelectImage : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage> {
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage))]
+    public class ShimFrmSelectImage : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage> {
         /// <summary>
         /// 将对所有构造函数的调用存根化。
         /// </summary>
@@ -21,7 +21,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         /// 在构造函数之后存根化相应方法。
         /// </summary>
         /// <param name="instance">填充的实例。</param>
-        public ShimFrmSelectImage(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage instance) : base(instance) { }
+        public ShimFrmSelectImage(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage instance) : base(instance) { }
         
         /// <summary>
         /// 将类型 HZHControls.FrmSelectImage 的所有实例上的填充行为设置为默认的运行时行为。
@@ -49,7 +49,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // AttachToType applies the chosen behaviour to the whole type, not to the instance
                 // this shim may wrap. There is no getter, so the current setting cannot be read
                 // back.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), value);
             }
         }
         
@@ -67,7 +67,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             // The overloads differ only in the interface the target is typed as. Each one
             // registers this shim's handlers for that object, so callers can pass whichever
             // reference they hold.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.ComponentModel.IComponent>(this, target);
             // Returning this allows further shim assignments in the same expression after binding.
             return this;
         }
@@ -81,7 +81,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -94,7 +94,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -107,7 +107,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -120,7 +120,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -133,7 +133,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -146,14 +146,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.Fakes.ShimFrmSelectImage, global::System.IDisposable>(this, target);
             return this;
         }
         
         /// <summary>
         /// 获取或设置 FrmSelectImage 构造函数 的填充实现。
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage> Constructor
         {
             // Members registered through SetShimPublicInstance carry 20 in this attribute, and
             // those registered through SetShimNonPublicInstance carry 36. Keep each number paired
@@ -165,7 +165,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // every FrmSelectImage constructed while it is in force. It cannot be scoped to
                 // one object, because no object exists before construction. The delegate receives
                 // the object being built.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null, ".ctor", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -184,7 +184,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // wraps or was bound to. Uncurrify adapts the delegate, which has no instance
                 // parameter, to the instance-first shape the runtime registers, so this handler
                 // never learns which dialog called it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "Dispose", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "Dispose", typeof(void), new System.Type[]{
                             typeof(bool)});
             }
         }
@@ -201,7 +201,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // replaced. They must stay in step with the handler's (object, EventArgs)
                 // signature and with this property's delegate type. The Uncurrify type arguments
                 // must list the same two parameter types in the same order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "FrmSelectImage_Load", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "FrmSelectImage_Load", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -218,7 +218,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // The delegate takes no arguments and returns nothing. An empty lambda therefore
                 // makes InitializeComponent do nothing for this dialog, and none of its child
                 // controls are set up by it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
             }
         }
         
@@ -233,28 +233,28 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // Replacing LoadImageList leaves the image list as the delegate sets it, possibly
                 // empty. Anything that reads that list afterwards sees only what the delegate
                 // produced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "LoadImageList", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "LoadImageList", typeof(void), new System.Type[0]);
             }
         }
         
         /// <summary>
         /// 获取或设置 FrmSelectImage.SelectFontIcon.get() 方法 的填充实现。
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.FontIcons> SelectFontIconGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons> SelectFontIconGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectFontIcon", 20)]
             set
             {
                 // The FontIcons value returned by the Func replaces the real getter's result for
                 // this instance. Callers cannot distinguish it from a value the dialog produced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.FontIcons>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectFontIcon", typeof(global::DORSAVEL.ThirdParty.HZHControls.FontIcons), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectFontIcon", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons), new System.Type[0]);
             }
         }
         
         /// <summary>
         /// 获取或设置 FrmSelectImage.SelectFontIcon.set(FontIcons) 方法 的填充实现。
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FontIcons> SelectFontIconSetFontIcons
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons> SelectFontIconSetFontIcons
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectFontIcon", 20)]
             set
@@ -263,8 +263,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // receiving it. Unless the delegate stores that value, a later read of
                 // SelectFontIcon through the real getter will not see it. Shim SelectFontIconGet
                 // as well when a test needs the value back.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.FontIcons>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectFontIcon", typeof(void), new System.Type[]{
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.FontIcons)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectFontIcon", typeof(void), new System.Type[]{
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons)});
             }
         }
         
@@ -278,7 +278,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Whatever the Func returns, including null, is handed straight to callers of
                 // SelectImage. The dialog's own getter does not run for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectImage", typeof(global::System.Drawing.Image), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectImage", typeof(global::System.Drawing.Image), new System.Type[0]);
             }
         }
         
@@ -292,7 +292,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The Image passed in goes only to the delegate. If the delegate neither keeps it
                 // nor disposes it, it stays with the caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectImage", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectImage", typeof(void), new System.Type[]{
                             typeof(global::System.Drawing.Image)});
             }
         }
@@ -305,7 +305,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectText", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectText", typeof(string), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "get_SelectText", typeof(string), new System.Type[0]);
             }
         }
         
@@ -320,7 +320,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // Shimming only this setter leaves reads on the real getter, and the real getter
                 // never sees strings passed here. Pair this with SelectTextGet when the test
                 // asserts on the text it set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectText", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "set_SelectText", typeof(void), new System.Type[]{
                             typeof(string)});
             }
         }
@@ -337,7 +337,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // this string points the registration at a different name, and the entry then
                 // matches no method on FrmSelectImage. The attribute above and the AllInstances
                 // entry use the same string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "<LoadImageList>b__0", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "<LoadImageList>b__0", typeof(void), new System.Type[0]);
             }
         }
         
@@ -351,7 +351,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The delegate gets the same sender and EventArgs the handler would. Only the
                 // handler body is replaced; whatever wiring raises the event is untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "lbl_DoubleClick", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "lbl_DoubleClick", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -367,7 +367,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Only this handler is replaced. The minus and validated handlers for the same box
                 // keep their real code unless shimmed separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_AddClick", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_AddClick", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -381,7 +381,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_IcoSize_ucTextBox_MinusClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_MinusClick", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_MinusClick", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -397,7 +397,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The Validated handler is replaced independently of the add and minus click
                 // handlers. A test that shims only one of them still runs the others for real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_Validated", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_IcoSize_ucTextBox_Validated", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -413,7 +413,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The back-colour and fore-colour double-click handlers are separate entries.
                 // Replacing one does not affect the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_txtBackColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_txtBackColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -427,7 +427,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_txtForeColor_TextBox_DoubleClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_txtForeColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "m_txtForeColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -444,7 +444,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // The delegate receives the sender and EventArgs of the tab change. The selected
                 // index has to be read from the sender or the dialog, because EventArgs carries
                 // none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "tabControlExt1_SelectedIndexChanged", typeof(void), new System.Type[]{
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), base.Instance, "tabControlExt1_SelectedIndexChanged", typeof(void), new System.Type[]{
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -458,7 +458,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.Dispose(Boolean) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
@@ -468,7 +468,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                     // assignment. The delegate gets the real dialog as its first argument,
                     // followed by the disposing flag, so one handler can still tell the dialogs
                     // apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "Dispose", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "Dispose", typeof(void), new System.Type[]{
                                 typeof(bool)});
                 }
             }
@@ -476,14 +476,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.FrmSelectImage_Load(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> FrmSelectImage_LoadObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> FrmSelectImage_LoadObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmSelectImage_Load", 36)]
                 set
                 {
                     // The first argument is the dialog, followed by sender and EventArgs. Sender
                     // need not be the dialog itself.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "FrmSelectImage_Load", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "FrmSelectImage_Load", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -492,7 +492,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.InitializeComponent() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
@@ -500,72 +500,72 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                     // With a null instance, this applies to InitializeComponent on every dialog,
                     // so every FrmSelectImage built under it gets no child controls from the real
                     // method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "InitializeComponent", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.LoadImageList() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage> LoadImageList
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage> LoadImageList
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadImageList", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "LoadImageList", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "LoadImageList", typeof(void), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectFontIcon.get() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.FontIcons> SelectFontIconGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons> SelectFontIconGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectFontIcon", 20)]
                 set
                 {
                     // This replacement answers SelectFontIcon for every FrmSelectImage. Use the
                     // dialog argument if different instances must return different values.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "get_SelectFontIcon", typeof(global::DORSAVEL.ThirdParty.HZHControls.FontIcons), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "get_SelectFontIcon", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectFontIcon.set(FontIcons) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::DORSAVEL.ThirdParty.HZHControls.FontIcons> SelectFontIconSetFontIcons
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons> SelectFontIconSetFontIcons
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectFontIcon", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "set_SelectFontIcon", typeof(void), new System.Type[]{
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.FontIcons)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "set_SelectFontIcon", typeof(void), new System.Type[]{
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FontIcons)});
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectImage.get() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image> SelectImageGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image> SelectImageGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectImage", 20)]
                 set
                 {
                     // Every dialog's SelectImage now comes from this Func, including null if it
                     // returns null. The Image is not created per call unless the delegate does so.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "get_SelectImage", typeof(global::System.Drawing.Image), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "get_SelectImage", typeof(global::System.Drawing.Image), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectImage.set(Image) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image> SelectImageSetImage
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, global::System.Drawing.Image> SelectImageSetImage
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectImage", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "set_SelectImage", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "set_SelectImage", typeof(void), new System.Type[]{
                                 typeof(global::System.Drawing.Image)});
                 }
             }
@@ -573,26 +573,26 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectText.get() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, string> SelectTextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, string> SelectTextGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectText", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "get_SelectText", typeof(string), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "get_SelectText", typeof(string), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.SelectText.set(String) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, string> SelectTextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, string> SelectTextSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectText", 20)]
                 set
                 {
                     // The value passed to any dialog's SelectText setter goes only to this
                     // delegate. The real getters will not reflect it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "set_SelectText", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "set_SelectText", typeof(void), new System.Type[]{
                                 typeof(string)});
                 }
             }
@@ -600,7 +600,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.&lt;LoadImageList&gt;b__0() 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage> _LoadImageListb__0
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage> _LoadImageListb__0
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<LoadImageList>b__0", 36)]
                 set
@@ -608,14 +608,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                     // This uses the same bracketed name string as the per-instance entry. The two
                     // must be changed together, or the two registrations will target different
                     // methods.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "<LoadImageList>b__0", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "<LoadImageList>b__0", typeof(void), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 FrmSelectImage.lbl_DoubleClick(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> lbl_DoubleClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> lbl_DoubleClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lbl_DoubleClick", 36)]
                 set
@@ -623,7 +623,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                     // Here the first argument is the dialog, and sender is whatever raised the
                     // double-click. The two are different objects whenever the event comes from a
                     // child control.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "lbl_DoubleClick", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "lbl_DoubleClick", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -632,12 +632,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.m_IcoSize_ucTextBox_AddClick(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_AddClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_AddClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_IcoSize_ucTextBox_AddClick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_AddClick", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_AddClick", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -646,12 +646,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.m_IcoSize_ucTextBox_MinusClick(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_MinusClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_MinusClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_IcoSize_ucTextBox_MinusClick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_MinusClick", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_MinusClick", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -660,12 +660,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.m_IcoSize_ucTextBox_Validated(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_ValidatedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_IcoSize_ucTextBox_ValidatedObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_IcoSize_ucTextBox_Validated", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_Validated", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "m_IcoSize_ucTextBox_Validated", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -674,12 +674,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.m_txtBackColor_TextBox_DoubleClick(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_txtBackColor_TextBox_DoubleClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_txtBackColor_TextBox_DoubleClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_txtBackColor_TextBox_DoubleClick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "m_txtBackColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "m_txtBackColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -688,12 +688,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.m_txtForeColor_TextBox_DoubleClick(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_txtForeColor_TextBox_DoubleClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> m_txtForeColor_TextBox_DoubleClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_txtForeColor_TextBox_DoubleClick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "m_txtForeColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "m_txtForeColor_TextBox_DoubleClick", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -702,14 +702,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             /// <summary>
             /// 获取或设置 FrmSelectImage.tabControlExt1_SelectedIndexChanged(Object, EventArgs) 方法 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> tabControlExt1_SelectedIndexChangedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, object, global::System.EventArgs> tabControlExt1_SelectedIndexChangedObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("tabControlExt1_SelectedIndexChanged", 36)]
                 set
                 {
                     // This replaces the tab-change handler for every dialog. The dialog argument
                     // identifies which one's tab control changed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage), null as global::DORSAVEL.ThirdParty.HZHControls.FrmSelectImage, "tabControlExt1_SelectedIndexChanged", typeof(void), new System.Type[]{
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage), null as global::SyvaNex.Gui.ThirdParty.HZHControls.FrmSelectImage, "tabControlExt1_SelectedIndexChanged", typeof(void), new System.Type[]{
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }

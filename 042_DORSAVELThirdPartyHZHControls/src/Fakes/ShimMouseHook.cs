@@ -12,13 +12,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     
     /// <summary>MouseHook 的填充码。</summary>
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook))]
     [DebuggerDisplay("MouseHook 的填充码")]
     public sealed class ShimMouseHook : ShimBase
     {
         /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimMouseHook" /> 类的新实例。</summary>
         private ShimMouseHook()
-            : base(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook))
+            : base(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook))
         {
         }
         
@@ -45,7 +45,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // This applies to the whole type, not one object, and covers only unassigned
                 // members. Delegates assigned through the setters below still take precedence.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), value);
             }
         }
         
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // Once this is set, handlers added to OnMouseActivity go to the delegate instead
                 // of the event. Nothing raises them unless the test keeps and calls them. Shim
                 // remove_OnMouseActivity as well so that unsubscription follows the same path.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @"add_OnMouseActivity", typeof(void), new Type[] { typeof(MouseEventHandler) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @"add_OnMouseActivity", typeof(void), new Type[] { typeof(MouseEventHandler) });
             }
         }
         
@@ -72,7 +72,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The name must be the compiler-generated accessor, remove_OnMouseActivity. The
                 // bare event name is not found.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @"remove_OnMouseActivity", typeof(void), new Type[] { typeof(MouseEventHandler) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @"remove_OnMouseActivity", typeof(void), new Type[] { typeof(MouseEventHandler) });
             }
         }
         
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The empty type array selects the parameterless Start. Shimming Start and Stop
                 // together keeps the original hook code from running inside the context.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @"Start", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @"Start", typeof(void), new Type[] {  });
             }
         }
         
@@ -97,7 +97,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@".cctor", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @".cctor", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @".cctor", typeof(void), new Type[] {  });
             }
         }
         
@@ -107,7 +107,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"Stop", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @"Stop", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @"Stop", typeof(void), new Type[] {  });
             }
         }
         
@@ -119,14 +119,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The types must be string, int, IntPtr, IntPtr, in that order. Any other order or
                 // count fails the lookup.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook), @"WindowsHook_HookMsgChanged", typeof(void), new Type[] { typeof(string), typeof(int), typeof(System.IntPtr), typeof(System.IntPtr) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook), @"WindowsHook_HookMsgChanged", typeof(void), new Type[] { typeof(string), typeof(int), typeof(System.IntPtr), typeof(System.IntPtr) });
             }
         }
         
         /// <summary>MouseHookStruct 的填充码。</summary>
-        [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct))]
+        [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct))]
         [DebuggerDisplay("MouseHookStruct 的填充码")]
-        public class ShimMouseHookStruct : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct>
+        public class ShimMouseHookStruct : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct>
         {
             /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimMouseHook.ShimMouseHookStruct" /> 类的新实例。</summary>
             public ShimMouseHookStruct()
@@ -134,7 +134,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             }
             
             /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimMouseHook.ShimMouseHookStruct" /> 类的新实例。</summary>
-            public ShimMouseHookStruct(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct instance)
+            public ShimMouseHookStruct(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct instance)
                 : base(instance)
             {
             }
@@ -158,27 +158,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 {
                     // The nested type's behaviour is separate from MouseHook's, so it needs its
                     // own call.
-                    ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct), value);
+                    ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct), value);
                 }
             }
             
             /// <summary>获取或设置 MouseHookStruct..ctor 的方法填充码。</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct> Constructor
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct> Constructor
             {
                 // 20 is BindingFlags.Instance (4) plus Public (16). The delegate receives the
                 // value being constructed and runs in place of the original constructor body.
                 [ShimMethod(@".ctor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.MouseHookStruct), null, @".ctor", typeof(void), new Type[] {  });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.MouseHookStruct), null, @".ctor", typeof(void), new Type[] {  });
                 }
             }
         }
         
         /// <summary>POINT 的填充码。</summary>
-        [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT))]
+        [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT))]
         [DebuggerDisplay("POINT 的填充码")]
-        public class ShimPOINT : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT>
+        public class ShimPOINT : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT>
         {
             /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimMouseHook.ShimPOINT" /> 类的新实例。</summary>
             public ShimPOINT()
@@ -186,7 +186,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             }
             
             /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimMouseHook.ShimPOINT" /> 类的新实例。</summary>
-            public ShimPOINT(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT instance)
+            public ShimPOINT(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT instance)
                 : base(instance)
             {
             }
@@ -209,17 +209,17 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 set
                 {
                     // POINT keeps its own behaviour, independent of MouseHook and MouseHookStruct.
-                    ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT), value);
+                    ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT), value);
                 }
             }
             
             /// <summary>获取或设置 POINT..ctor 的方法填充码。</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT> Constructor
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT> Constructor
             {
                 [ShimMethod(@".ctor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.MouseHook.POINT), null, @".ctor", typeof(void), new Type[] {  });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.MouseHook.POINT), null, @".ctor", typeof(void), new Type[] {  });
                 }
             }
         }

@@ -13,9 +13,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     
     /// <summary>StatusColors 的填充码。</summary>
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors))]
     [DebuggerDisplay("StatusColors 的填充码")]
-    public class ShimStatusColors : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.StatusColors>
+    public class ShimStatusColors : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors>
     {
         /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimStatusColors" /> 类的新实例。</summary>
         public ShimStatusColors()
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         }
         
         /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimStatusColors" /> 类的新实例。</summary>
-        public ShimStatusColors(global::DORSAVEL.ThirdParty.HZHControls.StatusColors instance)
+        public ShimStatusColors(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors instance)
             : base(instance)
         {
         }
@@ -51,19 +51,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // This is type-wide. It covers every unassigned static accessor, not one
                 // StatusColors object.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), value);
             }
         }
         
         /// <summary>获取或设置 StatusColors..ctor 的方法填充码。</summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.StatusColors> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors> Constructor
         {
             // 20 is BindingFlags.Instance (4) plus Public (16). The delegate receives the object
             // under construction instead of running the original constructor body.
             [ShimMethod(@".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), null, @".ctor", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), null, @".ctor", typeof(void), new Type[] {  });
             }
         }
         
@@ -75,7 +75,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Danger", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"get_Danger", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"get_Danger", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -89,7 +89,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // If only the getter is shimmed, this setter still runs the original code. A value
                 // it stores is then not what the shimmed getter returns.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"set_Danger", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"set_Danger", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -99,7 +99,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Info", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"get_Info", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"get_Info", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -109,7 +109,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Info", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"set_Info", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"set_Info", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Primary", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"get_Primary", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"get_Primary", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -129,7 +129,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Primary", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"set_Primary", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"set_Primary", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -141,7 +141,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // This runs at most once per application domain. Set it before StatusColors is
                 // first used, or the original initialisation has already happened.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @".cctor", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @".cctor", typeof(void), new Type[] {  });
             }
         }
         
@@ -153,7 +153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The name must be the accessor name get_Success. The property name Success alone
                 // is not found.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"get_Success", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"get_Success", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -163,7 +163,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Success", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"set_Success", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"set_Success", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -173,7 +173,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Warning", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"get_Warning", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"get_Warning", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -183,7 +183,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Warning", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.StatusColors), @"set_Warning", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.StatusColors), @"set_Warning", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
     }

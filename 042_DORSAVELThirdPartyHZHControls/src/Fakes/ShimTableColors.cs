@@ -13,9 +13,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     
     /// <summary>TableColors 的填充码。</summary>
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors))]
     [DebuggerDisplay("TableColors 的填充码")]
-    public class ShimTableColors : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.TableColors>
+    public class ShimTableColors : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors>
     {
         /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimTableColors" /> 类的新实例。</summary>
         public ShimTableColors()
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         }
         
         /// <summary>初始化 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Fakes.ShimTableColors" /> 类的新实例。</summary>
-        public ShimTableColors(global::DORSAVEL.ThirdParty.HZHControls.TableColors instance)
+        public ShimTableColors(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors instance)
             : base(instance)
         {
         }
@@ -51,7 +51,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // This is type-wide and separate from StatusColors. Each palette type needs its
                 // own behaviour call.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), value);
             }
         }
         
@@ -65,7 +65,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // typeof(Color) is the return type. It must match the getter's return type or the
                 // lookup fails.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"get_Blue", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"get_Blue", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -76,19 +76,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Blue", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"set_Blue", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"set_Blue", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
         /// <summary>获取或设置 TableColors..ctor 的方法填充码。</summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.TableColors> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors> Constructor
         {
             // 20 is BindingFlags.Instance (4) plus Public (16). The delegate gets the TableColors
             // object being built.
             [ShimMethod(@".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), null, @".ctor", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), null, @".ctor", typeof(void), new Type[] {  });
             }
         }
         
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Gray", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"get_Gray", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"get_Gray", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Shim the getter and setter of a colour together if tested code both writes and
                 // reads it. Otherwise the two halves disagree.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"set_Gray", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"set_Gray", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -120,7 +120,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Green", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"get_Green", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"get_Green", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Green", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"set_Green", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"set_Green", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -140,7 +140,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"get_Red", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"get_Red", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"get_Red", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -150,7 +150,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Red", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"set_Red", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"set_Red", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -162,7 +162,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // A static constructor runs at most once per application domain. Assign this
                 // before TableColors is first touched for it to take effect.
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @".cctor", typeof(void), new Type[] {  });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @".cctor", typeof(void), new Type[] {  });
             }
         }
         
@@ -174,7 +174,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Each colour has its own get_ and set_ pair. Shimming Yellow leaves Blue, Gray,
                 // Green and Red on their original code.
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"get_Yellow", typeof(System.Drawing.Color), new Type[] {  });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"get_Yellow", typeof(System.Drawing.Color), new Type[] {  });
             }
         }
         
@@ -184,7 +184,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod(@"set_Yellow", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TableColors), @"set_Yellow", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TableColors), @"set_Yellow", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
     }

@@ -11,8 +11,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// <summary>Shim 类 TextColors 的定义</summary>
     [DebuggerDisplay("TextColors 的填充码")]
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors))]
-    public class ShimTextColors : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.TextColors>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors))]
+    public class ShimTextColors : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors>
     {
         /// <summary>初始化 ShimTextColors 类的新实例。</summary>
         /// <remarks>将此实例设置为新创建的对象。</remarks>
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         /// <summary>初始化 ShimTextColors 类的新实例。</summary>
         /// <param name="instance">填充目标的实例。</param>
         /// <remarks>将此实例设置为 <paramref name="instance" />。</remarks>
-        public ShimTextColors(global::DORSAVEL.ThirdParty.HZHControls.TextColors instance)
+        public ShimTextColors(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors instance)
             : base(instance)
         {
         }
@@ -55,19 +55,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             // applies to the whole type rather than to this shim instance.
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), value);
             }
         }
         
         /// <summary>获取或设置以匹配具有相同签名的任何委托的填充。</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.TextColors> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors> Constructor
         {
             // The null instance passed below makes the detour cover every TextColors construction.
             // The object being built is handed to the delegate.
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), null, ".ctor", typeof(void));
             }
         }
         
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // Shims take effect only while a ShimsContext is open. Outside one, the real
                 // getter runs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "get_Dark", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "get_Dark", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The types are given with the return type first, then the parameters: void, then
                 // Color. Together they must describe set_Dark(Color).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "set_Dark", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "set_Dark", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -103,7 +103,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("get_Light", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "get_Light", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "get_Light", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -113,7 +113,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("set_Light", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "set_Light", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "set_Light", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -123,7 +123,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("get_MoreDark", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "get_MoreDark", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "get_MoreDark", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -133,7 +133,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("set_MoreDark", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "set_MoreDark", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "set_MoreDark", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -143,7 +143,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("get_MoreLight", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "get_MoreLight", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "get_MoreLight", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -153,7 +153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("set_MoreLight", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), "set_MoreLight", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), "set_MoreLight", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -167,7 +167,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The type list here is only void, because a static constructor takes no arguments
                 // and returns nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.TextColors), ".cctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextColors), ".cctor", typeof(void));
             }
         }
     }

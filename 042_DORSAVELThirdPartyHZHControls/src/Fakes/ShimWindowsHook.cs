@@ -10,8 +10,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
     /// <summary>Shim 类 WindowsHook 的定义</summary>
     [DebuggerDisplay("WindowsHook 的填充码")]
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook))]
-    public class ShimWindowsHook : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.WindowsHook>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook))]
+    public class ShimWindowsHook : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook>
     {
         /// <summary>初始化 ShimWindowsHook 类的新实例。</summary>
         /// <remarks>将此实例设置为新创建的对象。</remarks>
@@ -22,7 +22,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         /// <summary>初始化 ShimWindowsHook 类的新实例。</summary>
         /// <param name="instance">填充目标的实例。</param>
         /// <remarks>将此实例设置为 <paramref name="instance" />。</remarks>
-        public ShimWindowsHook(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook instance)
+        public ShimWindowsHook(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook instance)
             : base(instance)
         {
         }
@@ -51,25 +51,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
         {
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), value);
             }
         }
         
         /// <summary>获取或设置以匹配具有相同签名的任何委托的填充。</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.WindowsHook> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook> Constructor
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Because the instance is null, the detour covers every WindowsHook construction,
                 // not one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), null, ".ctor", typeof(void));
             }
         }
         
         /// <summary>构造委托实例时需要使用的访问器
         /// <see cref="M:DORSAVEL.ThirdParty.HZHControls.WindowsHook.add_HookMsgChanged(DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler)" />.</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler> HookMsgChangedAddWindowsHookHookMsgHandler
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook.HookMsgHandler> HookMsgChangedAddWindowsHookHookMsgHandler
         {
             // This shims the event's add accessor, so a handler being subscribed reaches the
             // delegate instead of WindowsHook. Shim remove_HookMsgChanged alongside it so that
@@ -77,23 +77,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             [ShimMethod("add_HookMsgChanged", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), "add_HookMsgChanged", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), "add_HookMsgChanged", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook.HookMsgHandler));
             }
         }
         
         /// <summary>构造委托实例时需要使用的访问器
         /// <see cref="M:DORSAVEL.ThirdParty.HZHControls.WindowsHook.remove_HookMsgChanged(DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler)" />.</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler> HookMsgChangedRemoveWindowsHookHookMsgHandler
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook.HookMsgHandler> HookMsgChangedRemoveWindowsHookHookMsgHandler
         {
             [ShimMethod("remove_HookMsgChanged", BindingFlags.Static | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), "remove_HookMsgChanged", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook.HookMsgHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), "remove_HookMsgChanged", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook.HookMsgHandler));
             }
         }
         
         /// <summary>返回 StartHook() 方法使用的假实现的访问器。</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.HookType, int, int, string, int> StartHookHookTypeInt32Int32String
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.HookType, int, int, string, int> StartHookHookTypeInt32Int32String
         {
             [ShimMethod("StartHook", BindingFlags.Static | BindingFlags.Public)]
             set
@@ -101,7 +101,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
                 // The return type is listed first: int, then HookType, int, int, string. The Func
                 // lists int last instead. Both must describe StartHook(HookType, int, int,
                 // string).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), "StartHook", typeof(int), typeof(global::DORSAVEL.ThirdParty.HZHControls.HookType), typeof(int), typeof(int), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), "StartHook", typeof(int), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.HookType), typeof(int), typeof(int), typeof(string));
             }
         }
         
@@ -113,7 +113,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Fakes
             {
                 // The delegate receives the int passed to StopHook, and the bool it returns
                 // becomes the call's result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.WindowsHook), "StopHook", typeof(bool), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.WindowsHook), "StopHook", typeof(bool), typeof(int));
             }
         }
     }

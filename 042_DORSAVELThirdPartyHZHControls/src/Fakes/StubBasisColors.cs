@@ -1,15 +1,15 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;
     
     
     /// <summary>BasisColors 的 Stub 定义</summary>
-    [StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.BasisColors))]
+    [StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors))]
     [DebuggerDisplay("Stub of BasisColors")]
     [DebuggerNonUserCode()]
-    public class StubBasisColors : global::DORSAVEL.ThirdParty.HZHControls.BasisColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<BasisColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubBasisColors : global::SyvaNex.Gui.ThirdParty.HZHControls.BasisColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<BasisColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// This starts false, so calls are not passed to BasisColors until a test sets CallBase to

@@ -1,15 +1,15 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;
     
     
     /// <summary>BorderColors 的 Stub 定义</summary>
-    [StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.BorderColors))]
+    [StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.BorderColors))]
     [DebuggerDisplay("Stub of BorderColors")]
     [DebuggerNonUserCode()]
-    public class StubBorderColors : global::DORSAVEL.ThirdParty.HZHControls.BorderColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<BorderColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubBorderColors : global::SyvaNex.Gui.ThirdParty.HZHControls.BorderColors, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<BorderColors>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// This starts false, so calls are not passed to BorderColors until a test sets CallBase to

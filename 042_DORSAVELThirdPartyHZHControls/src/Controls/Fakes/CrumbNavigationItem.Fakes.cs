@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Drawing;
@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("CrumbNavigationItem 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem))]
     public class ShimCrumbNavigationItem : ShimBase<CrumbNavigationItem>
     {
         
@@ -25,7 +25,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 创建类的新实例
         /// </summary>
-        public ShimCrumbNavigationItem(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem instance) : 
+        public ShimCrumbNavigationItem(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem instance) : 
                 base(instance)
         {
         }
@@ -68,14 +68,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 填充 Constructor
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // With a null instance, every CrumbNavigationItem built inside the context runs
                 // this delegate instead of its real constructor, and the item is passed to it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, ".ctor", typeof(void));
             }
         }
         
@@ -91,7 +91,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The accessor's return type is Nullable<Color>, so the delegate may return null
                 // as well as a color. The same nullable type is given as the return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_ItemColor", typeof(global::System.Nullable<global::System.Drawing.Color>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_ItemColor", typeof(global::System.Nullable<global::System.Drawing.Color>));
             }
         }
         
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The parameter type must be the nullable form. typeof(Color) alone would describe
                 // a different signature from set_ItemColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, global::System.Nullable<global::System.Drawing.Color>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_ItemColor", typeof(void), typeof(global::System.Nullable<global::System.Drawing.Color>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, global::System.Nullable<global::System.Drawing.Color>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_ItemColor", typeof(void), typeof(global::System.Nullable<global::System.Drawing.Color>));
             }
         }
         
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Uncurrify adds the instance parameter the runtime expects. base.Instance
                 // restricts the replacement Key getter to this one item.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_Key", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_Key", typeof(string));
             }
         }
         
@@ -133,7 +133,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Only this item's Key setter is replaced. Assignments on other items still run
                 // the real setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_Key", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_Key", typeof(void), typeof(string));
             }
         }
         
@@ -147,7 +147,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // For example, two shims over two items can return different Text values, while a
                 // third, unshimmed item still returns its own.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_Text", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "get_Text", typeof(string));
             }
         }
         
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The types after the name are void and string, meaning no return value and one
                 // string parameter, as in the real set_Text.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_Text", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.String>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), base.Instance, "set_Text", typeof(void), typeof(string));
             }
         }
         
@@ -174,84 +174,84 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 填充 ItemColorGet(CrumbNavigationItem)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>> ItemColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>> ItemColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemColor", 20)]
                 set
                 {
                     // The delegate receives the item first, so one shim can tell items apart. No
                     // Uncurrify is needed because the instance is already explicit.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_ItemColor", typeof(global::System.Nullable<global::System.Drawing.Color>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_ItemColor", typeof(global::System.Nullable<global::System.Drawing.Color>));
                 }
             }
             
             /// <summary>
             /// 填充 ItemColorSet(CrumbNavigationItem, Nullable`1&lt;Color&gt;)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>> ItemColorSetNullableOfColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, System.Nullable<global::System.Drawing.Color>> ItemColorSetNullableOfColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemColor", 20)]
                 set
                 {
                     // This applies to every CrumbNavigationItem in the context. The delegate
                     // receives the item and then the Color? being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_ItemColor", typeof(void), typeof(global::System.Nullable<global::System.Drawing.Color>));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_ItemColor", typeof(void), typeof(global::System.Nullable<global::System.Drawing.Color>));
                 }
             }
             
             /// <summary>
             /// 填充 KeyGet(CrumbNavigationItem)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> KeyGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> KeyGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
                 set
                 {
                     // For example, returning the item's hash code as a string gives each item a
                     // distinct Key without building real ones.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_Key", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_Key", typeof(string));
                 }
             }
             
             /// <summary>
             /// 填充 KeySet(CrumbNavigationItem, String)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> KeySetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> KeySetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
                 set
                 {
                     // The order is item, then value, matching the types string after void.
                     // Swapping the delegate's parameters will not compile against this signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_Key", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_Key", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 填充 TextGet(CrumbNavigationItem)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> TextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> TextGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set
                 {
                     // A null instance makes the replacement Text getter apply to all items, not to
                     // one wrapped object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_Text", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "get_Text", typeof(string));
                 }
             }
             
             /// <summary>
             /// 填充 TextSet(CrumbNavigationItem, String)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> TextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem, string> TextSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set
                 {
                     // Every Text assignment on every item inside the context reaches this delegate
                     // instead of the real setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_Text", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem), null, "set_Text", typeof(void), typeof(string));
                 }
             }
         }

@@ -3,7 +3,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
     
-    public partial class StubUCKeyBorderPay : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCKeyBorderPay, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCKeyBorderPay>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+    public partial class StubUCKeyBorderPay : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderPay, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderPay>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         
         /// <summary>Sets the stub of Control.ValidateChildren(ValidationConstraints validationConstraints)</summary>
         [System.Diagnostics.DebuggerHiddenAttribute()]

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-public partial class StubUCPagerControlBase : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+public partial class StubUCPagerControlBase : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
 {
     /// <summary>Stub method for System.Void System.Windows.Forms.ContainerControl.UpdateDefaultButton()</summary>
     /// <remarks>Auto-generated stub for method UpdateDefaultButton</remarks>

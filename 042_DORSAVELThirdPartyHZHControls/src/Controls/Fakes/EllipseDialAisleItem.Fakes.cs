@@ -17,7 +17,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("EllipseDialAisleItem 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem))]
     public class ShimEllipseDialAisleItem : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<EllipseDialAisleItem>
     {
         /// <summary>
@@ -31,7 +31,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 初始化 ShimEllipseDialAisleItem 的新实例
         /// </summary>
         /// <param name="instance">EllipseDialAisleItem 的实例</param>
-        public ShimEllipseDialAisleItem(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem instance) : 
+        public ShimEllipseDialAisleItem(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem instance) : 
                 base(instance)
         {
         }
@@ -50,12 +50,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // replaced instance method with the item as its first argument. Uncurrify adapts
                 // one shape to the other, so the test writes a plain Func<Color> and never sees
                 // the item.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
                 // This is the type the accessor is looked up on.
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
                 // base.Instance binds the replacement to the one item this shim object wraps.
                 // Other EllipseDialAisleItem objects keep the real get_BGColor.
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 // The runtime finds the method by this exact compiled name, get_ prefix included.
                 // If the property is renamed without regenerating this file, the string no longer
                 // matches any method.
@@ -89,9 +89,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Uncurrify is needed here as for the getter. An Action<Color> becomes one that
                 // also takes the item, which this delegate then ignores.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_BGColor";
                 // typeof(void) because a set accessor returns nothing. Using the property's type
                 // here would describe a method that doesn't exist.
@@ -121,9 +121,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_DataSource";
                 // The return type is object, not the runtime type of whatever is stored. It has to
                 // match the declared property type for the lookup.
@@ -150,9 +150,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_DataSource";
                 System.Type rt = typeof(void);
                 // A single object parameter. Any value assigned to DataSource reaches the delegate
@@ -179,9 +179,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_Font";
                 System.Type rt = typeof(global::System.Drawing.Font);
                 System.Type[] pt = new System.Type[] {
@@ -207,9 +207,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_Font";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -234,9 +234,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_ForeColor";
                 System.Type rt = typeof(global::System.Drawing.Color);
                 System.Type[] pt = new System.Type[] {
@@ -261,9 +261,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_ForeColor";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -288,9 +288,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_Key";
                 System.Type rt = typeof(string);
                 System.Type[] pt = new System.Type[] {
@@ -315,9 +315,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_Key";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -342,9 +342,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedBGColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_SelectedBGColor";
                 System.Type rt = typeof(global::System.Drawing.Color);
                 System.Type[] pt = new System.Type[] {
@@ -369,9 +369,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedBGColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_SelectedBGColor";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -396,9 +396,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_SelectedForeColor";
                 System.Type rt = typeof(global::System.Drawing.Color);
                 System.Type[] pt = new System.Type[] {
@@ -423,9 +423,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_SelectedForeColor";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -450,9 +450,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Selected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_Selected";
                 // bool is the declared return type, so the replacement must produce a plain true
                 // or false. There's no third state.
@@ -480,9 +480,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Selected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_Selected";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -507,9 +507,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "get_Text";
                 System.Type rt = typeof(string);
                 System.Type[] pt = new System.Type[] {
@@ -534,9 +534,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
-                System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string>(value);
+                System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = base.Instance;
                 string m = "set_Text";
                 System.Type rt = typeof(void);
                 System.Type[] pt = new System.Type[] {
@@ -574,7 +574,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 设置方法 EllipseDialAisleItem.EllipseDialAisleItem() 的填充程序
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem> Constructor
         {
             // This is static, unlike the per-instance properties, because no object exists yet
             // when a constructor is replaced.
@@ -587,7 +587,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // the real constructor body.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     value, 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem), 
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem), 
                     null, 
                     ".ctor", 
                     typeof(void), 
@@ -606,7 +606,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // This property is write-only and type-wide. The behaviour is attached to the
                 // EllipseDialAisleItem type itself, not to any one shim object, so it covers all
                 // instances and stays until Behavior is set again.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem), value);
             }
         }
         
@@ -618,7 +618,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_BGColor() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> BGColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> BGColorGet
             {
                 // Replaces the BGColor getter on every EllipseDialAisleItem. The delegate is given
                 // the item being read, so it can answer per item, for example by comparing Key.
@@ -628,13 +628,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // No Uncurrify here. The delegate already takes the item as its first
                     // argument, which is the shape the runtime calls with, and it is the only way
                     // the replacement can tell which item is being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
                     // A null target, where the per-instance setters pass base.Instance, makes this
                     // replacement apply to every EllipseDialAisleItem. Combining a per-instance
                     // shim with an all-instances one on the same accessor sets two replacements
                     // for the same method.
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_BGColor";
                     System.Type rt = typeof(global::System.Drawing.Color);
                     System.Type[] pt = new System.Type[] {
@@ -652,7 +652,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_BGColor(Color) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> BGColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> BGColorSetColor
             {
                 // Replaces the BGColor setter on every item. The delegate receives the target item
                 // and the new colour.
@@ -661,9 +661,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // Already in the runtime's shape: the item first, then the Color being
                     // assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_BGColor";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -681,16 +681,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_DataSource() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> DataSourceGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> DataSourceGet
             {
                 // Replaces the DataSource getter on every item. The declared type is object, so
                 // null and values of any type can be returned.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_DataSource";
                     System.Type rt = typeof(object);
                     System.Type[] pt = new System.Type[] {
@@ -708,16 +708,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_DataSource(Object) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> DataSourceSetObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> DataSourceSetObject
             {
                 // Replaces the DataSource setter on every item. The delegate receives the item and
                 // the assigned value, null included.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, object> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_DataSource";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -735,16 +735,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_Font() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> FontGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> FontGet
             {
                 // Replaces the Font getter on every item. A null result reaches every reader,
                 // because Font is a reference type.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_Font";
                     System.Type rt = typeof(global::System.Drawing.Font);
                     System.Type[] pt = new System.Type[] {
@@ -762,16 +762,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_Font(Font) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> FontSetFont
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> FontSetFont
             {
                 // Replaces the Font setter on every item. The delegate receives the item and the
                 // assigned Font object itself.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Font> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_Font";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -789,16 +789,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_ForeColor() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> ForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> ForeColorGet
             {
                 // Replaces the ForeColor getter on every item. Color is a value type, so a Color
                 // is always returned.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_ForeColor";
                     System.Type rt = typeof(global::System.Drawing.Color);
                     System.Type[] pt = new System.Type[] {
@@ -816,16 +816,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_ForeColor(Color) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> ForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> ForeColorSetColor
             {
                 // Replaces the ForeColor setter on every item. The delegate receives the item and
                 // the new colour.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ForeColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_ForeColor";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -843,16 +843,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_Key() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> KeyGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> KeyGet
             {
                 // Replaces the Key getter on every item. Returning the same string for all items
                 // makes their keys equal, so any lookup by Key can no longer tell them apart.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Key", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_Key";
                     System.Type rt = typeof(string);
                     System.Type[] pt = new System.Type[] {
@@ -870,16 +870,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_Key(String) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> KeySetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> KeySetString
             {
                 // Replaces the Key setter on every item. Null and empty strings reach the delegate
                 // unchecked.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_Key";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -897,16 +897,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_SelectedBGColor() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedBGColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedBGColorGet
             {
                 // Replaces the SelectedBGColor getter on every item. Only the name string
                 // separates it from get_BGColor.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedBGColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_SelectedBGColor";
                     System.Type rt = typeof(global::System.Drawing.Color);
                     System.Type[] pt = new System.Type[] {
@@ -924,16 +924,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_SelectedBGColor(Color) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedBGColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedBGColorSetColor
             {
                 // Replaces the SelectedBGColor setter on every item. Only the name string
                 // separates it from set_BGColor.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedBGColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_SelectedBGColor";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -951,16 +951,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_SelectedForeColor() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedForeColorGet
             {
                 // Replaces the SelectedForeColor getter on every item. Only the name string
                 // separates it from get_ForeColor.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedForeColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_SelectedForeColor";
                     System.Type rt = typeof(global::System.Drawing.Color);
                     System.Type[] pt = new System.Type[] {
@@ -978,16 +978,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_SelectedForeColor(Color) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> SelectedForeColorSetColor
             {
                 // Replaces the SelectedForeColor setter on every item. Only the name string
                 // separates it from set_ForeColor.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedForeColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, global::System.Drawing.Color> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_SelectedForeColor";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -1005,16 +1005,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_Selected() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> SelectedGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> SelectedGet
             {
                 // Replaces the Selected getter on every item. A constant result makes all items
                 // report the same selection state.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Selected", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_Selected";
                     System.Type rt = typeof(bool);
                     System.Type[] pt = new System.Type[] {
@@ -1032,16 +1032,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_Selected(Boolean) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> SelectedSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> SelectedSetBoolean
             {
                 // Replaces the Selected setter on every item. The delegate receives the item and
                 // the new true or false value.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Selected", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, bool> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_Selected";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {
@@ -1059,16 +1059,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.get_Text() 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> TextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> TextGet
             {
                 // Replaces the Text getter on every item. Null and empty results are passed
                 // through unchanged.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "get_Text";
                     System.Type rt = typeof(string);
                     System.Type[] pt = new System.Type[] {
@@ -1086,16 +1086,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 设置方法 EllipseDialAisleItem.set_Text(String) 的填充程序
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> TextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> TextSetString
             {
                 // Replaces the Text setter on every item. The delegate receives the item and the
                 // assigned string, null included.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
-                    System.Type t = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
-                    global::DORSAVEL.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem, string> r = value;
+                    System.Type t = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem);
+                    global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.EllipseDialAisleItem o = null;
                     string m = "set_Text";
                     System.Type rt = typeof(void);
                     System.Type[] pt = new System.Type[] {

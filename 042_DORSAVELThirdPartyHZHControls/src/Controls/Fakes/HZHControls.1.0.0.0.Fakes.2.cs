@@ -11,9 +11,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Shim class for UCBtnExt
     /// </summary>
     [global::System.Diagnostics.DebuggerDisplay("UCBtnExt 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt))]
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class ShimUCBtnExt : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt>
+    public class ShimUCBtnExt : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt>
     {
         /// <summary>
         /// The base creates a UCBtnExt instance without running its constructor; the new object is
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Wraps an already constructed UCBtnExt. Detours set through this object apply only to
         /// that instance, because each setter passes Instance to the runtime.
         /// </summary>
-        public ShimUCBtnExt(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt instance) :
+        public ShimUCBtnExt(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt instance) :
                 base(instance)
         {
         }
@@ -61,7 +61,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // by this shim. Every unshimmed member on every UCBtnExt follows it until another
                 // behavior is attached. The property has no getter, so the previous behavior
                 // cannot be read back and restored from here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt), value);
             }
         }
 
@@ -82,7 +82,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 			// The interface is taken from the third generic argument, not from the runtime type of
 			// target. A target that implements several interfaces is bound only for IComponent
 			// here.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.ComponentModel.IComponent>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.ComponentModel.IComponent>(this, target);
             return this;
 		}
 
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
 		}
 
@@ -104,7 +104,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IBindableComponent>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
 		}
 
@@ -115,7 +115,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IContainerControl>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
 		}
 
@@ -126,7 +126,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IDropTarget>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
 		}
 
@@ -137,7 +137,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IWin32Window>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
 		}
 
@@ -153,7 +153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
 
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.IDisposable>(this, target);
+			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCBtnExt, global::System.IDisposable>(this, target);
             return this;
 		}
 
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // Instance rather than null limits the detour to that one object; the AllInstances
             // variants pass null instead.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnBackColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_BtnBackColor", typeof(global::System.Drawing.Color)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_BtnBackColor", typeof(global::System.Drawing.Color)); }
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> BtnBackColorSetColor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnBackColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_BtnBackColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_BtnBackColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> BtnClickAddEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_BtnClick", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> BtnClickRemoveEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_BtnClick", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         /// <summary>
@@ -205,25 +205,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> BtnFontGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnFont", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font>(value), typeof(UCBtnExt), Instance, "get_BtnFont", typeof(global::System.Drawing.Font)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font>(value), typeof(UCBtnExt), Instance, "get_BtnFont", typeof(global::System.Drawing.Font)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> BtnFontSetFont
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnFont", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font>(value), typeof(UCBtnExt), Instance, "set_BtnFont", typeof(void), new Type[] { typeof(global::System.Drawing.Font) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font>(value), typeof(UCBtnExt), Instance, "set_BtnFont", typeof(void), new Type[] { typeof(global::System.Drawing.Font) }); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> BtnForeColorGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnForeColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_BtnForeColor", typeof(global::System.Drawing.Color)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_BtnForeColor", typeof(global::System.Drawing.Color)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> BtnForeColorSetColor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnForeColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_BtnForeColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_BtnForeColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
         }
 
         /// <summary>
@@ -233,20 +233,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> BtnTextGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnText", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "get_BtnText", typeof(string)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "get_BtnText", typeof(string)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> BtnTextSetString
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnText", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "set_BtnText", typeof(void), new Type[] { typeof(string) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "set_BtnText", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
         /// This is static because no instance exists yet when a constructor runs; setting it
         /// affects all UCBtnExt objects, not just one.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt> Constructor
         {
             // This detour is static and is registered with a null instance, so it replaces the
             // constructor body for every UCBtnExt created while shims are active. The delegate
@@ -270,7 +270,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // SetShimNonPublicInstance, and every one with 20 pairs with SetShimPublicInstance;
             // keep that pairing when editing.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"Dispose", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "Dispose", typeof(void), new Type[] { typeof(bool) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "Dispose", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>
@@ -280,13 +280,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnabledMouseEffectGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_EnabledMouseEffect", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "get_EnabledMouseEffect", typeof(bool)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "get_EnabledMouseEffect", typeof(bool)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnabledMouseEffectSetBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_EnabledMouseEffect", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "set_EnabledMouseEffect", typeof(void), new Type[] { typeof(bool) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "set_EnabledMouseEffect", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InitializeComponent
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"InitializeComponent", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt>(value), typeof(UCBtnExt), Instance, "InitializeComponent", typeof(void)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt>(value), typeof(UCBtnExt), Instance, "InitializeComponent", typeof(void)); }
         }
 
         /// <summary>
@@ -307,13 +307,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsShowTipsGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_IsShowTips", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "get_IsShowTips", typeof(bool)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "get_IsShowTips", typeof(bool)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsShowTipsSetBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_IsShowTips", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "set_IsShowTips", typeof(void), new Type[] { typeof(bool) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool>(value), typeof(UCBtnExt), Instance, "set_IsShowTips", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>
@@ -323,25 +323,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> MouseEffectedAddEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_MouseEffected", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> MouseEffectedRemoveEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_MouseEffected", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> MouseEffectingAddEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_MouseEffecting", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "add_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventHandler> MouseEffectingRemoveEventHandler
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_MouseEffecting", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler>(value), typeof(UCBtnExt), Instance, "remove_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
         }
 
         /// <summary>
@@ -351,13 +351,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> TipsColorGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_TipsColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_TipsColor", typeof(global::System.Drawing.Color)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "get_TipsColor", typeof(global::System.Drawing.Color)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> TipsColorSetColor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_TipsColor", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_TipsColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color>(value), typeof(UCBtnExt), Instance, "set_TipsColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
         }
 
         /// <summary>
@@ -366,13 +366,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TipsTextGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_TipsText", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "get_TipsText", typeof(string)); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "get_TipsText", typeof(string)); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TipsTextSetString
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_TipsText", 20)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "set_TipsText", typeof(void), new Type[] { typeof(string) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string>(value), typeof(UCBtnExt), Instance, "set_TipsText", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.PaintEventArgs> lblTips_PaintObjectPaintEventArgs
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lblTips_Paint", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(UCBtnExt), Instance, "lblTips_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(UCBtnExt), Instance, "lblTips_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) }); }
         }
 
         /// <summary>
@@ -393,7 +393,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> lbl_MouseDownObjectMouseEventArgs
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseDown", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseDown", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseDown", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs) }); }
         }
 
         /// <summary>
@@ -403,13 +403,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> lbl_MouseEnterObjectEventArgs
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseEnter", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseEnter", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseEnter", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }
         }
 
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> lbl_MouseLeaveObjectEventArgs
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseLeave", 36)]
-            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseLeave", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }
+            set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs>(value), typeof(UCBtnExt), Instance, "lbl_MouseLeave", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }
         }
 
 
@@ -427,13 +427,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// receiving object as its first argument, and there is no Uncurrify step because the
             /// delegate already has that shape.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnBackColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnBackColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnBackColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_BtnBackColor", typeof(global::System.Drawing.Color)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnBackColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnBackColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnBackColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_BtnBackColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
@@ -443,49 +443,49 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The first argument is the UCBtnExt whose BtnClick is being subscribed to, and the
             /// second is the handler. That lets one detour tell the instances apart.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> BtnClickAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> BtnClickAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_BtnClick", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "add_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> BtnClickRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> BtnClickRemoveEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_BtnClick", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "remove_BtnClick", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font> BtnFontGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font> BtnFontGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnFont", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_BtnFont", typeof(global::System.Drawing.Font)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font> BtnFontSetFont
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Font> BtnFontSetFont
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnFont", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_BtnFont", typeof(void), new Type[] { typeof(global::System.Drawing.Font) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnForeColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnForeColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_BtnForeColor", typeof(global::System.Drawing.Color)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> BtnForeColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnForeColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_BtnForeColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string> BtnTextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string> BtnTextGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_BtnText", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_BtnText", typeof(string)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string> BtnTextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string> BtnTextSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_BtnText", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_BtnText", typeof(void), new Type[] { typeof(string) }); }
@@ -495,19 +495,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// It replaces the protected Dispose(bool) on every UCBtnExt while set, including
             /// objects disposed by their container, not just ones the test created.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"Dispose", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "Dispose", typeof(void), new Type[] { typeof(bool) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool> EnabledMouseEffectGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool> EnabledMouseEffectGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_EnabledMouseEffect", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_EnabledMouseEffect", typeof(bool)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool> EnabledMouseEffectSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool> EnabledMouseEffectSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_EnabledMouseEffect", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_EnabledMouseEffect", typeof(void), new Type[] { typeof(bool) }); }
@@ -517,67 +517,67 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// It replaces InitializeComponent for every instance. That includes calls made while
             /// an object is being constructed, which the per-instance shim cannot reach.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"InitializeComponent", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "InitializeComponent", typeof(void)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool> IsShowTipsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool> IsShowTipsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_IsShowTips", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_IsShowTips", typeof(bool)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, bool> IsShowTipsSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, bool> IsShowTipsSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_IsShowTips", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_IsShowTips", typeof(void), new Type[] { typeof(bool) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectedAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectedAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_MouseEffected", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "add_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectedRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectedRemoveEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_MouseEffected", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "remove_MouseEffected", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectingAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectingAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"add_MouseEffecting", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "add_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectingRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.EventHandler> MouseEffectingRemoveEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"remove_MouseEffecting", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "remove_MouseEffecting", typeof(void), new Type[] { typeof(global::System.EventHandler) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> TipsColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> TipsColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_TipsColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_TipsColor", typeof(global::System.Drawing.Color)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> TipsColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, global::System.Drawing.Color> TipsColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_TipsColor", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_TipsColor", typeof(void), new Type[] { typeof(global::System.Drawing.Color) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string> TipsTextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string> TipsTextGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"get_TipsText", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "get_TipsText", typeof(string)); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, string> TipsTextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, string> TipsTextSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"set_TipsText", 20)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCBtnExt), null, "set_TipsText", typeof(void), new Type[] { typeof(string) }); }
@@ -587,25 +587,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The delegate receives the UCBtnExt first, then the original sender and
             /// PaintEventArgs, so the sender can be compared with the control it belongs to.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.PaintEventArgs> lblTips_PaintObjectPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.PaintEventArgs> lblTips_PaintObjectPaintEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lblTips_Paint", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "lblTips_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.MouseEventArgs> lbl_MouseDownObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.Windows.Forms.MouseEventArgs> lbl_MouseDownObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseDown", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "lbl_MouseDown", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs> lbl_MouseEnterObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs> lbl_MouseEnterObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseEnter", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "lbl_MouseEnter", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs> lbl_MouseLeaveObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, object, global::System.EventArgs> lbl_MouseLeaveObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(@"lbl_MouseLeave", 36)]
                 set { global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(UCBtnExt), null, "lbl_MouseLeave", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) }); }

@@ -11,9 +11,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     ///  填充 UCProcessRoll 的填充码
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll))]
     [global::System.Diagnostics.DebuggerDisplay("UCProcessRoll 的填充码")]
-    public class ShimUCProcessRoll : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll>
+    public class ShimUCProcessRoll : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll>
     {
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Instance delegates set below then apply only to this control, and other UCProcessRoll
         /// objects keep running their own code.
         /// </summary>
-        public ShimUCProcessRoll(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll instance) : base(instance) { }
+        public ShimUCProcessRoll(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll instance) : base(instance) { }
 
         /// <summary>
         /// Sets the fallback for every UCProcessRoll member that has no delegate. CurrentProxy
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // AttachToType keys the behaviour on the UCProcessRoll type, so it is shared by
                 // all its instances and shims.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), value);
             }
         }
         /// <summary>
@@ -74,49 +74,49 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             // The type arguments name the shimmed type, this shim type and the interface whose
             // members are redirected.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         public ShimUCProcessRoll Bind(global::System.ComponentModel.ISynchronizeInvoke target)
         {
             if (target == null)
                 throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         public ShimUCProcessRoll Bind(global::System.Windows.Forms.IBindableComponent target)
         {
             if (target == null)
                 throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         public ShimUCProcessRoll Bind(global::System.Windows.Forms.IDropTarget target)
         {
             if (target == null)
                 throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         public ShimUCProcessRoll Bind(global::System.Windows.Forms.IWin32Window target)
         {
             if (target == null)
                 throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         public ShimUCProcessRoll Bind(global::System.IDisposable target)
         {
             if (target == null)
                 throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, ShimUCProcessRoll, global::System.IDisposable>(this, target);
             return this;
         }
 
         /// <summary>
         ///  获取或设置用于填充构造函数“UCProcessRoll.UCProcessRoll”的委托。
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll> Constructor
         {
             // Static because no instance exists yet when the constructor runs; the delegate
             // receives the object being built.
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The null instance makes this apply to every construction, and the empty type
                 // array selects the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -142,7 +142,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify turns a delegate that takes only the event args into one that takes
                 // the control first, which is the form the runtime calls. this.Instance limits the
                 // replacement to the wrapped control.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
             }
         }
 
@@ -159,7 +159,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The return type is part of the lookup, so get_RollColor is matched by name, a
                 // Color result and no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_RollColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_RollColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
 
@@ -171,7 +171,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RollColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_RollColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_RollColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
             }
         }
 
@@ -183,7 +183,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Roll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_Roll", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_Roll", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Roll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_Roll", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_Roll", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -207,7 +207,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitTime", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_SplitTime", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "get_SplitTime", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -219,7 +219,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitTime", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_SplitTime", typeof(void), new global::System.Type[] { typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "set_SplitTime", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
 
@@ -233,7 +233,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCProcessRoll_SizeChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "UCProcessRoll_SizeChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "UCProcessRoll_SizeChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
             }
         }
 
@@ -247,7 +247,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer_Tick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "timer_Tick", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), this.Instance, "timer_Tick", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
             }
         }
 
@@ -262,113 +262,113 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             ///  获取或设置用于填充方法“UCProcessRoll.OnPaint”的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
                 {
                     // Same method lookup as the instance version; only the instance argument
                     // differs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“get_RollColor”getter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color> RollColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color> RollColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RollColor", 20)]
                 set
                 {
                     // A type-wide getter receives the control it is called on, so it can return a
                     // different colour for each instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_RollColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_RollColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“set_RollColor”setter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color> RollColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, global::System.Drawing.Color> RollColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RollColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_RollColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_RollColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“get_Roll”getter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, bool> RollGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, bool> RollGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Roll", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_Roll", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_Roll", typeof(bool), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“set_Roll”setter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, bool> RollSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, bool> RollSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Roll", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_Roll", typeof(void), new global::System.Type[] { typeof(bool) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_Roll", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“get_SplitTime”getter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, int> SplitTimeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, int> SplitTimeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitTime", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_SplitTime", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "get_SplitTime", typeof(int), new global::System.Type[0]);
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充“set_SplitTime”setter 方法的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, int> SplitTimeSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, int> SplitTimeSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitTime", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_SplitTime", typeof(void), new global::System.Type[] { typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "set_SplitTime", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充方法“UCProcessRoll.UCProcessRoll_SizeChanged”的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs> UCProcessRoll_SizeChangedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs> UCProcessRoll_SizeChangedObjectEventArgs
             {
                 // The control comes first, then the sender and event args of the event itself.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCProcessRoll_SizeChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "UCProcessRoll_SizeChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "UCProcessRoll_SizeChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
                 }
             }
 
             /// <summary>
             ///  获取或设置用于填充方法“UCProcessRoll.timer_Tick”的委托。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs> timer_TickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll, object, global::System.EventArgs> timer_TickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer_Tick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "timer_Tick", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessRoll), null, "timer_Tick", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
                 }
             }
         }

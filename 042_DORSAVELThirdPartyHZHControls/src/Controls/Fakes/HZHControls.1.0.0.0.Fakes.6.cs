@@ -1,15 +1,15 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>Shim type for <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch" /></summary>
     [System.Diagnostics.DebuggerNonUserCode()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch))]
     [System.Diagnostics.DebuggerDisplay("UCSwitch 的填充码")]
-    public class ShimUCSwitch : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch> {
+    public class ShimUCSwitch : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch> {
         /// <summary>Initializes a new shim for an uninitialized instance.</summary>
         public ShimUCSwitch() {
         }
         
         /// <summary>Initializes a new shim for the given instance.</summary>
-        public ShimUCSwitch(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch instance) : base(instance) {
+        public ShimUCSwitch(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch instance) : base(instance) {
         }
         
         /// <summary>Sets the static behavior to the current, non redirected, behavior.</summary>
@@ -31,7 +31,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // therefore decides what every member without its own detour does, on every instance.
             // The property has only a setter, so the current behavior cannot be read back through
             // it.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), value);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), value);
             }
         }
         
@@ -44,7 +44,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // The third type argument decides which interface is bound, so each overload handles
             // exactly one interface. A target that implements several interfaces needs one Bind
             // call per interface. Returning this lets those calls be chained.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -54,7 +54,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // The target only has to implement ISynchronizeInvoke for this overload to be chosen.
             // Null is rejected in the same way as in the other overloads.
             if (target == null) throw new System.ArgumentNullException("target");
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -64,7 +64,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Binding on IBindableComponent handles that interface alone, which leaves the other
             // interfaces as they are unless they are bound separately.
             if (target == null) throw new System.ArgumentNullException("target");
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -74,7 +74,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // The IContainerControl members are bound here, apart from the IComponent and
             // IBindableComponent bindings.
             if (target == null) throw new System.ArgumentNullException("target");
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -83,7 +83,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public ShimUCSwitch Bind(System.Windows.Forms.IDropTarget target) {
             // Only the IDropTarget members are affected by this call.
             if (target == null) throw new System.ArgumentNullException("target");
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Binding IWin32Window covers just that interface. The detours set on the properties
             // below are not changed by it.
             if (target == null) throw new System.ArgumentNullException("target");
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -103,7 +103,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) throw new System.ArgumentNullException("target");
             // This binds the public IDisposable members. The protected Dispose(bool) is detoured
             // separately through DisposeBoolean.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, ShimUCSwitch, System.IDisposable>(this, target);
             return this;
         }
         
@@ -120,7 +120,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // this.Instance limits the detour to the bound instance, so other UCSwitch objects
                 // keep their own add_CheckedChanged. After the name come the return type and then
                 // the parameter types, here void and EventHandler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "add_CheckedChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "add_CheckedChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // This replaces the body of the remove accessor, so the real unsubscription for
                 // this instance runs only if the delegate carries it out itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "remove_CheckedChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "remove_CheckedChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -141,7 +141,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // A getter is matched by its return type alone because get_Checked takes no
                 // parameters. For this instance, callers read whatever the delegate returns as
                 // Checked.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Checked", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Checked", typeof(bool));
             }
         }
         
@@ -151,12 +151,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // A setter is matched by void followed by its single value type. The delegate
                 // receives the value that callers assign.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Checked", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Checked", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>Sets the strub delegate for UCSwitch</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch> Constructor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch> Constructor {
             // This property is static, unlike the other detours in this class, because an instance
             // cannot be bound before its constructor has run.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // A null instance and an unwrapped delegate are passed here. The delegate gets the
                 // newly allocated UCSwitch as its only argument and runs in place of the real
                 // constructor body for every UCSwitch created while the detour is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, ".ctor", typeof(void));
             }
         }
         
@@ -176,7 +176,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Dispose(bool) overload and not on the public parameterless Dispose. The 36 in
                 // the attribute and the non-public call both follow from that overload being
                 // non-public.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -187,7 +187,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The colour getters and setters differ only in name. Each must be detoured
                 // separately, because setting the getter leaves the setter running real code and
                 // the reverse holds too.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_FalseColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_FalseColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> FalseColorSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FalseColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_FalseColor", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_FalseColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -205,7 +205,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The name string must match the declared accessor name exactly, spelling
                 // included, or the lookup finds no method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_FalseTextColr", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_FalseTextColr", typeof(System.Drawing.Color));
             }
         }
         
@@ -213,7 +213,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> FalseTextColrSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FalseTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_FalseTextColr", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_FalseTextColr", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -223,7 +223,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Only get_Font as looked up on UCSwitch is detoured here, and it applies to the
                 // bound instance alone.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Font", typeof(System.Drawing.Font));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Font", typeof(System.Drawing.Font));
             }
         }
         
@@ -231,7 +231,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> FontSetFont {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Font", typeof(void), typeof(System.Drawing.Font));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Font", typeof(void), typeof(System.Drawing.Font));
             }
         }
         
@@ -242,7 +242,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // InitializeComponent takes no arguments, so Uncurrify gets only the UCSwitch type
                 // argument and the lookup lists only the void return. A detour here means the real
                 // body does not run for the bound instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -253,25 +253,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // OnPaint is protected, so it goes through the non-public call. A detour replaces
                 // this control's own painting for the bound instance. The delegate receives the
                 // PaintEventArgs that would have gone to the real method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
             }
         }
         
         /// <summary>Sets the strub delegate for SwitchType get()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchType", 20)]
             set {
                 // The enum type SwitchType is the return type for this lookup, so the delegate
                 // must return a SwitchType value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_SwitchType", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_SwitchType", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType));
             }
         }
         
         /// <summary>Sets the strub delegate for SwitchType set(SwitchType)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeSetSwitchType {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeSetSwitchType {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchType", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_SwitchType", typeof(void), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_SwitchType", typeof(void), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType));
             }
         }
         
@@ -282,7 +282,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // string[] is both the return type used for the lookup and the delegate's result
                 // type. Callers of get_Texts on this instance get back whatever array the delegate
                 // returns.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, string[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Texts", typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, string[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_Texts", typeof(string[]));
             }
         }
         
@@ -290,7 +290,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string[]> TextsSetStringArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Texts", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, string[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Texts", typeof(void), typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, string[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_Texts", typeof(void), typeof(string[]));
             }
         }
         
@@ -298,7 +298,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> TrueColorGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TrueColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_TrueColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_TrueColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -306,7 +306,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> TrueColorSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TrueColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_TrueColor", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_TrueColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -314,7 +314,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> TrueTextColrGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TrueTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_TrueTextColr", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "get_TrueTextColr", typeof(System.Drawing.Color));
             }
         }
         
@@ -322,7 +322,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> TrueTextColrSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TrueTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_TrueTextColr", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "set_TrueTextColr", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -333,199 +333,199 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The handler is private and takes a sender and mouse arguments, so both parameter
                 // types follow void. Through Uncurrify, the delegate receives them after the
                 // instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "UCSwitch_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), this.Instance, "UCSwitch_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
     
         /// <summary>Strub type for <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch" /></summary>
         public static class AllInstances {
         /// <summary>Sets the strub delegate for CheckedChanged add(EventHandler)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler> CheckedChangedAddEventHandler {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler> CheckedChangedAddEventHandler {
             // Every setter in this class passes null for the instance, so its detour covers all
             // UCSwitch objects. Because there is no bound instance to drop, each delegate takes
             // the UCSwitch as its first parameter.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_CheckedChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "add_CheckedChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "add_CheckedChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
         /// <summary>Sets the strub delegate for CheckedChanged remove(EventHandler)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler> CheckedChangedRemoveEventHandler {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.EventHandler> CheckedChangedRemoveEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_CheckedChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "remove_CheckedChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "remove_CheckedChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
         /// <summary>Sets the strub delegate for Checked get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool> CheckedGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool> CheckedGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Checked", 20)]
             set {
                 // The delegate receives the instance being read, so one detour can return a
                 // different Checked value for each UCSwitch.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Checked", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Checked", typeof(bool));
             }
         }
         
         /// <summary>Sets the strub delegate for Checked set(bool)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool> CheckedSetBoolean {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool> CheckedSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Checked", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Checked", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Checked", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>Sets the strub delegate for Dispose(bool)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, bool> DisposeBoolean {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, bool> DisposeBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set {
                 // This replaces Dispose(bool) for every UCSwitch, including instances disposed
                 // because their container is disposed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "Dispose", typeof(void), typeof(bool));
             }
         }
         
         /// <summary>Sets the strub delegate for FalseColor get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseColorGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseColorGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FalseColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_FalseColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_FalseColor", typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for FalseColor set(Color)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseColorSetColor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseColorSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FalseColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_FalseColor", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_FalseColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for FalseTextColr get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseTextColrGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseTextColrGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FalseTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_FalseTextColr", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_FalseTextColr", typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for FalseTextColr set(Color)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseTextColrSetColor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> FalseTextColrSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FalseTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_FalseTextColr", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_FalseTextColr", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for Font get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font> FontGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font> FontGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Font", typeof(System.Drawing.Font));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Font", typeof(System.Drawing.Font));
             }
         }
         
         /// <summary>Sets the strub delegate for Font set(Font)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font> FontSetFont {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Font> FontSetFont {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Font", typeof(void), typeof(System.Drawing.Font));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Font", typeof(void), typeof(System.Drawing.Font));
             }
         }
         
         /// <summary>Sets the strub delegate for InitializeComponent()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch> InitializeComponent {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch> InitializeComponent {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set {
                 // With no parameters apart from the instance, this delegate runs in place of the
                 // setup body on every UCSwitch. That includes the call made during construction,
                 // unless Constructor is also detoured.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "InitializeComponent", typeof(void));
             }
         }
         
         /// <summary>Sets the strub delegate for OnPaint(PaintEventArgs)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
             set {
                 // Every UCSwitch paints through this delegate while the detour is set. The
                 // delegate gets the instance first and then the PaintEventArgs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
             }
         }
         
         /// <summary>Sets the strub delegate for SwitchType get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchType", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_SwitchType", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_SwitchType", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType));
             }
         }
         
         /// <summary>Sets the strub delegate for SwitchType set(SwitchType)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeSetSwitchType {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType> SwitchTypeSetSwitchType {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchType", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_SwitchType", typeof(void), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.SwitchType));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_SwitchType", typeof(void), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.SwitchType));
             }
         }
         
         /// <summary>Sets the strub delegate for Texts get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, string[]> TextsGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, string[]> TextsGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Texts", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Texts", typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_Texts", typeof(string[]));
             }
         }
         
         /// <summary>Sets the strub delegate for Texts set(string[])</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, string[]> TextsSetStringArray {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, string[]> TextsSetStringArray {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Texts", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Texts", typeof(void), typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_Texts", typeof(void), typeof(string[]));
             }
         }
         
         /// <summary>Sets the strub delegate for TrueColor get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueColorGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueColorGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TrueColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_TrueColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_TrueColor", typeof(System.Drawing.Color));
             }
         }
 
         /// <summary>Sets the strub delegate for TrueColor set(Color)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueColorSetColor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueColorSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TrueColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_TrueColor", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_TrueColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for TrueTextColr get()</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueTextColrGet {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueTextColrGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TrueTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_TrueTextColr", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "get_TrueTextColr", typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for TrueTextColr set(Color)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueTextColrSetColor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, System.Drawing.Color> TrueTextColrSetColor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TrueTextColr", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_TrueTextColr", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "set_TrueTextColr", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>Sets the strub delegate for UCSwitch_MouseDown(object, MouseEventArgs)</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, object, System.Windows.Forms.MouseEventArgs> UCSwitch_MouseDownObjectMouseEventArgs {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, object, System.Windows.Forms.MouseEventArgs> UCSwitch_MouseDownObjectMouseEventArgs {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCSwitch_MouseDown", 36)]
             set {
                 // The delegate takes the UCSwitch, then the sender, then the mouse arguments. The
                 // order matches the lookup types with the instance added in front.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch), null, "UCSwitch_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch), null, "UCSwitch_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         }

@@ -1,7 +1,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt</summary>
-    public partial class StubUCBtnExt : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnExt>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCBtnExt : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of UCControlBase.WndProc(System.Windows.Forms.Message&amp; m)</summary>
         protected override void WndProc(ref global::System.Windows.Forms.Message m) {
@@ -10,7 +10,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((tmp0 != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> tmp1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
-                tmp0.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCControlBase), tmp1, m);
+                tmp0.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCControlBase), tmp1, m);
             }
             // A test-supplied delegate replaces the handling entirely and may change m through the
             // ref; the base WndProc is then never called.

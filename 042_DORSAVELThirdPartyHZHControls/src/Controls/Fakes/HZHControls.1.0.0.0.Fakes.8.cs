@@ -9,7 +9,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     
     
-    public partial class StubUCKeyBorderAll : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCKeyBorderAll, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCKeyBorderAll>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCKeyBorderAll : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderAll, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderAll>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>Calls the base method of ContainerControl.ValidateChildren(ValidationConstraints validationConstraints)</summary>
         public override bool ValidateChildren(ValidationConstraints validationConstraints)

@@ -13,9 +13,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// Members without a detour follow the behaviour chosen through Behavior.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("TreeViewEx 的填充码")]
-    public class ShimTreeViewEx : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx> {
+    public class ShimTreeViewEx : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx> {
         
         /// <summary>
         /// No instance is passed here, so the base type decides which TreeViewEx the per-instance
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// then applies to that control only. Other TreeViewEx objects keep their real behaviour
         /// unless an AllInstances detour covers them.
         /// </summary>
-        public ShimTreeViewEx(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx instance) : 
+        public ShimTreeViewEx(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx instance) : 
                 base(instance) {
         }
         
@@ -56,7 +56,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior {
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), value);
             }
         }
         
@@ -69,7 +69,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -81,7 +81,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -117,7 +117,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -129,11 +129,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, ShimTreeViewEx, global::System.IDisposable>(this, target);
             return this;
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx> Constructor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx> Constructor {
             // The name ".ctor" with void as the return type is how the runtime identifies a
             // constructor.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -143,7 +143,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // place of the real constructor body, so whatever state that body would set up is
                 // left to the delegate. The empty Type array selects the parameterless constructor
                 // only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, ".ctor", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -157,13 +157,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // the form the runtime calls, with the TreeViewEx first. For example, a Func<Font,
                 // Graphics, SizeF> becomes a Func<TreeViewEx, Font, Graphics, SizeF>. Without this
                 // step the delegate would not match the shape the detour needs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF>(value);
                 // GetFontSize is non-public, so it goes through SetShimNonPublicInstance. The
                 // runtime finds the method by this name plus the exact parameter types in the
                 // array, in that order. If the real method is renamed or its parameters are
                 // reordered, this detour no longer lines up with it. Passing Instance limits the
                 // detour to this one control.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "GetFontSize", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "GetFontSize", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
                             typeof(global::System.Drawing.Font),
                             typeof(global::System.Drawing.Graphics)});
             }
@@ -177,8 +177,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsShowByCustomModelGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowByCustomModel", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_IsShowByCustomModel", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_IsShowByCustomModel", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -189,8 +189,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsShowByCustomModelSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowByCustomModel", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_IsShowByCustomModel", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_IsShowByCustomModel", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -202,8 +202,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsShowTipGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowTip", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_IsShowTip", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_IsShowTip", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -214,8 +214,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsShowTipSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowTip", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_IsShowTip", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_IsShowTip", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -228,8 +228,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsVerticalScrollBarVisible {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsVerticalScrollBarVisible", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "IsVerticalScrollBarVisible", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "IsVerticalScrollBarVisible", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -241,8 +241,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.Dictionary<string, string>> LstTipsGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LstTips", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_LstTips", typeof(System.Collections.Generic.Dictionary<string, string>), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_LstTips", typeof(System.Collections.Generic.Dictionary<string, string>), new global::System.Type[0]);
             }
         }
         
@@ -253,8 +253,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.Dictionary<string, string>> LstTipsSetDictionaryOfStringString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LstTips", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_LstTips", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_LstTips", typeof(void), new global::System.Type[] {
                             typeof(System.Collections.Generic.Dictionary<string, string>)});
             }
         }
@@ -266,8 +266,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> NodeBackgroundColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeBackgroundColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeBackgroundColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeBackgroundColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -277,8 +277,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> NodeBackgroundColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeBackgroundColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeBackgroundColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeBackgroundColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -289,8 +289,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> NodeDownPicGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeDownPic", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeDownPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeDownPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
             }
         }
         
@@ -301,8 +301,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> NodeDownPicSetImage {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeDownPic", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeDownPic", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeDownPic", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Image)});
             }
         }
@@ -313,8 +313,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> NodeForeColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeForeColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -324,8 +324,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> NodeForeColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeForeColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeForeColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeForeColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -337,8 +337,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> NodeHeightGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeHeight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeHeight", typeof(int), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeHeight", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -349,8 +349,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> NodeHeightSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeHeight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeHeight", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeHeight", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -361,8 +361,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> NodeIsShowSplitLineGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeIsShowSplitLine", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeIsShowSplitLine", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeIsShowSplitLine", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -372,8 +372,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> NodeIsShowSplitLineSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeIsShowSplitLine", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeIsShowSplitLine", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeIsShowSplitLine", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -384,8 +384,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> NodeSelectedColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSelectedColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSelectedColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSelectedColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -395,8 +395,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> NodeSelectedColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSelectedColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSelectedColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSelectedColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -407,8 +407,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> NodeSelectedForeColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSelectedForeColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSelectedForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSelectedForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -418,8 +418,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> NodeSelectedForeColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSelectedForeColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSelectedForeColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSelectedForeColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -430,8 +430,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> NodeSplitLineColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSplitLineColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSplitLineColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeSplitLineColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -441,8 +441,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> NodeSplitLineColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSplitLineColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSplitLineColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeSplitLineColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -453,8 +453,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> NodeUpPicGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeUpPic", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeUpPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_NodeUpPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
             }
         }
         
@@ -464,8 +464,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> NodeUpPicSetImage {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeUpPic", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeUpPic", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_NodeUpPic", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Image)});
             }
         }
@@ -477,8 +477,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ParentNodeCanSelectGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentNodeCanSelect", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_ParentNodeCanSelect", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_ParentNodeCanSelect", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -488,8 +488,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ParentNodeCanSelectSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParentNodeCanSelect", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_ParentNodeCanSelect", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_ParentNodeCanSelect", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -501,8 +501,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> TipFontGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipFont", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_TipFont", typeof(global::System.Drawing.Font), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_TipFont", typeof(global::System.Drawing.Font), new global::System.Type[0]);
             }
         }
         
@@ -513,8 +513,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> TipFontSetFont {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipFont", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_TipFont", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_TipFont", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Font)});
             }
         }
@@ -525,8 +525,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> TipImageGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_TipImage", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "get_TipImage", typeof(global::System.Drawing.Image), new global::System.Type[0]);
             }
         }
         
@@ -536,8 +536,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> TipImageSetImage {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_TipImage", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "set_TipImage", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Image)});
             }
         }
@@ -550,8 +550,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, TreeViewEventArgs> TreeViewEx_AfterSelectObjectTreeViewEventArgs {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_AfterSelect", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_AfterSelect", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_AfterSelect", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(TreeViewEventArgs)});
             }
@@ -564,8 +564,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, TreeNodeMouseClickEventArgs> TreeViewEx_NodeMouseClickObjectTreeNodeMouseClickEventArgs {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_NodeMouseClick", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_NodeMouseClick", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_NodeMouseClick", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(TreeNodeMouseClickEventArgs)});
             }
@@ -578,8 +578,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, EventArgs> TreeViewEx_SizeChangedObjectEventArgs {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_SizeChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_SizeChanged", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "TreeViewEx_SizeChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(EventArgs)});
             }
@@ -592,11 +592,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<Message> WndProcMessageRef {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WndProc", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message>(value);
                 // WndProc takes its Message by ref, so the parameter type must be the by-ref type
                 // from MakeByRefType. A plain typeof(Message) describes a different signature and
                 // would not match the real method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "WndProc", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "WndProc", typeof(void), new global::System.Type[] {
                             typeof(Message).MakeByRefType()});
             }
         }
@@ -609,8 +609,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, DrawTreeNodeEventArgs> treeview_DrawNodeObjectDrawTreeNodeEventArgs {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("treeview_DrawNode", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "treeview_DrawNode", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs> track = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), Instance, "treeview_DrawNode", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(DrawTreeNodeEventArgs)});
             }
@@ -628,14 +628,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// This applies to every control. The delegate receives the TreeViewEx being measured
             /// for, followed by the Font and Graphics, in that order.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> GetFontSizeFontGraphics {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> GetFontSizeFontGraphics {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetFontSize", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font, global::System.Drawing.Graphics, global::System.Drawing.SizeF> track = value;
                     // A null instance makes this detour apply to every TreeViewEx rather than one
                     // bound object. The delegate already takes the control as its first parameter,
                     // so it is stored as given, with no Uncurrify step.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "GetFontSize", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "GetFontSize", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
                                 typeof(global::System.Drawing.Font),
                                 typeof(global::System.Drawing.Graphics)});
                 }
@@ -645,11 +645,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Every TreeViewEx answers IsShowByCustomModel reads through this delegate, which gets
             /// the control being read.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowByCustomModelGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowByCustomModelGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowByCustomModel", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_IsShowByCustomModel", typeof(bool), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_IsShowByCustomModel", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -657,11 +657,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// All writes of IsShowByCustomModel on any TreeViewEx go here, with the control first
             /// and the assigned flag second.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowByCustomModelSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowByCustomModelSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowByCustomModel", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_IsShowByCustomModel", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_IsShowByCustomModel", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -669,22 +669,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// Reads of IsShowTip on every control come from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowTipGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowTipGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_IsShowTip", typeof(bool), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_IsShowTip", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Every assignment of IsShowTip, on any control, goes to this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowTipSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsShowTipSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_IsShowTip", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_IsShowTip", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -693,11 +693,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Every control's private scroll-bar check returns this delegate's result. It can use
             /// the control argument to answer differently per instance.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsVerticalScrollBarVisible {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> IsVerticalScrollBarVisible {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsVerticalScrollBarVisible", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "IsVerticalScrollBarVisible", typeof(bool), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "IsVerticalScrollBarVisible", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -705,22 +705,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// One delegate serves LstTips for all controls. Returning the same dictionary for each
             /// control makes them all share it.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> LstTipsGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> LstTipsGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LstTips", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_LstTips", typeof(System.Collections.Generic.Dictionary<string, string>), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_LstTips", typeof(System.Collections.Generic.Dictionary<string, string>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Dictionaries assigned to LstTips on any control arrive here with that control.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> LstTipsSetDictionaryOfStringString {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> LstTipsSetDictionaryOfStringString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LstTips", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_LstTips", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Collections.Generic.Dictionary<string, string>> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_LstTips", typeof(void), new global::System.Type[] {
                                 typeof(System.Collections.Generic.Dictionary<string, string>)});
                 }
             }
@@ -728,22 +728,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The node background colour of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeBackgroundColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeBackgroundColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeBackgroundColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeBackgroundColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeBackgroundColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Background colour assignments on every control reach this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeBackgroundColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeBackgroundColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeBackgroundColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeBackgroundColor", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeBackgroundColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -751,11 +751,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// NodeDownPic reads on all controls go through this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeDownPicGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeDownPicGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeDownPic", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeDownPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeDownPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
                 }
             }
             
@@ -763,11 +763,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// NodeDownPic assignments on all controls go to this delegate, and no real setter
             /// runs.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeDownPicSetImage {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeDownPicSetImage {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeDownPic", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeDownPic", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeDownPic", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Image)});
                 }
             }
@@ -775,22 +775,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The node text colour of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeForeColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeForeColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeForeColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Node text colour assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeForeColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeForeColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeForeColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeForeColor", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeForeColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -798,22 +798,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// Every control's NodeHeight comes from this delegate, with no range check here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> NodeHeightGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> NodeHeightGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeHeight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeHeight", typeof(int), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeHeight", typeof(int), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// NodeHeight assignments on every control go here unvalidated.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> NodeHeightSetInt32 {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> NodeHeightSetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeHeight", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeHeight", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, int> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeHeight", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -821,22 +821,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// Reads of NodeIsShowSplitLine on every control come from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> NodeIsShowSplitLineGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> NodeIsShowSplitLineGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeIsShowSplitLine", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeIsShowSplitLine", typeof(bool), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeIsShowSplitLine", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Writes of NodeIsShowSplitLine on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> NodeIsShowSplitLineSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> NodeIsShowSplitLineSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeIsShowSplitLine", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeIsShowSplitLine", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeIsShowSplitLine", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -844,22 +844,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The selection background colour of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSelectedColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSelectedColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSelectedColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Selection background assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSelectedColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSelectedColor", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSelectedColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -867,22 +867,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The selected-node text colour of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedForeColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedForeColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSelectedForeColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSelectedForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSelectedForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Selected-node text colour assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedForeColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSelectedForeColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSelectedForeColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSelectedForeColor", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSelectedForeColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -890,22 +890,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The split-line colour of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSplitLineColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSplitLineColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeSplitLineColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSplitLineColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeSplitLineColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Split-line colour assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSplitLineColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> NodeSplitLineColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeSplitLineColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSplitLineColor", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Color> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeSplitLineColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -913,22 +913,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// NodeUpPic reads on all controls come from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeUpPicGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeUpPicGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeUpPic", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeUpPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_NodeUpPic", typeof(global::System.Drawing.Image), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// NodeUpPic assignments on all controls go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeUpPicSetImage {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> NodeUpPicSetImage {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeUpPic", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeUpPic", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_NodeUpPic", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Image)});
                 }
             }
@@ -936,22 +936,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// Every control's ParentNodeCanSelect comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> ParentNodeCanSelectGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> ParentNodeCanSelectGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentNodeCanSelect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_ParentNodeCanSelect", typeof(bool), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_ParentNodeCanSelect", typeof(bool), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// ParentNodeCanSelect assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> ParentNodeCanSelectSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> ParentNodeCanSelectSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParentNodeCanSelect", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_ParentNodeCanSelect", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, bool> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_ParentNodeCanSelect", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -960,22 +960,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// The tip font of every control comes from this delegate. If one Font is returned for
             /// all controls, they share it.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> TipFontGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> TipFontGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipFont", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_TipFont", typeof(global::System.Drawing.Font), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_TipFont", typeof(global::System.Drawing.Font), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Tip font assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> TipFontSetFont {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> TipFontSetFont {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipFont", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_TipFont", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Font> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_TipFont", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Font)});
                 }
             }
@@ -983,22 +983,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// The tip image of every control comes from this delegate.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> TipImageGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> TipImageGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_TipImage", typeof(global::System.Drawing.Image), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "get_TipImage", typeof(global::System.Drawing.Image), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Tip image assignments on every control go here.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> TipImageSetImage {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> TipImageSetImage {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_TipImage", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Drawing.Image> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "set_TipImage", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Image)});
                 }
             }
@@ -1007,11 +1007,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Selection handling on every control runs this delegate. It receives the control, the
             /// sender and the TreeViewEventArgs.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, TreeViewEventArgs> TreeViewEx_AfterSelectObjectTreeViewEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, TreeViewEventArgs> TreeViewEx_AfterSelectObjectTreeViewEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_AfterSelect", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_AfterSelect", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeViewEventArgs> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_AfterSelect", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(TreeViewEventArgs)});
                 }
@@ -1021,11 +1021,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Node clicks handled by any control run this delegate with the control, the sender
             /// and the click arguments.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, TreeNodeMouseClickEventArgs> TreeViewEx_NodeMouseClickObjectTreeNodeMouseClickEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, TreeNodeMouseClickEventArgs> TreeViewEx_NodeMouseClickObjectTreeNodeMouseClickEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_NodeMouseClick", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_NodeMouseClick", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.TreeNodeMouseClickEventArgs> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_NodeMouseClick", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(TreeNodeMouseClickEventArgs)});
                 }
@@ -1035,11 +1035,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Size-change handling on every control runs this delegate instead of the real
             /// handler.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, EventArgs> TreeViewEx_SizeChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, EventArgs> TreeViewEx_SizeChangedObjectEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TreeViewEx_SizeChanged", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_SizeChanged", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.EventArgs> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "TreeViewEx_SizeChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(EventArgs)});
                 }
@@ -1049,11 +1049,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Every control's WndProc is replaced. Messages that this WndProc would have passed on
             /// reach the control's other handling only if the delegate passes them on itself.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Windows.Forms.Message> WndProcMessageRef {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, global::System.Windows.Forms.Message> WndProcMessageRef {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WndProc", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "WndProc", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, System.Windows.Forms.Message> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "WndProc", typeof(void), new global::System.Type[] {
                                 typeof(Message).MakeByRefType()});
                 }
             }
@@ -1062,11 +1062,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Node drawing on every control runs this delegate. The method is found by its exact
             /// lowercase name.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, global::System.Windows.Forms.DrawTreeNodeEventArgs> treeview_DrawNodeObjectDrawTreeNodeEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, global::System.Windows.Forms.DrawTreeNodeEventArgs> treeview_DrawNodeObjectDrawTreeNodeEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("treeview_DrawNode", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs> track = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx), null, "treeview_DrawNode", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, object, System.Windows.Forms.DrawTreeNodeEventArgs> track = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(track, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx), null, "treeview_DrawNode", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(DrawTreeNodeEventArgs)});
                 }

@@ -6,15 +6,15 @@ using System.Windows.Forms ;
 using System;
 using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>
     ///UCProcessExt 的填充码
     ///</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt))]
     [DebuggerNonUserCode]
     [DebuggerDisplay("UCProcessExt 的填充码")]
-    public class ShimUCProcessExt : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt> {
+    public class ShimUCProcessExt : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt> {
         
         /// <summary>
         /// Wraps a fresh UCProcessExt that is created without running its constructor, so no layout
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// Attaches to an existing control so that per-instance shims set through this object
         /// detour calls on that control only. Other UCProcessExt objects keep their real code.
         /// </summary>
-        public ShimUCProcessExt(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt instance) : 
+        public ShimUCProcessExt(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt instance) : 
                 base(instance) {
         }
         
@@ -53,7 +53,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior {
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), value);
             }
         }
         
@@ -68,7 +68,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.ComponentModel.IComponent>(this, target);
             // Returns this shim so that several Bind calls and property assignments can be
             // chained.
             return this;
@@ -78,7 +78,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -86,7 +86,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -94,7 +94,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -102,7 +102,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -122,7 +122,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind <global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, ShimUCProcessExt, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -132,12 +132,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// Static because a constructor shim cannot be tied to an object that does not yet exist.
         /// The delegate receives each new control in place of the real constructor body.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt> Constructor {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt> Constructor {
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
                 // Passing null as the instance makes the detour apply to every construction of
                 // UCProcessExt.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, ".ctor", typeof(void));
             }
         }
         
@@ -149,11 +149,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// a finalizer.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> DisposeBoolean {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Uncurrify adapts the instance-free delegate to the method's real signature.
                 // base.Instance limits the detour to the wrapped control.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Boolean>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "Dispose", typeof(void), typeof(System.Boolean));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Boolean>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "Dispose", typeof(void), typeof(System.Boolean));
             }
         }
         
@@ -164,9 +164,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// designer-created child controls.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InitializeComponent {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -178,9 +178,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// also shimmed.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> MaxValueGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "get_MaxValue", typeof(System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "get_MaxValue", typeof(System.Int32));
             }
         }
         
@@ -191,9 +191,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// assigned number has to track that number itself and shim the getter as well.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> MaxValueSetInt32 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "set_MaxValue", typeof(void), typeof(System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "set_MaxValue", typeof(void), typeof(System.Int32));
             }
         }
         
@@ -204,9 +204,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// method therefore also reach the delegate when the control is resized.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.EventArgs> ProcessExt_SizeChangedObjectEventArgs {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessExt_SizeChanged", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessExt_SizeChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Object, System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "ProcessExt_SizeChanged", typeof(void), typeof(System.Object), typeof(System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Object, System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "ProcessExt_SizeChanged", typeof(void), typeof(System.Object), typeof(System.EventArgs));
             }
         }
         
@@ -217,9 +217,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// accessors untouched.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetValue {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "SetValue", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "SetValue", typeof(void));
             }
         }
         
@@ -230,9 +230,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// display does not happen unless the delegate reproduces it.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Step {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Step", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Step", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "Step", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "Step", typeof(void));
             }
         }
         
@@ -243,9 +243,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// the other.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> ValueGet {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "get_Value", typeof(System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "get_Value", typeof(System.Int32));
             }
         }
         
@@ -256,9 +256,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// run, because the real setter is skipped entirely.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32> ValueSetInt32 {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "set_Value", typeof(void), typeof(System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), base.Instance, "set_Value", typeof(void), typeof(System.Int32));
             }
         }
         
@@ -270,12 +270,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             
 #pragma warning disable 219, 612, 618
 #line 25 "UCProcessExt.cs"
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Boolean> DisposeBoolean {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Boolean> DisposeBoolean {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // A null instance is what makes the detour type-wide, unlike the per-instance
                     // properties that pass base.Instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "Dispose", typeof(void), typeof(System.Boolean));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "Dispose", typeof(void), typeof(System.Boolean));
                 }
             }
             
@@ -285,10 +285,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Skipping layout setup for all instances leaves every control created in the test
             /// without its designer-built children.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt> InitializeComponent {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt> InitializeComponent {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -298,19 +298,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Every control reports the delegate's result for MaxValue. The first argument
             /// identifies which control is being asked.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> MaxValueGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> MaxValueGet {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "get_MaxValue", typeof(System.Int32));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "get_MaxValue", typeof(System.Int32));
                 }
             }
             
 #pragma warning disable 219, 612, 618
 #line 208 "UCProcessExt.cs"
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> MaxValueSetInt32 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> MaxValueSetInt32 {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "set_MaxValue", typeof(void), typeof(System.Int32));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "set_MaxValue", typeof(void), typeof(System.Int32));
                 }
             }
             
@@ -320,19 +320,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// The handler's sender and EventArgs are passed after the control, in the same order
             /// as the real method's parameters.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Object, System.EventArgs> ProcessExt_SizeChangedObjectEventArgs {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessExt_SizeChanged", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Object, System.EventArgs> ProcessExt_SizeChangedObjectEventArgs {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ProcessExt_SizeChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "ProcessExt_SizeChanged", typeof(void), typeof(System.Object), typeof(System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "ProcessExt_SizeChanged", typeof(void), typeof(System.Object), typeof(System.EventArgs));
                 }
             }
             
 #pragma warning disable 219, 612, 618
 #line 106 "UCProcessExt.cs"
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt> SetValue {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.NonPublic)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt> SetValue {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "SetValue", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "SetValue", typeof(void));
                 }
             }
             
@@ -342,28 +342,28 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Applies to Step on every control, including ones created after this assignment while
             /// the ShimsContext is open.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt> Step {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Step", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt> Step {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Step", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "Step", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "Step", typeof(void));
                 }
             }
             
 #pragma warning disable 219, 612, 618
 #line 166 "UCProcessExt.cs"
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> ValueGet {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> ValueGet {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "get_Value", typeof(System.Int32));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "get_Value", typeof(System.Int32));
                 }
             }
             
 #pragma warning disable 219, 612, 618
 #line 174 "UCProcessExt.cs"
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> ValueSetInt32 {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.BindingFlags.Public)]
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt, System.Int32> ValueSetInt32 {
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessExt), null, "set_Value", typeof(void), typeof(System.Int32));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessExt), null, "set_Value", typeof(void), typeof(System.Int32));
                 }
             }
         }

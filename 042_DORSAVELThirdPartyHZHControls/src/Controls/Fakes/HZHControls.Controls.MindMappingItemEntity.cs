@@ -11,8 +11,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [DebuggerNonUserCodeAttribute()]
     [DebuggerDisplayAttribute("MindMappingItemEntity 的填充码")]
-    [ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity))]
-    public class ShimMindMappingItemEntity : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity>
+    [ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity))]
+    public class ShimMindMappingItemEntity : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity>
     {
         
         /// <summary>
@@ -25,7 +25,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 初始化填充类型 DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity 的一个新实例
         /// </summary>
-        public ShimMindMappingItemEntity(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity instance) : 
+        public ShimMindMappingItemEntity(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity instance) : 
                 base(instance)
         {
         }
@@ -48,7 +48,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // receiver, which is the shape the runtime calls. The receiver is ignored, so the
                 // delegate sees only what it captured. Passing this.Instance limits the shim to
                 // that one object, and other items keep their own behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_AllChildrensMaxShowHeight", typeof(global::System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_AllChildrensMaxShowHeight", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -57,7 +57,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_AllChildrensMaxShowWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_AllChildrensMaxShowWidth", typeof(global::System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_AllChildrensMaxShowWidth", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -68,7 +68,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // BackColor is a Nullable<Color>, so a getter shim may return null. ForeColor
                 // below is a plain Color and cannot return null.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_BackColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_BackColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new global::System.Type[0]);
             }
         }
         
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The type list holds Nullable<Color>, not Color, because the setter is matched by
                 // that exact parameter type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_BackColor", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<global::System.Drawing.Color>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_BackColor", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<global::System.Drawing.Color>) });
             }
         }
 
@@ -115,20 +115,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // AttachToType sets the fallback for every member of the type that has no delegate
                 // installed. It covers the whole type, so it affects all items, not just the
                 // Instance of one shim.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), value);
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensGet
         {
             [ShimMethodAttribute("get_Childrens", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Childrens", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Childrens", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]), new global::System.Type[0]);
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensSetMindMappingItemEntityArray
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensSetMindMappingItemEntityArray
         {
             [ShimMethodAttribute("set_Childrens", BindingFlags.Instance | BindingFlags.Public)]
             set
@@ -137,14 +137,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // real setter does runs for this Instance, including any call it makes to
                 // "<set_Childrens>b__0". Shimming only ChildrensGet leaves assignments going
                 // through the real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Childrens", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Childrens", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]) });
             }
         }
         
         /// <summary>
         /// 获取或设置的调用行为MindMappingItemEntity.MindMappingItemEntity
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> Constructor
         {
             // This matches ".ctor" with an empty parameter list only. A constructor overload that
             // takes arguments would need its own shim.
@@ -157,7 +157,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // with new ShimMindMappingItemEntity(item) lets the test install per-instance
                 // shims on it. No Uncurrify is needed, since the delegate already takes the item
                 // as its only parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, ".ctor", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -166,7 +166,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_DataSource", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_DataSource", typeof(System.Object), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_DataSource", typeof(System.Object), new global::System.Type[0]);
             }
         }
         
@@ -175,7 +175,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_DataSource", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_DataSource", typeof(void), new global::System.Type[] { typeof(System.Object) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_DataSource", typeof(void), new global::System.Type[] { typeof(System.Object) });
             }
         }
         
@@ -189,7 +189,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Non-public members go through SetShimNonPublicInstance, which matches the
                 // BindingFlags.NonPublic on the attribute. The two must agree with the target's
                 // visibility.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_DrawRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_DrawRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
             }
         }
         
@@ -198,7 +198,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_DrawRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_DrawRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_DrawRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
             }
         }
 
@@ -212,7 +212,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_ExpansionRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ExpansionRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ExpansionRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
             }
         }
 
@@ -221,7 +221,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_ExpansionRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ExpansionRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ExpansionRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
             }
         }
         
@@ -234,7 +234,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_Font", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
             }
         }
         
@@ -243,7 +243,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_Font", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Font", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Font) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Font", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Font) });
             }
         }
         
@@ -252,7 +252,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -261,7 +261,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
             }
         }
         
@@ -275,7 +275,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("GetAllChildrensMaxShowHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "GetAllChildrensMaxShowHeight", typeof(System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "GetAllChildrensMaxShowHeight", typeof(System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -288,7 +288,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("GetAllChildrensMaxShowWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "GetAllChildrensMaxShowWidth", typeof(System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "GetAllChildrensMaxShowWidth", typeof(System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_ID", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ID", typeof(System.String), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ID", typeof(System.String), new global::System.Type[0]);
             }
         }
         
@@ -306,7 +306,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_ID", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ID", typeof(void), new global::System.Type[] { typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ID", typeof(void), new global::System.Type[] { typeof(System.String) });
             }
         }
         
@@ -315,7 +315,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_IsExpansion", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_IsExpansion", typeof(System.Boolean), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_IsExpansion", typeof(System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -328,7 +328,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_IsExpansion", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_IsExpansion", typeof(void), new global::System.Type[] { typeof(System.Boolean) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_IsExpansion", typeof(void), new global::System.Type[] { typeof(System.Boolean) });
             }
         }
         
@@ -342,7 +342,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_ItemHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ItemHeight", typeof(global::System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ItemHeight", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -351,7 +351,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_ItemHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ItemHeight", typeof(void), new global::System.Type[] { typeof(System.Int32) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ItemHeight", typeof(void), new global::System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -360,7 +360,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_ItemWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ItemWidth", typeof(global::System.Int32), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ItemWidth", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -369,7 +369,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_ItemWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ItemWidth", typeof(void), new global::System.Type[] { typeof(System.Int32) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ItemWidth", typeof(void), new global::System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -377,23 +377,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// ParentItem has a public getter but a non-public setter, so its two accessors are shimmed
         /// through different runtime calls.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemGet
         {
             [ShimMethodAttribute("get_ParentItem", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ParentItem", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_ParentItem", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), new global::System.Type[0]);
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemSetMindMappingItemEntity
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemSetMindMappingItemEntity
         {
             [ShimMethodAttribute("set_ParentItem", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // This uses the non-public call to match the setter's visibility, while the getter
                 // above uses the public call.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ParentItem", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_ParentItem", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
             }
         }
         
@@ -408,7 +408,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Once this is installed, the real ResetSize body does not run for this Instance.
                 // It stays that way until the ShimsContext ends.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "ResetSize", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "ResetSize", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -417,7 +417,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Text", typeof(System.String), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_Text", typeof(System.String), new global::System.Type[0]);
             }
         }
         
@@ -426,7 +426,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(System.String) });
             }
         }
         
@@ -435,7 +435,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("get_WorkingRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_WorkingRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "get_WorkingRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
             }
         }
         
@@ -444,7 +444,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethodAttribute("set_WorkingRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_WorkingRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::System.Drawing.RectangleF>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "set_WorkingRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
             }
         }
 
@@ -455,7 +455,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Shimming it leaves GetAllChildrensMaxShowHeight running its own body. Only the calls
         /// that method makes to this member are redirected.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> _GetAllChildrensMaxShowHeightb__4MindMappingItemEntity
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> _GetAllChildrensMaxShowHeightb__4MindMappingItemEntity
         {
             [ShimMethodAttribute("<GetAllChildrensMaxShowHeight>b__4", BindingFlags.Static | BindingFlags.NonPublic)]
             set
@@ -464,7 +464,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // must all match the target exactly. If the target member is renamed or its
                 // signature changes, this string and type list must change with it, or the shim no
                 // longer fits.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<GetAllChildrensMaxShowHeight>b__4", typeof(System.Int32), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<GetAllChildrensMaxShowHeight>b__4", typeof(System.Int32), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
             }
         }
 
@@ -473,12 +473,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// It is static and covers the whole type. The item passed in is an argument, not the
         /// receiver.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> _GetAllChildrensMaxShowWidthb__6MindMappingItemEntity
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> _GetAllChildrensMaxShowWidthb__6MindMappingItemEntity
         {
             [ShimMethodAttribute("<GetAllChildrensMaxShowWidth>b__6", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<GetAllChildrensMaxShowWidth>b__6", typeof(System.Int32), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<GetAllChildrensMaxShowWidth>b__6", typeof(System.Int32), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
             }
         }
         
@@ -488,12 +488,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// the wrapped Instance. The delegate's MindMappingItemEntity parameter is the member's one
         /// argument, and Uncurrify adds the receiver in front of it.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_Childrensb__0MindMappingItemEntity
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_Childrensb__0MindMappingItemEntity
         {
             [ShimMethodAttribute("<set_Childrens>b__0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "<set_Childrens>b__0", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), this.Instance, "<set_Childrens>b__0", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
             }
         }
         
@@ -501,12 +501,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// This is static and covers the whole type, like the width and height members above. The
         /// delegate runs for every call to "&lt;set_IsExpansion&gt;b__2", whichever item is passed.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_IsExpansionb__2MindMappingItemEntity
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_IsExpansionb__2MindMappingItemEntity
         {
             [ShimMethodAttribute("<set_IsExpansion>b__2", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<set_IsExpansion>b__2", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), "<set_IsExpansion>b__2", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
             }
         }
         
@@ -521,23 +521,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// installed with a null instance. They therefore apply to every MindMappingItemEntity,
             /// including items created after the assignment.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> AllChildrensMaxShowHeightGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> AllChildrensMaxShowHeightGet
             {
                 [ShimMethodAttribute("get_AllChildrensMaxShowHeight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // No Uncurrify is used here, because the delegate already has the
                     // receiver-first shape the runtime expects.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_AllChildrensMaxShowHeight", typeof(global::System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_AllChildrensMaxShowHeight", typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> AllChildrensMaxShowWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> AllChildrensMaxShowWidthGet
             {
                 [ShimMethodAttribute("get_AllChildrensMaxShowWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_AllChildrensMaxShowWidth", typeof(global::System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_AllChildrensMaxShowWidth", typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
@@ -545,132 +545,132 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The receiver comes first. The result may be null, because BackColor is
             /// Nullable&lt;Color&gt;.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Nullable<global::System.Drawing.Color>> BackColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Nullable<global::System.Drawing.Color>> BackColorGet
             {
                 [ShimMethodAttribute("get_BackColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_BackColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_BackColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// The receiver comes first and the assigned value second.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Nullable<global::System.Drawing.Color>> BackColorSetNullableOfColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Nullable<global::System.Drawing.Color>> BackColorSetNullableOfColor
             {
                 [ShimMethodAttribute("set_BackColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_BackColor", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<global::System.Drawing.Color>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_BackColor", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<global::System.Drawing.Color>) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensGet
             {
                 [ShimMethodAttribute("get_Childrens", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Childrens", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Childrens", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensSetMindMappingItemEntityArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]> ChildrensSetMindMappingItemEntityArray
             {
                 [ShimMethodAttribute("set_Childrens", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Childrens", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Childrens", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity[]) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object> DataSourceGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object> DataSourceGet
             {
                 [ShimMethodAttribute("get_DataSource", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_DataSource", typeof(System.Object), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_DataSource", typeof(System.Object), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object> DataSourceSetObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Object> DataSourceSetObject
             {
                 [ShimMethodAttribute("set_DataSource", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_DataSource", typeof(void), new global::System.Type[] { typeof(System.Object) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_DataSource", typeof(void), new global::System.Type[] { typeof(System.Object) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> DrawRectangleGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> DrawRectangleGet
             {
                 [ShimMethodAttribute("get_DrawRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_DrawRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_DrawRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> DrawRectangleSetRectangleF
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> DrawRectangleSetRectangleF
             {
                 [ShimMethodAttribute("set_DrawRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_DrawRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_DrawRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> ExpansionRectangleGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> ExpansionRectangleGet
             {
                 [ShimMethodAttribute("get_ExpansionRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ExpansionRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ExpansionRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> ExpansionRectangleSetRectangleF
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> ExpansionRectangleSetRectangleF
             {
                 [ShimMethodAttribute("set_ExpansionRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ExpansionRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ExpansionRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Font> FontGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Font> FontGet
             {
                 [ShimMethodAttribute("get_Font", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Font> FontSetFont
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Font> FontSetFont
             {
                 [ShimMethodAttribute("set_Font", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Font", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Font) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Font", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Font) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Color> ForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Color> ForeColorGet
             {
                 [ShimMethodAttribute("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Color> ForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.Color> ForeColorSetColor
             {
                 [ShimMethodAttribute("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ForeColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ForeColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
                 }
             }
             
@@ -678,161 +678,161 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// This shim covers the whole type for the non-public method only. The public
             /// AllChildrensMaxShowHeightGet above is untouched by it.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> GetAllChildrensMaxShowHeight
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> GetAllChildrensMaxShowHeight
             {
                 [ShimMethodAttribute("GetAllChildrensMaxShowHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "GetAllChildrensMaxShowHeight", typeof(System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "GetAllChildrensMaxShowHeight", typeof(System.Int32), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> GetAllChildrensMaxShowWidth
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> GetAllChildrensMaxShowWidth
             {
                 [ShimMethodAttribute("GetAllChildrensMaxShowWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "GetAllChildrensMaxShowWidth", typeof(System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "GetAllChildrensMaxShowWidth", typeof(System.Int32), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> IDGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> IDGet
             {
                 [ShimMethodAttribute("get_ID", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ID", typeof(System.String), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ID", typeof(System.String), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> IDSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> IDSetString
             {
                 [ShimMethodAttribute("set_ID", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ID", typeof(void), new global::System.Type[] { typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ID", typeof(void), new global::System.Type[] { typeof(System.String) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean> IsExpansionGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean> IsExpansionGet
             {
                 [ShimMethodAttribute("get_IsExpansion", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_IsExpansion", typeof(System.Boolean), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_IsExpansion", typeof(System.Boolean), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean> IsExpansionSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Boolean> IsExpansionSetBoolean
             {
                 [ShimMethodAttribute("set_IsExpansion", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_IsExpansion", typeof(void), new global::System.Type[] { typeof(System.Boolean) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_IsExpansion", typeof(void), new global::System.Type[] { typeof(System.Boolean) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemHeightGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemHeightGet
             {
                 [ShimMethodAttribute("get_ItemHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ItemHeight", typeof(global::System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ItemHeight", typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemHeightSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemHeightSetInt32
             {
                 [ShimMethodAttribute("set_ItemHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ItemHeight", typeof(void), new global::System.Type[] { typeof(System.Int32) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ItemHeight", typeof(void), new global::System.Type[] { typeof(System.Int32) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemWidthGet
             {
                 [ShimMethodAttribute("get_ItemWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ItemWidth", typeof(global::System.Int32), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ItemWidth", typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemWidthSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Int32> ItemWidthSetInt32
             {
                 [ShimMethodAttribute("set_ItemWidth", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ItemWidth", typeof(void), new global::System.Type[] { typeof(System.Int32) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ItemWidth", typeof(void), new global::System.Type[] { typeof(System.Int32) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemGet
             {
                 [ShimMethodAttribute("get_ParentItem", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ParentItem", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_ParentItem", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemSetMindMappingItemEntity
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ParentItemSetMindMappingItemEntity
             {
                 // This uses the non-public call, as in the instance form, because set_ParentItem
                 // is not public on the item.
                 [ShimMethodAttribute("set_ParentItem", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ParentItem", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_ParentItem", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
                 }
             }
             
             /// <summary>
             /// The receiver is the delegate's only parameter, because ResetSize takes no arguments.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ResetSize
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> ResetSize
             {
                 [ShimMethodAttribute("ResetSize", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "ResetSize", typeof(void), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "ResetSize", typeof(void), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> TextGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> TextGet
             {
                 [ShimMethodAttribute("get_Text", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Text", typeof(System.String), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_Text", typeof(System.String), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> TextSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.String> TextSetString
             {
                 [ShimMethodAttribute("set_Text", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Text", typeof(void), new global::System.Type[] { typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_Text", typeof(void), new global::System.Type[] { typeof(System.String) });
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> WorkingRectangleGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> WorkingRectangleGet
             {
                 [ShimMethodAttribute("get_WorkingRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_WorkingRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "get_WorkingRectangle", typeof(global::System.Drawing.RectangleF), new global::System.Type[0]);
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> WorkingRectangleSetRectangleF
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, System.Drawing.RectangleF> WorkingRectangleSetRectangleF
             {
                 [ShimMethodAttribute("set_WorkingRectangle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_WorkingRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "set_WorkingRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.RectangleF) });
                 }
             }
 
@@ -841,12 +841,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The first parameter is the receiver and the second is the argument, so a test can
             /// tell the two items apart.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_Childrensb__0MindMappingItemEntity
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity> _set_Childrensb__0MindMappingItemEntity
             {
                 [ShimMethodAttribute("<set_Childrens>b__0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "<set_Childrens>b__0", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity), null, "<set_Childrens>b__0", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MindMappingItemEntity) });
                 }
             }
         }

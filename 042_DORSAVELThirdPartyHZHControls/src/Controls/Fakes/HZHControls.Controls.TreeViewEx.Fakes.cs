@@ -9,7 +9,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx </summary>
-    public partial class StubTreeViewEx : global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx>, IStubObservable, IPartialStub, IStub {
+    public partial class StubTreeViewEx : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx>, IStubObservable, IPartialStub, IStub {
         /// <summary>Sets the stub of TreeView.OnDragEnter(DragEventArgs drgevent)</summary>
         protected override void OnDragEnter(global::System.Windows.Forms.DragEventArgs drgevent) {
             // Every override in this stub follows one order: report the call to the observer, then

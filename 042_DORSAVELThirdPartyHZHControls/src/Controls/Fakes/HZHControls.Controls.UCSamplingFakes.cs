@@ -13,7 +13,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     
     /// <summary>UCSampling 的填充码</summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCSampling 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSampling))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSampling))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public class ShimUCSampling : ShimBase<UCSampling> {
         
@@ -22,7 +22,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         }
         
         /// <summary>构造一个新的 ShimUCSampling 实例。</summary>
-        public ShimUCSampling(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSampling instance) : 
+        public ShimUCSampling(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSampling instance) : 
                 base(instance) {
         }
         

@@ -6,10 +6,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute(@"VerificationAttribute 的填充码")]
-    public class ShimVerificationAttribute : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute>
+    public class ShimVerificationAttribute : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute>
     {
         /// <summary>
         /// Creates the shim without wrapping an existing object. Instance-level detours set through
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Wraps an existing object, so that ErrorMsgGet, ErrorMsgSetString, RegexGet and
         /// RegexSetString redirect calls on that one object only.
         /// </summary>
-        public ShimVerificationAttribute(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute instance) : 
+        public ShimVerificationAttribute(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute instance) : 
                 base(instance)
         {
         }
@@ -56,22 +56,22 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute), value);
             }
         }
         
         /// <summary>
         /// 填充类型为 <see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute"/> 的构造函数的点
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string, string> ConstructorStringString
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string, string> ConstructorStringString
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // A constructor detour has no single object to bind to, so null is passed as the
                 // target and the detour covers every construction through this overload.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string, string> b = value;
-                global::System.Type c = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string, string> b = value;
+                global::System.Type c = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute);
                 string d = ".ctor";
                 global::System.Type e = typeof(void);
                 // The parameter types must match the (string, string) overload exactly, in order,
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // because the runtime always passes the receiver first. Passing this.Instance
                 // limits the detour to the wrapped object. The empty type array selects the
                 // getter, which takes no arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value))), ((global::System.Type)(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(this.Instance)), ((string)("get_ErrorMsg")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value))), ((global::System.Type)(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(this.Instance)), ((string)("get_ErrorMsg")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
             }
         }
         
@@ -107,9 +107,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The setter receives the value but not the receiver, so the Action<string> is
                 // widened the same way as the getters are.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value);
-                global::System.Type c = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute d = this.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value);
+                global::System.Type c = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute d = this.Instance;
                 string e = "set_ErrorMsg";
                 // Property setters return void and take one string, so lookup uses the signature
                 // void set_ErrorMsg(string).
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Regex", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value))), ((global::System.Type)(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(this.Instance)), ((string)("get_Regex")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value))), ((global::System.Type)(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(this.Instance)), ((string)("get_Regex")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
             }
         }
         
@@ -135,9 +135,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Same widening as ErrorMsgSetString. The lookup uses void set_Regex(string).
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value);
-                global::System.Type c = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute d = this.Instance;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string>(value);
+                global::System.Type c = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute d = this.Instance;
                 string e = "set_Regex";
                 global::System.Type f = typeof(void);
                 global::System.Type[] a = new global::System.Type[1];
@@ -153,26 +153,26 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// </summary>
         public static class AllInstances
         {
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> ErrorMsgGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> ErrorMsgGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorMsg", 20)]
                 set
                 {
                     // Null target means every instance's ErrorMsg getter is redirected. The detour
                     // can tell objects apart only through its first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(null)), ((string)("get_ErrorMsg")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(null)), ((string)("get_ErrorMsg")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> ErrorMsgSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> ErrorMsgSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorMsg", 20)]
                 set
                 {
                     // The value already has the (receiver, string) shape the runtime expects, so
                     // it is passed through unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = value;
-                    global::System.Type c = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = value;
+                    global::System.Type c = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute);
                     string d = "set_ErrorMsg";
                     global::System.Type e = typeof(void);
                     global::System.Type[] a = new global::System.Type[1];
@@ -181,25 +181,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> RegexGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> RegexGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Regex", 20)]
                 set
                 {
                     // Null target means every instance's Regex getter is redirected.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(null)), ((string)("get_Regex")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))), ((object)(null)), ((string)("get_Regex")), ((global::System.Type)(typeof(string))), ((global::System.Type[])(new global::System.Type[0])));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> RegexSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> RegexSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Regex", 20)]
                 set
                 {
                     // The value is passed through unchanged. The lookup uses void
                     // set_Regex(string) with no bound object.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = value;
-                    global::System.Type c = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, string> b = value;
+                    global::System.Type c = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute);
                     string d = "set_Regex";
                     global::System.Type e = typeof(void);
                     global::System.Type[] a = new global::System.Type[1];

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    public partial class StubTreeViewEx : DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx, IStub<DORSAVEL.ThirdParty.HZHControls.Controls.TreeViewEx>, IStubObservable, IPartialStub, IStub
+    public partial class StubTreeViewEx : SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx, IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.TreeViewEx>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Every override below follows the same order: report the call to the observer, then run

@@ -16,8 +16,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>GraphicalOverlayComponent 的填充码</summary>
     [DebuggerNonUserCode()]
     [DebuggerDisplay("GraphicalOverlayComponent 的填充码")]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent))]
-    public class ShimGraphicalOverlayComponent : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent))]
+    public class ShimGraphicalOverlayComponent : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>
     {
         /// <summary>初始化 ShimGraphicalOverlayComponent 的新实例。</summary>
         public ShimGraphicalOverlayComponent()
@@ -26,7 +26,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
         /// <summary>为给定实例初始化 ShimGraphicalOverlayComponent 的新实例。</summary>
         /// <param name="instance">要填充的实例。</param>
-        public ShimGraphicalOverlayComponent(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent instance) : base(instance)
+        public ShimGraphicalOverlayComponent(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent instance) : base(instance)
         {
         }
 
@@ -44,12 +44,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // the receiving object first. The name "ConnectPaintEventHandlers" and the single
                 // Control parameter must stay in step with the real private method, or no method
                 // is matched.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "ConnectPaintEventHandlers", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "ConnectPaintEventHandlers", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
             }
         }
         
         /// <summary>GraphicalOverlayComponent 的构造函数的 FakesDelegate.Action`1 以进行测试</summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent> Constructor
         {
             // Constructor shims are static. Passing null as the instance makes them apply to every
             // object constructed while the shim is set, whichever shim object exists.
@@ -59,12 +59,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The empty Type array selects the parameterless constructor.
                 // ConstructorIContainer below shares the name ".ctor" and differs only in its
                 // parameter list.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
         /// <summary>GraphicalOverlayComponent 的构造函数的 FakesDelegate.Action`2 以进行测试</summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.ComponentModel.IContainer> ConstructorIContainer
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.ComponentModel.IContainer> ConstructorIContainer
         { 
             [ShimMethod(".ctor", 20)]
             set
@@ -72,7 +72,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate's first argument is the object under construction. The delegate
                 // runs in place of the real constructor body, so anything that body would set up
                 // stays unset unless the delegate does it.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, ".ctor", typeof(void), new Type[] { typeof(global::System.ComponentModel.IContainer) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, ".ctor", typeof(void), new Type[] { typeof(global::System.ComponentModel.IContainer) });
             }
         }
         
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Control_ControlAdded is non-public, hence SetShimNonPublicInstance. Its two
                 // parameter types follow the usual event handler shape of sender and event data.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.ControlEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Control_ControlAdded", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.ControlEventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.ControlEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Control_ControlAdded", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.ControlEventArgs) });
             }
         }
         
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Control_Paint and OnPaint take the same two parameter types, so the name string
                 // alone tells these two shims apart.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Control_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Control_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
             }
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // A delegate set here runs instead of the real Dispose(bool). Whatever that method
                 // would release is left alone unless the delegate does it.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Dispose", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Dispose", typeof(void), new Type[] { typeof(bool) });
             }
         }
         
@@ -118,7 +118,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("Form_Resize", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Form_Resize", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "Form_Resize", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) });
             }
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // InitializeComponent takes no parameters, so after Uncurrify the delegate
                 // receives only the instance.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         
@@ -140,7 +140,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("OnPaint", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "OnPaint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "OnPaint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
             }
         }
         
@@ -154,7 +154,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The return type passed here is Control, matching the getter. The setter below
                 // passes void and one Control parameter instead.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "get_Owner", typeof(global::System.Windows.Forms.Control), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "get_Owner", typeof(global::System.Windows.Forms.Control), new Type[0]);
             }
         }
         
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_Owner", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "set_Owner", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "set_Owner", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
             }
         }
         
@@ -176,7 +176,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("add_Paint", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "add_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "add_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
             }
         }
         
@@ -186,7 +186,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_Paint", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "remove_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), Instance, "remove_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
             }
         }
 
@@ -202,7 +202,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Calls made through the IComponent interface on target are routed to the delegates
             // set on this shim. The method returns this so calls can be chained.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, ShimGraphicalOverlayComponent, global::System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, ShimGraphicalOverlayComponent, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
 
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             // This is the IDisposable overload, for calls made through that interface on target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, ShimGraphicalOverlayComponent, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, ShimGraphicalOverlayComponent, global::System.IDisposable>(this, target);
             return this;
         }
 
@@ -238,7 +238,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The property is write-only; the behaviour currently attached cannot be read back
                 // here.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), value);
             }
         }
         
@@ -246,7 +246,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static class AllInstances {
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`2 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> ConnectPaintEventHandlersControl
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> ConnectPaintEventHandlersControl
             {
                 // AllInstances delegates take the target object as an explicit first parameter and
                 // pass null as the instance, so they apply to every GraphicalOverlayComponent
@@ -254,107 +254,107 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("ConnectPaintEventHandlers", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "ConnectPaintEventHandlers", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "ConnectPaintEventHandlers", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`3 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.ControlEventArgs> Control_ControlAddedObjectControlEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.ControlEventArgs> Control_ControlAddedObjectControlEventArgs
             {
                 [ShimMethod("Control_ControlAdded", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Control_ControlAdded", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.ControlEventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Control_ControlAdded", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.ControlEventArgs) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`3 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs> Control_PaintObjectPaintEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs> Control_PaintObjectPaintEventArgs
             {
                 [ShimMethod("Control_Paint", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Control_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Control_Paint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`2 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, bool> DisposeBoolean
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, bool> DisposeBoolean
             {
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Dispose", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Dispose", typeof(void), new Type[] { typeof(bool) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`3 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.EventArgs> Form_ResizeObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.EventArgs> Form_ResizeObjectEventArgs
             {
                 [ShimMethod("Form_Resize", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Form_Resize", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "Form_Resize", typeof(void), new Type[] { typeof(object), typeof(global::System.EventArgs) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`1 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent> InitializeComponent
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent> InitializeComponent
             {
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`3 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs> OnPaintObjectPaintEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, object, global::System.Windows.Forms.PaintEventArgs> OnPaintObjectPaintEventArgs
             {
                 [ShimMethod("OnPaint", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "OnPaint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "OnPaint", typeof(void), new Type[] { typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Func`2 以进行测试</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> OwnerGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> OwnerGet
             { 
                 [ShimMethod("get_Owner", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "get_Owner", typeof(global::System.Windows.Forms.Control), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "get_Owner", typeof(global::System.Windows.Forms.Control), new Type[0]);
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`2 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> OwnerSetControl
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::System.Windows.Forms.Control> OwnerSetControl
             {
                 [ShimMethod("set_Owner", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "set_Owner", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "set_Owner", typeof(void), new Type[] { typeof(global::System.Windows.Forms.Control) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`2 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>> PaintAddEventHandlerOfPaintEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>> PaintAddEventHandlerOfPaintEventArgs
             { 
                 [ShimMethod("add_Paint", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "add_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "add_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
                 }
             }
             
             /// <summary>GraphicalOverlayComponent 的 FakesDelegate.Action`2 以进行测试</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>> PaintRemoveEventHandlerOfPaintEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, System.EventHandler<System.Windows.Forms.PaintEventArgs>> PaintRemoveEventHandlerOfPaintEventArgs
             { 
                 [ShimMethod("remove_Paint", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "remove_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), null, "remove_Paint", typeof(void), new Type[] { typeof(System.EventHandler<System.Windows.Forms.PaintEventArgs>) });
                 }
             }
         }

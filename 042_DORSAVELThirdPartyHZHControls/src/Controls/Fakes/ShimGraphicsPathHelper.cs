@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>GraphicsPathHelper 的填充码</summary>
     [DebuggerNonUserCode()]
     [DebuggerDisplay("GraphicsPathHelper 的填充码")]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicsPathHelper))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicsPathHelper))]
     public sealed class ShimGraphicsPathHelper : ShimBase
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// members, so no shim object is ever created.
         /// </summary>
         private ShimGraphicsPathHelper() : 
-                base(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicsPathHelper))
+                base(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicsPathHelper))
         {
         }
 
@@ -31,7 +31,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("CreatePath", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicsPathHelper), "CreatePath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new Type[] { typeof(global::System.Drawing.Rectangle), typeof(int), typeof(RoundStyle), typeof(bool) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicsPathHelper), "CreatePath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new Type[] { typeof(global::System.Drawing.Rectangle), typeof(int), typeof(RoundStyle), typeof(bool) });
             }
         }
 
@@ -49,7 +49,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static IShimBehavior Behavior {
             set {
                 // This covers every GraphicsPathHelper member that has no delegate set.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicsPathHelper), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicsPathHelper), value);
             }
         }
     }

@@ -15,8 +15,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     [SuppressMessage("Microsoft.Design", "CA1053:StaticHolderTypesShouldNotHaveConstructors")]
     [DebuggerNonUserCode]
     [DebuggerDisplay("MarkText 的填充码")]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText))]
-    public class ShimMarkText : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText))]
+    public class ShimMarkText : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText>
     {
         /// <summary>
         /// 初始化 <see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimMarkText"/> 类的新实例
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 用被填充的实例初始化 <see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimMarkText"/> 类的新实例
         /// </summary>
         /// <param name="instance">被填充的实例。 </param>
-        public ShimMarkText(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText instance)
+        public ShimMarkText(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText instance)
             : base(instance)
         { }
 
@@ -47,12 +47,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 获取或设置填充行为
         /// </summary>
-        public static IShimBehavior Behavior { set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), value); } }
+        public static IShimBehavior Behavior { set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), value); } }
 
         /// <summary>
         /// float[], Int32 -> MarkText+MarkTextPositionStyle
         /// </summary>
-        public static FakesDelegates.Func<float[], int, global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> CalculateDirectionFromDataIndexSingleArrayInt32
+        public static FakesDelegates.Func<float[], int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> CalculateDirectionFromDataIndexSingleArrayInt32
         {
             // This attribute and the setter bind the delegate to the public static
             // CalculateDirectionFromDataIndex taking a float array and an Int32 and returning
@@ -60,68 +60,68 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // the exact parameter type list, so if any of these change on MarkText, this shim must
             // change with them or it will no longer bind.
             [ShimMethod("CalculateDirectionFromDataIndex", 24)]
-            set { ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), "CalculateDirectionFromDataIndex", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { typeof(float).MakeArrayType(), typeof(Int32) }); }
+            set { ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), "CalculateDirectionFromDataIndex", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { typeof(float).MakeArrayType(), typeof(Int32) }); }
         }
 
         /// <summary>
         /// instance -> Void
         /// </summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText> Constructor { [ShimMethod(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, ".ctor", typeof(void), new Type[] { }); } }
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText> Constructor { [ShimMethod(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, ".ctor", typeof(void), new Type[] { }); } }
 
         /// <summary>
         /// Void -> String
         /// </summary>
-        public FakesDelegates.Func<string> CurveKeyGet { [ShimMethod("get_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_CurveKey", typeof(string), new Type[] { }); } }
+        public FakesDelegates.Func<string> CurveKeyGet { [ShimMethod("get_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_CurveKey", typeof(string), new Type[] { }); } }
 
         /// <summary>
         /// String -> Void
         /// </summary>
-        public FakesDelegates.Action<string> CurveKeySetString { [ShimMethod("set_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_CurveKey", typeof(void), new Type[] { typeof(string) }); } }
+        public FakesDelegates.Action<string> CurveKeySetString { [ShimMethod("set_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_CurveKey", typeof(void), new Type[] { typeof(string) }); } }
 
         /// <summary>
         /// Void -> Int32
         /// </summary>
-        public FakesDelegates.Func<int> IndexGet { [ShimMethod("get_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_Index", typeof(Int32), new Type[] { }); } }
+        public FakesDelegates.Func<int> IndexGet { [ShimMethod("get_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_Index", typeof(Int32), new Type[] { }); } }
 
         /// <summary>
         /// Int32 -> Void
         /// </summary>
-        public FakesDelegates.Action<int> IndexSetInt32 { [ShimMethod("set_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_Index", typeof(void), new Type[] { typeof(Int32) }); } }
+        public FakesDelegates.Action<int> IndexSetInt32 { [ShimMethod("set_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_Index", typeof(void), new Type[] { typeof(Int32) }); } }
 
         /// <summary>
         /// Void -> MarkText+MarkTextPositionStyle
         /// </summary>
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleGet { [ShimMethod("get_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_PositionStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { }); } }
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleGet { [ShimMethod("get_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_PositionStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { }); } }
 
         /// <summary>
         /// MarkText+MarkTextPositionStyle -> Void
         /// </summary>
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleSetMarkTextPositionStyle { [ShimMethod("set_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_PositionStyle", typeof(void), new Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle) }); } }
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleSetMarkTextPositionStyle { [ShimMethod("set_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_PositionStyle", typeof(void), new Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle) }); } }
 
         /// <summary>
         /// Void -> Void
         /// </summary>
-        public static FakesDelegates.Action StaticConstructor { [ShimMethod(".cctor", 40)] set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), ".cctor", typeof(void), new Type[] { }); } }
+        public static FakesDelegates.Action StaticConstructor { [ShimMethod(".cctor", 40)] set { ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), ".cctor", typeof(void), new Type[] { }); } }
 
         /// <summary>
         /// Void -> System.Nullable`1[System.Drawing.Color]
         /// </summary>
-        public FakesDelegates.Func<System.Nullable<System.Drawing.Color>> TextColorGet { [ShimMethod("get_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_TextColor", typeof(System.Nullable<System.Drawing.Color>), new Type[] { }); } }
+        public FakesDelegates.Func<System.Nullable<System.Drawing.Color>> TextColorGet { [ShimMethod("get_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_TextColor", typeof(System.Nullable<System.Drawing.Color>), new Type[] { }); } }
 
         /// <summary>
         /// System.Nullable`1[System.Drawing.Color] -> Void
         /// </summary>
-        public FakesDelegates.Action<System.Nullable<System.Drawing.Color>> TextColorSetNullableOfColor { [ShimMethod("set_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_TextColor", typeof(void), new Type[] { typeof(System.Nullable<System.Drawing.Color>) }); } }
+        public FakesDelegates.Action<System.Nullable<System.Drawing.Color>> TextColorSetNullableOfColor { [ShimMethod("set_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_TextColor", typeof(void), new Type[] { typeof(System.Nullable<System.Drawing.Color>) }); } }
 
         /// <summary>
         /// Void -> String
         /// </summary>
-        public FakesDelegates.Func<string> TextGet { [ShimMethod("get_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_Text", typeof(string), new Type[] { }); } }
+        public FakesDelegates.Func<string> TextGet { [ShimMethod("get_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "get_Text", typeof(string), new Type[] { }); } }
 
         /// <summary>
         /// String -> Void
         /// </summary>
-        public FakesDelegates.Action<string> TextSetString { [ShimMethod("set_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_Text", typeof(void), new Type[] { typeof(string) }); } }
+        public FakesDelegates.Action<string> TextSetString { [ShimMethod("set_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), this.Instance, "set_Text", typeof(void), new Type[] { typeof(string) }); } }
 
         /// <summary>
         /// 为 <see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText"/> 类型填充所有 AllInstances 成员。
@@ -131,52 +131,52 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// () -> String
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string> CurveKeyGet { [ShimMethod("get_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_CurveKey", typeof(string), new Type[] { }); } }
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string> CurveKeyGet { [ShimMethod("get_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_CurveKey", typeof(string), new Type[] { }); } }
 
             /// <summary>
             /// (String) -> Void
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string> CurveKeySetString { [ShimMethod("set_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_CurveKey", typeof(void), new Type[] { typeof(string) }); } }
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string> CurveKeySetString { [ShimMethod("set_CurveKey", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_CurveKey", typeof(void), new Type[] { typeof(string) }); } }
 
             /// <summary>
             /// () -> Int32
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, int> IndexGet { [ShimMethod("get_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_Index", typeof(Int32), new Type[] { }); } }
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, int> IndexGet { [ShimMethod("get_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_Index", typeof(Int32), new Type[] { }); } }
 
             /// <summary>
             /// (Int32) -> Void
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, int> IndexSetInt32 { [ShimMethod("set_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_Index", typeof(void), new Type[] { typeof(Int32) }); } }
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, int> IndexSetInt32 { [ShimMethod("set_Index", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_Index", typeof(void), new Type[] { typeof(Int32) }); } }
 
             /// <summary>
             /// () -> MarkText+MarkTextPositionStyle
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleGet { [ShimMethod("get_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_PositionStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { }); } }
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleGet { [ShimMethod("get_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_PositionStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle), new Type[] { }); } }
 
             /// <summary>
             /// (MarkText+MarkTextPositionStyle) -> Void
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleSetMarkTextPositionStyle { [ShimMethod("set_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_PositionStyle", typeof(void), new Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle) }); } }
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle> PositionStyleSetMarkTextPositionStyle { [ShimMethod("set_PositionStyle", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_PositionStyle", typeof(void), new Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText.MarkTextPositionStyle) }); } }
 
             /// <summary>
             /// () -> System.Nullable`1[System.Drawing.Color]
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>> TextColorGet { [ShimMethod("get_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_TextColor", typeof(System.Nullable<System.Drawing.Color>), new Type[] { }); } }
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>> TextColorGet { [ShimMethod("get_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_TextColor", typeof(System.Nullable<System.Drawing.Color>), new Type[] { }); } }
 
             /// <summary>
             /// (System.Nullable`1[System.Drawing.Color]) -> Void
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>> TextColorSetNullableOfColor { [ShimMethod("set_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_TextColor", typeof(void), new Type[] { typeof(System.Nullable<System.Drawing.Color>) }); } }
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, System.Nullable<System.Drawing.Color>> TextColorSetNullableOfColor { [ShimMethod("set_TextColor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_TextColor", typeof(void), new Type[] { typeof(System.Nullable<System.Drawing.Color>) }); } }
 
             /// <summary>
             /// () -> String
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string> TextGet { [ShimMethod("get_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_Text", typeof(string), new Type[] { }); } }
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string> TextGet { [ShimMethod("get_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "get_Text", typeof(string), new Type[] { }); } }
 
             /// <summary>
             /// (String) -> Void
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText, string> TextSetString { [ShimMethod("set_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_Text", typeof(void), new Type[] { typeof(string) }); } }
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText, string> TextSetString { [ShimMethod("set_Text", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MarkText), /* arm = */ null, "set_Text", typeof(void), new Type[] { typeof(string) }); } }
         }
     }
 }

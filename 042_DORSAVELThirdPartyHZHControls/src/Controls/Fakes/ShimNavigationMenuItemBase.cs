@@ -3,7 +3,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     using System;
-    using HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>NavigationMenuItemBase 的测试存根</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("NavigationMenuItemBase 的填充码")]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase))]
     public class ShimNavigationMenuItemBase : ShimBase<NavigationMenuItemBase>
     {
         /// <summary>初始化 <see cref="ShimNavigationMenuItemBase"/> 类的新实例。</summary>
@@ -38,7 +38,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // AllInstances form passes directly. Passing this.Instance keys the detour to that
                 // one object, so other items keep their real getter. The detour lasts until the
                 // enclosing ShimsContext is disposed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "get_AnchorRight", typeof(Boolean));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "get_AnchorRight", typeof(Boolean));
             }
         }
         
@@ -53,7 +53,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // For a setter that is void and then Boolean. They must match set_AnchorRight's
                 // signature, or the detour names a method that does not exist. Assigning again
                 // replaces the earlier delegate for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "set_AnchorRight", typeof(void), typeof(Boolean));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "set_AnchorRight", typeof(void), typeof(Boolean));
             }
         }
         
@@ -89,7 +89,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>获取或设置 .ctor 测试方法的填充码</summary>
         /// <value>此处为 <c>Action&lt;NavigationMenuItemBase&gt;</c></value>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase> Constructor
         {
             // The property is static, but a constructor is an instance member, so the flags are
             // still 20 (Instance plus Public).
@@ -114,7 +114,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Same keying as AnchorRight: only this.Instance sees the replaced DataSource
                 // getter, and the delegate's Object result is returned as is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Object>(), typeof(NavigationMenuItemBase), this.Instance, "get_DataSource", typeof(Object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Object>(), typeof(NavigationMenuItemBase), this.Instance, "get_DataSource", typeof(Object));
             }
         }
         
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Object>(), typeof(NavigationMenuItemBase), this.Instance, "set_DataSource", typeof(void), typeof(Object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Object>(), typeof(NavigationMenuItemBase), this.Instance, "set_DataSource", typeof(void), typeof(Object));
             }
         }
         
@@ -138,7 +138,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The return type passed is System.Drawing.Image itself, matching the declared
                 // property type. A subclass here would not match get_Icon.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Drawing.Image>(), typeof(NavigationMenuItemBase), this.Instance, "get_Icon", typeof(System.Drawing.Image));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Drawing.Image>(), typeof(NavigationMenuItemBase), this.Instance, "get_Icon", typeof(System.Drawing.Image));
             }
         }
         
@@ -149,7 +149,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Icon", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Drawing.Image>(), typeof(NavigationMenuItemBase), this.Instance, "set_Icon", typeof(void), typeof(System.Drawing.Image));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Drawing.Image>(), typeof(NavigationMenuItemBase), this.Instance, "set_Icon", typeof(void), typeof(System.Drawing.Image));
             }
         }
         
@@ -160,7 +160,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemWidth", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Int32>(), typeof(NavigationMenuItemBase), this.Instance, "get_ItemWidth", typeof(Int32));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Int32>(), typeof(NavigationMenuItemBase), this.Instance, "get_ItemWidth", typeof(Int32));
             }
         }
         
@@ -173,7 +173,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The parameter type is Int32, so the delegate receives the value being assigned
                 // to ItemWidth in place of the real setter running.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Int32>(), typeof(NavigationMenuItemBase), this.Instance, "set_ItemWidth", typeof(void), typeof(Int32));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Int32>(), typeof(NavigationMenuItemBase), this.Instance, "set_ItemWidth", typeof(void), typeof(Int32));
             }
         }
         
@@ -184,7 +184,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowTip", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "get_ShowTip", typeof(Boolean));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "get_ShowTip", typeof(Boolean));
             }
         }
         
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowTip", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "set_ShowTip", typeof(void), typeof(Boolean));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.Boolean>(), typeof(NavigationMenuItemBase), this.Instance, "set_ShowTip", typeof(void), typeof(Boolean));
             }
         }
         
@@ -208,7 +208,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Text is looked up on NavigationMenuItemBase with these exact flags and types.
                 // The detour is keyed to this.Instance like the other getters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "get_Text", typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "get_Text", typeof(String));
             }
         }
         
@@ -219,7 +219,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "set_Text", typeof(void), typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "set_Text", typeof(void), typeof(String));
             }
         }
         
@@ -230,7 +230,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipText", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "get_TipText", typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "get_TipText", typeof(String));
             }
         }
         
@@ -241,7 +241,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipText", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "set_TipText", typeof(void), typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase,System.String>(), typeof(NavigationMenuItemBase), this.Instance, "set_TipText", typeof(void), typeof(String));
             }
         }
 
@@ -250,7 +250,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             /// <summary>获取或设置 AnchorRight 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, Boolean&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> AnchorRightGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> AnchorRightGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnchorRight", 20)]
                 set
@@ -264,7 +264,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 AnchorRight 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, Boolean&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> AnchorRightSetBoolean
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> AnchorRightSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnchorRight", 20)]
                 set
@@ -277,7 +277,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 DataSource 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, Object&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Object> DataSourceGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Object> DataSourceGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
                 set
@@ -288,7 +288,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 DataSource 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, Object&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Object> DataSourceSetObject
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Object> DataSourceSetObject
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
                 set
@@ -301,7 +301,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 Icon 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, Image&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, System.Drawing.Image> IconGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, System.Drawing.Image> IconGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Icon", 20)]
                 set
@@ -312,7 +312,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 Icon 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, Image&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, System.Drawing.Image> IconSetImage
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, System.Drawing.Image> IconSetImage
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Icon", 20)]
                 set
@@ -323,7 +323,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 ItemWidth 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, Int32&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Int32> ItemWidthGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Int32> ItemWidthGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemWidth", 20)]
                 set
@@ -334,7 +334,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 ItemWidth 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, Int32&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Int32> ItemWidthSetInt32
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Int32> ItemWidthSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemWidth", 20)]
                 set
@@ -345,7 +345,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 ShowTip 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, Boolean&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> ShowTipGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> ShowTipGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowTip", 20)]
                 set
@@ -356,7 +356,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 ShowTip 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, Boolean&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> ShowTipSetBoolean
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, Boolean> ShowTipSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowTip", 20)]
                 set
@@ -367,7 +367,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 Text 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, String&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TextGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TextGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set
@@ -380,7 +380,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 Text 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, String&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TextSetString
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TextSetString
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set
@@ -391,7 +391,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 TipText 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemBase, String&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TipTextGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TipTextGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TipText", 20)]
                 set
@@ -402,7 +402,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 TipText 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemBase, String&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TipTextSetString
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemBase, String> TipTextSetString
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipText", 20)]
                 set

@@ -3,7 +3,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     using System;
-    using HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>NavigationMenuItemExt 的测试存根</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("NavigationMenuItemExt 的填充码")]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt))]
     public class ShimNavigationMenuItemExt : ShimBase<NavigationMenuItemExt>
     {
         /// <summary>初始化 <see cref="ShimNavigationMenuItemExt"/> 类的新实例。</summary>
@@ -50,7 +50,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>获取或设置 .ctor 测试方法的填充码</summary>
         /// <value>此处为 <c>Action&lt;NavigationMenuItemExt&gt;</c></value>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> Constructor
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -71,7 +71,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Uncurrify drops the NavigationMenuItemExt receiver so the parameterless delegate
                 // fits. this.Instance limits the ShowControl getter detour to that one object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt,System.Windows.Forms.Control>(), typeof(NavigationMenuItemExt), this.Instance, "get_ShowControl", typeof(System.Windows.Forms.Control));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt,System.Windows.Forms.Control>(), typeof(NavigationMenuItemExt), this.Instance, "get_ShowControl", typeof(System.Windows.Forms.Control));
             }
         }
         
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The return type is void and the parameter is System.Windows.Forms.Control,
                 // matching set_ShowControl. The delegate gets the control being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt,System.Windows.Forms.Control>(), typeof(NavigationMenuItemExt), this.Instance, "set_ShowControl", typeof(void), typeof(System.Windows.Forms.Control));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt,System.Windows.Forms.Control>(), typeof(NavigationMenuItemExt), this.Instance, "set_ShowControl", typeof(void), typeof(System.Windows.Forms.Control));
             }
         }
 
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             /// <summary>获取或设置 ShowControl 测试方法的填充码</summary>
             /// <return>此处为 <c>Func&lt;NavigationMenuItemExt, Control&gt;</c></return>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt, System.Windows.Forms.Control> ShowControlGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt, System.Windows.Forms.Control> ShowControlGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowControl", 20)]
                 set
@@ -106,7 +106,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             /// <summary>获取或设置 ShowControl 测试方法的填充码</summary>
             /// <value>此处为 <c>Action&lt;NavigationMenuItemExt, Control&gt;</c></value>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt, System.Windows.Forms.Control> ShowControlSetControl
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt, System.Windows.Forms.Control> ShowControlSetControl
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowControl", 20)]
                 set

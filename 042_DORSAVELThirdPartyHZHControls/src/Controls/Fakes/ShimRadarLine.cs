@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// 可自动检测至类型 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine" /> 的实例化。
     /// </remarks>
     [System.Diagnostics.DebuggerNonUserCode]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine))]
     [global::System.Diagnostics.DebuggerDisplay("RadarLine 的填充码")]
-    public class ShimRadarLine : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine>
+    public class ShimRadarLine : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine>
     {
         
         /// <summary>
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 通过填充至类型 RadarLine 创建的实例
         /// </param>
         
-        public ShimRadarLine(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine instance) : 
+        public ShimRadarLine(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine instance) : 
                 base(instance)
         {
         }
@@ -61,7 +61,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The behaviour attaches to the type rather than one instance, so it covers every
                 // RadarLine. The property has no getter and cannot be read back.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), value);
             }
         }
 
@@ -70,7 +70,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// </summary>
         /// <value>此方法的实施。</value>
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine> Constructor {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine> Constructor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // The null instance makes this detour run for every RadarLine built through the
@@ -78,7 +78,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // that object in a new ShimRadarLine inside the delegate lets per-instance shims
                 // reach objects that the code under test creates itself. The empty type array
                 // matches only the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, ".ctor", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -94,7 +94,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // takes a RadarLine as its first argument and ignores it. Passing base.Instance
                 // limits the detour to this one object, so other RadarLine objects keep their real
                 // getter or an AllInstances shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_FillColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_FillColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
             }
         }
 
@@ -109,7 +109,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // A detour replaces the real setter entirely, so nothing is stored unless the
                 // delegate stores it. The type array must list Nullable<Color> exactly as the
                 // setter declares it; a plain Color would match no method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_FillColor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_FillColor", typeof(void), new Type[] {
                             typeof(global::System.Nullable<global::System.Drawing.Color>)});
             }
         }
@@ -124,7 +124,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Same per-instance pattern as FillColorGet. The return type must be
                 // Nullable<Color> for the getter to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_LineColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_LineColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
             }
         }
 
@@ -136,7 +136,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Nullable<global::System.Drawing.Color>> LineColorSetNullableOfColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LineColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_LineColor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_LineColor", typeof(void), new Type[] {
                             typeof(global::System.Nullable<global::System.Drawing.Color>)});
             }
         }
@@ -151,7 +151,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The name, return type and empty parameter list together select the getter. A
                 // different signature here would find nothing to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_Name", typeof(string), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_Name", typeof(string), new Type[0]);
             }
         }
 
@@ -163,7 +163,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_Name", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_Name", typeof(void), new Type[] {
                             typeof(string)});
             }
         }
@@ -177,7 +177,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowValueText", 20)]
             set {
                 // Returning false from the delegate turns value text off for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_ShowValueText", typeof(bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_ShowValueText", typeof(bool), new Type[0]);
             }
         }
 
@@ -189,7 +189,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShowValueTextSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowValueText", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_ShowValueText", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_ShowValueText", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -204,7 +204,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Whatever array the delegate returns is what callers of Values get for this
                 // instance, including null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, double[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_Values", typeof(double[]), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, double[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "get_Values", typeof(double[]), new Type[0]);
             }
         }
 
@@ -218,7 +218,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Only this instance is affected. The value handed to the delegate is the array
                 // the caller passed, which may be null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, double[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_Values", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, double[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), base.Instance, "set_Values", typeof(void), new Type[] {
                             typeof(double[])});
             }
         }
@@ -237,13 +237,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> FillColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> FillColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FillColor", 20)]
                 set {
                     // The null instance applies the detour to every RadarLine. The delegate is
                     // passed on unchanged because its first parameter already receives the object
                     // the getter was called on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "get_FillColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "get_FillColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
                 }
             }
 
@@ -252,12 +252,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> FillColorSetNullableOfColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> FillColorSetNullableOfColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FillColor", 20)]
                 set {
                     // The delegate gets the receiving RadarLine first and the new, possibly null,
                     // colour second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "set_FillColor", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "set_FillColor", typeof(void), new Type[] {
                                 typeof(global::System.Nullable<global::System.Drawing.Color>)});
                 }
             }
@@ -267,10 +267,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> LineColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> LineColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "get_LineColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "get_LineColor", typeof(global::System.Nullable<global::System.Drawing.Color>), new Type[0]);
                 }
             }
 
@@ -279,10 +279,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> LineColorSetNullableOfColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, global::System.Nullable<global::System.Drawing.Color>> LineColorSetNullableOfColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LineColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "set_LineColor", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "set_LineColor", typeof(void), new Type[] {
                                 typeof(global::System.Nullable<global::System.Drawing.Color>)});
                 }
             }
@@ -292,10 +292,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, string> NameGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, string> NameGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "get_Name", typeof(string), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "get_Name", typeof(string), new Type[0]);
                 }
             }
 
@@ -304,10 +304,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, string> NameSetString {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, string> NameSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "set_Name", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "set_Name", typeof(void), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -317,10 +317,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, bool> ShowValueTextGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, bool> ShowValueTextGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowValueText", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "get_ShowValueText", typeof(bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "get_ShowValueText", typeof(bool), new Type[0]);
                 }
             }
 
@@ -329,10 +329,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, bool> ShowValueTextSetBoolean {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, bool> ShowValueTextSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowValueText", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "set_ShowValueText", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "set_ShowValueText", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -342,10 +342,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, double[]> ValuesGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, double[]> ValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Values", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "get_Values", typeof(double[]), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "get_Values", typeof(double[]), new Type[0]);
                 }
             }
 
@@ -354,12 +354,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine, double[]> ValuesSetDoubleArray {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine, double[]> ValuesSetDoubleArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Values", 20)]
                 set {
                     // The delegate gets the receiving RadarLine first, then the array passed to
                     // the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine), null, "set_Values", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine), null, "set_Values", typeof(void), new Type[] {
                                 typeof(double[])});
                 }
             }

@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// 可自动检测至类型 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition" /> 的实例化。
     /// </remarks>
     [System.Diagnostics.DebuggerNonUserCode]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition))]
     [global::System.Diagnostics.DebuggerDisplay("RadarPosition 的填充码")]
-    public class ShimRadarPosition : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition>
+    public class ShimRadarPosition : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition>
     {
         
         /// <summary>
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 通过填充至类型 RadarPosition 创建的实例
         /// </param>
         
-        public ShimRadarPosition(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition instance) : 
+        public ShimRadarPosition(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition instance) : 
                 base(instance)
         {
         }
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Attaching goes by type, so every RadarPosition is affected. The property is
                 // write-only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), value);
             }
         }
 
@@ -69,13 +69,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// </summary>
         /// <value>此方法的实施。</value>
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition> Constructor {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition> Constructor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // The null instance makes this run for every RadarPosition built with the
                 // parameterless constructor. Wrap the received object in a new ShimRadarPosition
                 // inside the delegate to give it its own per-instance shims.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, ".ctor", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -90,7 +90,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify adds a RadarPosition first argument that the delegate ignores.
                 // base.Instance confines the detour to this object, so other positions keep their
                 // real MaxValue.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_MaxValue", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_MaxValue", typeof(double), new Type[0]);
             }
         }
 
@@ -104,7 +104,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The detour replaces the real setter, so nothing is stored unless the delegate
                 // stores it. The single parameter type must be double to match the setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_MaxValue", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_MaxValue", typeof(void), new Type[] {
                             typeof(double)});
             }
         }
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Nothing here keeps MinValue at or below MaxValue. Shimmed getters can return any
                 // pair, so a test that needs a sensible range has to shim both consistently.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_MinValue", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_MinValue", typeof(double), new Type[0]);
             }
         }
 
@@ -131,7 +131,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> MinValueSetDouble {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_MinValue", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_MinValue", typeof(void), new Type[] {
                             typeof(double)});
             }
         }
@@ -146,7 +146,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Whatever string the delegate returns, including null, is what callers of Text
                 // get for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_Text", typeof(string), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "get_Text", typeof(string), new Type[0]);
             }
         }
 
@@ -158,7 +158,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_Text", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), base.Instance, "set_Text", typeof(void), new Type[] {
                             typeof(string)});
             }
         }
@@ -177,12 +177,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double> MaxValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double> MaxValueGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", 20)]
                 set {
                     // The null instance applies this to every RadarPosition. The delegate's first
                     // parameter receives the object being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_MaxValue", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_MaxValue", typeof(double), new Type[0]);
                 }
             }
 
@@ -191,10 +191,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double> MaxValueSetDouble {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double> MaxValueSetDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_MaxValue", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_MaxValue", typeof(void), new Type[] {
                                 typeof(double)});
                 }
             }
@@ -204,10 +204,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double> MinValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double> MinValueGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_MinValue", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_MinValue", typeof(double), new Type[0]);
                 }
             }
 
@@ -216,12 +216,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, double> MinValueSetDouble {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, double> MinValueSetDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinValue", 20)]
                 set {
                     // The delegate gets the receiving RadarPosition first and the new minimum
                     // second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_MinValue", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_MinValue", typeof(void), new Type[] {
                                 typeof(double)});
                 }
             }
@@ -231,10 +231,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, string> TextGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, string> TextGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_Text", typeof(string), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "get_Text", typeof(string), new Type[0]);
                 }
             }
 
@@ -243,10 +243,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// </summary>
             /// <value>此方法的实施。</value>
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition, string> TextSetString {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition, string> TextSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_Text", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition), null, "set_Text", typeof(void), new Type[] {
                                 typeof(string)});
                 }
             }

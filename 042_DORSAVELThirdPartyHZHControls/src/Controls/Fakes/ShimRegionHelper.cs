@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using System;
     using System.Diagnostics;
     using System.Drawing;
@@ -13,7 +13,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// 若要处理测试代码中对象的创建，则使用此填充
     /// 可自动检测至类型 <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper" /> 的实例化。
     /// </remarks>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RegionHelper))]
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.DebuggerDisplay("RegionHelper 的填充码")]
     public sealed class ShimRegionHelper : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase
@@ -24,7 +24,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// shimmed through static members and the shim is never instantiated.
         /// </summary>
         private ShimRegionHelper() : 
-                base(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper))
+                base(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RegionHelper))
         {
         }
         
@@ -52,7 +52,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The behaviour attaches to RegionHelper as a type, so it covers every one of its
                 // static members that has no shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RegionHelper), value);
             }
         }
 
@@ -67,7 +67,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Both overloads are named CreateRegion, and only this three-entry type array
                 // selects the Control, Rectangle, int form. A shim set here does not change calls
                 // to the four-argument overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper), "CreateRegion", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RegionHelper), "CreateRegion", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.Control),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The fourth RoundStyle entry selects the other overload. The delegate receives
                 // every argument directly because a static method has no instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RegionHelper), "CreateRegion", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RegionHelper), "CreateRegion", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.Control),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int),

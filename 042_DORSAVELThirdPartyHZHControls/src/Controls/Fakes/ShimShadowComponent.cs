@@ -216,7 +216,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// A null instance applies the shim to every ShadowComponent. The delegate already
             /// takes the instance as its first argument, so it is stored without Uncurrify.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HZHControls.Controls.ShadowComponent, System.Object, System.Boolean> CanExtendObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Object, System.Boolean> CanExtendObject
             {
                 [ShimMethod("CanExtend", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
@@ -225,7 +225,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Drawing.Color> GetParentColorControl
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Drawing.Color> GetParentColorControl
             {
                 [ShimMethod("GetParentColor", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
                 set
@@ -234,7 +234,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Boolean> GetShowShadowControl
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Boolean> GetShowShadowControl
             {
                 [ShimMethod("GetShowShadow", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
@@ -247,7 +247,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The parameter list must stay object then PaintEventArgs, in that order, to match the
             /// real method.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.ShadowComponent, System.Object, System.Windows.Forms.PaintEventArgs>
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Object, System.Windows.Forms.PaintEventArgs>
                 Parent_PaintObjectPaintEventArgs
             {
                 [ShimMethod("Parent_Paint", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
@@ -257,7 +257,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Boolean>
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Windows.Forms.Control, System.Boolean>
                 SetShowShadowControlBoolean
             {
                 [ShimMethod("SetShowShadow", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -267,7 +267,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HZHControls.Controls.ShadowComponent, System.Single> ShadowHeightGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Single> ShadowHeightGet
             {
                 [ShimMethod("get_ShadowHeight", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
@@ -276,7 +276,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.ShadowComponent, System.Single> ShadowHeightSetSingle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Single> ShadowHeightSetSingle
             {
                 [ShimMethod("set_ShadowHeight", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
@@ -286,7 +286,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.ShadowComponent, System.Object, System.EventArgs>
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ShadowComponent, System.Object, System.EventArgs>
                 control_ParentChangedObjectEventArgs
             {
                 [ShimMethod("control_ParentChanged", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]

@@ -65,7 +65,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             return this;
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.SmoothingModeGraphics, System.Drawing.Graphics>
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.SmoothingModeGraphics, System.Drawing.Graphics>
             ConstructorGraphics
         {
             [ShimMethod(".ctor", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -78,7 +78,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.SmoothingModeGraphics, System.Drawing.Graphics, System.Drawing.Drawing2D.SmoothingMode>
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.SmoothingModeGraphics, System.Drawing.Graphics, System.Drawing.Drawing2D.SmoothingMode>
             ConstructorGraphicsSmoothingMode
         {
             [ShimMethod(".ctor", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -106,7 +106,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         ///</summary>
         public static class AllInstances
         {
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HZHControls.Controls.SmoothingModeGraphics> Dispose
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.SmoothingModeGraphics> Dispose
             {
                 [ShimMethod("Dispose", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set

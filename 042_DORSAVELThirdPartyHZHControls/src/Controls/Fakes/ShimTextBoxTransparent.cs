@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -13,10 +13,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// TextBoxTransparent 的 Shim 类
     /// </summary>
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent))]
     [DebuggerDisplay("TextBoxTransparent 的填充码")]
     [DebuggerNonUserCode()]
-    public class ShimTextBoxTransparent : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent> {
+    public class ShimTextBoxTransparent : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent> {
         
         /// <summary>
         /// Replacements set through this shim act only while a ShimsContext is open. This
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Per-instance replacements set on this shim apply only to the given control. Other
         /// controls of the same type keep their own code.
         /// </summary>
-        public ShimTextBoxTransparent(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent instance) : 
+        public ShimTextBoxTransparent(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent instance) : 
                 base(instance) {
         }
         
@@ -42,7 +42,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify turns the delegate, which has no control argument, into one that takes
                 // the control first. Passing this.Instance limits the replacement to that one
                 // control.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BackAlpha", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BackAlpha", typeof(int));
             }
         }
         
@@ -52,7 +52,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The types after the member name give the return type and then each parameter
                 // type; here that is void and int for the BackAlpha setter. They must match the
                 // member exactly or it will not be found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BackAlpha", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BackAlpha", typeof(void), typeof(int));
             }
         }
         
@@ -61,14 +61,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The getter is matched by its Color return type, so the replacement must return a
                 // Color.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BackColor", typeof(Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BackColor", typeof(Color));
             }
         }
         
         public FakesDelegates.Action<Color> BackColorSetColor {
             [ShimMethod("set_BackColor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BackColor", typeof(void), typeof(Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BackColor", typeof(void), typeof(Color));
             }
         }
         
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Attaches to the type, not to this.Instance, so the choice covers every control
                 // of this type for each member that has no replacement.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), value);
             }
         }
         
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -117,7 +117,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -128,7 +128,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -139,7 +139,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -150,7 +150,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -162,7 +162,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, ShimTextBoxTransparent, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -170,27 +170,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("get_BorderStyle", 20)]
             set {
                 // Matched by the BorderStyle return type of the getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BorderStyle", typeof(BorderStyle));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_BorderStyle", typeof(BorderStyle));
             }
         }
         
         public FakesDelegates.Action<BorderStyle> BorderStyleSetBorderStyle {
             [ShimMethod("set_BorderStyle", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BorderStyle", typeof(void), typeof(BorderStyle));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_BorderStyle", typeof(void), typeof(BorderStyle));
             }
         }
         
         /// <summary>
         /// Static because no control exists yet when a constructor runs.
         /// </summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent> Constructor {
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent> Constructor {
             [ShimMethod(".ctor", 20)]
             set {
                 // Registered with a null instance, so it replaces the parameterless constructor
                 // for every control created while it is in force. The delegate receives the new
                 // control.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, ".ctor", typeof(void));
             }
         }
         
@@ -203,7 +203,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Uses the non-public lookup because Dispose(bool) is not public. Only the
                 // overload taking a single bool is matched.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -211,7 +211,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("GetBitmaps", 36)]
             set {
                 // Matched as a non-public method with no parameters and no return value.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "GetBitmaps", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "GetBitmaps", typeof(void));
             }
         }
         
@@ -220,7 +220,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // The replacement must return an int, since the member is matched by that return
                 // type.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "GetFontHeight", typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "GetFontHeight", typeof(int));
             }
         }
         
@@ -231,14 +231,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action InitializeComponent {
             [ShimMethod("InitializeComponent", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "InitializeComponent", typeof(void));
             }
         }
         
         public FakesDelegates.Func<bool> MultilineGet {
             [ShimMethod("get_Multiline", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_Multiline", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "get_Multiline", typeof(bool));
             }
         }
         
@@ -246,7 +246,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_Multiline", 20)]
             set {
                 // Matched by its single bool parameter and void return.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_Multiline", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "set_Multiline", typeof(void), typeof(bool));
             }
         }
         
@@ -255,84 +255,84 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Each event handler below is matched as a non-public method taking exactly one
                 // argument of the listed EventArgs type.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, UICuesEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnChangeUICues", typeof(void), typeof(UICuesEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, UICuesEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnChangeUICues", typeof(void), typeof(UICuesEventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnFontChangedEventArgs {
             [ShimMethod("OnFontChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnFontChanged", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnFontChanged", typeof(void), typeof(EventArgs));
             }
         }
         
         public FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs {
             [ShimMethod("OnGiveFeedback", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, System.Windows.Forms.GiveFeedbackEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnGiveFeedback", typeof(void), typeof(System.Windows.Forms.GiveFeedbackEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, System.Windows.Forms.GiveFeedbackEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnGiveFeedback", typeof(void), typeof(System.Windows.Forms.GiveFeedbackEventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnGotFocusEventArgs {
             [ShimMethod("OnGotFocus", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnGotFocus", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnGotFocus", typeof(void), typeof(EventArgs));
             }
         }
         
         public FakesDelegates.Action<KeyEventArgs> OnKeyDownKeyEventArgs {
             [ShimMethod("OnKeyDown", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyDown", typeof(void), typeof(KeyEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyDown", typeof(void), typeof(KeyEventArgs));
             }
         }
         
         public FakesDelegates.Action<KeyPressEventArgs> OnKeyPressKeyPressEventArgs {
             [ShimMethod("OnKeyPress", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyPressEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyPress", typeof(void), typeof(KeyPressEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyPressEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyPress", typeof(void), typeof(KeyPressEventArgs));
             }
         }
         
         public FakesDelegates.Action<KeyEventArgs> OnKeyUpKeyEventArgs {
             [ShimMethod("OnKeyUp", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyUp", typeof(void), typeof(KeyEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnKeyUp", typeof(void), typeof(KeyEventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnLostFocusEventArgs {
             [ShimMethod("OnLostFocus", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnLostFocus", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnLostFocus", typeof(void), typeof(EventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnMouseLeaveEventArgs {
             [ShimMethod("OnMouseLeave", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnMouseLeave", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnMouseLeave", typeof(void), typeof(EventArgs));
             }
         }
         
         public FakesDelegates.Action<MouseEventArgs> OnMouseUpMouseEventArgs {
             [ShimMethod("OnMouseUp", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnMouseUp", typeof(void), typeof(MouseEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnMouseUp", typeof(void), typeof(MouseEventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnResizeEventArgs {
             [ShimMethod("OnResize", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnResize", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnResize", typeof(void), typeof(EventArgs));
             }
         }
         
         public FakesDelegates.Action<EventArgs> OnTextChangedEventArgs {
             [ShimMethod("OnTextChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnTextChanged", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "OnTextChanged", typeof(void), typeof(EventArgs));
             }
         }
         
@@ -345,7 +345,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The message is matched as a by-reference type because WndProc takes it by ref.
                 // Without MakeByRefType the lookup would seek a by-value overload and miss this
                 // one.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Message>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "WndProc", typeof(void), typeof(Message).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Message>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "WndProc", typeof(void), typeof(Message).MakeByRefType());
             }
         }
         
@@ -355,7 +355,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Func<Point> findCaret {
             [ShimMethod("findCaret", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Point>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "findCaret", typeof(Point));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Point>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "findCaret", typeof(Point));
             }
         }
         
@@ -367,7 +367,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set {
                 // Matched by both parameter types, object then EventArgs, so the replacement has
                 // the same shape as an event handler.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, object, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "myTimer1_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, object, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), this.Instance, "myTimer1_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -380,48 +380,48 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// Every delegate in this class takes the control as its first argument, because no
             /// single instance is bound.
             /// </summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> BackAlphaGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> BackAlphaGet {
                 [ShimMethod("get_BackAlpha", 20)]
                 set {
                     // A null instance registers the replacement for every control of this type,
                     // and no Uncurrify step is needed. Per-instance replacements are set through
                     // the shim's own properties instead.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BackAlpha", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BackAlpha", typeof(int));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> BackAlphaSetInt32 {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> BackAlphaSetInt32 {
                 [ShimMethod("set_BackAlpha", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BackAlpha", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BackAlpha", typeof(void), typeof(int));
                 }
             }
             
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color> BackColorGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color> BackColorGet {
                 [ShimMethod("get_BackColor", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BackColor", typeof(Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BackColor", typeof(Color));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color> BackColorSetColor {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Color> BackColorSetColor {
                 [ShimMethod("set_BackColor", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BackColor", typeof(void), typeof(Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BackColor", typeof(void), typeof(Color));
                 }
             }
             
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle> BorderStyleGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle> BorderStyleGet {
                 [ShimMethod("get_BorderStyle", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BorderStyle", typeof(BorderStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_BorderStyle", typeof(BorderStyle));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle> BorderStyleSetBorderStyle {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, BorderStyle> BorderStyleSetBorderStyle {
                 [ShimMethod("set_BorderStyle", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BorderStyle", typeof(void), typeof(BorderStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_BorderStyle", typeof(void), typeof(BorderStyle));
                 }
             }
             
@@ -429,26 +429,26 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// Replaces Dispose(bool) on every control of this type, so disposing any control in
             /// the test runs the replacement.
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> DisposeBoolean {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
                     // Same non-public lookup and bool signature as the per-instance Dispose
                     // replacement.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent> GetBitmaps {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent> GetBitmaps {
                 [ShimMethod("GetBitmaps", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "GetBitmaps", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "GetBitmaps", typeof(void));
                 }
             }
             
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> GetFontHeight {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, int> GetFontHeight {
                 [ShimMethod("GetFontHeight", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "GetFontHeight", typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "GetFontHeight", typeof(int));
                 }
             }
             
@@ -456,108 +456,108 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// Affects every control of this type, including controls created inside code under
             /// test.
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent> InitializeComponent {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent> InitializeComponent {
                 [ShimMethod("InitializeComponent", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "InitializeComponent", typeof(void));
                 }
             }
             
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> MultilineGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> MultilineGet {
                 [ShimMethod("get_Multiline", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_Multiline", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "get_Multiline", typeof(bool));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> MultilineSetBoolean {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, bool> MultilineSetBoolean {
                 [ShimMethod("set_Multiline", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_Multiline", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "set_Multiline", typeof(void), typeof(bool));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, UICuesEventArgs> OnChangeUICuesUICuesEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, UICuesEventArgs> OnChangeUICuesUICuesEventArgs {
                 [ShimMethod("OnChangeUICues", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnChangeUICues", typeof(void), typeof(UICuesEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnChangeUICues", typeof(void), typeof(UICuesEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnFontChangedEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnFontChangedEventArgs {
                 [ShimMethod("OnFontChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnFontChanged", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnFontChanged", typeof(void), typeof(EventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, System.Windows.Forms.GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, System.Windows.Forms.GiveFeedbackEventArgs> OnGiveFeedbackGiveFeedbackEventArgs {
                 [ShimMethod("OnGiveFeedback", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnGiveFeedback", typeof(void), typeof(System.Windows.Forms.GiveFeedbackEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnGiveFeedback", typeof(void), typeof(System.Windows.Forms.GiveFeedbackEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnGotFocusEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnGotFocusEventArgs {
                 [ShimMethod("OnGotFocus", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnGotFocus", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnGotFocus", typeof(void), typeof(EventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs> OnKeyDownKeyEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs> OnKeyDownKeyEventArgs {
                 [ShimMethod("OnKeyDown", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyDown", typeof(void), typeof(KeyEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyDown", typeof(void), typeof(KeyEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyPressEventArgs> OnKeyPressKeyPressEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyPressEventArgs> OnKeyPressKeyPressEventArgs {
                 [ShimMethod("OnKeyPress", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyPress", typeof(void), typeof(KeyPressEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyPress", typeof(void), typeof(KeyPressEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs> OnKeyUpKeyEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, KeyEventArgs> OnKeyUpKeyEventArgs {
                 [ShimMethod("OnKeyUp", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyUp", typeof(void), typeof(KeyEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnKeyUp", typeof(void), typeof(KeyEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnLostFocusEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnLostFocusEventArgs {
                 [ShimMethod("OnLostFocus", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnLostFocus", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnLostFocus", typeof(void), typeof(EventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnMouseLeaveEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnMouseLeaveEventArgs {
                 [ShimMethod("OnMouseLeave", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnMouseLeave", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnMouseLeave", typeof(void), typeof(EventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, MouseEventArgs> OnMouseUpMouseEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, MouseEventArgs> OnMouseUpMouseEventArgs {
                 [ShimMethod("OnMouseUp", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnMouseUp", typeof(void), typeof(MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnMouseUp", typeof(void), typeof(MouseEventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnResizeEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnResizeEventArgs {
                 [ShimMethod("OnResize", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnResize", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnResize", typeof(void), typeof(EventArgs));
                 }
             }
             
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnTextChangedEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, EventArgs> OnTextChangedEventArgs {
                 [ShimMethod("OnTextChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnTextChanged", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "OnTextChanged", typeof(void), typeof(EventArgs));
                 }
             }
             
@@ -565,29 +565,29 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The control comes first and the message second, passed by reference so that changes
             /// reach the caller.
             /// </summary>
-            public static FakesDelegates.RefAction<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Message> WndProcMessageRef {
+            public static FakesDelegates.RefAction<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Message> WndProcMessageRef {
                 [ShimMethod("WndProc", 36)]
                 set {
                     // MakeByRefType is needed here for the same reason as in the per-instance
                     // version.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "WndProc", typeof(void), typeof(Message).MakeByRefType());
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "WndProc", typeof(void), typeof(Message).MakeByRefType());
                 }
             }
             
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, Point> findCaret {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, Point> findCaret {
                 [ShimMethod("findCaret", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "findCaret", typeof(Point));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "findCaret", typeof(Point));
                 }
             }
             
             /// <summary>
             /// The delegate takes the control first, then the sender and the EventArgs.
             /// </summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent, object, EventArgs> myTimer1_TickObjectEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent, object, EventArgs> myTimer1_TickObjectEventArgs {
                 [ShimMethod("myTimer1_Tick", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "myTimer1_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TextBoxTransparent), null, "myTimer1_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
         }

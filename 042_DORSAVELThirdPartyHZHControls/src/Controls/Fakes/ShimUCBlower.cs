@@ -14,7 +14,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// </summary>
     [DebuggerNonUserCodeAttribute()]
     [DebuggerDisplayAttribute("UCBlower 的填充码")]
-    [ShimClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCBlower))]
+    [ShimClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBlower))]
     public class ShimUCBlower : ShimBase<UCBlower> {
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     ///UCCheckBox 的填充程序
     ///</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCCheckBox 的填充码")]
     public class ShimUCCheckBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<UCCheckBox>
@@ -18,7 +18,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         ///UCCheckBox 的构造方法的填充程序
         ///</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox> Constructor
         {
             // The number in ShimMethodAttribute is kept in step with the registration call below.
             // Every setter that goes through SetShimPublicInstance carries 20, and every one that
@@ -31,7 +31,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // UCCheckBox created after it is set, not just one object. The delegate receives
                 // the object being built. No parameter types are passed, so the lookup is for the
                 // constructor that takes no arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox), null, ".ctor", typeof(void));
             }
         }
         
@@ -67,7 +67,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Attached to the type rather than to this.Instance. It therefore also covers
                 // objects the test never wrapped in a ShimUCCheckBox.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox), value);
             }
         }
 
@@ -87,7 +87,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, bool>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "Dispose",
                     typeof(void),
@@ -111,7 +111,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "InitializeComponent",
                     typeof(void));
@@ -132,7 +132,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, String>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_TextValue",
                     typeof(string));
@@ -153,7 +153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, String>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_TextValue",
                     typeof(void),
@@ -175,7 +175,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, bool>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_Checked",
                     typeof(void),
@@ -197,7 +197,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, bool>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_Checked",
                     typeof(bool));
@@ -216,7 +216,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Color>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_ForeColor",
                     typeof(System.Drawing.Color));
@@ -235,7 +235,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Color>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_ForeColor",
                     typeof(void),
@@ -256,7 +256,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, EventHandler>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "add_CheckedChangeEvent",
                     typeof(void),
@@ -277,7 +277,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, EventHandler>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "remove_CheckedChangeEvent",
                     typeof(void),
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Font>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_Font",
                     typeof(System.Drawing.Font));
@@ -315,7 +315,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Font>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_Font",
                     typeof(void),
@@ -337,7 +337,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_ImageDisableChecked",
                     typeof(System.Drawing.Image));
@@ -352,7 +352,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_ImageDisableChecked",
                     typeof(void),
@@ -369,7 +369,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_ImageDisableUncheck",
                     typeof(System.Drawing.Image));
@@ -384,7 +384,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_ImageDisableUncheck",
                     typeof(void),
@@ -401,7 +401,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_ImageEnableChecked",
                     typeof(System.Drawing.Image));
@@ -416,7 +416,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_ImageEnableChecked",
                     typeof(void),
@@ -433,7 +433,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_ImageEnableUncheck",
                     typeof(System.Drawing.Image));
@@ -448,7 +448,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Image>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_ImageEnableUncheck",
                     typeof(void),
@@ -469,7 +469,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Boolean>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "get_Enabled",
                     typeof(bool));
@@ -487,7 +487,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, Boolean>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "set_Enabled",
                     typeof(void),
@@ -510,7 +510,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCCheckBox, object, MouseEventArgs>(
                         value),
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                     this.Instance,
                     "CheckBox_MouseDown",
                     typeof(void),
@@ -527,7 +527,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Wraps an existing UCCheckBox. Every instance property setter in this class then
         /// registers against that object only.
         /// </summary>
-        public ShimUCCheckBox(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox instance) : 
+        public ShimUCCheckBox(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox instance) : 
                 base(instance)
         {
         }
@@ -544,7 +544,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // The three type arguments tie UCCheckBox, this shim and the interface together. Only
             // the members of IComponent are covered by this call.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -555,7 +555,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same pattern for ISynchronizeInvoke; only that interface's members are covered.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -566,7 +566,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same pattern for IBindableComponent.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -577,7 +577,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same pattern for IContainerControl.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -588,7 +588,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same pattern for IDropTarget.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -599,7 +599,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same pattern for IWin32Window.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -611,7 +611,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Same pattern for IDisposable; Dispose(bool) is shimmed separately through
             // DisposeBoolean.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox, ShimUCCheckBox, System.IDisposable>(this, target);
             return this;
         }
         
@@ -632,7 +632,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "Dispose",
                         typeof(void),
@@ -645,14 +645,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// Registering this before any UCCheckBox is created is what lets it see a call made
             /// while an object is being constructed.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "InitializeComponent",
                         typeof(void));
@@ -671,7 +671,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // rather than one.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_TextValue",
                         typeof(string));
@@ -691,7 +691,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // control and the assigned value.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_TextValue",
                         typeof(void),
@@ -712,7 +712,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // read-after-write caveat applies if CheckedGet is left original.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_Checked",
                         typeof(void),
@@ -731,7 +731,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_Checked",
                         typeof(bool));
@@ -748,7 +748,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_ForeColor",
                         typeof(System.Drawing.Color));
@@ -765,7 +765,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_ForeColor",
                         typeof(void),
@@ -786,7 +786,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // control and the handler.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "add_CheckedChangeEvent",
                         typeof(void),
@@ -807,7 +807,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // way as +=.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "remove_CheckedChangeEvent",
                         typeof(void),
@@ -826,7 +826,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_Font",
                         typeof(System.Drawing.Font));
@@ -843,7 +843,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_Font",
                         typeof(void),
@@ -864,7 +864,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // here leaves the others original on every instance.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_ImageDisableChecked",
                         typeof(System.Drawing.Image));
@@ -881,7 +881,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_ImageDisableChecked",
                         typeof(void),
@@ -900,7 +900,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_ImageDisableUncheck",
                         typeof(System.Drawing.Image));
@@ -917,7 +917,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_ImageDisableUncheck",
                         typeof(void),
@@ -936,7 +936,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_ImageEnableChecked",
                         typeof(System.Drawing.Image));
@@ -953,7 +953,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_ImageEnableChecked",
                         typeof(void),
@@ -972,7 +972,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_ImageEnableUncheck",
                         typeof(System.Drawing.Image));
@@ -989,7 +989,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value, 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_ImageEnableUncheck",
                         typeof(void),
@@ -1010,7 +1010,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // its first argument.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "get_Enabled",
                         typeof(bool));
@@ -1028,7 +1028,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The bool in the Type[] selects the setter for every instance.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                         value,
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "set_Enabled",
                         typeof(void),
@@ -1049,7 +1049,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // here, so every UCCheckBox's handler is replaced.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                         value, 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCheckBox),
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCheckBox),
                         null,
                         "CheckBox_MouseDown",
                         typeof(void),

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -16,7 +16,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCCombox 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCombox))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCombox))]
     public class ShimUCCombox : ShimBase<UCCombox>
     {
         

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.Windows.Forms;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
@@ -12,8 +12,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCComboxGrid 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid))]
-    public class ShimUCComboxGrid : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid))]
+    public class ShimUCComboxGrid : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid>
     {
         /// <summary>
         /// 实例化类型 UCComboxGrid 的填充码
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         ///            从 <see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid" /> 锁定的所有方法插入 shim。
         ///            除了由 AllInstances 定义的之外的所有实例方法都保持原始行为（即，调用不会被 shim 拦截）。
         /// </summary>
-        public ShimUCComboxGrid(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid instance) : 
+        public ShimUCComboxGrid(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid instance) : 
                 base(instance)
         {
         }
@@ -64,7 +64,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // AttachToType applies to the whole type, so the chosen behaviour covers every
                 // UCComboxGrid and every shim of it, not just one instance. The property has only
                 // a setter, so the current behaviour cannot be read back.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), value);
             }
         }
         
@@ -82,7 +82,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // The third type argument selects which interface's members are sent to target.
             // Binding one interface leaves the other interfaces of the control as they were.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.ComponentModel.IComponent>(this, target);
             // Returning this lets Bind calls for several interfaces be chained on one shim.
             return this;
         }
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // ISynchronizeInvoke members, such as Invoke and InvokeRequired, go to target once
             // this is bound.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -113,7 +113,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Only IBindableComponent members go to target, and the control's other interfaces are
             // unchanged.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -126,7 +126,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -139,7 +139,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -152,7 +152,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -167,7 +167,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This covers IDisposable.Dispose() only; Dispose(bool) is shimmed separately through
             // DisposeBoolean.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, ShimUCComboxGrid, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -183,7 +183,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // control as its first argument, which is the shape the runtime calls. Passing
                 // Instance limits the detour to that one control, and other controls keep their
                 // own behaviour. BoxStyle is registered here as non-public.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_BoxStyle", typeof(global::System.Windows.Forms.ComboBoxStyle), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_BoxStyle", typeof(global::System.Windows.Forms.ComboBoxStyle), new global::System.Type[0]);
             }
         }
         
@@ -198,7 +198,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The name "set_BoxStyle", the void return and the single ComboBoxStyle parameter
                 // are looked up by name when the shim is set. Renaming the property or changing
                 // its type still compiles, and the failure only shows up at that point.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_BoxStyle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_BoxStyle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.ComboBoxStyle)});
             }
         }
@@ -206,7 +206,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 获取或设置构造函数的 shim 行为。
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // for every UCComboxGrid built while the shims are active and receives the new
                 // control as its argument. The real constructor body does not run, so the delegate
                 // must do any setup the test relies on.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -229,7 +229,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Only Dispose(bool) is matched, selected by the single bool in the parameter
                 // array. The parameterless public Dispose keeps its own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, bool>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "Dispose", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, bool>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -244,7 +244,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // GridColumns is public, so this uses SetShimPublicInstance with 20. The empty
                 // Type array selects the parameterless getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridColumns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridColumns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>), new global::System.Type[0]);
             }
         }
         
@@ -258,7 +258,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // While this is set, the list passed to the setter reaches the delegate unchanged
                 // and the control's own setter code is skipped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridColumns", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridColumns", typeof(void), new global::System.Type[] {
                             typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>)});
             }
         }
@@ -271,7 +271,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GridDataSource", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridDataSource", typeof(global::System.Collections.Generic.List<object>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridDataSource", typeof(global::System.Collections.Generic.List<object>), new global::System.Type[0]);
             }
         }
         
@@ -285,7 +285,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // As with GridColumns, the real setter is skipped, so anything it would do with
                 // the list does not happen unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridDataSource", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridDataSource", typeof(void), new global::System.Type[] {
                             typeof(global::System.Collections.Generic.List<object>)});
             }
         }
@@ -298,7 +298,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GridRowType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridRowType", typeof(global::System.Type), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_GridRowType", typeof(global::System.Type), new global::System.Type[0]);
             }
         }
         
@@ -312,7 +312,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The System.Type passed by the caller goes to the delegate as it is, including
                 // null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridRowType", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_GridRowType", typeof(void), new global::System.Type[] {
                             typeof(global::System.Type)});
             }
         }
@@ -328,7 +328,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // A per-instance shim needs a control that already exists, and that control's
                 // constructor has already run. Any call made during construction is therefore not
                 // caught here; use AllInstances.InitializeComponent for that.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -342,7 +342,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // SelectSource has a getter and a setter shimmed separately. Shimming only one of
                 // them leaves the other reading or writing the real state.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_SelectSource", typeof(object), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_SelectSource", typeof(object), new global::System.Type[0]);
             }
         }
         
@@ -354,7 +354,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectSource", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_SelectSource", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_SelectSource", typeof(void), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -370,7 +370,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Replacing the add accessor sends handlers attached with += to this delegate
                 // instead of the control's event. If the delegate does not keep them, raising
                 // SelectedChangedEvent reaches none of them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "add_SelectedChangedEvent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "add_SelectedChangedEvent", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
@@ -385,7 +385,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Shim this together with add. Otherwise the real remove acts on a handler list
                 // that the shimmed add never filled, and -= then removes nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "remove_SelectedChangedEvent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "remove_SelectedChangedEvent", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
@@ -400,7 +400,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // SetText is non-public and takes no arguments. A detour here replaces it for this
                 // control only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "SetText", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "SetText", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -415,7 +415,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The getter and setter of TextField are separate detours. A value given to a
                 // shimmed setter is not seen by a real getter unless the delegate stores it where
                 // the getter reads.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, string>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_TextField", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, string>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "get_TextField", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -427,7 +427,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextField", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, string>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_TextField", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, string>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "set_TextField", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -447,7 +447,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // without any instance and reaches every UCComboxGrid, even though it is set
                 // through an instance shim. The delegate gets no receiver, so it is not passed
                 // through Uncurrify.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), "<set_GridColumns>b__3", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), "<set_GridColumns>b__3", typeof(int), new global::System.Type[] {
                             typeof(DataGridViewColumnEntity)});
             }
         }
@@ -463,7 +463,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate receives the sender and the MouseEventArgs but not the control.
                 // Uncurrify supplies the control for the runtime, and it is always this shim's
                 // Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object, global::System.Windows.Forms.MouseEventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "click_MouseDown", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object, global::System.Windows.Forms.MouseEventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "click_MouseDown", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -480,7 +480,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // As with click_MouseDown, the control is supplied through Uncurrify. The
                 // non-public m_ucPanel_ItemClick is matched by its object and
                 // DataGridViewEventArgs parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object, DataGridViewEventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "m_ucPanel_ItemClick", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object, DataGridViewEventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), Instance, "m_ucPanel_ItemClick", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(DataGridViewEventArgs)});
             }
@@ -494,7 +494,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 get_BoxStyle 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle> BoxStyleGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle> BoxStyleGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoxStyle", 36)]
                 set
@@ -502,19 +502,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // AllInstances passes null as the instance, so the detour covers every
                     // UCComboxGrid, whether it exists already or is created later. The delegate
                     // takes the control as its first argument, so no Uncurrify is needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_BoxStyle", typeof(global::System.Windows.Forms.ComboBoxStyle), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_BoxStyle", typeof(global::System.Windows.Forms.ComboBoxStyle), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_BoxStyle 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle> BoxStyleSetComboBoxStyle
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Windows.Forms.ComboBoxStyle> BoxStyleSetComboBoxStyle
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BoxStyle", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_BoxStyle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_BoxStyle", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.ComboBoxStyle)});
                 }
             }
@@ -522,14 +522,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 Dispose 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
                     // Like the instance version, this matches only Dispose(bool), but for every
                     // control.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "Dispose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "Dispose", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -537,7 +537,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 get_GridColumns 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>> GridColumnsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>> GridColumnsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GridColumns", 20)]
                 set
@@ -545,19 +545,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // Every control's GridColumns getter returns what this delegate returns, so
                     // tests that use several controls need to tell them apart through the first
                     // argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridColumns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridColumns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_GridColumns 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>> GridColumnsSetListOfDataGridViewColumnEntity
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<DataGridViewColumnEntity>> GridColumnsSetListOfDataGridViewColumnEntity
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GridColumns", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridColumns", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridColumns", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>)});
                 }
             }
@@ -565,24 +565,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 get_GridDataSource 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>> GridDataSourceGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>> GridDataSourceGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GridDataSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridDataSource", typeof(global::System.Collections.Generic.List<object>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridDataSource", typeof(global::System.Collections.Generic.List<object>), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_GridDataSource 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>> GridDataSourceSetListOfObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Collections.Generic.List<object>> GridDataSourceSetListOfObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GridDataSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridDataSource", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridDataSource", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Collections.Generic.List<object>)});
                 }
             }
@@ -590,24 +590,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 get_GridRowType 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type> GridRowTypeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type> GridRowTypeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GridRowType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridRowType", typeof(global::System.Type), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_GridRowType", typeof(global::System.Type), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_GridRowType 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type> GridRowTypeSetType
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.Type> GridRowTypeSetType
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GridRowType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridRowType", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_GridRowType", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Type)});
                 }
             }
@@ -615,7 +615,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 InitializeComponent 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
@@ -623,31 +623,31 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // This registers with a null instance, so it also covers controls still being
                     // built, including any InitializeComponent call made during their
                     // construction.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 get_SelectSource 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object> SelectSourceGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object> SelectSourceGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_SelectSource", typeof(object), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_SelectSource", typeof(object), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_SelectSource 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object> SelectSourceSetObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object> SelectSourceSetObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectSource", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_SelectSource", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_SelectSource", typeof(void), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
@@ -655,14 +655,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 add_SelectedChangedEvent 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler> SelectedChangedEventAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler> SelectedChangedEventAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_SelectedChangedEvent", 20)]
                 set
                 {
                     // For every control, += on SelectedChangedEvent hands the handler to this
                     // delegate instead of storing it in the event.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "add_SelectedChangedEvent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "add_SelectedChangedEvent", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
@@ -670,14 +670,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 remove_SelectedChangedEvent 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler> SelectedChangedEventRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, global::System.EventHandler> SelectedChangedEventRemoveEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_SelectedChangedEvent", 20)]
                 set
                 {
                     // Pair this with the AllInstances add detour, for the same reason as the
                     // per-instance pair.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "remove_SelectedChangedEvent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "remove_SelectedChangedEvent", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
@@ -685,38 +685,38 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 SetText 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid> SetText
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid> SetText
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetText", 36)]
                 set
                 {
                     // SetText is non-public and parameterless, and this replaces it on every
                     // control.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "SetText", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "SetText", typeof(void), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 get_TextField 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, string> TextFieldGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, string> TextFieldGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextField", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_TextField", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "get_TextField", typeof(string), new global::System.Type[0]);
                 }
             }
             
             /// <summary>
             /// 获取或设置 set_TextField 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, string> TextFieldSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, string> TextFieldSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextField", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_TextField", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "set_TextField", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -724,14 +724,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 click_MouseDown 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object, global::System.Windows.Forms.MouseEventArgs> click_MouseDownObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object, global::System.Windows.Forms.MouseEventArgs> click_MouseDownObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("click_MouseDown", 36)]
                 set
                 {
                     // The first argument is the control whose handler was invoked, and the sender
                     // and MouseEventArgs follow it unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "click_MouseDown", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "click_MouseDown", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
@@ -740,14 +740,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置 m_ucPanel_ItemClick 的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid, object, DataGridViewEventArgs> m_ucPanel_ItemClickObjectDataGridViewEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid, object, DataGridViewEventArgs> m_ucPanel_ItemClickObjectDataGridViewEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_ucPanel_ItemClick", 36)]
                 set
                 {
                     // Same shape as click_MouseDown: the control first, then the sender and the
                     // DataGridViewEventArgs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "m_ucPanel_ItemClick", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGrid), null, "m_ucPanel_ItemClick", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(DataGridViewEventArgs)});
                 }

@@ -11,8 +11,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCComboxGridPanel 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel))]
-    public class ShimUCComboxGridPanel : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel))]
+    public class ShimUCComboxGridPanel : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel>
     {
         
         /// <summary>
@@ -26,7 +26,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 为给定实例初始化 ShimUCComboxGridPanel 类型的新填充程序
         /// </summary>
         /// <param name="instance"> 要填充的实例</param>
-        public ShimUCComboxGridPanel(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel instance) : base(instance)
+        public ShimUCComboxGridPanel(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel instance) : base(instance)
         {
         }
         
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // AttachToType sets the fallback for every UCComboxGridPanel member that has no
                 // detour, across all instances, for as long as the shims context lives. There is
                 // no getter, so the current behaviour cannot be read back or saved.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof (global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof (global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), value);
             }
         }
         
@@ -78,7 +78,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // The third type argument selects which interface's members are tied to target. The
             // other Bind overloads repeat this for other interfaces the panel implements.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.ComponentModel.IComponent>(this, target);
             // Returning this lets several Bind calls be chained on one shim.
             return this;
         }
@@ -95,7 +95,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Only the interface type argument differs from the IComponent overload; the null rule
             // and chaining are the same.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -111,7 +111,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // IBindableComponent here; the null check still comes first, so a failed call leaves
             // nothing attached.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -139,7 +139,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -153,7 +153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -169,7 +169,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // IDisposable binding; this concerns the interface members only and does not replace
             // the non-public Dispose(bool) detour below.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, ShimUCComboxGridPanel, global::System.IDisposable>(this, target);
             return this;
         }
 
@@ -189,7 +189,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // its first argument, which is the shape the runtime calls. Because base.Instance
                 // is passed, only the object this shim was created for is affected, and other
                 // panels keep their normal behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_Columns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_Columns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
             }
         }
 
@@ -203,14 +203,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The final typeof names the single parameter and must match the property type
                 // List<DataGridViewColumnEntity> exactly, or the runtime cannot find set_Columns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_Columns", typeof(void), typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_Columns", typeof(void), typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
             }
         }
 
         /// <summary>
         /// Sets the constructor method implementation.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel> Constructor
         {
             // ".ctor" is the runtime name of an instance constructor; with no parameter types
             // after typeof(void), only the parameterless one is matched.
@@ -224,7 +224,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // passed on without Uncurrify. The real constructor body does not run for that
                 // object, so fields it would set keep their default values unless the delegate
                 // sets them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), ".ctor", typeof(void));
             }
         }
 
@@ -239,7 +239,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The getter and setter are shimmed separately. Replacing get_DataSource leaves
                 // set_DataSource running its real code, so a value assigned through the setter may
                 // not be what this getter returns.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_DataSource", typeof(global::System.Collections.Generic.List<object>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_DataSource", typeof(global::System.Collections.Generic.List<object>));
             }
         }
 
@@ -253,7 +253,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The parameter type must be List<object> exactly, the type of the real property,
                 // for set_DataSource to be matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_DataSource", typeof(void), typeof(global::System.Collections.Generic.List<object>));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_DataSource", typeof(void), typeof(global::System.Collections.Generic.List<object>));
             }
         }
 
@@ -269,7 +269,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // and typeof(bool) pin it down: the return type comes first, then each parameter
                 // type. Together with the non-public lookup, this selects only the non-public
                 // Dispose(bool).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, bool>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, bool>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
 
@@ -285,7 +285,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // instance shim needs an object that already exists, so it cannot change a call
                 // made while that object was being built; that case needs the AllInstances form or
                 // the Constructor shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "InitializeComponent", typeof(void));
             }
         }
 
@@ -299,7 +299,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // m_page_ShowSourceChanged takes one object parameter, not the usual sender and
                 // EventArgs pair, so the delegate is Action<object>.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "m_page_ShowSourceChanged", typeof(void), typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "m_page_ShowSourceChanged", typeof(void), typeof(object));
             }
         }
 
@@ -313,7 +313,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Search is non-public and takes one string. The delegate receives that string as
                 // it was passed, including null or empty.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, string>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "Search", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, string>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "Search", typeof(void), typeof(string));
             }
         }
 
@@ -327,7 +327,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The Load handler has the (object, EventArgs) signature. Replacing it affects
                 // only calls to this method, not the Load event itself or any other subscribers.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "UCComboxGridPanel_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "UCComboxGridPanel_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
 
@@ -342,7 +342,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // With add_ItemClick replaced, a handler passed to ItemClick += goes to this
                 // delegate instead of the panel's real event. The panel will not raise that
                 // handler unless the delegate stores it and invokes it itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "add_ItemClick", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "add_ItemClick", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
             }
         }
 
@@ -356,7 +356,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The remove side is a separate detour from the add side. Shimming only one of
                 // them lets += and -= work on different handler lists.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "remove_ItemClick", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "remove_ItemClick", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
             }
         }
 
@@ -370,7 +370,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Only a return type follows the name, which is how a getter is described: no
                 // parameters, returning System.Type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_RowType", typeof(global::System.Type));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "get_RowType", typeof(global::System.Type));
             }
         }
 
@@ -384,7 +384,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The setter is described by typeof(void) followed by its one System.Type
                 // parameter; this detour does not affect get_RowType.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_RowType", typeof(void), typeof(global::System.Type));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "set_RowType", typeof(void), typeof(global::System.Type));
             }
         }
 
@@ -399,7 +399,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // A detour here replaces what this panel does on each tick of timer1. It does not
                 // stop or reconfigure the timer, so the detour keeps being called for as long as
                 // the timer runs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "timer1_Tick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "timer1_Tick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
 
@@ -413,7 +413,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This replaces the text-changed handler for this panel only; the text box still
                 // raises its event and calls whatever is registered here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "txtInput_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "txtInput_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
 
@@ -428,7 +428,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The typeof is fully qualified so the lookup uses the library's own
                 // DataGridViewEventArgs, which is the same type the delegate parameter resolves to
                 // inside this namespace.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, DataGridViewEventArgs>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "ucDataGridView1_ItemClick", typeof(void), typeof(object), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, DataGridViewEventArgs>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), base.Instance, "ucDataGridView1_ItemClick", typeof(void), typeof(object), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventArgs));
             }
         }
 
@@ -443,7 +443,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// Sets the Columns method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>> ColumnsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>> ColumnsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Columns", 20)]
                 set
@@ -452,212 +452,212 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // including panels created later. These delegates already take the panel as
                     // their first argument, so unlike the instance-level properties they need no
                     // Uncurrify step.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_Columns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_Columns", typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
                 }
             }
 
             /// <summary>
             /// Sets the Columns method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>> ColumnsSetListOfDataGridViewColumnEntity
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<DataGridViewColumnEntity>> ColumnsSetListOfDataGridViewColumnEntity
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Columns", 20)]
                 set
                 {
                     // The delegate receives the panel first and the new column list second;
                     // assignments through set_Columns on any panel arrive here.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_Columns", typeof(void), typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_Columns", typeof(void), typeof(global::System.Collections.Generic.List<DataGridViewColumnEntity>));
                 }
             }
 
             /// <summary>
             /// Sets the DataSource method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>> DataSourceGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>> DataSourceGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
                 set
                 {
                     // Every panel returns whatever this delegate returns for DataSource; it may
                     // hand out one list shared across panels.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_DataSource", typeof(global::System.Collections.Generic.List<object>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_DataSource", typeof(global::System.Collections.Generic.List<object>));
                 }
             }
 
             /// <summary>
             /// Sets the DataSource method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>> DataSourceSetListOfObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Collections.Generic.List<object>> DataSourceSetListOfObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_DataSource", typeof(void), typeof(global::System.Collections.Generic.List<object>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_DataSource", typeof(void), typeof(global::System.Collections.Generic.List<object>));
                 }
             }
 
             /// <summary>
             /// Sets the Dispose method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
                     // Applies the Dispose(bool) detour to every panel, so disposal of any panel in
                     // the test goes through this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "Dispose", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "Dispose", typeof(void), typeof(bool));
                 }
             }
 
             /// <summary>
             /// Sets the InitializeComponent method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     // Set before panels are created so that a call made during construction is
                     // already redirected.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "InitializeComponent", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "InitializeComponent", typeof(void));
                 }
             }
 
             /// <summary>
             /// Sets the add_ItemClick method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler> ItemClickAddDataGridViewEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler> ItemClickAddDataGridViewEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ItemClick", 20)]
                 set
                 {
                     // Handlers added to ItemClick on any panel reach this delegate, which receives
                     // the panel and the handler.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "add_ItemClick", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "add_ItemClick", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
                 }
             }
 
             /// <summary>
             /// Sets the remove_ItemClick method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler> ItemClickRemoveDataGridViewEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, DataGridViewEventHandler> ItemClickRemoveDataGridViewEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ItemClick", 20)]
                 set
                 {
                     // Pair with the add detour above so that removal sees the same handlers for
                     // every panel.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "remove_ItemClick", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "remove_ItemClick", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventHandler));
                 }
             }
 
             /// <summary>
             /// Sets the RowType method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type> RowTypeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type> RowTypeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowType", 20)]
                 set
                 {
                     // Every panel reports the Type this delegate returns, which may differ from
                     // the one passed to set_RowType.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_RowType", typeof(global::System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "get_RowType", typeof(global::System.Type));
                 }
             }
 
             /// <summary>
             /// Sets the RowType method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type> RowTypeSetType
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, global::System.Type> RowTypeSetType
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RowType", 20)]
                 set
                 {
                     // The delegate receives the panel and the Type being assigned, including null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_RowType", typeof(void), typeof(global::System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "set_RowType", typeof(void), typeof(global::System.Type));
                 }
             }
 
             /// <summary>
             /// Sets the Search method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, string> SearchString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, string> SearchString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Search", 36)]
                 set
                 {
                     // The delegate receives the panel first, then the search string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "Search", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "Search", typeof(void), typeof(string));
                 }
             }
 
             /// <summary>
             /// Sets the UCComboxGridPanel_Load method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> UCComboxGridPanel_LoadObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> UCComboxGridPanel_LoadObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCComboxGridPanel_Load", 36)]
                 set
                 {
                     // Replaces the Load handler method for every panel; the signature after the
                     // name must stay (object, EventArgs).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "UCComboxGridPanel_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "UCComboxGridPanel_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
 
             /// <summary>
             /// Sets the m_page_ShowSourceChanged method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object> m_page_ShowSourceChangedObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object> m_page_ShowSourceChangedObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_page_ShowSourceChanged", 36)]
                 set
                 {
                     // Called with the panel and the single object argument of the real method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "m_page_ShowSourceChanged", typeof(void), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "m_page_ShowSourceChanged", typeof(void), typeof(object));
                 }
             }
 
             /// <summary>
             /// Sets the timer1_Tick method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> timer1_TickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> timer1_TickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
                 set
                 {
                     // Every panel's tick handler goes here, so one delegate serves the ticks of
                     // all live panels.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "timer1_Tick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "timer1_Tick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
 
             /// <summary>
             /// Sets the txtInput_TextChanged method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> txtInput_TextChangedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, global::System.EventArgs> txtInput_TextChangedObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtInput_TextChanged", 36)]
                 set
                 {
                     // The sender is the second argument; the panel whose handler was invoked comes
                     // first.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "txtInput_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "txtInput_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
 
             /// <summary>
             /// Sets the ucDataGridView1_ItemClick method implementation.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, DataGridViewEventArgs> ucDataGridView1_ItemClickObjectDataGridViewEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel, object, DataGridViewEventArgs> ucDataGridView1_ItemClickObjectDataGridViewEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ucDataGridView1_ItemClick", 36)]
                 set
                 {
                     // Receives the panel, the sender and the library's DataGridViewEventArgs for
                     // every panel's item click.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "ucDataGridView1_ItemClick", typeof(void), typeof(object), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.DataGridViewEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), default(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCComboxGridPanel), "ucDataGridView1_ItemClick", typeof(void), typeof(object), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.DataGridViewEventArgs));
                 }
             }
         }

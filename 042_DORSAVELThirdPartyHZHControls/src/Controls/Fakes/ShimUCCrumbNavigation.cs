@@ -17,8 +17,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     [SuppressMessage("Microsoft.Naming", "CA1707:RemoveUnderscoresFromMemberName")]
     [DebuggerDisplay("UCCrumbNavigation 的填充码")]
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation))]
-    public class ShimUCCrumbNavigation : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation))]
+    public class ShimUCCrumbNavigation : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation>
     {
         /// <summary>初始化新的填充码实例</summary>
         public ShimUCCrumbNavigation()
@@ -26,7 +26,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>为给定实例初始化新的填充码</summary>
-        public ShimUCCrumbNavigation(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance) : base(instance)
+        public ShimUCCrumbNavigation(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance) : base(instance)
         {
         }
 
@@ -57,7 +57,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // AttachToType sets the fallback for every instance method of UCCrumbNavigation
                 // that has no delegate of its own. Methods that already have a delegate keep it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), value);
             }
         }
 
@@ -72,7 +72,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This routes the IComponent members of the shimmed control to target. Members of
             // other interfaces are not affected.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.ComponentModel.IComponent>(this, target);
             // Returning this lets several Bind calls for different interfaces be chained on one
             // shim.
             return this;
@@ -85,7 +85,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
 
@@ -107,7 +107,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
 
@@ -118,7 +118,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
 
@@ -129,7 +129,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
 
@@ -142,12 +142,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Binding IDisposable routes only the public Dispose(). The protected Dispose(bool) is
             // replaced separately through DisposeBoolean.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, ShimUCCrumbNavigation, System.IDisposable>(this, target);
             return this;
         }
 
         /// <summary>UCCrumbNavigation 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedAddUCCrumbNavigationCrumbNavigationEventHander
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedAddUCCrumbNavigationCrumbNavigationEventHander
         {
             // add_ClickItemed is the accessor the compiler generates for the ClickItemed event, so
             // this replaces every += on this control. The handler passed in is attached only if
@@ -158,12 +158,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify turns a delegate that takes only the handler into one that also takes
                 // the control as its first argument, which is the shape the runtime calls for an
                 // instance method. The control argument is not passed on to the test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
                 // Instance is the control this shim was created for, so the replacement applies to
                 // that one object only. Other controls keep their own behaviour unless shimmed
                 // separately or through AllInstances.
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 // The string must equal the accessor name exactly, including the add_ prefix.
                 string name = "add_ClickItemed";
@@ -171,7 +171,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The array length equals the parameter count. Here it is one, for the event
                 // handler.
                 var argumentTypes = new Type[1];
-                argumentTypes[0] = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
+                argumentTypes[0] = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
                 // The name, return type and argument types together pick one method. If any of
                 // them differs from the real signature, nothing matches and the delegate never
                 // replaces anything.
@@ -180,27 +180,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>UCCrumbNavigation 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedRemoveUCCrumbNavigationCrumbNavigationEventHander
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedRemoveUCCrumbNavigationCrumbNavigationEventHander
         {
             // This is the matching accessor for -=. A test that shims add but not remove gets the
             // control's own removal logic for unsubscribes.
             [ShimMethod("remove_ClickItemed", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "remove_ClickItemed";
                 Type returnType = typeof(void);
                 var argumentTypes = new Type[1];
-                argumentTypes[0] = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
+                argumentTypes[0] = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
                 ShimRuntime.SetShimPublicInstance(d, type, instance, name, returnType, argumentTypes);
             }
         }
 
         /// <summary>UCCrumbNavigation 的填充码</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation> Constructor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation> Constructor
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
@@ -209,7 +209,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // object to match before construction. The delegate receives the new control and
                 // runs in place of the parameterless constructor body for every control created
                 // while it is set.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -222,9 +222,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, bool> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, bool>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, bool> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, bool>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "Dispose";
                 Type returnType = typeof(void);
@@ -245,7 +245,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // A getter takes no arguments, so the argument type array is empty. The delegate's
                 // result is returned in place of the control's Font.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_Font", typeof(System.Drawing.Font), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_Font", typeof(System.Drawing.Font), new Type[0]);
             }
         }
 
@@ -255,9 +255,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_Font", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "set_Font";
                 Type returnType = typeof(void);
@@ -273,7 +273,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_ForeColor", typeof(System.Drawing.Color), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_ForeColor", typeof(System.Drawing.Color), new Type[0]);
             }
         }
 
@@ -283,9 +283,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "set_ForeColor";
                 Type returnType = typeof(void);
@@ -304,12 +304,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // InitializeComponent is not public, so it is registered through the non-public
                 // call. With this set, the control's own InitializeComponent body does not run for
                 // this instance.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
 
         /// <summary>UCCrumbNavigation 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsGet
         {
             [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.Public)]
             set
@@ -317,26 +317,26 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The return type is the array type as well. The array the delegate returns,
                 // including null or an empty one, is handed back without the control's own getter
                 // running.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_Items", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType(), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_Items", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType(), new Type[0]);
             }
         }
 
         /// <summary>UCCrumbNavigation 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsSetCrumbNavigationItemArray
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsSetCrumbNavigationItemArray
         {
             [ShimMethod("set_Items", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "set_Items";
                 Type returnType = typeof(void);
                 var argumentTypes = new Type[1];
                 // MakeArrayType builds CrumbNavigationItem[], the setter's parameter type. The
                 // element type on its own would not match the signature.
-                argumentTypes[0] = typeof(DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType();
+                argumentTypes[0] = typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType();
                 ShimRuntime.SetShimPublicInstance(d, type, instance, name, returnType, argumentTypes);
             }
         }
@@ -349,7 +349,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // NavColor and ForeColor both return Color, so only the method name string tells
                 // these two getters apart.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_NavColor", typeof(System.Drawing.Color), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), this.Instance, "get_NavColor", typeof(System.Drawing.Color), new Type[0]);
             }
         }
 
@@ -359,9 +359,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_NavColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "set_NavColor";
                 Type returnType = typeof(void);
@@ -381,9 +381,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "OnPaint";
                 Type returnType = typeof(void);
@@ -401,9 +401,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("UCCrumbNavigation_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs>(value);
-                Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs>(value);
+                Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation instance = base.Instance;
 
                 string name = "UCCrumbNavigation_MouseDown";
                 Type returnType = typeof(void);
@@ -423,20 +423,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static class AllInstances
         {
             /// <summary>UCCrumbNavigation 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedAddUCCrumbNavigationCrumbNavigationEventHander
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedAddUCCrumbNavigationCrumbNavigationEventHander
             {
                 [ShimMethod("add_ClickItemed", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // There is no Uncurrify here because the delegate already takes the control as
                     // its first argument, so one delegate can tell which control is subscribing.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "add_ClickItemed";
                     Type returnType = typeof(void);
                     var argumentTypes = new Type[1];
-                    argumentTypes[0] = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
+                    argumentTypes[0] = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
                     // Passing null for the instance applies this delegate to every
                     // UCCrumbNavigation rather than to one object.
                     ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, argumentTypes);
@@ -444,18 +444,18 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
 
             /// <summary>UCCrumbNavigation 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedRemoveUCCrumbNavigationCrumbNavigationEventHander
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> ClickItemedRemoveUCCrumbNavigationCrumbNavigationEventHander
             {
                 [ShimMethod("remove_ClickItemed", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "remove_ClickItemed";
                     Type returnType = typeof(void);
                     var argumentTypes = new Type[1];
-                    argumentTypes[0] = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
+                    argumentTypes[0] = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation.CrumbNavigationEventHander);
                     ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, argumentTypes);
                 }
             }
@@ -469,7 +469,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, bool> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "Dispose";
                     Type returnType = typeof(void);
@@ -487,7 +487,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // With no instance given, the Font getter of every control returns whatever
                     // this delegate returns for that control.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_Font", typeof(System.Drawing.Font), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_Font", typeof(System.Drawing.Font), new Type[0]);
                 }
             }
 
@@ -497,8 +497,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("set_Font", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Font> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "set_Font";
                     Type returnType = typeof(void);
@@ -514,7 +514,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_ForeColor", typeof(System.Drawing.Color), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_ForeColor", typeof(System.Drawing.Color), new Type[0]);
                 }
             }
 
@@ -524,8 +524,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "set_ForeColor";
                     Type returnType = typeof(void);
@@ -543,35 +543,35 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // While this is set, no UCCrumbNavigation runs its own InitializeComponent,
                     // including controls created after it was set.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
 
             /// <summary>UCCrumbNavigation 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsGet
             {
                 [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This uses the same array return type as the per-instance getter; both must
                     // match the property's declared type.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_Items", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType(), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_Items", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType(), new Type[0]);
                 }
             }
 
             /// <summary>UCCrumbNavigation 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsSetCrumbNavigationItemArray
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> ItemsSetCrumbNavigationItemArray
             {
                 [ShimMethod("set_Items", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem[]> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "set_Items";
                     Type returnType = typeof(void);
                     var argumentTypes = new Type[1];
-                    argumentTypes[0] = typeof(DORSAVEL.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType();
+                    argumentTypes[0] = typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.CrumbNavigationItem).MakeArrayType();
                     ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, argumentTypes);
                 }
             }
@@ -582,7 +582,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("get_NavColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_NavColor", typeof(System.Drawing.Color), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation), null, "get_NavColor", typeof(System.Drawing.Color), new Type[0]);
                 }
             }
 
@@ -592,8 +592,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("set_NavColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Drawing.Color> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "set_NavColor";
                     Type returnType = typeof(void);
@@ -609,8 +609,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, System.Windows.Forms.PaintEventArgs> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "OnPaint";
                     Type returnType = typeof(void);
@@ -626,8 +626,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 [ShimMethod("UCCrumbNavigation_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs> d = value;
-                    Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation, object, System.Windows.Forms.MouseEventArgs> d = value;
+                    Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCrumbNavigation);
 
                     string name = "UCCrumbNavigation_MouseDown";
                     Type returnType = typeof(void);

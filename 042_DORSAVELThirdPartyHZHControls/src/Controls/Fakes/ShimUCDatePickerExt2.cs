@@ -1,5 +1,5 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;
     using System.ComponentModel;
@@ -259,24 +259,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         }
         /// <summary>获取和设置方法 UCDatePickerExt2.TimeType 垫片。</summary>
         /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeType", 20)]
             set {
                 // The return type is the DateTimePickerType enum. It has to stay in step with the
                 // property if that type changes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCDatePickerExt2, DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType>(value), typeof(UCDatePickerExt2), this.Instance, "get_TimeType", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCDatePickerExt2, SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType>(value), typeof(UCDatePickerExt2), this.Instance, "get_TimeType", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType), new System.Type[] {
                 });
             }
         }
         /// <summary>获取和设置方法 UCDatePickerExt2.TimeType 垫片。</summary>
         /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeSetDateTimePickerType {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeSetDateTimePickerType {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TimeType", 20)]
             set {
                 // The single DateTimePickerType parameter matches the set accessor's value
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCDatePickerExt2, DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType>(value), typeof(UCDatePickerExt2), this.Instance, "set_TimeType", typeof(void), new System.Type[] {
-                            typeof(DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCDatePickerExt2, SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType>(value), typeof(UCDatePickerExt2), this.Instance, "set_TimeType", typeof(void), new System.Type[] {
+                            typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType)});
             }
         }
         /// <summary>获取和设置方法 UCDatePickerExt2.UCDatePickerExt2_Load(Object, EventArgs) 垫片。</summary>
@@ -445,7 +445,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public static class AllInstances {
             /// <summary>获取和设置方法 UCDatePickerExt2.CurrentTime 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.DateTime> CurrentTimeGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.DateTime> CurrentTimeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CurrentTime", 20)]
                 set {
                     // A null instance makes this apply to every UCDatePickerExt2. The delegate
@@ -456,7 +456,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.CurrentTime 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.DateTime> CurrentTimeSetDateTime {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.DateTime> CurrentTimeSetDateTime {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CurrentTime", 20)]
                 set {
                     // Applies to all instances. The delegate's first argument is the control being
@@ -467,7 +467,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.Dispose(Boolean) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, bool> DisposeBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, bool> DisposeBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set {
                     // Applies to all instances, with the bool parameter selecting Dispose(bool) as
@@ -478,7 +478,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.InitializeComponent() 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2> InitializeComponent {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2> InitializeComponent {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set {
                     // Applies to all instances. The delegate receives the control whose
@@ -489,7 +489,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.SelectColor 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Drawing.Color> SelectColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Drawing.Color> SelectColorGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectColor", 20)]
                 set {
                     // Applies to all instances, and the return type must stay Color.
@@ -499,7 +499,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.SelectColor 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Drawing.Color> SelectColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Drawing.Color> SelectColorSetColor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectColor", 20)]
                 set {
                     // Applies to all instances. The delegate receives the control and the new
@@ -510,7 +510,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.SetEvent(Control) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Windows.Forms.Control> SetEventControl {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, System.Windows.Forms.Control> SetEventControl {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetEvent", 36)]
                 set {
                     // Applies to all instances. The type array must list Control exactly as
@@ -521,7 +521,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.SetTimeToControl() 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2> SetTimeToControl {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2> SetTimeToControl {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetTimeToControl", 36)]
                 set {
                     // Applies to all instances, with an empty type array for the parameterless
@@ -532,7 +532,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.TimeFontSize 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, int> TimeFontSizeGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, int> TimeFontSizeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeFontSize", 20)]
                 set {
                     // Applies to all instances, and the return type must stay int.
@@ -542,7 +542,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.TimeFontSize 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, int> TimeFontSizeSetInt32 {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, int> TimeFontSizeSetInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TimeFontSize", 20)]
                 set {
                     // Applies to all instances. The delegate receives the control and the new
@@ -553,28 +553,28 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.TimeType 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TimeType", 20)]
                 set {
                     // Applies to all instances, and the return type must stay DateTimePickerType.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCDatePickerExt2), null, "get_TimeType", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCDatePickerExt2), null, "get_TimeType", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType), new System.Type[] {
                     });
                 }
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.TimeType 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeSetDateTimePickerType {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType> TimeTypeSetDateTimePickerType {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TimeType", 20)]
                 set {
                     // Applies to all instances. The delegate receives the control and the new
                     // mode.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCDatePickerExt2), null, "set_TimeType", typeof(void), new System.Type[] {
-                                typeof(DORSAVEL.ThirdParty.HZHControls.Controls.DateTimePickerType)});
+                                typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.DateTimePickerType)});
                 }
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.UCDatePickerExt2_Load(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> UCDatePickerExt2_LoadObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> UCDatePickerExt2_LoadObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCDatePickerExt2_Load", 36)]
                 set {
                     // Applies to all instances. The delegate's arguments are the control, then the
@@ -586,7 +586,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.c_MouseDown(Object, MouseEventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.Windows.Forms.MouseEventArgs> c_MouseDownObjectMouseEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.Windows.Forms.MouseEventArgs> c_MouseDownObjectMouseEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("c_MouseDown", 36)]
                 set {
                     // Applies to all instances, and the event data type here is MouseEventArgs.
@@ -597,7 +597,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.m_selectPan_CancelTimeEvent(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> m_selectPan_CancelTimeEventObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> m_selectPan_CancelTimeEventObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m_selectPan_CancelTimeEvent", 36)]
                 set {
                     // Applies to all instances. The delegate's arguments are the control, sender
@@ -609,7 +609,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtDay_Leave(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtDay_LeaveObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtDay_LeaveObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtDay_Leave", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -620,7 +620,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtDay_TextChanged(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtDay_TextChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtDay_TextChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtDay_TextChanged", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -631,7 +631,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtHour_Leave(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtHour_LeaveObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtHour_LeaveObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtHour_Leave", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -642,7 +642,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtHour_TextChanged(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtHour_TextChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtHour_TextChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtHour_TextChanged", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -653,7 +653,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtMinute_Leave(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMinute_LeaveObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMinute_LeaveObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtMinute_Leave", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -664,7 +664,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtMonth_Leave(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMonth_LeaveObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMonth_LeaveObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtMonth_Leave", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -675,7 +675,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtMonth_TextChanged(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMonth_TextChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtMonth_TextChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtMonth_TextChanged", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -686,7 +686,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtYear_Leave(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtYear_LeaveObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtYear_LeaveObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtYear_Leave", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -697,7 +697,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txtYear_TextChanged(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtYear_TextChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txtYear_TextChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txtYear_TextChanged", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -708,7 +708,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.txt_SizeChanged(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txt_SizeChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> txt_SizeChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("txt_SizeChanged", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.
@@ -719,7 +719,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             /// <summary>获取和设置方法 UCDatePickerExt2.uc_SelectedTimeEvent(Object, EventArgs) 垫片。</summary>
             /// <value>一个用于构建 UCDatePickerExt2 实例的方法。</value>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> uc_SelectedTimeEventObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, object, System.EventArgs> uc_SelectedTimeEventObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("uc_SelectedTimeEvent", 36)]
                 set {
                     // Applies to all instances, selected by the object and EventArgs parameters.

@@ -10,16 +10,16 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using System.Runtime.Versioning;
     using System.Windows.Forms;
     using System.Windows.Forms.Layout;
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     
     /// <summary>UCEllipseDialAisle 的填充码</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCEllipseDialAisle 的填充码")]
-    public class ShimUCEllipseDialAisle : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> {
+    public class ShimUCEllipseDialAisle : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> {
         
         /// <summary>初始化形状类型的新实例。</summary>
         public ShimUCEllipseDialAisle() {
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// <param name="instance">
         /// <see cref="T:DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle" /> 的实例
         /// </param>
-        public ShimUCEllipseDialAisle(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle instance) : 
+        public ShimUCEllipseDialAisle(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle instance) : 
                 base(instance) {
         }
         
@@ -52,7 +52,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // This attaches to the type, not to one instance. It sets what happens for any
                 // member of the control that has no detour of its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), value);
             }
         }
         
@@ -150,7 +150,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Uncurrify turns this delegate, which has no control parameter, into one whose
                 // first argument is the control. Passing base.Instance limits the detour to that
                 // one object, so other instances keep their own behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_BorderColor", typeof(global::System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_BorderColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -159,7 +159,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The parameter types are listed so the setter taking a Color is matched. Getters
                 // pass only the return type and no parameter list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_BorderColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_BorderColor", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -167,14 +167,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EllipseDialAisleItem> CentreItemGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CentreItem", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_CentreItem", typeof(EllipseDialAisleItem));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_CentreItem", typeof(EllipseDialAisleItem));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EllipseDialAisleItem> CentreItemSetEllipseDialAisleItem {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CentreItem", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_CentreItem", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_CentreItem", typeof(void), new System.Type[] {
                             typeof(EllipseDialAisleItem)});
             }
         }
@@ -185,7 +185,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Replacing the add accessor means handlers subscribed to ClickItemEvent are
                 // handed to this delegate instead of to the control's own accessor. The control
                 // only keeps them if the delegate passes them on.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "add_ClickItemEvent", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "add_ClickItemEvent", typeof(void), new System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
@@ -196,17 +196,17 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Replacing the remove accessor means unsubscribing goes to this delegate.
                 // Shimming add without remove, or the reverse, leaves the two accessors behaving
                 // differently.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "remove_ClickItemEvent", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "remove_ClickItemEvent", typeof(void), new System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> Constructor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> Constructor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // This is static and registered with a null instance, so it applies to every
                 // construction of the control. The delegate receives the object being built.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, ".ctor", typeof(void));
             }
         }
         
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Dispose(bool) is non-public, so it goes through the non-public registration.
                 // Only the overload taking a bool is detoured here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "Dispose", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -223,14 +223,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnabledClickGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnabledClick", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_EnabledClick", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_EnabledClick", typeof(bool));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnabledClickSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnabledClick", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_EnabledClick", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_EnabledClick", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -240,21 +240,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // InitializeComponent takes no arguments, so only the instance is curried away and
                 // no parameter types are listed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ItemSizeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_ItemSize", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_ItemSize", typeof(int));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ItemSizeSetInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_ItemSize", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_ItemSize", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -266,7 +266,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // returning EllipseDialAisleItem[]. The member name and types given here must stay
                 // identical to the real member's signature, or the detour will not line up with
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_Items", typeof(EllipseDialAisleItem).MakeArrayType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "get_Items", typeof(EllipseDialAisleItem).MakeArrayType());
             }
         }
         
@@ -275,7 +275,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The single parameter type is also built with MakeArrayType. It must match the
                 // setter's EllipseDialAisleItem[] parameter exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_Items", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "set_Items", typeof(void), new System.Type[] {
                             typeof(EllipseDialAisleItem).MakeArrayType()});
             }
         }
@@ -285,7 +285,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // OnPaint is non-public, hence the non-public registration. A detour here takes
                 // the place of the control's own OnPaint for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, PaintEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "OnPaint", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, PaintEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "OnPaint", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -296,7 +296,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The method is named by string and matched with both parameter types, object and
                 // MouseEventArgs. Renaming the control's handler or changing its parameters breaks
                 // the match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "UCEllipseDialAisle_MouseClick", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "UCEllipseDialAisle_MouseClick", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -307,7 +307,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // This is matched by name with object and EventArgs as parameter types, the same
                 // as the mouse-click handler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "UCEllipseDialAisle_SizeChanged", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), base.Instance, "UCEllipseDialAisle_SizeChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -319,146 +319,146 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             /// Like the instance-scoped setters, this can only be set, not read.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color> BorderColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color> BorderColorGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BorderColor", 20)]
                 set {
                     // Passing null as the instance makes this detour apply to every
                     // UCEllipseDialAisle. That is why the delegate takes the control as its first
                     // argument and needs no Uncurrify.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_BorderColor", typeof(global::System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_BorderColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color> BorderColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Drawing.Color> BorderColorSetColor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_BorderColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_BorderColor", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem> CentreItemGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem> CentreItemGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CentreItem", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_CentreItem", typeof(EllipseDialAisleItem));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_CentreItem", typeof(EllipseDialAisleItem));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem> CentreItemSetEllipseDialAisleItem {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem> CentreItemSetEllipseDialAisleItem {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CentreItem", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_CentreItem", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_CentreItem", typeof(void), new System.Type[] {
                                 typeof(EllipseDialAisleItem)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.EventHandler> ClickItemEventAddEventHandler {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.EventHandler> ClickItemEventAddEventHandler {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ClickItemEvent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "add_ClickItemEvent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "add_ClickItemEvent", typeof(void), new System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.EventHandler> ClickItemEventRemoveEventHandler {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.EventHandler> ClickItemEventRemoveEventHandler {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ClickItemEvent", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "remove_ClickItemEvent", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "remove_ClickItemEvent", typeof(void), new System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> DisposeBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> DisposeBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set {
                     // A null instance applies this Dispose(bool) detour to every control of this
                     // type, not just one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "Dispose", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> EnabledClickGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> EnabledClickGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EnabledClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_EnabledClick", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_EnabledClick", typeof(bool));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> EnabledClickSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, bool> EnabledClickSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EnabledClick", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_EnabledClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_EnabledClick", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> InitializeComponent {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle> InitializeComponent {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set {
                     // This takes the control as its only argument. It is registered type-wide, so
                     // it applies to every instance's InitializeComponent.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "InitializeComponent", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "InitializeComponent", typeof(void));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int> ItemSizeGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int> ItemSizeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_ItemSize", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_ItemSize", typeof(int));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int> ItemSizeSetInt32 {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, int> ItemSizeSetInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_ItemSize", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_ItemSize", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]> ItemsGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]> ItemsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_Items", typeof(EllipseDialAisleItem).MakeArrayType());
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "get_Items", typeof(EllipseDialAisleItem).MakeArrayType());
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]> ItemsSetEllipseDialAisleItemArray {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, EllipseDialAisleItem[]> ItemsSetEllipseDialAisleItemArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Items", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_Items", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "set_Items", typeof(void), new System.Type[] {
                                 typeof(EllipseDialAisleItem).MakeArrayType()});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set {
                     // Painting is replaced for every instance of the control while this detour is
                     // in place.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "OnPaint", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "OnPaint", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, global::System.Windows.Forms.MouseEventArgs> UCEllipseDialAisle_MouseClickObjectMouseEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, global::System.Windows.Forms.MouseEventArgs> UCEllipseDialAisle_MouseClickObjectMouseEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCEllipseDialAisle_MouseClick", 36)]
                 set {
                     // This is type-wide and non-public. The first delegate argument is the
                     // control, followed by the handler's own sender and MouseEventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "UCEllipseDialAisle_MouseClick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "UCEllipseDialAisle_MouseClick", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, global::System.EventArgs> UCEllipseDialAisle_SizeChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, object, global::System.EventArgs> UCEllipseDialAisle_SizeChangedObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCEllipseDialAisle_SizeChanged", 36)]
                 set {
                     // The delegate receives the control first, then the handler's own sender and
                     // EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "UCEllipseDialAisle_SizeChanged", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle), null, "UCEllipseDialAisle_SizeChanged", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }

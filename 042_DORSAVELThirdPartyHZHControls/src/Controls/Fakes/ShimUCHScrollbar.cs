@@ -6,8 +6,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>UCHScrollbar 的填充码</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCHScrollbar 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar))]
-    public class ShimUCHScrollbar : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar))]
+    public class ShimUCHScrollbar : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar>
     {
         public ShimUCHScrollbar()
         {
@@ -33,7 +33,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // UCHScrollbar as its first argument, which is the shape the runtime stores.
                 // Passing base.Instance limits the detour to this one object, while
                 // AllInstances.AutoSizeGet passes null and reaches every object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, bool>(value), typeof(UCHScrollbar), base.Instance, "get_AutoSize", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, bool>(value), typeof(UCHScrollbar), base.Instance, "get_AutoSize", typeof(bool));
             }
         }
 
@@ -49,7 +49,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The member name, the return type and the parameter types together pick the one
                 // method to detour. They must match set_AutoSize exactly, so a renamed member or a
                 // changed parameter list in UCHScrollbar no longer matches this registration.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, bool>(value), typeof(UCHScrollbar), base.Instance, "set_AutoSize", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, bool>(value), typeof(UCHScrollbar), base.Instance, "set_AutoSize", typeof(void), typeof(bool));
             }
         }
 
@@ -93,7 +93,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             if (null == target) throw new global::System.ArgumentNullException("target");
             // The type arguments are the shimmed class, this shim class, and the interface whose
             // members are routed to target.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
 
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             // Same null rule as the other Bind overloads: a null target never reaches the runtime.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -124,7 +124,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // Only the IBindableComponent members are routed to target; the rest of UCHScrollbar
             // is unaffected by this call.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
 
@@ -139,7 +139,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             // Only the IContainerControl members are routed to target.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
 
@@ -154,7 +154,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             // Only the IDropTarget members are routed to target.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
 
@@ -169,7 +169,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             // Only the IWin32Window members are routed to target.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
 
@@ -185,7 +185,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // Only IDisposable is routed here, so disposing the shimmed object calls target
             // instead.
             if (null == target) throw new global::System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCHScrollbar, global::System.IDisposable>(this, target);
             return this;
         }
 
@@ -198,7 +198,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BtnWidth", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_BtnWidth", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_BtnWidth", typeof(int));
             }
         }
 
@@ -211,7 +211,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BtnWidth", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_BtnWidth", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_BtnWidth", typeof(void), typeof(int));
             }
         }
 
@@ -243,7 +243,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // CustomScrollbar_MouseDown is not public, so it is registered through
                 // SetShimNonPublicInstance. MouseMove, MouseUp, InitializeComponent, MoveThumb and
                 // OnPaint follow the same split.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
             }
         }
 
@@ -256,7 +256,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CustomScrollbar_MouseMove", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseMove", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseMove", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
             }
         }
 
@@ -269,7 +269,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CustomScrollbar_MouseUp", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseUp", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(UCHScrollbar), base.Instance, "CustomScrollbar_MouseUp", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
             }
         }
 
@@ -285,7 +285,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // A per-instance detour can only catch calls made after this shim is bound to an
                 // existing object. To change what happens during construction, use
                 // AllInstances.InitializeComponent or Constructor instead.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar>(value), typeof(UCHScrollbar), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar>(value), typeof(UCHScrollbar), base.Instance, "InitializeComponent", typeof(void));
             }
         }
 
@@ -298,7 +298,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LargeChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_LargeChange", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_LargeChange", typeof(int));
             }
         }
 
@@ -310,7 +310,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LargeChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_LargeChange", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_LargeChange", typeof(void), typeof(int));
             }
         }
 
@@ -323,7 +323,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Maximum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Maximum", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Maximum", typeof(int));
             }
         }
 
@@ -335,7 +335,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Maximum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Maximum", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Maximum", typeof(void), typeof(int));
             }
         }
 
@@ -347,7 +347,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Minimum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Minimum", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Minimum", typeof(int));
             }
         }
 
@@ -359,7 +359,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Minimum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Minimum", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Minimum", typeof(void), typeof(int));
             }
         }
 
@@ -372,7 +372,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveThumb", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "MoveThumb", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "MoveThumb", typeof(void), typeof(int));
             }
         }
 
@@ -385,7 +385,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Windows.Forms.PaintEventArgs>(value), typeof(UCHScrollbar), base.Instance, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Windows.Forms.PaintEventArgs>(value), typeof(UCHScrollbar), base.Instance, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
             }
         }
 
@@ -399,7 +399,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_Scroll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "add_Scroll", typeof(void), typeof(global::System.EventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "add_Scroll", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -412,7 +412,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Scroll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "remove_Scroll", typeof(void), typeof(global::System.EventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "remove_Scroll", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -424,7 +424,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SmallChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_SmallChange", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_SmallChange", typeof(int));
             }
         }
 
@@ -436,7 +436,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SmallChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_SmallChange", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_SmallChange", typeof(void), typeof(int));
             }
         }
 
@@ -448,7 +448,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ThumbColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Drawing.Color>(value), typeof(UCHScrollbar), base.Instance, "get_ThumbColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Drawing.Color>(value), typeof(UCHScrollbar), base.Instance, "get_ThumbColor", typeof(global::System.Drawing.Color));
             }
         }
 
@@ -460,7 +460,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ThumbColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Drawing.Color>(value), typeof(UCHScrollbar), base.Instance, "set_ThumbColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Drawing.Color>(value), typeof(UCHScrollbar), base.Instance, "set_ThumbColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
 
@@ -472,7 +472,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "add_ValueChanged", typeof(void), typeof(global::System.EventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "add_ValueChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -484,7 +484,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "remove_ValueChanged", typeof(void), typeof(global::System.EventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler>(value), typeof(UCHScrollbar), base.Instance, "remove_ValueChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
 
@@ -497,7 +497,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Value", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "get_Value", typeof(int));
             }
         }
 
@@ -510,7 +510,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Value", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int>(value), typeof(UCHScrollbar), base.Instance, "set_Value", typeof(void), typeof(int));
             }
         }
 
@@ -549,7 +549,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The object passed first is the one whose BtnWidth is being read, so one delegate can
             /// answer differently per object.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int> BtnWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int> BtnWidthGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BtnWidth", 20)]
                 set
@@ -558,7 +558,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int> BtnWidthSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int> BtnWidthSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BtnWidth", 20)]
                 set
@@ -571,7 +571,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The delegate receives the control, then the sender and MouseEventArgs of the real
             /// event, for every UCHScrollbar.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseDownObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseDownObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CustomScrollbar_MouseDown", 36)]
                 set
@@ -580,7 +580,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseMoveObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseMoveObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CustomScrollbar_MouseMove", 36)]
                 set
@@ -589,7 +589,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseUpObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, object, global::System.Windows.Forms.MouseEventArgs> CustomScrollbar_MouseUpObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CustomScrollbar_MouseUp", 36)]
                 set
@@ -669,7 +669,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// The same non-public MoveThumb is detoured on every object, and the first argument
             /// tells them apart.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, int> MoveThumbInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, int> MoveThumbInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveThumb", 36)]
                 set
@@ -681,7 +681,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// Every UCHScrollbar paints through the delegate while this detour is set.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
@@ -693,7 +693,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// Handlers added to Scroll on any object go to the delegate together with that object.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ScrollAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ScrollAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_Scroll", 20)]
                 set
@@ -702,7 +702,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
 
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ScrollRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ScrollRemoveEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Scroll", 20)]
                 set
@@ -751,7 +751,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// Handlers added to ValueChanged on any object go to the delegate together with that
             /// object.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ValueChangedAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHScrollbar, global::System.EventHandler> ValueChangedAddEventHandler
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ValueChanged", 20)]
                 set

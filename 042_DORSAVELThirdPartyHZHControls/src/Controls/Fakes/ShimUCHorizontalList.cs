@@ -4,8 +4,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>UCHorizontalList 的填充码</summary>
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.Diagnostics.DebuggerDisplay("UCHorizontalList 的填充码")]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList))]
-    public class ShimUCHorizontalList : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList> {
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList))]
+    public class ShimUCHorizontalList : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList> {
         
         /// <summary>被填充(shim)类型的新实例</summary>
         public ShimUCHorizontalList() {
@@ -13,7 +13,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         
         /// <summary>被填充(shim)实例的包装</summary>
         /// <param name="instance">被填充(shim)的实例</param>
-        public ShimUCHorizontalList(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList instance) : 
+        public ShimUCHorizontalList(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList instance) : 
                 base(instance) {
         }
         
@@ -39,7 +39,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The behavior is attached to the UCHorizontalList type, not to the wrapped
                 // instance, so it governs every member of every such control that has no delegate
                 // of its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), value); 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), value); 
             }
         }
         
@@ -51,7 +51,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Only IComponent members of the shimmed control are redirected to target; members of
             // the other interfaces keep their current behavior. Returning this lets several Bind
             // calls be chained on one shim.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.ComponentModel.IComponent>(this, target);
 			return this;
         }
         
@@ -61,7 +61,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Binding ISynchronizeInvoke sends Invoke, BeginInvoke, EndInvoke and InvokeRequired
             // on the control to target, which lets a test run marshalled calls without a window
             // handle.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.ComponentModel.ISynchronizeInvoke>(this, target);
 			return this;
         }
         
@@ -70,7 +70,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) { throw new System.ArgumentNullException("target"); }
             // Only the data binding members of IBindableComponent move to target, which are
             // DataBindings and BindingContext.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IBindableComponent>(this, target);
 			return this;
         }
         
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) { throw new System.ArgumentNullException("target"); }
             // IContainerControl covers ActiveControl and ActivateControl; focus handling inside
             // the list then reaches target instead of the control.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IContainerControl>(this, target);
 			return this;
         }
         
@@ -88,7 +88,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) { throw new System.ArgumentNullException("target"); }
             // IDropTarget's drag and drop callbacks reach target once this is bound, and the
             // control's own handling of them does not run.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IDropTarget>(this, target);
 			return this;
         }
         
@@ -97,7 +97,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) { throw new System.ArgumentNullException("target"); }
             // IWin32Window exposes only Handle, so binding it lets a test supply a handle without
             // creating the native window.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.Windows.Forms.IWin32Window>(this, target);
 			return this;
         }
         
@@ -106,12 +106,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) { throw new System.ArgumentNullException("target"); }
             // After this, Dispose through IDisposable reaches target. Dispose(bool) is a separate
             // member and is shimmed through DisposeBoolean.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, ShimUCHorizontalList, System.IDisposable>(this, target);
 			return this;
         }
         
         /// <summary>Sets the shim behavior</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList> Constructor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList> Constructor {
             // The attribute's name and binding flags must match the public instance constructor,
             // or the runtime cannot tie this property to it.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
@@ -120,7 +120,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // replaces the public parameterless constructor for every UCHorizontalList created
                 // while shims are active. The delegate already takes the new object as its only
                 // argument, so no Uncurrify is needed here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, ".ctor", typeof(void));
             }
         }
         
@@ -134,7 +134,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // first, which is the form the runtime invokes. Passing base.Instance limits the
                 // replacement to the wrapped control. The name and the return type together pick
                 // the member, so both must match the getter exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_DataSource", typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_DataSource", typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
             }
         }
         
@@ -148,7 +148,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // For a method that returns nothing, typeof(void) comes first and the parameter
                 // types follow in declaration order. This one takes a single List of KeyValuePair
                 // of string and string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_DataSource", typeof(void), typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_DataSource", typeof(void), typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
             }
         }
         
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Replacing Dispose(bool) means the control's own cleanup does not run for this
                 // instance unless the delegate does that work. The bool argument is passed through
                 // unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -171,7 +171,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // InitializeComponent takes no arguments, so only its name and typeof(void)
                 // identify it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -181,7 +181,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The getter and setter of IsAutoSelectFirst are shimmed separately. Faking only
                 // the getter leaves assignments running the control's real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_IsAutoSelectFirst", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_IsAutoSelectFirst", typeof(bool));
             }
         }
         
@@ -191,7 +191,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The bool the caller assigns reaches the delegate as it is. Nothing here stores
                 // it for the getter shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_IsAutoSelectFirst", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_IsAutoSelectFirst", typeof(void), typeof(bool));
             }
         }
         
@@ -201,7 +201,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // ReloadSource is public and takes no arguments. The delegate then runs in place
                 // of the control's reload for this instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "ReloadSource", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "ReloadSource", typeof(void));
             }
         }
         
@@ -211,17 +211,17 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // ResetListLocation is not public, so it is registered through the non-public path
                 // even though the shim property itself is public.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "ResetListLocation", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "ResetListLocation", typeof(void));
             }
         }
         
         /// <summary>Sets the shim behavior</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectItemUCHorizontalListItem {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectItemUCHorizontalListItem {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set {
                 // SelectItem is a separate member from the SelectedItem setter and from SetSelect.
                 // Shimming one leaves the other two running real code.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "SelectItem", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "SelectItem", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
             }
         }
         
@@ -231,7 +231,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Color is a struct, so the delegate's return value is handed back to the caller
                 // by value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_SelectedColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_SelectedColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -242,7 +242,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Replacing the setter means the colour the caller assigns goes only to the
                 // delegate, and the getter still reads whatever the control holds unless it is
                 // shimmed too.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_SelectedColor", typeof(void), typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_SelectedColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -253,7 +253,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Replacing add_SelectedItemEvent hands each subscribed handler to the delegate
                 // instead of the event's own store. Handlers added this way are not invoked by the
                 // control unless the delegate keeps them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -263,27 +263,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Shim remove_SelectedItemEvent together with the add accessor, so that subscribe
                 // and unsubscribe act on the same store.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
         
         /// <summary>Sets the shim behavior</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The returned UCHorizontalListItem may be null when the delegate returns null,
                 // and callers of SelectedItem get that value unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_SelectedItem", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "get_SelectedItem", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
             }
         }
         
         /// <summary>Sets the shim behavior</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemSetUCHorizontalListItem {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemSetUCHorizontalListItem {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
                 // The item reaches the delegate as given, null included, because nothing here
                 // checks it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_SelectedItem", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "set_SelectedItem", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
             }
         }
         
@@ -293,7 +293,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The string is passed through unchanged, so null and empty values reach the
                 // delegate as they are.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "SetSelect", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "SetSelect", typeof(void), typeof(string));
             }
         }
         
@@ -304,7 +304,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // This replaces the mouse-down handler itself, so the delegate receives whatever
                 // sender and MouseEventArgs the raising code supplies. It does not raise the
                 // event.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "panLeft_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "panLeft_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         
@@ -314,7 +314,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Same rule as for panLeft_MouseDown. The two handlers are separate members and
                 // must be shimmed separately.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "panRight_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "panRight_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         
@@ -324,14 +324,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // This replaces the handler, not the event it is wired to. The sender and
                 // EventArgs arrive exactly as the raiser passes them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "uc_SelectItem", typeof(void), typeof(object), typeof(System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), base.Instance, "uc_SelectItem", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
         /// <summary>包装(shim)类型的所有实例的行为.</summary>
         public static class AllInstances {
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> DataSourceGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> DataSourceGet {
                 // Delegates in AllInstances take the control as their first argument, so one
                 // delegate can tell the instances apart.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
@@ -339,184 +339,184 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                     // The instance argument is null, so this applies to every UCHorizontalList,
                     // including ones created after it is set. Uncurrify is not needed because the
                     // delegate already takes the control first.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_DataSource", typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_DataSource", typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> DataSourceSetListOfKeyValuePairOfStringString {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> DataSourceSetListOfKeyValuePairOfStringString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The parameter types after typeof(void) must match set_DataSource exactly,
                     // just as for the per-instance setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_DataSource", typeof(void), typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_DataSource", typeof(void), typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> DisposeBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> DisposeBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This covers every control of this type disposed while it is set. Their own
                     // cleanup in Dispose(bool) does not run unless the delegate does it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "Dispose", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList> InitializeComponent {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList> InitializeComponent {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Every instance's InitializeComponent is replaced, so none of them runs its
                     // own setup code while this is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "InitializeComponent", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "InitializeComponent", typeof(void));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> IsAutoSelectFirstGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> IsAutoSelectFirstGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsAutoSelectFirst", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every instance's IsAutoSelectFirst getter returns what the delegate gives
                     // for that instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_IsAutoSelectFirst", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_IsAutoSelectFirst", typeof(bool));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> IsAutoSelectFirstSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, bool> IsAutoSelectFirstSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsAutoSelectFirst", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate receives the instance and the assigned bool. The real setter
                     // does not run for any instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_IsAutoSelectFirst", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_IsAutoSelectFirst", typeof(void), typeof(bool));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList> ReloadSource {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList> ReloadSource {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadSource", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // ReloadSource on any instance calls this delegate with that instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "ReloadSource", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "ReloadSource", typeof(void));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList> ResetListLocation {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList> ResetListLocation {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetListLocation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The non-public registration path must be kept here because ResetListLocation
                     // is not public.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "ResetListLocation", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "ResetListLocation", typeof(void));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectItemUCHorizontalListItem {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectItemUCHorizontalListItem {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // SelectItem on any instance reaches the delegate with that instance first and
                     // the item second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "SelectItem", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "SelectItem", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color> SelectedColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color> SelectedColorGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Every instance reports the colour the delegate returns for it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_SelectedColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_SelectedColor", typeof(System.Drawing.Color));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color> SelectedColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.Drawing.Color> SelectedColorSetColor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedColor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // No instance stores the assigned colour while this is set unless the delegate
                     // does.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_SelectedColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_SelectedColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler> SelectedItemEventAddEventHandler {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler> SelectedItemEventAddEventHandler {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_SelectedItemEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Subscriptions on every instance go to the delegate, so no control of this
                     // type keeps its handlers unless the delegate does.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler> SelectedItemEventRemoveEventHandler {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, System.EventHandler> SelectedItemEventRemoveEventHandler {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_SelectedItemEvent", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Set this together with the add accessor above, so that removal acts on
                     // whatever the add delegate kept.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectedItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The delegate decides the selected item for each instance and may return
                     // null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_SelectedItem", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "get_SelectedItem", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemSetUCHorizontalListItem {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem> SelectedItemSetUCHorizontalListItem {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectedItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // Assignments of SelectedItem on any instance reach the delegate with the
                     // instance and the item.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_SelectedItem", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "set_SelectedItem", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, string> SetSelectString {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, string> SetSelectString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSelect", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set {
                     // The string reaches the delegate unchanged for every instance, null included.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "SetSelect", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "SetSelect", typeof(void), typeof(string));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs> panLeft_MouseDownObjectMouseEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs> panLeft_MouseDownObjectMouseEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("panLeft_MouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate takes the control, then the sender, then the MouseEventArgs, in
                     // that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "panLeft_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "panLeft_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs> panRight_MouseDownObjectMouseEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.Windows.Forms.MouseEventArgs> panRight_MouseDownObjectMouseEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("panRight_MouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Argument order matches panLeft_MouseDown. Shim this separately when both
                     // handlers need replacing.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "panRight_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "panRight_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
      
             /// <summary>Sets the shim behavior</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.EventArgs> uc_SelectItemObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, object, System.EventArgs> uc_SelectItemObjectEventArgs {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("uc_SelectItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // The delegate takes the control, then the sender and EventArgs as the raiser
                     // supplied them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "uc_SelectItem", typeof(void), typeof(object), typeof(System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList), null, "uc_SelectItem", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
         }

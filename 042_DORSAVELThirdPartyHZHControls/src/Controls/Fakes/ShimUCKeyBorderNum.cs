@@ -37,7 +37,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>初始化 ShimUCKeyBorderNum 类的新实例，以使用指定的目标实例对该类进行填充。</summary>
         /// <param name="instance">要填充的目标实例。</param>
-        public ShimUCKeyBorderNum(HZHControls.Controls.UCKeyBorderNum instance) : 
+        public ShimUCKeyBorderNum(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum instance) : 
                 base(instance)
         {
         }
@@ -51,7 +51,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The setter attaches the behavior to the type, not to the wrapped control, so it
                 // affects every UCKeyBorderNum while shims are active. There is no getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(HZHControls.Controls.UCKeyBorderNum), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), value);
             }
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -67,7 +67,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // After binding, IComponent members called on the shimmed control are served by
             // target.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IComponent>(this, target);
             // Returning this lets Bind calls for several interfaces be chained on one shim.
             return this;
         }
@@ -82,7 +82,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Same rule as the other Bind overloads, applied to ISynchronizeInvoke: its members on
             // the shimmed control are served by target.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, ISynchronizeInvoke>(this, target);
             return this;
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // IBindableComponent members on the shimmed control are served by target once bound. A
             // null target is refused first.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -109,7 +109,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             // IContainerControl members on the shimmed control are served by target once bound.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IContainerControl>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IContainerControl>(this, target);
             return this;
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -122,7 +122,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             // IDropTarget members on the shimmed control are served by target once bound.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IDropTarget>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IDropTarget>(this, target);
             return this;
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -135,7 +135,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             // IWin32Window members on the shimmed control are served by target once bound.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IWin32Window>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IWin32Window>(this, target);
             return this;
         }
         /// <summary>将 Shim 绑定到给定目标处于活动状态的那些实例。</summary>
@@ -150,11 +150,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // IDisposable members on the shimmed control are served by target once bound. This is
             // separate from the Dispose(Boolean) shim below, which replaces the non-public
             // overload.
-            ShimRuntime.Bind<HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IDisposable>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, ShimUCKeyBorderNum, IDisposable>(this, target);
             return this;
         }
         /// <summary>Shim 构造函数的设置。</summary>
-        public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum> Constructor
+        public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum> Constructor
         {
             [ShimMethod(".ctor", 20)]
             set
@@ -162,7 +162,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The instance argument is null, so this replaces the constructor of every
                 // UCKeyBorderNum built while shims are active. The delegate receives the new
                 // control, and the empty type array selects the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(value, typeof(HZHControls.Controls.UCKeyBorderNum), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         /// <summary>Dispose(Boolean) 的 Shim 的设置。</summary>
@@ -174,12 +174,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify turns the test's delegate, which has no control parameter, into the
                 // runtime's form that takes the control as its first argument. The runtime
                 // supplies the wrapped control on each call.
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimDisposeBoolean = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimDisposeBoolean = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
                 // Passing Instance limits this replacement to the one control this shim wraps.
                 // SetShimNonPublicInstance is used because Dispose(Boolean) is not public, so the
                 // name and the single Boolean in the type array must match that overload exactly,
                 // or the lookup finds no method.
-                ShimRuntime.SetShimNonPublicInstance(ShimDisposeBoolean, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(ShimDisposeBoolean, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "Dispose", typeof(void), new Type[] {
                             typeof(System.Boolean)});
             }
         }
@@ -189,11 +189,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("add_BackspaceClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickAddEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickAddEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Once the add accessor is replaced, a handler attached to BackspaceClick goes to
                 // the test's delegate instead of the event. It reaches the real event only if that
                 // delegate passes it on.
-                ShimRuntime.SetShimPublicInstance(ShimBackspaceClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "add_BackspaceClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimBackspaceClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "add_BackspaceClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -203,11 +203,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_BackspaceClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickRemoveEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickRemoveEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Replacing the remove accessor means detaching a handler no longer reaches the
                 // event. If add is shimmed and remove is not, or the other way round, attach and
                 // detach stop being symmetric.
-                ShimRuntime.SetShimPublicInstance(ShimBackspaceClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "remove_BackspaceClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimBackspaceClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "remove_BackspaceClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -217,10 +217,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("SetLanguage", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Int32> ShimSetLanguageInt32 = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Int32>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Int32> ShimSetLanguageInt32 = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Int32>();
                 // The Int32 entry in the type array selects SetLanguage(Int32) only. A SetLanguage
                 // with any other parameter list is not matched by this lookup.
-                ShimRuntime.SetShimPublicInstance(ShimSetLanguageInt32, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "SetLanguage", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimSetLanguageInt32, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "SetLanguage", typeof(void), new Type[] {
                             typeof(System.Int32)});
             }
         }
@@ -230,10 +230,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("get_UseCustomEvent", 20)]
             set
             {
-                FakesDelegates.Func<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventGet = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
+                FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventGet = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
                 // The lookup expects a Boolean return type. On this control, every read of
                 // UseCustomEvent gets whatever value the delegate returns.
-                ShimRuntime.SetShimPublicInstance(ShimUseCustomEventGet, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "get_UseCustomEvent", typeof(System.Boolean), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(ShimUseCustomEventGet, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "get_UseCustomEvent", typeof(System.Boolean), new Type[0]);
             }
         }
         /// <summary>set_UseCustomEvent(Boolean) 的 Shim 的设置。</summary>
@@ -242,11 +242,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_UseCustomEvent", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventSetBoolean = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventSetBoolean = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean>();
                 // Only the setter is replaced here, and the getter is shimmed separately. If one
                 // is replaced alone, the other keeps its real behaviour, so a value assigned
                 // through a shimmed setter may never be read back.
-                ShimRuntime.SetShimPublicInstance(ShimUseCustomEventSetBoolean, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "set_UseCustomEvent", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimUseCustomEventSetBoolean, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "set_UseCustomEvent", typeof(void), new Type[] {
                             typeof(System.Boolean)});
             }
         }
@@ -256,10 +256,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("add_EnterClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickAddEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickAddEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Handlers attached to EnterClick go to the test's delegate instead of the event
                 // for this control.
-                ShimRuntime.SetShimPublicInstance(ShimEnterClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "add_EnterClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimEnterClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "add_EnterClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -269,10 +269,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_EnterClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickRemoveEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickRemoveEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Detaching from EnterClick is routed to the delegate for this control; keep it
                 // paired with the add shim.
-                ShimRuntime.SetShimPublicInstance(ShimEnterClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "remove_EnterClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimEnterClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "remove_EnterClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -282,10 +282,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("add_NumClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickAddEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickAddEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Handlers attached to NumClick go to the test's delegate instead of the event for
                 // this control.
-                ShimRuntime.SetShimPublicInstance(ShimNumClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "add_NumClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimNumClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "add_NumClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -295,10 +295,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_NumClick", 20)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickRemoveEventHandler = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickRemoveEventHandler = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler>();
                 // Detaching from NumClick is routed to the delegate for this control; keep it
                 // paired with the add shim.
-                ShimRuntime.SetShimPublicInstance(ShimNumClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "remove_NumClick", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(ShimNumClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "remove_NumClick", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -308,11 +308,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("Num_MouseDown", 36)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimNum_MouseDownObjectMouseEventArgs = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimNum_MouseDownObjectMouseEventArgs = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
                 // Num_MouseDown is non-public. The type array must list Object and then
                 // MouseEventArgs, in that order, to match its parameters; a different order or
                 // count matches no method.
-                ShimRuntime.SetShimNonPublicInstance(ShimNum_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "Num_MouseDown", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(ShimNum_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "Num_MouseDown", typeof(void), new Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
@@ -323,10 +323,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("Backspace_MouseDown", 36)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimBackspace_MouseDownObjectMouseEventArgs = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimBackspace_MouseDownObjectMouseEventArgs = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
                 // Backspace_MouseDown is non-public, and its parameters must be Object then
                 // MouseEventArgs to match.
-                ShimRuntime.SetShimNonPublicInstance(ShimBackspace_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "Backspace_MouseDown", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(ShimBackspace_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "Backspace_MouseDown", typeof(void), new Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
@@ -337,10 +337,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("Enter_MouseDown", 36)]
             set
             {
-                FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimEnter_MouseDownObjectMouseEventArgs = value.Uncurrify<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimEnter_MouseDownObjectMouseEventArgs = value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs>();
                 // Enter_MouseDown is non-public, and its parameters must be Object then
                 // MouseEventArgs to match.
-                ShimRuntime.SetShimNonPublicInstance(ShimEnter_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "Enter_MouseDown", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(ShimEnter_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "Enter_MouseDown", typeof(void), new Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
@@ -354,7 +354,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Here Uncurrify is applied inline, turning the parameterless Action into one that
                 // takes the control. InitializeComponent is matched as a non-public method with no
                 // parameters, so the type array stays empty.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<HZHControls.Controls.UCKeyBorderNum>(), typeof(HZHControls.Controls.UCKeyBorderNum), Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         #endregion
@@ -363,169 +363,169 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static class AllInstances
         {
             /// <summary>add_BackspaceClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> BackspaceClickAddEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> BackspaceClickAddEventHandler
             {
                 [ShimMethod("add_BackspaceClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickAddEventHandler = value;
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickAddEventHandler = value;
                     // A null instance makes this replacement apply to every UCKeyBorderNum. That
                     // is why the delegate already takes the control as an argument and is passed
                     // on as is, with no Uncurrify.
-                    ShimRuntime.SetShimPublicInstance(ShimBackspaceClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "add_BackspaceClick", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(ShimBackspaceClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "add_BackspaceClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>remove_BackspaceClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> BackspaceClickRemoveEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> BackspaceClickRemoveEventHandler
             {
                 [ShimMethod("remove_BackspaceClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickRemoveEventHandler = value;
-                    ShimRuntime.SetShimPublicInstance(ShimBackspaceClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "remove_BackspaceClick", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimBackspaceClickRemoveEventHandler = value;
+                    ShimRuntime.SetShimPublicInstance(ShimBackspaceClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "remove_BackspaceClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>Backspace_MouseDown(Object, MouseEventArgs) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Backspace_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Backspace_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("Backspace_MouseDown", 36)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimBackspace_MouseDownObjectMouseEventArgs = value;
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimBackspace_MouseDownObjectMouseEventArgs = value;
                     // Applies to every instance, and the delegate is given the control together
                     // with the sender and mouse arguments.
-                    ShimRuntime.SetShimNonPublicInstance(ShimBackspace_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), null, "Backspace_MouseDown", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(ShimBackspace_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "Backspace_MouseDown", typeof(void), new Type[] {
                                 typeof(System.Object),
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
             /// <summary>Dispose(Boolean) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> DisposeBoolean
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> DisposeBoolean
             {
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimDisposeBoolean = value;
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimDisposeBoolean = value;
                     // Every control's Dispose(Boolean) goes to this delegate, which receives the
                     // control being disposed and the Boolean.
-                    ShimRuntime.SetShimNonPublicInstance(ShimDisposeBoolean, typeof(HZHControls.Controls.UCKeyBorderNum), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(ShimDisposeBoolean, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "Dispose", typeof(void), new Type[] {
                                 typeof(System.Boolean)});
                 }
             }
             /// <summary>add_EnterClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> EnterClickAddEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> EnterClickAddEventHandler
             {
                 [ShimMethod("add_EnterClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickAddEventHandler = value;
-                    ShimRuntime.SetShimPublicInstance(ShimEnterClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "add_EnterClick", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickAddEventHandler = value;
+                    ShimRuntime.SetShimPublicInstance(ShimEnterClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "add_EnterClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>remove_EnterClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> EnterClickRemoveEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> EnterClickRemoveEventHandler
             {
                 [ShimMethod("remove_EnterClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickRemoveEventHandler = value;
-                    ShimRuntime.SetShimPublicInstance(ShimEnterClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "remove_EnterClick", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimEnterClickRemoveEventHandler = value;
+                    ShimRuntime.SetShimPublicInstance(ShimEnterClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "remove_EnterClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>Enter_MouseDown(Object, MouseEventArgs) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Enter_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Enter_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("Enter_MouseDown", 36)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimEnter_MouseDownObjectMouseEventArgs = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimEnter_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), null, "Enter_MouseDown", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimEnter_MouseDownObjectMouseEventArgs = value;
+                    ShimRuntime.SetShimNonPublicInstance(ShimEnter_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "Enter_MouseDown", typeof(void), new Type[] {
                                 typeof(System.Object),
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
             /// <summary>InitializeComponent() 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum> InitializeComponent
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum> InitializeComponent
             {
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
                     // The delegate already takes the control, so it is registered for all
                     // instances without adapting it.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(HZHControls.Controls.UCKeyBorderNum), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
             /// <summary>add_NumClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> NumClickAddEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> NumClickAddEventHandler
             {
                 [ShimMethod("add_NumClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickAddEventHandler = value;
-                    ShimRuntime.SetShimPublicInstance(ShimNumClickAddEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "add_NumClick", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickAddEventHandler = value;
+                    ShimRuntime.SetShimPublicInstance(ShimNumClickAddEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "add_NumClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>remove_NumClick(EventHandler) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> NumClickRemoveEventHandler
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> NumClickRemoveEventHandler
             {
                 [ShimMethod("remove_NumClick", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickRemoveEventHandler = value;
-                    ShimRuntime.SetShimPublicInstance(ShimNumClickRemoveEventHandler, typeof(HZHControls.Controls.UCKeyBorderNum), null, "remove_NumClick", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.EventHandler> ShimNumClickRemoveEventHandler = value;
+                    ShimRuntime.SetShimPublicInstance(ShimNumClickRemoveEventHandler, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "remove_NumClick", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
             /// <summary>Num_MouseDown(Object, MouseEventArgs) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Num_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> Num_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("Num_MouseDown", 36)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimNum_MouseDownObjectMouseEventArgs = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimNum_MouseDownObjectMouseEventArgs, typeof(HZHControls.Controls.UCKeyBorderNum), null, "Num_MouseDown", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Object, System.Windows.Forms.MouseEventArgs> ShimNum_MouseDownObjectMouseEventArgs = value;
+                    ShimRuntime.SetShimNonPublicInstance(ShimNum_MouseDownObjectMouseEventArgs, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "Num_MouseDown", typeof(void), new Type[] {
                                 typeof(System.Object),
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
             /// <summary>SetLanguage(Int32) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Int32> SetLanguageInt32
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Int32> SetLanguageInt32
             {
                 [ShimMethod("SetLanguage", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Int32> ShimSetLanguageInt32 = value;
-                    ShimRuntime.SetShimPublicInstance(ShimSetLanguageInt32, typeof(HZHControls.Controls.UCKeyBorderNum), null, "SetLanguage", typeof(void), new Type[] {
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Int32> ShimSetLanguageInt32 = value;
+                    ShimRuntime.SetShimPublicInstance(ShimSetLanguageInt32, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "SetLanguage", typeof(void), new Type[] {
                                 typeof(System.Int32)});
                 }
             }
             /// <summary>get_UseCustomEvent() 的 Shim 的设置。</summary>
-            public static FakesDelegates.Func<HZHControls.Controls.UCKeyBorderNum, System.Boolean> UseCustomEventGet
+            public static FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> UseCustomEventGet
             {
                 [ShimMethod("get_UseCustomEvent", 20)]
                 set
                 {
-                    FakesDelegates.Func<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventGet = value;
+                    FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventGet = value;
                     // Every control's UseCustomEvent read returns the delegate's result for that
                     // control.
-                    ShimRuntime.SetShimPublicInstance(ShimUseCustomEventGet, typeof(HZHControls.Controls.UCKeyBorderNum), null, "get_UseCustomEvent", typeof(System.Boolean), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(ShimUseCustomEventGet, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "get_UseCustomEvent", typeof(System.Boolean), new Type[0]);
                 }
             }
             /// <summary>set_UseCustomEvent(Boolean) 的 Shim 的设置。</summary>
-            public static FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> UseCustomEventSetBoolean
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> UseCustomEventSetBoolean
             {
                 [ShimMethod("set_UseCustomEvent", 20)]
                 set
                 {
-                    FakesDelegates.Action<HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventSetBoolean = value;
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum, System.Boolean> ShimUseCustomEventSetBoolean = value;
                     // Every control's UseCustomEvent assignment goes to the delegate, together
                     // with the control and the assigned value.
-                    ShimRuntime.SetShimPublicInstance(ShimUseCustomEventSetBoolean, typeof(HZHControls.Controls.UCKeyBorderNum), null, "set_UseCustomEvent", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(ShimUseCustomEventSetBoolean, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCKeyBorderNum), null, "set_UseCustomEvent", typeof(void), new Type[] {
                                 typeof(System.Boolean)});
                 }
             }

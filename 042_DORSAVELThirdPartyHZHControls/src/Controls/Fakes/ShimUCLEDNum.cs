@@ -118,7 +118,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// UCLEDNum. The delegate receives the new instance instead of the real constructor
         /// running.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum> Constructor {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum> Constructor {
             [ShimMethod(".ctor", 20)]
             set {
                 // The null instance makes this apply to all instances, matching the static
@@ -199,18 +199,18 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// ValueChar and Value are separate members with separate shims. Shimming one leaves the
         /// other running whatever the current behaviour gives.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharGet {
             [ShimMethod("get_ValueChar", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCLEDNum, global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar>(), typeof(UCLEDNum), Instance, "get_ValueChar", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCLEDNum, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar>(), typeof(UCLEDNum), Instance, "get_ValueChar", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar));
             }
         }
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharSetLEDNumChar {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharSetLEDNumChar {
             [ShimMethod("set_ValueChar", 20)]
             set {
                 ShimRuntime
-                    .SetShimPublicInstance(value.Uncurrify<UCLEDNum, global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar>(), typeof(UCLEDNum), Instance, "set_ValueChar", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar));
+                    .SetShimPublicInstance(value.Uncurrify<UCLEDNum, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar>(), typeof(UCLEDNum), Instance, "set_ValueChar", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar));
             }
         }
         
@@ -235,7 +235,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// </summary>
         public static class AllInstances {
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Drawing.Color> ForeColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Drawing.Color> ForeColorGet {
                 [ShimMethod("get_ForeColor", 20)]
                 set {
                     // An AllInstances shim receives the control as its first argument, so one
@@ -244,63 +244,63 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Drawing.Color> ForeColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Drawing.Color> ForeColorSetColor {
                 [ShimMethod("set_ForeColor", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, object, global::System.EventArgs> LEDNum_SizeChangedObjectEventArgs {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, object, global::System.EventArgs> LEDNum_SizeChangedObjectEventArgs {
                 [ShimMethod("LEDNum_SizeChanged", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(UCLEDNum), null, "LEDNum_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, int> LineWidthGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, int> LineWidthGet {
                 [ShimMethod("get_LineWidth", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "get_LineWidth", typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, int> LineWidthSetInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, int> LineWidthSetInt32 {
                 [ShimMethod("set_LineWidth", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "set_LineWidth", typeof(void), typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
                 [ShimMethod("OnPaint", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(UCLEDNum), null, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharGet {
                 [ShimMethod("get_ValueChar", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "get_ValueChar", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "get_ValueChar", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharSetLEDNumChar {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar> ValueCharSetLEDNumChar {
                 [ShimMethod("set_ValueChar", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "set_ValueChar", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LEDNumChar));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "set_ValueChar", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LEDNumChar));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, char> ValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, char> ValueGet {
                 [ShimMethod("get_Value", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "get_Value", typeof(char));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNum, char> ValueSetChar {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNum, char> ValueSetChar {
                 [ShimMethod("set_Value", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(UCLEDNum), null, "set_Value", typeof(void), typeof(char));

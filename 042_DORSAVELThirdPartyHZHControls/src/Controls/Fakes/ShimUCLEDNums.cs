@@ -10,7 +10,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCLEDNums 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums))]
     public class ShimUCLEDNums : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<UCLEDNums>
     {
         
@@ -25,7 +25,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The null instance registers this delegate for every UCLEDNums created while the
                 // shim is active, not for one object. The delegate receives the new control and
                 // runs in place of its constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, ".ctor", typeof(void));
             }
         }
         
@@ -42,7 +42,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // limits the detour to the object this shim wraps, so other UCLEDNums instances
                 // keep their own behaviour. InitializeComponent is not public, so it is registered
                 // through the NonPublic call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -57,7 +57,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The name string must match the member exactly. The runtime finds the method by
                 // this name plus the return type and parameter types that follow it, so a rename
                 // of ReloadValue needs the same change here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "ReloadValue", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "ReloadValue", typeof(void));
             }
         }
 
@@ -71,7 +71,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Property accessors are addressed by their accessor names get_X and set_X. For a
                 // getter, only the return type follows the name, because it takes no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Drawing.Color>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_ForeColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Drawing.Color>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_ForeColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -85,7 +85,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // For a setter, the list is the void return type followed by the value's type.
                 // Changing either would point the registration at a different or absent method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Drawing.Color>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Drawing.Color>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // The getter returns int, so typeof(int) is the only type after the name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, int>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_LineWidth", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, int>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_LineWidth", typeof(int));
             }
         }
         
@@ -111,7 +111,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // The int parameter type must stay in step with the LineWidth property type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, int>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_LineWidth", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, int>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_LineWidth", typeof(void), typeof(int));
             }
         }
         
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The getter returns the Windows Forms RightToLeft enum, not a bool, and the type
                 // here must say the same.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Windows.Forms.RightToLeft>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_RightToLeft", typeof(global::System.Windows.Forms.RightToLeft));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Windows.Forms.RightToLeft>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_RightToLeft", typeof(global::System.Windows.Forms.RightToLeft));
             }
         }
         
@@ -137,7 +137,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RightToLeft", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Windows.Forms.RightToLeft>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_RightToLeft", typeof(void), typeof(global::System.Windows.Forms.RightToLeft));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, global::System.Windows.Forms.RightToLeft>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_RightToLeft", typeof(void), typeof(global::System.Windows.Forms.RightToLeft));
             }
         }
         
@@ -150,7 +150,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Value is a string property; the getter signature is string with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, string>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_Value", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, string>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "get_Value", typeof(string));
             }
         }
         
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The setter takes a string, so a shim here sees every assignment to Value,
                 // including null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, string>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_Value", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, string>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "set_Value", typeof(void), typeof(string));
             }
         }
         
@@ -179,7 +179,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The trailing typeof(bool) selects the Dispose(bool) overload. A list with only
                 // typeof(void) would describe the parameterless Dispose instead, which is a
                 // different member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, bool>(value))), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCLEDNums, bool>(value))), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -228,7 +228,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This attaches to the type, not to an instance, so the chosen behaviour covers
                 // every UCLEDNums object for members that have no shim of their own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), value);
             }
         }
         
@@ -248,7 +248,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This redirects the IComponent members of the wrapped instance to target. Returning
             // this lets several Bind calls for different interfaces be chained on one shim.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -266,7 +266,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This works like the IComponent overload, for ISynchronizeInvoke. Each overload binds
             // only the interface named in its type argument.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -284,7 +284,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This binds only the IBindableComponent members; the other interfaces stay as they
             // are unless bound separately.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -301,7 +301,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // This binds only the IContainerControl members of the wrapped instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -318,7 +318,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // This binds only the IDropTarget members of the wrapped instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -335,7 +335,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // This binds only the IWin32Window members of the wrapped instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -353,7 +353,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This binds only the IDisposable members. Dispose(bool) is shimmed through
             // DisposeBoolean, not through this binding.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, ShimUCLEDNums, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -366,7 +366,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.ForeColor.get 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Drawing.Color> ForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Drawing.Color> ForeColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", 20)]
                 set
@@ -375,137 +375,137 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // they are passed on without Uncurrify. The null instance applies each one to
                     // every object of the type, and the delegate must use its first argument to
                     // tell instances apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_ForeColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_ForeColor", typeof(global::System.Drawing.Color));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.ForeColor.set 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Drawing.Color> ForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Drawing.Color> ForeColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ForeColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.InitializeComponent 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     // InitializeComponent stays on the NonPublic registration even when it is set
                     // for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "InitializeComponent", typeof(void));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.LineWidth.get 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, int> LineWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, int> LineWidthGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineWidth", 20)]
                 set
                 {
                     // The int return type must match the one given in the per-instance LineWidth
                     // getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_LineWidth", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_LineWidth", typeof(int));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.LineWidth.set 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, int> LineWidthSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, int> LineWidthSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LineWidth", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_LineWidth", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_LineWidth", typeof(void), typeof(int));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.ReloadValue 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums> ReloadValue
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums> ReloadValue
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadValue", 36)]
                 set
                 {
                     // ReloadValue is not public, so it takes the NonPublic registration here as
                     // well as in the per-instance form.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "ReloadValue", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "ReloadValue", typeof(void));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.RightToLeft.get 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Windows.Forms.RightToLeft> RightToLeftGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Windows.Forms.RightToLeft> RightToLeftGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RightToLeft", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_RightToLeft", typeof(global::System.Windows.Forms.RightToLeft));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_RightToLeft", typeof(global::System.Windows.Forms.RightToLeft));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.RightToLeft.set 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Windows.Forms.RightToLeft> RightToLeftSetRightToLeft
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, global::System.Windows.Forms.RightToLeft> RightToLeftSetRightToLeft
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RightToLeft", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_RightToLeft", typeof(void), typeof(global::System.Windows.Forms.RightToLeft));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_RightToLeft", typeof(void), typeof(global::System.Windows.Forms.RightToLeft));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.Value.get 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, string> ValueGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, string> ValueGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_Value", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "get_Value", typeof(string));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.Value.set 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, string> ValueSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, string> ValueSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
                 set
                 {
                     // The void return type and string parameter must match the Value setter, just
                     // as in the per-instance form.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_Value", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "set_Value", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 委托要放入所有实例中的 UCLEDNums.Dispose 的填充
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
                     // This uses the same overload selection as the per-instance Dispose shim. The
                     // bool argument is passed to the delegate as its second parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
         }

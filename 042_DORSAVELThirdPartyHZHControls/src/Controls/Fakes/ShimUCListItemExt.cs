@@ -1,7 +1,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     using System;
-    using DORSAVEL.ThirdParty.HZHControls;
+    using SyvaNex.Gui.ThirdParty.HZHControls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
 

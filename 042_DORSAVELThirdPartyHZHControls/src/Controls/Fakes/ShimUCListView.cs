@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -13,8 +13,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>UCListView 的填充码</summary>
     [DebuggerDisplay("UCListView 的填充码")]
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView))]
-    public class ShimUCListView : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView>
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView))]
+    public class ShimUCListView : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView>
     {
         
         /// <summary>创建新的 ShimUCListView 实例</summary>
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
         
         /// <summary>使用实例以创建新的 ShimUCListView 实例</summary>
-        public ShimUCListView(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView instance) : 
+        public ShimUCListView(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView instance) : 
                 base(instance)
         {
         }
@@ -53,7 +53,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The property has only a setter, so a test cannot read back which behavior is
                 // attached to the type.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView), value);
             }
         }
 
@@ -70,7 +70,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // IComponent members are routed to target, which is why there is one Bind overload per
             // interface the control implements. Returning this lets several Bind calls be chained
             // on one shim.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -81,7 +81,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -92,7 +92,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -103,7 +103,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -114,7 +114,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -138,7 +138,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // This binds the public IDisposable members of the control. The protected
             // Dispose(bool) overload is shimmed separately through DisposeBoolean below.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListView, ShimUCListView, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -301,24 +301,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
         
         /// <summary>要覆盖 UCPagerControlBase UCListView.Page { get; }</summary>
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageGet
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageGet
         {
             [
             ShimMethod("get_Page", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCListView, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase>(), typeof(UCListView), this.Instance, "get_Page", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCListView, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase>(), typeof(UCListView), this.Instance, "get_Page", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), new global::System.Type[0]);
             }
         }
         
         /// <summary>要覆盖 UCPagerControlBase UCListView.Page { set; }</summary>
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageSetUCPagerControlBase
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageSetUCPagerControlBase
         {
             [
             ShimMethod("set_Page", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCListView, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase>(), typeof(UCListView), this.Instance, "set_Page", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCListView, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase>(), typeof(UCListView), this.Instance, "set_Page", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase) });
             }
         }
         
@@ -606,24 +606,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             
             /// <summary>要覆盖 UCPagerControlBase UCListView.Page { get; }</summary>
-            public static FakesDelegates.Func<UCListView, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageGet
+            public static FakesDelegates.Func<UCListView, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageGet
             {
                 [
                 ShimMethod("get_Page", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(UCListView), null, "get_Page", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(UCListView), null, "get_Page", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), new global::System.Type[0]);
                 }
             }
             
             /// <summary>要覆盖 UCPagerControlBase UCListView.Page { set; }</summary>
-            public static FakesDelegates.Action<UCListView, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageSetUCPagerControlBase
+            public static FakesDelegates.Action<UCListView, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase> PageSetUCPagerControlBase
             {
                 [
                 ShimMethod("set_Page", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(UCListView), null, "set_Page", typeof(void), new global::System.Type[] { typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(UCListView), null, "set_Page", typeof(void), new global::System.Type[] { typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase) });
                 }
             }
             

@@ -12,9 +12,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// UCListViewItem 的填充码
     /// </summary>
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem))]
     [DebuggerDisplay("UCListViewItem 的填充码")]
-    public class ShimUCListViewItem : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem>
+    public class ShimUCListViewItem : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem>
     {
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 为给定实例初始化新的填充程序。
         /// </summary>
-        public ShimUCListViewItem(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem instance)
+        public ShimUCListViewItem(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem instance)
             : base(instance)
         {
         }
@@ -61,7 +61,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The setter is write-only. The behavior is attached to the whole type and decides
                 // what members do when no delegate has been set for them.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), value);
             }
 
         }
@@ -80,7 +80,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // Calls on this interface for the shimmed item are routed to target. Each Bind
             // overload covers one interface, so several can be chained.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IListViewItem>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IListViewItem>(this, target);
             // Returning this lets Bind calls be chained on one shim.
             return this;
         }
@@ -95,7 +95,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IComponent>(this, target);
             return this;
         }
 
@@ -109,7 +109,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -123,7 +123,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IBindableComponent>(this, target);
             return this;
         }
 
@@ -137,7 +137,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IContainerControl>(this, target);
             return this;
         }
 
@@ -151,7 +151,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IDropTarget>(this, target);
             return this;
         }
 
@@ -165,7 +165,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IWin32Window>(this, target);
             return this;
         }
 
@@ -179,14 +179,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new ArgumentNullException("target");
             }
             
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, ShimUCListViewItem, IDisposable>(this, target);
             return this;
         }
 
         /// <summary>
         /// UCListViewItem.UCListViewItem() 的伪实现。
         /// </summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem> Constructor
         {
             // The second ShimMethod argument is 20 on every member set through
             // SetShimPublicInstance and 36 on every member set through SetShimNonPublicInstance.
@@ -196,7 +196,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The constructor shim is static and passes null because no instance exists before
                 // construction. The delegate receives the object being built.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, ".ctor", typeof(void));
             }
         }
 
@@ -212,7 +212,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // UCListViewItem first, which is the form the runtime is given. Passing
                 // this.Instance limits the detour to the instance this shim wraps, so other items
                 // keep their real getter.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "get_DataSource", typeof(System.Object));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "get_DataSource", typeof(System.Object));
             }
         }
 
@@ -227,7 +227,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The types after the member name are the return type and then the parameter
                 // types. They pick which overload is detoured, so they have to match the member's
                 // signature exactly.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "set_DataSource", typeof(void), typeof(System.Object));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "set_DataSource", typeof(void), typeof(System.Object));
             }
         }
 
@@ -241,7 +241,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Dispose(bool) and InitializeComponent are non-public, so they go through
                 // SetShimNonPublicInstance. Using the public setter would not match these members.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.Boolean>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "Dispose", typeof(void), typeof(System.Boolean));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.Boolean>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "Dispose", typeof(void), typeof(System.Boolean));
             }
         }
 
@@ -253,7 +253,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("InitializeComponent", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "InitializeComponent", typeof(void));
             }
         }
 
@@ -267,7 +267,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Only subscribing to SelectedItemEvent is detoured. Removal has its own shim
                 // below, so a test that fakes one should decide whether to fake the other.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
 
@@ -279,7 +279,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_SelectedItemEvent", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
 
@@ -293,7 +293,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The bool argument is forwarded unchanged to the delegate, so the fake sees both
                 // true and false calls.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.Boolean>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "SetSelected", typeof(void), typeof(System.Boolean));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.Boolean>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "SetSelected", typeof(void), typeof(System.Boolean));
             }
         }
 
@@ -307,7 +307,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // lblTitle_MouseDown is non-public and takes the sender and MouseEventArgs. The
                 // delegate receives both, so a test can raise it without a real mouse event.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "lblTitle_MouseDown", typeof(void), typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem, System.Object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), this.Instance, "lblTitle_MouseDown", typeof(void), typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
 
@@ -329,7 +329,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // This passes null instead of an instance, so the detour covers every
                 // UCListViewItem. The delegate already takes the item as its first argument, so it
                 // is passed on without Uncurrify.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "get_DataSource", typeof(System.Object));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "get_DataSource", typeof(System.Object));
             }
         }
         
@@ -341,7 +341,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("set_DataSource", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "set_DataSource", typeof(void), typeof(System.Object));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "set_DataSource", typeof(void), typeof(System.Object));
             }
         }
         
@@ -355,7 +355,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This one delegate serves every instance's Dispose(bool). It has to tell
                 // instances apart by its first argument.
-                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "Dispose", typeof(void), typeof(System.Boolean));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "Dispose", typeof(void), typeof(System.Boolean));
             }
         }
         
@@ -369,7 +369,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Replacing InitializeComponent for all instances affects every item built while
                 // the shim is active, including items created by other code under test.
-                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "InitializeComponent", typeof(void));
             }
         }
         
@@ -383,7 +383,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Handlers passed to this detour are not stored by the real event unless the
                 // delegate does so itself.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "add_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -395,7 +395,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("remove_SelectedItemEvent", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "remove_SelectedItemEvent", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -407,7 +407,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("SetSelected", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "SetSelected", typeof(void), typeof(System.Boolean));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "SetSelected", typeof(void), typeof(System.Boolean));
             }
         }
         
@@ -419,7 +419,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [ShimMethod("lblTitle_MouseDown", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListViewItem), null, "lblTitle_MouseDown", typeof(void), typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListViewItem), null, "lblTitle_MouseDown", typeof(void), typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         

@@ -5,9 +5,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
     /// <summary>UCMenuChildrenItem 的 Shim 类型。</summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem))]
     [System.Diagnostics.DebuggerDisplayAttribute("UCMenuChildrenItem 的填充码")]
-    public class ShimUCMenuChildrenItem : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem>
+    public class ShimUCMenuChildrenItem : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem>
     {
         
         /// <summary>初始化 <see cref="ShimUCMenuChildrenItem"/> 的新实例。</summary>
@@ -16,7 +16,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
         
         /// <summary>初始化 <see cref="ShimUCMenuChildrenItem"/> 的新实例。</summary>
-        public ShimUCMenuChildrenItem(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem instance) : base(instance)
+        public ShimUCMenuChildrenItem(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem instance) : base(instance)
         {
         }
         
@@ -44,12 +44,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The behavior covers only the members of this type that have no explicit shim,
                 // and it covers every instance. It lasts until replaced or until the shims context
                 // ends.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), value);
             }
         }
         
         /// <summary>将当前填充码与指定的实例绑定。</summary>
-        public ShimUCMenuChildrenItem Bind(DORSAVEL.ThirdParty.HZHControls.IMenuItem target)
+        public ShimUCMenuChildrenItem Bind(SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem target)
         {
             // The null check comes before ShimRuntime.Bind, so a null target throws before any
             // redirection is set up.
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // This redirects the IMenuItem members of the wrapped control to the target's
             // implementation. Members of the control's other interfaces stay as they are unless
             // bound through their own overload.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.IMenuItem>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem>(this, target);
             // Returning this lets several Bind calls for different interfaces be chained on one
             // shim.
             return this;
@@ -75,7 +75,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Only the IComponent members are redirected here. Each overload covers the one
             // interface named in its third type argument.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -86,7 +86,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -97,7 +97,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -143,12 +143,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Redirecting IDisposable sends Dispose() on this control to the target. Dispose(bool)
             // is separate and is detoured only through DisposeBoolean.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCMenuChildrenItem, System.IDisposable>(this, target);
             return this;
         }
         
         /// <summary>设置 UCMenuChildrenItem.UCMenuChildrenItem 的填充码</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem> Constructor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem> Constructor
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -156,12 +156,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // A null instance makes this constructor shim apply to every new
                 // UCMenuChildrenItem, not just one. The delegate receives the object under
                 // construction, and the real constructor body is replaced rather than run.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, ".ctor", typeof(void));
             }
         }
         
         /// <summary>设置 UCMenuChildrenItem.DataSource 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
             set
@@ -169,19 +169,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Uncurrify turns the instance-less delegate into one that takes the control as
                 // its first argument, the same shape as the AllInstances form. Passing
                 // base.Instance limits the detour to the control this shim wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "get_DataSource", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "get_DataSource", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
             }
         }
         
         /// <summary>设置 UCMenuChildrenItem.DataSource 的填充码</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
             set
             {
                 // The setter is matched with a void return and one MenuItemEntity parameter. Only
                 // the instance held in base.Instance is affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "set_DataSource", typeof(void), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "set_DataSource", typeof(void), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
             }
         }
         
@@ -194,7 +194,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Dispose(bool) is looked up among non-public members. If the control ever exposed
                 // it publicly, this lookup and SetShimPublicInstance would have to trade places,
                 // or the detour would find no method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, bool>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, bool>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -206,7 +206,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // InitializeComponent is looked up as a non-public instance method with no
                 // parameters and a void return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -219,7 +219,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Adding and removing handlers are detoured separately. Shimming only add leaves
                 // remove falling back to Behavior or the real code, so a test may need both to
                 // keep the handler list consistent.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "add_SelectedItem", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "add_SelectedItem", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -229,7 +229,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_SelectedItem", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "remove_SelectedItem", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "remove_SelectedItem", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -242,7 +242,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The parameter type must be Nullable<bool> exactly. The runtime matches the
                 // method by name, return type and parameter types, so a plain bool here would
                 // match nothing.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Nullable<bool>>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "SetSelectedStyle", typeof(void), typeof(System.Nullable<bool>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Nullable<bool>>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "SetSelectedStyle", typeof(void), typeof(System.Nullable<bool>));
             }
         }
         
@@ -254,7 +254,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The parameter is matched as Dictionary<string, object> exactly. A different key
                 // or value type would not resolve to SetStyle.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Collections.Generic.Dictionary<string, object>>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "SetStyle", typeof(void), typeof(System.Collections.Generic.Dictionary<string, object>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Collections.Generic.Dictionary<string, object>>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "SetStyle", typeof(void), typeof(System.Collections.Generic.Dictionary<string, object>));
             }
         }
         
@@ -267,7 +267,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The mouse handler is looked up as non-public with exactly an object and a
                 // MouseEventArgs parameter, in that order. A change to its signature in the
                 // control must be mirrored in this type list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, object, System.Windows.Forms.MouseEventArgs>(), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, object, System.Windows.Forms.MouseEventArgs>(), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), base.Instance, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         
@@ -275,7 +275,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static class AllInstances
         {
             /// <summary>设置 UCMenuChildrenItem.DataSource 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSource", 20)]
                 set
@@ -283,92 +283,92 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // Passing null instead of an instance applies the detour to every
                     // UCMenuChildrenItem. The delegate already takes the control as its first
                     // argument, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "get_DataSource", typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "get_DataSource", typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.DataSource 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataSource", 20)]
                 set
                 {
                     // A null instance applies this setter detour to all instances, with the
                     // receiving control passed as the first delegate argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "set_DataSource", typeof(void), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "set_DataSource", typeof(void), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.Dispose(Boolean) 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, bool> DisposeBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, bool> DisposeBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
                     // This detours Dispose(bool) for every instance. Whatever dispose work the
                     // control does there is skipped unless the delegate performs it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "Dispose", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.InitializeComponent() 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem> InitializeComponent
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem> InitializeComponent
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     // With a null instance, every control's InitializeComponent is replaced. That
                     // matters wherever the constructor relies on it to build child controls.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "InitializeComponent", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "InitializeComponent", typeof(void));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.SelectedItem 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler> SelectedItemAddEventHandler
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler> SelectedItemAddEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_SelectedItem", 20)]
                 set
                 {
                     // This applies to all instances and is independent of the remove detour below.
                     // Set both when a test tracks subscriptions.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "add_SelectedItem", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "add_SelectedItem", typeof(void), typeof(System.EventHandler));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.SelectedItem 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler> SelectedItemRemoveEventHandler
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.EventHandler> SelectedItemRemoveEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_SelectedItem", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "remove_SelectedItem", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "remove_SelectedItem", typeof(void), typeof(System.EventHandler));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.SetSelectedStyle(System.Nullable`1&lt;System.Boolean&gt;) 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Nullable<bool>> SetSelectedStyleNullableOfBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Nullable<bool>> SetSelectedStyleNullableOfBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSelectedStyle", 20)]
                 set
                 {
                     // As in the per-instance form, the Nullable<bool> type must match exactly for
                     // the lookup to succeed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "SetSelectedStyle", typeof(void), typeof(System.Nullable<bool>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "SetSelectedStyle", typeof(void), typeof(System.Nullable<bool>));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.SetStyle(System.Collections.Generic.Dictionary`2&lt;System.String,System.Object&gt;) 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Collections.Generic.Dictionary<string, object>> SetStyleDictionaryOfStringObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, System.Collections.Generic.Dictionary<string, object>> SetStyleDictionaryOfStringObject
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetStyle", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "SetStyle", typeof(void), typeof(System.Collections.Generic.Dictionary<string, object>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "SetStyle", typeof(void), typeof(System.Collections.Generic.Dictionary<string, object>));
                 }
             }
             
             /// <summary>设置 UCMenuChildrenItem.lblTitle_MouseDown(System.Object,System.Windows.Forms.MouseEventArgs) 的填充码</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem, object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lblTitle_MouseDown", 36)]
                 set
@@ -376,7 +376,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // This applies to every instance. The first delegate argument is the control,
                     // followed by the sender and the mouse arguments the handler would have
                     // received.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuChildrenItem), null, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
         }

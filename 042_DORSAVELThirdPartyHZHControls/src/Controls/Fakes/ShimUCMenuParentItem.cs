@@ -15,8 +15,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [DebuggerNonUserCode]
     [DebuggerDisplay("UCMenuParentItem 的填充码")]
-    [ShimClass(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem))]
-    public class ShimUCMenuParentItem : ShimBase<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem>
+    [ShimClass(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem))]
+    public class ShimUCMenuParentItem : ShimBase<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem>
     {
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Detours set through this shim apply only to the given control. Other instances keep
         /// their real behavior unless AllInstances or Constructor is used.
         /// </summary>
-        public ShimUCMenuParentItem(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem instance)
+        public ShimUCMenuParentItem(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem instance)
             : base(instance)
         {
 
@@ -41,52 +41,52 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 构造填充类。
         /// </summary>
-        public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem> Constructor { [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)] set { ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, ".ctor", typeof(void), new Type[] { });}}
+        public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem> Constructor { [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)] set { ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, ".ctor", typeof(void), new Type[] { });}}
 
         /// <summary>
         /// DataSource 填充码
         /// </summary>
-        public FakesDelegates.Func<MenuItemEntity> DataSourceGet { [ShimMethod("get_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "get_DataSource", typeof(MenuItemEntity), new Type[] { });}}
+        public FakesDelegates.Func<MenuItemEntity> DataSourceGet { [ShimMethod("get_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "get_DataSource", typeof(MenuItemEntity), new Type[] { });}}
 
         /// <summary>
         /// DataSource 填充码
         /// </summary>
-        public FakesDelegates.Action<MenuItemEntity> DataSourceSetMenuItemEntity { [ShimMethod("set_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "set_DataSource", typeof(void), new Type[] { typeof(MenuItemEntity)});}}
+        public FakesDelegates.Action<MenuItemEntity> DataSourceSetMenuItemEntity { [ShimMethod("set_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "set_DataSource", typeof(void), new Type[] { typeof(MenuItemEntity)});}}
 
         /// <summary>
         /// add_SelectedItem 填充码
         /// </summary>
-        public FakesDelegates.Action<System.EventHandler> SelectedItemAddEventHandler { [ShimMethod("add_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "add_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
+        public FakesDelegates.Action<System.EventHandler> SelectedItemAddEventHandler { [ShimMethod("add_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "add_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
 
         /// <summary>
         /// remove_SelectedItem 填充码
         /// </summary>
-        public FakesDelegates.Action<System.EventHandler> SelectedItemRemoveEventHandler { [ShimMethod("remove_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "remove_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
+        public FakesDelegates.Action<System.EventHandler> SelectedItemRemoveEventHandler { [ShimMethod("remove_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "remove_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
 
         /// <summary>
         /// SetSelectedStyle 填充码
         /// </summary>
-        public FakesDelegates.Action<System.Nullable<Boolean>> SetSelectedStyleNullableOfBoolean { [ShimMethod("SetSelectedStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Nullable<Boolean>>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "SetSelectedStyle", typeof(void), new Type[] { typeof(System.Nullable<Boolean>)});}}
+        public FakesDelegates.Action<System.Nullable<Boolean>> SetSelectedStyleNullableOfBoolean { [ShimMethod("SetSelectedStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Nullable<Boolean>>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "SetSelectedStyle", typeof(void), new Type[] { typeof(System.Nullable<Boolean>)});}}
 
         /// <summary>
         /// SetStyle 填充码
         /// </summary>
-        public FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String,System.Object>> SetStyleDictionaryOfStringObject { [ShimMethod("SetStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Collections.Generic.Dictionary<System.String,System.Object>>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "SetStyle", typeof(void), new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>)});}}
+        public FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String,System.Object>> SetStyleDictionaryOfStringObject { [ShimMethod("SetStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Collections.Generic.Dictionary<System.String,System.Object>>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "SetStyle", typeof(void), new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>)});}}
 
         /// <summary>
         /// Dispose 填充码
         /// </summary>
-        public FakesDelegates.Action<Boolean> DisposeBoolean { [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, Boolean>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "Dispose", typeof(void), new Type[] { typeof(Boolean)});}}
+        public FakesDelegates.Action<Boolean> DisposeBoolean { [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, Boolean>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "Dispose", typeof(void), new Type[] { typeof(Boolean)});}}
 
         /// <summary>
         /// lblTitle_MouseDown 填充码
         /// </summary>
-        public FakesDelegates.Action<System.Object,System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs { [ShimMethod("lblTitle_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Object, System.Windows.Forms.MouseEventArgs>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "lblTitle_MouseDown", typeof(void), new Type[] { typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs)});}}
+        public FakesDelegates.Action<System.Object,System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs { [ShimMethod("lblTitle_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Object, System.Windows.Forms.MouseEventArgs>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "lblTitle_MouseDown", typeof(void), new Type[] { typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs)});}}
 
         /// <summary>
         /// InitializeComponent 填充码
         /// </summary>
-        public FakesDelegates.Action InitializeComponent { [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem>(value), typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "InitializeComponent", typeof(void), new Type[] { });}}
+        public FakesDelegates.Action InitializeComponent { [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem>(value), typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), Instance, "InitializeComponent", typeof(void), new Type[] { });}}
 
         /// <summary>
         /// Bind the shim to the target object.
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // After this call, IMenuItem members invoked on the shimmed control are forwarded to
             // target instead of running the control's own code.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IMenuItem>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IMenuItem>(this, target);
             // Returning this lets binds be chained, for example shim.Bind(a).Bind(b), each routing
             // a different interface.
             return this;
@@ -124,7 +124,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
 
             // IComponent members on the shimmed control, such as Site, are answered by target.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IComponent>(this, target);
             // Returns this so further Bind calls can follow.
             return this;
         }
@@ -143,7 +143,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // InvokeRequired, Invoke and BeginInvoke on the shimmed control go to target. Tests
             // can then decide how cross-thread calls behave without a real window thread.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // DataBindings and BindingContext reached through IBindableComponent are served by
             // target.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IBindableComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IBindableComponent>(this, target);
             return this;
         }
 
@@ -179,7 +179,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // ActiveControl and ActivateControl reached through IContainerControl are served by
             // target.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IContainerControl>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IContainerControl>(this, target);
             return this;
         }
 
@@ -197,7 +197,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // Drag-and-drop callbacks reached through IDropTarget go to target instead of the
             // control.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IDropTarget>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IDropTarget>(this, target);
             return this;
         }
 
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // Handle is read from target, so code that only needs an owner window does not force a
             // real handle to be created.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IWin32Window>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IWin32Window>(this, target);
             return this;
         }
 
@@ -233,7 +233,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             // Only the public Dispose() reached through IDisposable is routed here. The protected
             // Dispose(bool) is detoured separately through DisposeBoolean.
-            ShimRuntime.Bind<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IDisposable>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, ShimUCMenuParentItem, IDisposable>(this, target);
             return this;
         }
 
@@ -261,7 +261,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// Sets the default behavior.
         /// </summary>
-        public static IShimBehavior Behavior { set { ShimBehaviors.AttachToType(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), value); } }
+        public static IShimBehavior Behavior { set { ShimBehaviors.AttachToType(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), value); } }
 
         /// <summary>
         /// 实例的填充码。
@@ -271,47 +271,47 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// DataSource 填充码
             /// </summary>
-            public static FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity> DataSourceGet { [ShimMethod("get_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "get_DataSource", typeof(MenuItemEntity), new Type[] { });}}
+            public static FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity> DataSourceGet { [ShimMethod("get_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "get_DataSource", typeof(MenuItemEntity), new Type[] { });}}
 
             /// <summary>
             /// DataSource 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity> DataSourceSetMenuItemEntity { [ShimMethod("set_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "set_DataSource", typeof(void), new Type[] { typeof(MenuItemEntity)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, MenuItemEntity> DataSourceSetMenuItemEntity { [ShimMethod("set_DataSource", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "set_DataSource", typeof(void), new Type[] { typeof(MenuItemEntity)});}}
 
             /// <summary>
             /// add_SelectedItem 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler> SelectedItemAddEventHandler { [ShimMethod("add_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "add_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler> SelectedItemAddEventHandler { [ShimMethod("add_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "add_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
 
             /// <summary>
             /// remove_SelectedItem 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler> SelectedItemRemoveEventHandler { [ShimMethod("remove_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "remove_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.EventHandler> SelectedItemRemoveEventHandler { [ShimMethod("remove_SelectedItem", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "remove_SelectedItem", typeof(void), new Type[] { typeof(System.EventHandler)});}}
 
             /// <summary>
             /// SetSelectedStyle 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Nullable<Boolean>> SetSelectedStyleNullableOfBoolean { [ShimMethod("SetSelectedStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "SetSelectedStyle", typeof(void), new Type[] { typeof(System.Nullable<Boolean>)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Nullable<Boolean>> SetSelectedStyleNullableOfBoolean { [ShimMethod("SetSelectedStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "SetSelectedStyle", typeof(void), new Type[] { typeof(System.Nullable<Boolean>)});}}
 
             /// <summary>
             /// SetStyle 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Collections.Generic.Dictionary<System.String,System.Object>> SetStyleDictionaryOfStringObject { [ShimMethod("SetStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "SetStyle", typeof(void), new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Collections.Generic.Dictionary<System.String,System.Object>> SetStyleDictionaryOfStringObject { [ShimMethod("SetStyle", BindingFlags.Instance | BindingFlags.Public)] set {ShimRuntime.SetShimPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "SetStyle", typeof(void), new Type[] { typeof(System.Collections.Generic.Dictionary<System.String,System.Object>)});}}
 
             /// <summary>
             /// Dispose 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, Boolean> DisposeBoolean { [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "Dispose", typeof(void), new Type[] { typeof(Boolean)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, Boolean> DisposeBoolean { [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "Dispose", typeof(void), new Type[] { typeof(Boolean)});}}
 
             /// <summary>
             /// lblTitle_MouseDown 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs { [ShimMethod("lblTitle_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "lblTitle_MouseDown", typeof(void), new Type[] { typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs)});}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem, System.Object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs { [ShimMethod("lblTitle_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "lblTitle_MouseDown", typeof(void), new Type[] { typeof(System.Object), typeof(System.Windows.Forms.MouseEventArgs)});}}
 
             /// <summary>
             /// InitializeComponent 填充码
             /// </summary>
-            public static FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem> InitializeComponent { [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "InitializeComponent", typeof(void), new Type[] { });}}
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem> InitializeComponent { [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)] set {ShimRuntime.SetShimNonPublicInstance(value, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMenuParentItem), null, "InitializeComponent", typeof(void), new Type[] { });}}
         }
     }
 }

@@ -13,8 +13,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCMeter 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter))]
-    public class ShimUCMeter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter))]
+    public class ShimUCMeter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter>
     {
         /// <summary>
         /// 默认构造函数，工厂创建的构造函数。
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// 构造函数，将创建的实例绑定到一个测试变量
         /// </summary>
         /// <param name="instance">将创建的实例绑定到的测试变量</param>
-        public ShimUCMeter (DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter instance) : 
+        public ShimUCMeter (SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter instance) : 
                 base(instance)
         {
         }
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Write-only. AttachToType stores the behavior against the UCMeter type, so the last
             // value assigned wins for all instances.
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), value);
             }
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // The generic interface argument selects which contract of UCMeter is bound. Each
             // overload handles exactly one interface, so binding several means calling several
             // overloads.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.ComponentModel.IComponent>(this, target);
             // Returns the shim itself so several Bind calls can be chained.
             return this;
         }
@@ -91,7 +91,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through ISynchronizeInvoke only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through IBindableComponent only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through IContainerControl only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -133,7 +133,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through IDropTarget only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -147,7 +147,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through IWin32Window only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 throw new global::System.ArgumentNullException("target");
             }
             // Binds through IDisposable only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, ShimUCMeter, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -178,7 +178,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // see which gauge called it, which is fine here because the shim is attached only
                 // to base.Instance. The typeof argument is the getter's return type and must match
                 // the property type on UCMeter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_BoundaryLineColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_BoundaryLineColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -191,7 +191,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Setters are matched on a void return plus the one parameter type. Both typeof
                 // arguments must follow the property's type on UCMeter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_BoundaryLineColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_BoundaryLineColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -200,12 +200,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// receives the object under construction and runs in place of the UCMeter constructor body
         /// for every gauge created while the shim is active.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter> Constructor {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter> Constructor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // A null instance ties the shim to the type instead of one object, which is what
                 // makes it cover every new gauge.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, ".ctor", typeof(void));
             }
         }
         
@@ -216,7 +216,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ExternalRoundColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExternalRoundColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ExternalRoundColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ExternalRoundColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -227,7 +227,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ExternalRoundColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExternalRoundColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ExternalRoundColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ExternalRoundColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -238,7 +238,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> FixedTextGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FixedText", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_FixedText", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_FixedText", typeof(string));
             }
         }
         
@@ -249,7 +249,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FixedTextSetString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FixedText", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_FixedText", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_FixedText", typeof(void), typeof(string));
             }
         }
         
@@ -260,7 +260,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> FontGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_Font", typeof(global::System.Drawing.Font));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_Font", typeof(global::System.Drawing.Font));
             }
         }
         
@@ -271,7 +271,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> FontSetFont {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
             }
         }
         
@@ -281,7 +281,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> InsideRoundColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InsideRoundColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_InsideRoundColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_InsideRoundColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -292,7 +292,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> InsideRoundColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InsideRoundColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_InsideRoundColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_InsideRoundColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -304,7 +304,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal> MaxValueGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MaxValue", typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MaxValue", typeof(decimal));
             }
         }
         
@@ -315,7 +315,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<decimal> MaxValueSetDecimal {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MaxValue", typeof(void), typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MaxValue", typeof(void), typeof(decimal));
             }
         }
         
@@ -326,7 +326,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MeterDegreesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MeterDegrees", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MeterDegrees", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MeterDegrees", typeof(int));
             }
         }
         
@@ -337,7 +337,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> MeterDegreesSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MeterDegrees", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MeterDegrees", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MeterDegrees", typeof(void), typeof(int));
             }
         }
         
@@ -347,7 +347,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal> MinValueGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MinValue", typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_MinValue", typeof(decimal));
             }
         }
         
@@ -358,7 +358,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<decimal> MinValueSetDecimal {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MinValue", typeof(void), typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_MinValue", typeof(void), typeof(decimal));
             }
         }
         
@@ -374,7 +374,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // A non-public method is found by its name plus the exact parameter type array
                 // below. If the OnPaint signature on UCMeter changes, this array must change with
                 // it, or the shim no longer names an existing method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "OnPaint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "OnPaint", typeof(void), new global::System.Type[] {
                         typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -385,7 +385,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> PointerColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PointerColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_PointerColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_PointerColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -395,7 +395,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> PointerColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PointerColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_PointerColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_PointerColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -405,7 +405,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ScaleColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScaleColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ScaleColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ScaleColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -415,7 +415,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ScaleColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScaleColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ScaleColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ScaleColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -425,7 +425,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> ScaleValueColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScaleValueColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ScaleValueColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_ScaleValueColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -435,7 +435,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ScaleValueColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScaleValueColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ScaleValueColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_ScaleValueColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -446,7 +446,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SplitCountGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitCount", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_SplitCount", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_SplitCount", typeof(int));
             }
         }
         
@@ -456,7 +456,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SplitCountSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitCount", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_SplitCount", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_SplitCount", typeof(void), typeof(int));
             }
         }
         
@@ -466,7 +466,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> TextColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -476,7 +476,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> TextColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextColor", typeof(void), typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
         
@@ -487,7 +487,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> TextFontGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextFont", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextFont", typeof(global::System.Drawing.Font));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextFont", typeof(global::System.Drawing.Font));
             }
         }
         
@@ -497,7 +497,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> TextFontSetFont {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextFont", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextFont", typeof(void), typeof(global::System.Drawing.Font));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextFont", typeof(void), typeof(global::System.Drawing.Font));
             }
         }
         
@@ -505,10 +505,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// Returns the delegate's MeterTextLocation. A value cast from an int outside the enum's
         /// members is passed through as is.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextLocation", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextLocation", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_TextLocation", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation));
             }
         }
         
@@ -516,10 +516,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// The real TextLocation setter is skipped, and the enum value reaches the delegate
         /// unchanged.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationSetMeterTextLocation {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationSetMeterTextLocation {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextLocation", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextLocation", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_TextLocation", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation));
             }
         }
         
@@ -533,7 +533,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The handler is looked up by its name and the (object, EventArgs) pair. Renaming
                 // it or changing its parameters on UCMeter leaves this shim without a target
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "UCMeter1_SizeChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "UCMeter1_SizeChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -548,7 +548,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Getter shims pass only the return type. This decimal must match the type of
                 // Value on UCMeter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_Value", typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "get_Value", typeof(decimal));
             }
         }
         
@@ -559,7 +559,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<decimal> ValueSetDecimal {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_Value", typeof(void), typeof(decimal));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), base.Instance, "set_Value", typeof(void), typeof(decimal));
             }
         }
         
@@ -574,12 +574,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// parameter and are stored with a null instance. They therefore apply to every
             /// UCMeter, including gauges created after the shim is set.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> BoundaryLineColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> BoundaryLineColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BoundaryLineColor", 20)]
                 set {
                     // These delegates already take the gauge first, so no Uncurrify step is needed
                     // before handing them to the runtime.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_BoundaryLineColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_BoundaryLineColor", typeof(global::System.Drawing.Color));
                 }
             }
             
@@ -587,24 +587,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Receives the gauge and the assigned color, so one delegate can record assignments
             /// per instance.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> BoundaryLineColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> BoundaryLineColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BoundaryLineColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_BoundaryLineColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_BoundaryLineColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ExternalRoundColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ExternalRoundColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ExternalRoundColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ExternalRoundColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ExternalRoundColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ExternalRoundColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ExternalRoundColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExternalRoundColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ExternalRoundColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ExternalRoundColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
@@ -612,48 +612,48 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// The string returned for each gauge may depend on the first argument, and null is
             /// passed through to callers.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, string> FixedTextGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, string> FixedTextGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FixedText", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_FixedText", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_FixedText", typeof(string));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, string> FixedTextSetString {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, string> FixedTextSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FixedText", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_FixedText", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_FixedText", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// Applies to UCMeter's own get_Font across all gauges.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> FontGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> FontGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_Font", typeof(global::System.Drawing.Font));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_Font", typeof(global::System.Drawing.Font));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> FontSetFont {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> FontSetFont {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> InsideRoundColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> InsideRoundColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InsideRoundColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_InsideRoundColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_InsideRoundColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> InsideRoundColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> InsideRoundColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InsideRoundColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_InsideRoundColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_InsideRoundColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
@@ -661,48 +661,48 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Applies to every gauge at once. Combined with the real MinValue, this can again
             /// yield a reversed range.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> MaxValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> MaxValueGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MaxValue", typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MaxValue", typeof(decimal));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> MaxValueSetDecimal {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> MaxValueSetDecimal {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MaxValue", typeof(void), typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MaxValue", typeof(void), typeof(decimal));
                 }
             }
             
             /// <summary>
             /// No range is applied to the returned degrees, for any gauge.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int> MeterDegreesGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int> MeterDegreesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MeterDegrees", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MeterDegrees", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MeterDegrees", typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int> MeterDegreesSetInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int> MeterDegreesSetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MeterDegrees", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MeterDegrees", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MeterDegrees", typeof(void), typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> MinValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> MinValueGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MinValue", typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_MinValue", typeof(decimal));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> MinValueSetDecimal {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> MinValueSetDecimal {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MinValue", typeof(void), typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_MinValue", typeof(void), typeof(decimal));
                 }
             }
             
@@ -710,112 +710,112 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Same replacement of OnPaint, but for every gauge. The first argument is the gauge
             /// being painted, so one delegate can tell the instances apart.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "OnPaint", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "OnPaint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> PointerColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> PointerColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PointerColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_PointerColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_PointerColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> PointerColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> PointerColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PointerColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_PointerColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_PointerColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScaleColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ScaleColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ScaleColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScaleColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ScaleColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ScaleColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleValueColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleValueColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScaleValueColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ScaleValueColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_ScaleValueColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleValueColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> ScaleValueColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScaleValueColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ScaleValueColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_ScaleValueColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
             /// <summary>
             /// No limit is applied to the returned count, for any gauge.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int> SplitCountGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int> SplitCountGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitCount", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_SplitCount", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_SplitCount", typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, int> SplitCountSetInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, int> SplitCountSetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitCount", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_SplitCount", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_SplitCount", typeof(void), typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> TextColorGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> TextColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextColor", typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextColor", typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> TextColorSetColor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Color> TextColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> TextFontGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> TextFontGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextFont", typeof(global::System.Drawing.Font));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextFont", typeof(global::System.Drawing.Font));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> TextFontSetFont {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::System.Drawing.Font> TextFontSetFont {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextFont", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextFont", typeof(void), typeof(global::System.Drawing.Font));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextFont", typeof(void), typeof(global::System.Drawing.Font));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextLocation", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextLocation", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_TextLocation", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationSetMeterTextLocation {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation> TextLocationSetMeterTextLocation {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextLocation", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextLocation", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.MeterTextLocation));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_TextLocation", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.MeterTextLocation));
                 }
             }
             
@@ -824,10 +824,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// and event arguments exactly as the handler received them. The sender is whatever the
             /// event passed and need not be the same object as the first argument.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, object, global::System.EventArgs> UCMeter1_SizeChangedObjectEventArgs {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, object, global::System.EventArgs> UCMeter1_SizeChangedObjectEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCMeter1_SizeChanged", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "UCMeter1_SizeChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "UCMeter1_SizeChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -837,10 +837,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Replaces the Value getter on every gauge. The stored values behind it are left
             /// untouched.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> ValueGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> ValueGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Value", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "get_Value", typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "get_Value", typeof(decimal));
                 }
             }
             
@@ -848,10 +848,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// Receives each gauge and its assigned decimal, and the real setter body is skipped
             /// for all of them.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter, decimal> ValueSetDecimal {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter, decimal> ValueSetDecimal {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMeter), null, "set_Value", typeof(void), typeof(decimal));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMeter), null, "set_Value", typeof(void), typeof(decimal));
                 }
             }
         }

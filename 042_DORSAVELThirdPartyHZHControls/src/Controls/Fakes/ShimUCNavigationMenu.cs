@@ -13,7 +13,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </remarks>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCNavigationMenu 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu))]
     public class ShimUCNavigationMenu : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<UCNavigationMenu>
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 初始化“<see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.Fakes.ShimUCNavigationMenu"/>”类的一个新实例来填充指定的实例。
         /// </summary>
         /// <param name="instance">类“<see cref="global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu"/>”的实例，该实例将被填充。</param>
-        public ShimUCNavigationMenu(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu instance)
+        public ShimUCNavigationMenu(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu instance)
             : base(instance)
         { }
         
@@ -203,7 +203,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> CheckShowNavigationMenuItem
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> CheckShowNavigationMenuItem
         {
             // NonPublic here matches SetShimNonPublicInstance below. If the target's visibility
             // changes, the flags and the Set call must change together.
@@ -214,7 +214,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // the UCNavigationMenu the call is made on, because that is the shape the runtime
                 // invokes. The receiver is dropped before the test's delegate runs, so the
                 // delegate sees only the NavigationMenuItem.
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool>(value);
                 // Passing base.Instance limits the replacement to the one control this shim wraps.
                 // The AllInstances form passes null here instead and reaches every control. The
                 // name, return type and parameter types given to SetShimNonPublicInstance are how
@@ -226,7 +226,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     base.Instance, 
                     "CheckShow", 
                     typeof(bool), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -294,7 +294,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> CloseListNavigationMenuItem
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> CloseListNavigationMenuItem
         {
             // CloseList returns void. typeof(void) comes first in the Set call and the
             // NavigationMenuItem parameter after it, which is the order every call here uses:
@@ -302,14 +302,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CloseList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "CloseList", 
                     typeof(void), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -484,7 +484,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size> GetItemsSizeNavigationMenuItemArray
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size> GetItemsSizeNavigationMenuItemArray
         {
             // GetItemsSize takes the whole NavigationMenuItem array, so the array type itself, not
             // the element type, is listed as the parameter. The delegate can receive a null or
@@ -492,14 +492,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetItemsSize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "GetItemsSize", 
                     typeof(global::System.Drawing.Size), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                     );
             }
         }
@@ -511,21 +511,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> HasInCacheChildNavigationMenuItem
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> HasInCacheChildNavigationMenuItem
         {
             // HasInCacheChild takes a single NavigationMenuItem and returns bool, the same shape
             // as CheckShow. The distinct name string is what keeps the two apart.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("HasInCacheChild", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "HasInCacheChild", 
                     typeof(bool), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -565,20 +565,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsGet
         {
             // The delegate's return value is what callers get for Items. It may be null or shared
             // between calls, as the test decides.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Items", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "get_Items", 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                     );
             }
         }
@@ -590,21 +590,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsSetNavigationMenuItemArray
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsSetNavigationMenuItemArray
         {
             // set_Items takes the whole array, so the delegate receives the caller's array as
             // passed. Shimming it without ItemsGet leaves the getter on its original code.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Items", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "set_Items", 
                     typeof(void), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                     );
             }
         }
@@ -640,20 +640,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemGet
         {
             // get_SelectItem is public while its setter is non-public. The two need different Set
             // calls.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SelectItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "get_SelectItem", 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -665,7 +665,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemSetNavigationMenuItem
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemSetNavigationMenuItem
         {
             // The SelectItem setter is bound as non-public, unlike get_SelectItem, and so goes
             // through SetShimNonPublicInstance. The flags here and the Set call must stay
@@ -673,14 +673,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SelectItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
+                var ftd = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
                     (Delegate)ftd, 
                     typeof(UCNavigationMenu), 
                     base.Instance, 
                     "set_SelectItem", 
                     typeof(void), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -798,7 +798,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
         /// </remarks>        
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> _ShowMoreMenub__1NavigationMenuItem
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> _ShowMoreMenub__1NavigationMenuItem
         {
             // Static and NonPublic here must agree with the SetShimNonPublicStatic call below. The
             // attribute and the call must both describe the same member.
@@ -817,7 +817,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     typeof(UCNavigationMenu), 
                     "<ShowMoreMenu>b__1", 
                     typeof(bool), 
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                     );
             }
         }
@@ -944,7 +944,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> CheckShowNavigationMenuItem
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> CheckShowNavigationMenuItem
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckShow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
@@ -962,7 +962,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "CheckShow", 
                         typeof(bool), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                         );
                 }
             }
@@ -974,7 +974,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, System.EventHandler> ClickItemedAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, System.EventHandler> ClickItemedAddEventHandler
             {
                 // Replacing add_ClickItemed for all instances means no control stores handlers
                 // attached with += while this shim is in place.
@@ -1000,7 +1000,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, System.EventHandler> ClickItemedRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, System.EventHandler> ClickItemedRemoveEventHandler
             {
                 // Applies to every control. Pair it with the add replacement so that handlers
                 // recorded by one are removed by the other.
@@ -1026,7 +1026,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> CloseListNavigationMenuItem
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> CloseListNavigationMenuItem
             {
                 // The delegate's first parameter tells which control is closing the list, because
                 // this one shim serves them all.
@@ -1040,7 +1040,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "CloseList", 
                         typeof(void), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                         );
                 }
             }
@@ -1052,7 +1052,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, bool> DisposeBoolean
             {
                 // Every control's Dispose(bool) is replaced, including controls disposed by their
                 // containers, as long as this shim is set.
@@ -1078,7 +1078,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Font> FontGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Font> FontGet
             {
                 // Every control returns the delegate's Font. The first parameter identifies which
                 // control is asking.
@@ -1103,7 +1103,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Font> FontSetFont
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Font> FontSetFont
             {
                 // Shimming the setter for all instances does not change the getter, which stays
                 // original unless FontGet is also set.
@@ -1129,7 +1129,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> ForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> ForeColorGet
             {
                 // Color comes back by value to each calling control.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
@@ -1153,7 +1153,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> ForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> ForeColorSetColor
             {
                 // All controls route ForeColor assignments here, and the original setter code does
                 // not run for any of them.
@@ -1179,7 +1179,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size> GetItemsSizeNavigationMenuItemArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[], global::System.Drawing.Size> GetItemsSizeNavigationMenuItemArray
             {
                 // The delegate receives the control and the array the caller passed, which may be
                 // null or empty.
@@ -1193,7 +1193,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "GetItemsSize", 
                         typeof(global::System.Drawing.Size), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                         );
                 }
             }
@@ -1205,7 +1205,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> HasInCacheChildNavigationMenuItem
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem, bool> HasInCacheChildNavigationMenuItem
             {
                 // Null for the instance makes every control's HasInCacheChild answer come from
                 // this delegate.
@@ -1219,7 +1219,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "HasInCacheChild", 
                         typeof(bool), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                         );
                 }
             }
@@ -1231,7 +1231,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu> InitializeComponent
             {
                 // Because null is passed for the instance, this form also catches calls made
                 // before any per-instance shim could be set on a control.
@@ -1256,7 +1256,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsGet
             {
                 // Every control's Items getter returns what the delegate gives for the control
                 // passed in.
@@ -1269,7 +1269,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         typeof(UCNavigationMenu), 
                         null, 
                         "get_Items", 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                         );
                 }
             }
@@ -1281,7 +1281,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsSetNavigationMenuItemArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[]> ItemsSetNavigationMenuItemArray
             {
                 // The array is handed over as passed, and the original setter does not run for any
                 // control.
@@ -1295,7 +1295,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "set_Items", 
                         typeof(void), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem[])
                         );
                 }
             }
@@ -1307,7 +1307,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu> ReloadMenu
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu> ReloadMenu
             {
                 // ReloadMenu is replaced for every control. The delegate's only parameter is the
                 // control being reloaded.
@@ -1332,7 +1332,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemGet
             {
                 // Public getter, applied to all instances. It is separate from the non-public
                 // setter below.
@@ -1345,7 +1345,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         typeof(UCNavigationMenu), 
                         null, 
                         "get_SelectItem", 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                         );
                 }
             }
@@ -1357,7 +1357,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemSetNavigationMenuItem
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem> SelectItemSetNavigationMenuItem
             {
                 // This uses the same non-public binding as the per-instance SelectItem setter.
                 // Keep the two in step with the accessor's visibility.
@@ -1371,7 +1371,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                         null, 
                         "set_SelectItem", 
                         typeof(void), 
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItem)
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItem)
                         );
                 }
             }
@@ -1383,7 +1383,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Windows.Forms.Label> ShowMoreMenuLabel
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Windows.Forms.Label> ShowMoreMenuLabel
             {
                 // Every control's ShowMoreMenu is replaced. The Label argument is passed through
                 // unchanged.
@@ -1409,7 +1409,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> TipColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> TipColorGet
             {
                 // The delegate decides TipColor for each control, which arrives as its first
                 // parameter.
@@ -1434,7 +1434,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> TipColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, global::System.Drawing.Color> TipColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TipColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
                 set
@@ -1460,7 +1460,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.FormClosingEventArgs> UCNavigationMenu_FormClosingObjectFormClosingEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.FormClosingEventArgs> UCNavigationMenu_FormClosingObjectFormClosingEventArgs
             {
                 // The receiver comes first, then sender and args, matching the order of the types
                 // listed in the Set call.
@@ -1487,7 +1487,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, System.EventArgs> lbl_ClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, System.EventArgs> lbl_ClickObjectEventArgs
             {
                 // The delegate receives the control first and then the click's sender, which may
                 // be a child of that control.
@@ -1514,7 +1514,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, System.EventArgs> lbl_MouseEnterObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, System.EventArgs> lbl_MouseEnterObjectEventArgs
             {
                 // Same shape as the click handler: control, sender, EventArgs.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lbl_MouseEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
@@ -1540,7 +1540,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.PaintEventArgs> lbl_PaintObjectPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.PaintEventArgs> lbl_PaintObjectPaintEventArgs
             {
                 // PaintEventArgs is only valid during the call. Draw with it there and do not keep
                 // it.
@@ -1567,7 +1567,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 指定 null 为将执行原始方法，以指示小存根的使用情况。
             /// </remarks>        
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.PaintEventArgs> panel_PaintObjectPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenu, object, global::System.Windows.Forms.PaintEventArgs> panel_PaintObjectPaintEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("panel_Paint", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set

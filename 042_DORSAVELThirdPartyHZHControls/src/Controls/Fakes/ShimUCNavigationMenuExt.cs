@@ -247,23 +247,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// <see cref="UCNavigationMenuExt.Items.get"/> 的填充实现
         /// </summary>
-        public FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsGet
+        public FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsGet
         {
             [ShimMethod("get_Items", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]>(), typeof(UCNavigationMenuExt), Instance, "get_Items", typeof(NavigationMenuItemExt).MakeArrayType());
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]>(), typeof(UCNavigationMenuExt), Instance, "get_Items", typeof(NavigationMenuItemExt).MakeArrayType());
             }
         }
         /// <summary>
         /// <see cref="UCNavigationMenuExt.Items.set"/> 的填充实现
         /// </summary>
-        public FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsSetNavigationMenuItemExtArray
+        public FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsSetNavigationMenuItemExtArray
         {
             [ShimMethod("set_Items", 20)]
             set
             {
-                FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> handler = value.Uncurrify<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]>();
+                FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> handler = value.Uncurrify<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]>();
                 ShimRuntime.SetShimPublicInstance(handler, typeof(UCNavigationMenuExt), Instance, "set_Items", typeof(void), typeof(NavigationMenuItemExt).MakeArrayType());
             }
         }
@@ -281,23 +281,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// <see cref="UCNavigationMenuExt.SelectItem.get"/> 的填充实现
         /// </summary>
-        public FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemGet
+        public FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemGet
         {
             [ShimMethod("get_SelectItem", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt>(), typeof(UCNavigationMenuExt), Instance, "get_SelectItem", typeof(NavigationMenuItemExt));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt>(), typeof(UCNavigationMenuExt), Instance, "get_SelectItem", typeof(NavigationMenuItemExt));
             }
         }
         /// <summary>
         /// <see cref="UCNavigationMenuExt.SelectItem.set"/> 的填充实现
         /// </summary>
-        public FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemSetNavigationMenuItemExt
+        public FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemSetNavigationMenuItemExt
         {
             [ShimMethod("set_SelectItem", 36)]
             set
             {
-                FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> handler = value.Uncurrify<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt>();
+                FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> handler = value.Uncurrify<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt>();
                 ShimRuntime.SetShimNonPublicInstance(handler, typeof(UCNavigationMenuExt), Instance, "set_SelectItem", typeof(void), typeof(NavigationMenuItemExt));
             }
         }
@@ -461,7 +461,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// <see cref="UCNavigationMenuExt.Items.get"/> 的填充实现
             /// </summary>
-            public static FakesDelegates.Func<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsGet
+            public static FakesDelegates.Func<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsGet
             {
                 [ShimMethod("get_Items", 20)]
                 set
@@ -472,12 +472,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// <see cref="UCNavigationMenuExt.Items.set"/> 的填充实现
             /// </summary>
-            public static FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsSetNavigationMenuItemExtArray
+            public static FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> ItemsSetNavigationMenuItemExtArray
             {
                 [ShimMethod("set_Items", 20)]
                 set
                 {
-                    FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> handler = value;
+                    FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt[]> handler = value;
                     ShimRuntime.SetShimPublicInstance(handler, typeof(UCNavigationMenuExt), null, "set_Items", typeof(void), typeof(NavigationMenuItemExt).MakeArrayType());
                 }
             }
@@ -495,7 +495,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// <see cref="UCNavigationMenuExt.SelectItem.get"/> 的填充实现
             /// </summary>
-            public static FakesDelegates.Func<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemGet
+            public static FakesDelegates.Func<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemGet
             {
                 [ShimMethod("get_SelectItem", 20)]
                 set
@@ -506,12 +506,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// <see cref="UCNavigationMenuExt.SelectItem.set"/> 的填充实现
             /// </summary>
-            public static FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemSetNavigationMenuItemExt
+            public static FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> SelectItemSetNavigationMenuItemExt
             {
                 [ShimMethod("set_SelectItem", 36)]
                 set
                 {
-                    FakesDelegates.Action<UCNavigationMenuExt, DORSAVEL.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> handler = value;
+                    FakesDelegates.Action<UCNavigationMenuExt, SyvaNex.Gui.ThirdParty.HZHControls.Controls.NavigationMenuItemExt> handler = value;
                     ShimRuntime.SetShimNonPublicInstance(handler, typeof(UCNavigationMenuExt), null, "set_SelectItem", typeof(void), typeof(NavigationMenuItemExt));
                 }
             }

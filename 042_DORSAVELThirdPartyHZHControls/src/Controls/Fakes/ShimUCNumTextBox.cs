@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using DORSAVEL.ThirdParty.HZHControls;
+using SyvaNex.Gui.ThirdParty.HZHControls;
 
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
@@ -13,10 +13,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// UCNumTextBox 的外壳类型。
     /// </summary>
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox))]
     [DebuggerNonUserCode]
     [DebuggerDisplay("UCNumTextBox 的填充码")]
-    public class ShimUCNumTextBox : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox>
+    public class ShimUCNumTextBox : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox>
     {
         /// <summary>
         /// 初始化 ShimUCNumTextBox 的新实例以填充 UCNumTextBox 的所有实例。
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// 初始化 ShimUCNumTextBox 的新实例以填充指定的 UCNumTextBox 实例。
         /// </summary>
         /// <param name="instance">将由填充补充码填充的 UCNumTextBox 实例。</param>
-        public ShimUCNumTextBox(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox instance) : base(instance)
+        public ShimUCNumTextBox(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox instance) : base(instance)
         {
         }
 
@@ -55,7 +55,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Example: shim.AddClickAddEventHandler = h => count++ is registered as (box, h)
                 // => count++ for one box only, while a second UCNumTextBox still subscribes
                 // through the real accessor.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "add_AddClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "add_AddClick", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -77,7 +77,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // If remove_AddClick is shimmed and add_AddClick is not, handlers still attach
                 // through the real add accessor. Removing them then only calls this delegate, so
                 // they stay subscribed unless the delegate detaches them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "remove_AddClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "remove_AddClick", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -114,7 +114,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // AttachToType keys on the UCNumTextBox type itself, which is why the summaries
                 // above say the behaviour applies to all instances.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), value);
             }
         }
 
@@ -136,7 +136,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // The third type argument decides which interface's members are bound to target. The
             // seven overloads differ only in that argument, so binding one interface leaves the
             // members of the others as they were.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.ComponentModel.IComponent>(this, target);
             // Returning this lets several Bind calls for different interfaces be chained on one
             // shim.
             return this;
@@ -158,7 +158,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // ambiguous at compile time.
             if (target == null)
                 throw new System.ArgumentNullException("target");
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -177,7 +177,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             // This binds only the IBindableComponent members, the data bindings and the binding
             // context, to target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
 
@@ -196,7 +196,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             // This binds only the IContainerControl members, ActiveControl and ActivateControl, to
             // target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
 
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             // This binds only the IDropTarget drag-and-drop members, such as OnDragDrop and
             // OnDragEnter, to target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
 
@@ -234,7 +234,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             // IWin32Window exposes only Handle, so this overload routes that single property to
             // target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
 
@@ -253,7 +253,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             // IDisposable has only the public Dispose(). The protected Dispose(bool) is not
             // covered here; DisposeBoolean shims it separately.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, ShimUCNumTextBox, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, ShimUCNumTextBox, global::System.IDisposable>(this, target);
             return this;
         }
 
@@ -274,7 +274,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The empty type list and the Image return type together identify the getter. The
                 // get and set halves of BtnAddImage are separate members, so shimming this one
                 // leaves the real setter running.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_BtnAddImage", typeof(global::System.Drawing.Image), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_BtnAddImage", typeof(global::System.Drawing.Image), new System.Type[] {
                     });
             }
         }
@@ -296,7 +296,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate receives the image being assigned. The real setter body does not
                 // run while this shim is in place, so whatever it would do with the image is
                 // skipped.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_BtnAddImage", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_BtnAddImage", typeof(void), new System.Type[] {
                     typeof(global::System.Drawing.Image)});
             }
         }
@@ -317,7 +317,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // BtnMinusImage mirrors BtnAddImage with its own member names. A test that
                 // overrides both getters and both setters needs four separate assignments.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_BtnMinusImage", typeof(global::System.Drawing.Image), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_BtnMinusImage", typeof(global::System.Drawing.Image), new System.Type[] {
                     });
             }
         }
@@ -338,7 +338,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This takes one Image parameter and returns void, so the type list holds exactly
                 // one entry.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_BtnMinusImage", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_BtnMinusImage", typeof(void), new System.Type[] {
                     typeof(global::System.Drawing.Image)});
             }
         }
@@ -352,7 +352,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 通过设置此属性，可以指定构造函数的填充码实现。
         /// </remarks>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox> Constructor
         {
             // The constructor shim is static even on the per-instance class. No object exists yet
             // to bind to, so it always covers every UCNumTextBox built while it is in place.
@@ -363,7 +363,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // delegate already takes the object under construction as its only parameter. The
                 // real constructor body is replaced, so anything it would set up is absent unless
                 // the delegate does it.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, ".ctor", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -388,7 +388,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Dispose(bool) is not public, so it goes through SetShimNonPublicInstance. While
                 // this shim is active, the real disposal body does not run for this instance,
                 // including when the public Dispose() calls into it.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "Dispose", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "Dispose", typeof(void), new System.Type[] {
                     typeof(global::System.Boolean)});
             }
         }
@@ -409,7 +409,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The shim is keyed to UCNumTextBox, so it covers the Font getter this type
                 // declares and not the getter of any other control.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Font>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_Font", typeof(global::System.Drawing.Font), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Font>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_Font", typeof(global::System.Drawing.Font), new System.Type[] {
                     });
             }
         }
@@ -430,7 +430,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // With set_Font shimmed, an assigned font reaches only the delegate. Any effect
                 // the real setter has, on this box or on its children, is skipped.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Font>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_Font", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Font>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_Font", typeof(void), new System.Type[] {
                     typeof(global::System.Drawing.Font)});
             }
         }
@@ -451,7 +451,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // HideKeyBorderEvent is an event, so the shim sits on its add accessor. A handler
                 // subscribed while this is active goes to the delegate, not to the event.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "add_HideKeyBorderEvent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "add_HideKeyBorderEvent", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -472,7 +472,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Replacing remove without add leaves real subscriptions in place after a test
                 // calls remove, unless the delegate detaches them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "remove_HideKeyBorderEvent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "remove_HideKeyBorderEvent", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -494,7 +494,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Only the getter is replaced, so reads and writes can disagree. Example: with
                 // IncrementGet = () => 0.5m and set_Increment left real, setting Increment to 2
                 // still reads back as 0.5.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_Increment", typeof(global::System.Decimal), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_Increment", typeof(global::System.Decimal), new System.Type[] {
                     });
             }
         }
@@ -515,7 +515,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // With set_Increment shimmed, an assigned step reaches only the delegate. Whatever
                 // the real setter would do with it is skipped.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_Increment", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_Increment", typeof(void), new System.Type[] {
                     typeof(global::System.Decimal)});
             }
         }
@@ -537,7 +537,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // InitializeComponent is non-public and parameterless. Uncurrify turns the plain
                 // Action into one taking the UCNumTextBox, and the empty type list names the
                 // parameterless overload.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "InitializeComponent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "InitializeComponent", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -551,7 +551,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 设置此属性允许用户指定 UCNumTextBox 的 InputType 行为的填充码实现。
         /// </remarks>
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.TextInputType> InputTypeGet
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType> InputTypeGet
         {
             [ShimMethod("get_InputType", 20)]
             set
@@ -559,7 +559,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The return type given is TextInputType, so the delegate must return a
                 // TextInputType. Setting InputTypeSetTextInputType does not change what this
                 // getter returns.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.TextInputType>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_InputType", typeof(global::DORSAVEL.ThirdParty.HZHControls.TextInputType), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_InputType", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType), new System.Type[] {
                     });
             }
         }
@@ -573,7 +573,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 设置此属性允许用户指定 UCNumTextBox 的 InputType 行为的填充码实现。
         /// </remarks>
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.TextInputType> InputTypeSetTextInputType
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType> InputTypeSetTextInputType
         {
             [ShimMethod("set_InputType", 20)]
             set
@@ -581,8 +581,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // With only the setter shimmed, the real getter still answers reads, so an
                 // assigned TextInputType is not reflected unless the delegate stores it somewhere
                 // the getter reads.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.TextInputType>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_InputType", typeof(void), new System.Type[] {
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.TextInputType)});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_InputType", typeof(void), new System.Type[] {
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType)});
             }
         }
 
@@ -602,7 +602,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The getter returns a fixed Boolean for this instance. An assignment through the
                 // real setter is not reflected while this shim is in place.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_IsNumCanInput", typeof(global::System.Boolean), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_IsNumCanInput", typeof(global::System.Boolean), new System.Type[] {
                     });
             }
         }
@@ -623,7 +623,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // With this shimmed, setting IsNumCanInput runs only the delegate, and the real
                 // getter keeps its earlier answer.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_IsNumCanInput", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_IsNumCanInput", typeof(void), new System.Type[] {
                     typeof(global::System.Boolean)});
             }
         }
@@ -637,14 +637,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 设置此属性允许用户指定 UCNumTextBox 的 KeyBoardType 行为的填充码实现。
         /// </remarks>
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType> KeyBoardTypeGet
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType> KeyBoardTypeGet
         {
             [ShimMethod("get_KeyBoardType", 20)]
             set
             {
                 // The KeyBoardType return type in the registration must match the property's type
                 // exactly, or the getter will not be found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_KeyBoardType", typeof(global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_KeyBoardType", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType), new System.Type[] {
                     });
             }
         }
@@ -658,15 +658,15 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 设置此属性允许用户指定 UCNumTextBox 的 KeyBoardType 行为的填充码实现。
         /// </remarks>
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType> KeyBoardTypeSetKeyBoardType
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType> KeyBoardTypeSetKeyBoardType
         {
             [ShimMethod("set_KeyBoardType", 20)]
             set
             {
                 // The setter's single parameter is KeyBoardType. The real setter is bypassed, so
                 // an assigned keyboard type is not kept.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_KeyBoardType", typeof(void), new System.Type[] {
-                    typeof(global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType)});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_KeyBoardType", typeof(void), new System.Type[] {
+                    typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType)});
             }
         }
 
@@ -687,7 +687,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // MaxValueGet only replaces what readers see. Example: with MaxValueGet = () =>
                 // 10m, assigning 100 still runs the real setter, yet every read of MaxValue on
                 // this instance returns 10.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_MaxValue", typeof(global::System.Decimal), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_MaxValue", typeof(global::System.Decimal), new System.Type[] {
                     });
             }
         }
@@ -708,7 +708,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Shimming set_MaxValue means an assigned maximum reaches only the delegate, and a
                 // later read still goes to the real getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_MaxValue", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_MaxValue", typeof(void), new System.Type[] {
                     typeof(global::System.Decimal)});
             }
         }
@@ -730,7 +730,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // MinValue and MaxValue are shimmed independently, and nothing here checks one
                 // against the other. A test can make this box report a minimum of 5 and a maximum
                 // of 1.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_MinValue", typeof(global::System.Decimal), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_MinValue", typeof(global::System.Decimal), new System.Type[] {
                     });
             }
         }
@@ -751,7 +751,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Shimming set_MinValue alone leaves get_MinValue real, so an assigned minimum is
                 // not stored unless the delegate stores it.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_MinValue", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_MinValue", typeof(void), new System.Type[] {
                     typeof(global::System.Decimal)});
             }
         }
@@ -772,7 +772,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The MinusClick add accessor is replaced for this instance only. Other
                 // UCNumTextBox objects still subscribe normally.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "add_MinusClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "add_MinusClick", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -793,7 +793,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This replaces only the remove accessor, which pairs with
                 // MinusClickAddEventHandler when a test needs both halves controlled.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "remove_MinusClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "remove_MinusClick", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -815,7 +815,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // NumAddClick is public, takes no parameters and returns nothing, hence the empty
                 // type list and typeof(void). The whole body is replaced, so none of its effects
                 // happen unless the delegate reproduces them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "NumAddClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "NumAddClick", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -837,7 +837,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Once add_NumChanged is shimmed, a handler the code under test subscribes is
                 // handed to this delegate instead of running the real add accessor. If the
                 // delegate does not keep the handler, the handler never reaches the real event.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "add_NumChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "add_NumChanged", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -858,7 +858,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Replacing remove_NumChanged decides whether unsubscribing actually detaches. If
                 // the delegate does nothing, the handler stays on the event.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "remove_NumChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "remove_NumChanged", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -880,7 +880,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Only get_Num is registered, so set_Num keeps its real body. Example: with NumGet
                 // = () => 3m, setting Num to 7 still leaves every read of Num on this instance at
                 // 3.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "get_Num", typeof(global::System.Decimal), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "get_Num", typeof(global::System.Decimal), new System.Type[] {
                     });
             }
         }
@@ -902,7 +902,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // NumMinusClick is registered under its own name and is independent of
                 // NumAddClick, so shimming one button's method leaves the other running its real
                 // code.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "NumMinusClick", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "NumMinusClick", typeof(void), new System.Type[] {
                     });
             }
         }
@@ -925,7 +925,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // because each setter registers its own member name. With only set_Num shimmed, an
                 // assigned value goes to the delegate, and get_Num still returns whatever the real
                 // getter holds.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "set_Num", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "set_Num", typeof(void), new System.Type[] {
                     typeof(global::System.Decimal)});
             }
         }
@@ -946,7 +946,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // ShowKeyBorderEvent's add accessor is shimmed on its own, independently of
                 // HideKeyBorderEvent.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "add_ShowKeyBorderEvent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "add_ShowKeyBorderEvent", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -967,7 +967,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Replacing remove without add leaves real subscriptions in place, unless the
                 // delegate detaches them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "remove_ShowKeyBorderEvent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "remove_ShowKeyBorderEvent", typeof(void), new System.Type[] {
                     typeof(global::System.EventHandler)});
             }
         }
@@ -990,7 +990,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The shim replaces the handler's body, not its subscription. BackColorChanged
                 // still calls the method, which now runs the delegate with the same sender and
                 // EventArgs.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "UCNumTextBox_BackColorChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "UCNumTextBox_BackColorChanged", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1012,7 +1012,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The Object, EventArgs type list matches the handler's (sender, e) signature. A
                 // different list would not identify UCNumTextBox_Load.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "UCNumTextBox_Load", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "UCNumTextBox_Load", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1039,7 +1039,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The three b__N members share one name prefix and differ only in the trailing
                 // number. That number is all that tells them apart, so a copied block that keeps
                 // the old digit registers a second shim on the same member.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__0", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__0", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1061,7 +1061,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The b__1 registration differs from b__0 only in its digit, in both the attribute
                 // and the name string.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__1", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__1", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1083,7 +1083,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The b__2 digit must match in both places on this member; a mismatch targets a
                 // different member from the one the attribute names.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__2", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "<txtNum_MouseDown>b__2", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1105,7 +1105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This handler takes MouseEventArgs, not EventArgs. The type list must name
                 // MouseEventArgs, or it will not match btnAdd_MouseDown.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "btnAdd_MouseDown", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "btnAdd_MouseDown", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -1127,7 +1127,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This is the same shape as btnAdd_MouseDown but a separate member. Shimming one
                 // mouse-down handler leaves the other running its real body.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "btnMinus_MouseDown", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "btnMinus_MouseDown", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -1149,7 +1149,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The name is used as it stands. Only this handler's body is replaced; the
                 // VisibleChanged subscription that calls it is left in place.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "m_frmAnchor_VisibleChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "m_frmAnchor_VisibleChanged", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1171,7 +1171,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This is separate from the Font accessors above. Shimming get_Font or set_Font
                 // does not replace this handler, and shimming this handler does not replace them.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "txtNum_FontChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "txtNum_FontChanged", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1193,7 +1193,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // This replaces the txtNum_MouseDown body as a whole, while the three b__N members
                 // are registered separately. Shimming one set does not shim the other.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "txtNum_MouseDown", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "txtNum_MouseDown", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -1215,7 +1215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The handler is non-public, so it uses the non-public setter with 36 on its
                 // attribute, like every other event-handler shim in this class.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), Instance, "txtNum_TextChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), Instance, "txtNum_TextChanged", typeof(void), new System.Type[] {
                     typeof(global::System.Object),
                     typeof(global::System.EventArgs)});
             }
@@ -1234,7 +1234,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> AddClickAddEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> AddClickAddEventHandler
             {
                 // This nested class holds no state of its own. Each static setter registers with
                 // ShimRuntime as soon as it is assigned, and it covers all instances, not only
@@ -1245,7 +1245,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // A null instance makes the shim cover every UCNumTextBox. For that reason
                     // these delegates take the object as their first parameter and are passed as
                     // they are, without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "add_AddClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "add_AddClick", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1259,14 +1259,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> AddClickRemoveEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> AddClickRemoveEventHandler
             {
                 [ShimMethod("remove_AddClick", 20)]
                 set
                 {
                     // For all instances, the delegate gets each object as its first argument and
                     // must use it to tell boxes apart when unsubscribing.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "remove_AddClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "remove_AddClick", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1280,14 +1280,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 BtnAddImage 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image> BtnAddImageGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image> BtnAddImageGet
             {
                 [ShimMethod("get_BtnAddImage", 20)]
                 set
                 {
                     // One delegate answers for every box. Example: t => t == first ? imgA : imgB
                     // gives two boxes different add-button images.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_BtnAddImage", typeof(global::System.Drawing.Image), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_BtnAddImage", typeof(global::System.Drawing.Image), new System.Type[] {
                         });
                 }
             }
@@ -1301,12 +1301,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 BtnAddImage 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image> BtnAddImageSetImage
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image> BtnAddImageSetImage
             {
                 [ShimMethod("set_BtnAddImage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_BtnAddImage", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_BtnAddImage", typeof(void), new System.Type[] {
                         typeof(global::System.Drawing.Image)});
                 }
             }
@@ -1320,12 +1320,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 BtnMinusImage 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image> BtnMinusImageGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image> BtnMinusImageGet
             {
                 [ShimMethod("get_BtnMinusImage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_BtnMinusImage", typeof(global::System.Drawing.Image), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_BtnMinusImage", typeof(global::System.Drawing.Image), new System.Type[] {
                         });
                 }
             }
@@ -1339,12 +1339,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 BtnMinusImage 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Image> BtnMinusImageSetImage
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Image> BtnMinusImageSetImage
             {
                 [ShimMethod("set_BtnMinusImage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_BtnMinusImage", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_BtnMinusImage", typeof(void), new System.Type[] {
                         typeof(global::System.Drawing.Image)});
                 }
             }
@@ -1358,7 +1358,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Dispose 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean> DisposeBoolean
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean> DisposeBoolean
             {
                 [ShimMethod("Dispose", 36)]
                 set
@@ -1366,7 +1366,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // Shimming Dispose(bool) for all instances skips the real disposal body of
                     // every UCNumTextBox disposed while the shim is active, including boxes a test
                     // creates only indirectly.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "Dispose", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "Dispose", typeof(void), new System.Type[] {
                         typeof(global::System.Boolean)});
                 }
             }
@@ -1380,14 +1380,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Font 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Font> FontGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Font> FontGet
             {
                 [ShimMethod("get_Font", 20)]
                 set
                 {
                     // Every UCNumTextBox reads its Font through this one delegate, so a single
                     // Font object is shared unless the delegate creates one per box.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_Font", typeof(global::System.Drawing.Font), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_Font", typeof(global::System.Drawing.Font), new System.Type[] {
                         });
                 }
             }
@@ -1401,12 +1401,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Font 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Drawing.Font> FontSetFont
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Drawing.Font> FontSetFont
             {
                 [ShimMethod("set_Font", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_Font", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_Font", typeof(void), new System.Type[] {
                         typeof(global::System.Drawing.Font)});
                 }
             }
@@ -1420,12 +1420,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> HideKeyBorderEventAddEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> HideKeyBorderEventAddEventHandler
             {
                 [ShimMethod("add_HideKeyBorderEvent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "add_HideKeyBorderEvent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "add_HideKeyBorderEvent", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1439,12 +1439,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> HideKeyBorderEventRemoveEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> HideKeyBorderEventRemoveEventHandler
             {
                 [ShimMethod("remove_HideKeyBorderEvent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "remove_HideKeyBorderEvent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "remove_HideKeyBorderEvent", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1458,14 +1458,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Increment 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> IncrementGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> IncrementGet
             {
                 [ShimMethod("get_Increment", 20)]
                 set
                 {
                     // Every instance reads this step. Example: t => 0.5m makes each box report 0.5
                     // whatever was assigned.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_Increment", typeof(global::System.Decimal), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_Increment", typeof(global::System.Decimal), new System.Type[] {
                         });
                 }
             }
@@ -1479,12 +1479,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Increment 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> IncrementSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> IncrementSetDecimal
             {
                 [ShimMethod("set_Increment", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_Increment", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_Increment", typeof(void), new System.Type[] {
                         typeof(global::System.Decimal)});
                 }
             }
@@ -1498,14 +1498,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 InitializeComponent 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox> InitializeComponent
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox> InitializeComponent
             {
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
                     // The delegate receives each object directly, not through Uncurrify, because
                     // no single instance is bound here.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "InitializeComponent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "InitializeComponent", typeof(void), new System.Type[] {
                         });
                 }
             }
@@ -1519,12 +1519,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 InputType 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.TextInputType> InputTypeGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType> InputTypeGet
             {
                 [ShimMethod("get_InputType", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_InputType", typeof(global::DORSAVEL.ThirdParty.HZHControls.TextInputType), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_InputType", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType), new System.Type[] {
                         });
                 }
             }
@@ -1538,13 +1538,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 InputType 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.TextInputType> InputTypeSetTextInputType
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType> InputTypeSetTextInputType
             {
                 [ShimMethod("set_InputType", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_InputType", typeof(void), new System.Type[] {
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.TextInputType)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_InputType", typeof(void), new System.Type[] {
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.TextInputType)});
                 }
             }
 
@@ -1557,12 +1557,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 IsNumCanInput 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean> IsNumCanInputGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean> IsNumCanInputGet
             {
                 [ShimMethod("get_IsNumCanInput", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_IsNumCanInput", typeof(global::System.Boolean), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_IsNumCanInput", typeof(global::System.Boolean), new System.Type[] {
                         });
                 }
             }
@@ -1576,12 +1576,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 IsNumCanInput 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Boolean> IsNumCanInputSetBoolean
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Boolean> IsNumCanInputSetBoolean
             {
                 [ShimMethod("set_IsNumCanInput", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_IsNumCanInput", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_IsNumCanInput", typeof(void), new System.Type[] {
                         typeof(global::System.Boolean)});
                 }
             }
@@ -1595,12 +1595,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 KeyBoardType 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType> KeyBoardTypeGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType> KeyBoardTypeGet
             {
                 [ShimMethod("get_KeyBoardType", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_KeyBoardType", typeof(global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_KeyBoardType", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType), new System.Type[] {
                         });
                 }
             }
@@ -1614,13 +1614,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 KeyBoardType 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType> KeyBoardTypeSetKeyBoardType
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType> KeyBoardTypeSetKeyBoardType
             {
                 [ShimMethod("set_KeyBoardType", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_KeyBoardType", typeof(void), new System.Type[] {
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.KeyBoardType)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_KeyBoardType", typeof(void), new System.Type[] {
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType)});
                 }
             }
 
@@ -1633,14 +1633,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 MaxValue 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> MaxValueGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> MaxValueGet
             {
                 [ShimMethod("get_MaxValue", 20)]
                 set
                 {
                     // All boxes report the same maximum unless the delegate branches on its first
                     // parameter.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_MaxValue", typeof(global::System.Decimal), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_MaxValue", typeof(global::System.Decimal), new System.Type[] {
                         });
                 }
             }
@@ -1654,12 +1654,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 MaxValue 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> MaxValueSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> MaxValueSetDecimal
             {
                 [ShimMethod("set_MaxValue", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_MaxValue", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_MaxValue", typeof(void), new System.Type[] {
                         typeof(global::System.Decimal)});
                 }
             }
@@ -1673,14 +1673,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 MinValue 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> MinValueGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> MinValueGet
             {
                 [ShimMethod("get_MinValue", 20)]
                 set
                 {
                     // The minimum is answered for every box by one delegate; nothing here compares
                     // it with the MaxValue shim.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_MinValue", typeof(global::System.Decimal), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_MinValue", typeof(global::System.Decimal), new System.Type[] {
                         });
                 }
             }
@@ -1694,12 +1694,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 MinValue 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> MinValueSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> MinValueSetDecimal
             {
                 [ShimMethod("set_MinValue", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_MinValue", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_MinValue", typeof(void), new System.Type[] {
                         typeof(global::System.Decimal)});
                 }
             }
@@ -1713,12 +1713,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> MinusClickAddEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> MinusClickAddEventHandler
             {
                 [ShimMethod("add_MinusClick", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "add_MinusClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "add_MinusClick", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1732,12 +1732,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> MinusClickRemoveEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> MinusClickRemoveEventHandler
             {
                 [ShimMethod("remove_MinusClick", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "remove_MinusClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "remove_MinusClick", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1751,14 +1751,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 NumAddClick 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox> NumAddClick
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox> NumAddClick
             {
                 [ShimMethod("NumAddClick", 20)]
                 set
                 {
                     // Replacing NumAddClick for all instances means no box runs the real method
                     // while the shim is active.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "NumAddClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "NumAddClick", typeof(void), new System.Type[] {
                         });
                 }
             }
@@ -1772,12 +1772,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> NumChangedAddEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> NumChangedAddEventHandler
             {
                 [ShimMethod("add_NumChanged", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "add_NumChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "add_NumChanged", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1791,12 +1791,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> NumChangedRemoveEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> NumChangedRemoveEventHandler
             {
                 [ShimMethod("remove_NumChanged", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "remove_NumChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "remove_NumChanged", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1810,14 +1810,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Num 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> NumGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> NumGet
             {
                 [ShimMethod("get_Num", 20)]
                 set
                 {
                     // One delegate answers Num for every box. Example: t => t == a ? 1m : 2m makes
                     // a report 1 and every other box report 2.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "get_Num", typeof(global::System.Decimal), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "get_Num", typeof(global::System.Decimal), new System.Type[] {
                         });
                 }
             }
@@ -1831,12 +1831,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 NumMinusClick 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox> NumMinusClick
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox> NumMinusClick
             {
                 [ShimMethod("NumMinusClick", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "NumMinusClick", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "NumMinusClick", typeof(void), new System.Type[] {
                         });
                 }
             }
@@ -1850,14 +1850,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 Num 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Decimal> NumSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Decimal> NumSetDecimal
             {
                 [ShimMethod("set_Num", 20)]
                 set
                 {
                     // The value assigned on any box goes to this delegate together with that box,
                     // so the delegate can record it per box.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "set_Num", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "set_Num", typeof(void), new System.Type[] {
                         typeof(global::System.Decimal)});
                 }
             }
@@ -1871,12 +1871,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> ShowKeyBorderEventAddEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> ShowKeyBorderEventAddEventHandler
             {
                 [ShimMethod("add_ShowKeyBorderEvent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "add_ShowKeyBorderEvent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "add_ShowKeyBorderEvent", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1890,12 +1890,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 通过设置此属性，可以从事件中分离出在此实例上注册的任何测试提供的事件处理程序。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.EventHandler> ShowKeyBorderEventRemoveEventHandler
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.EventHandler> ShowKeyBorderEventRemoveEventHandler
             {
                 [ShimMethod("remove_ShowKeyBorderEvent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "remove_ShowKeyBorderEvent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "remove_ShowKeyBorderEvent", typeof(void), new System.Type[] {
                         typeof(global::System.EventHandler)});
                 }
             }
@@ -1909,14 +1909,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 UCNumTextBox_BackColorChanged 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> UCNumTextBox_BackColorChangedObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> UCNumTextBox_BackColorChangedObjectEventArgs
             {
                 [ShimMethod("UCNumTextBox_BackColorChanged", 36)]
                 set
                 {
                     // The handler body is replaced on every box, while each box's subscription to
                     // BackColorChanged stays in place.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "UCNumTextBox_BackColorChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "UCNumTextBox_BackColorChanged", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -1931,12 +1931,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 UCNumTextBox_Load 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> UCNumTextBox_LoadObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> UCNumTextBox_LoadObjectEventArgs
             {
                 [ShimMethod("UCNumTextBox_Load", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "UCNumTextBox_Load", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "UCNumTextBox_Load", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -1951,14 +1951,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_MouseDownb__0 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__0ObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__0ObjectEventArgs
             {
                 [ShimMethod("<txtNum_MouseDown>b__0", 36)]
                 set
                 {
                     // The name string here must keep its angle brackets exactly as in the
                     // per-instance version.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "<txtNum_MouseDown>b__0", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "<txtNum_MouseDown>b__0", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -1973,12 +1973,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_MouseDownb__1 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__1ObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__1ObjectEventArgs
             {
                 [ShimMethod("<txtNum_MouseDown>b__1", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "<txtNum_MouseDown>b__1", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "<txtNum_MouseDown>b__1", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -1993,12 +1993,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_MouseDownb__2 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__2ObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> _txtNum_MouseDownb__2ObjectEventArgs
             {
                 [ShimMethod("<txtNum_MouseDown>b__2", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "<txtNum_MouseDown>b__2", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "<txtNum_MouseDown>b__2", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -2013,14 +2013,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 btnAdd_MouseDown 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> btnAdd_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> btnAdd_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("btnAdd_MouseDown", 36)]
                 set
                 {
                     // MouseEventArgs must be named here too; EventArgs would not match
                     // btnAdd_MouseDown.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "btnAdd_MouseDown", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "btnAdd_MouseDown", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
@@ -2035,12 +2035,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 btnMinus_MouseDown 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> btnMinus_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> btnMinus_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("btnMinus_MouseDown", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "btnMinus_MouseDown", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "btnMinus_MouseDown", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
@@ -2055,12 +2055,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 m_frmAnchor_VisibleChanged 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> m_frmAnchor_VisibleChangedObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> m_frmAnchor_VisibleChangedObjectEventArgs
             {
                 [ShimMethod("m_frmAnchor_VisibleChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "m_frmAnchor_VisibleChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "m_frmAnchor_VisibleChanged", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -2075,12 +2075,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_FontChanged 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> txtNum_FontChangedObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> txtNum_FontChangedObjectEventArgs
             {
                 [ShimMethod("txtNum_FontChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "txtNum_FontChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "txtNum_FontChanged", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }
@@ -2095,14 +2095,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_MouseDown 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> txtNum_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.Windows.Forms.MouseEventArgs> txtNum_MouseDownObjectMouseEventArgs
             {
                 // This covers txtNum_MouseDown on every box. The b__N members above remain
                 // separate registrations.
                 [ShimMethod("txtNum_MouseDown", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "txtNum_MouseDown", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "txtNum_MouseDown", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
@@ -2117,14 +2117,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <remarks>
             /// 设置此属性允许用户指定 UCNumTextBox 的 txtNum_TextChanged 行为的填充码实现。
             /// </remarks>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox, global::System.Object, global::System.EventArgs> txtNum_TextChangedObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox, global::System.Object, global::System.EventArgs> txtNum_TextChangedObjectEventArgs
             {
                 [ShimMethod("txtNum_TextChanged", 36)]
                 set
                 {
                     // Every box's txtNum_TextChanged runs this delegate instead of its real body,
                     // and the delegate receives the box first, then sender and EventArgs.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.UCNumTextBox), null, "txtNum_TextChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNumTextBox), null, "txtNum_TextChanged", typeof(void), new System.Type[] {
                         typeof(global::System.Object),
                         typeof(global::System.EventArgs)});
                 }

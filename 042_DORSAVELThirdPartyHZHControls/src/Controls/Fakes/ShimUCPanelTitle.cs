@@ -12,10 +12,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>
     ///Shims for type: UCPanelTitle
     ///</summary>
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle))]
     [DebuggerNonUserCode()]
     [DebuggerDisplay("UCPanelTitle 的填充码")]
-    public class ShimUCPanelTitle : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle> {
+    public class ShimUCPanelTitle : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle> {
         
         /// <summary>
         ///Constructor for the shim class and sets the shim instance.
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         ///Constructor for the shim class and sets the shim instance.
         ///</summary>
         ///<param name="instance">Specifies the instance for the shim.</param>
-        public ShimUCPanelTitle(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle instance) : 
+        public ShimUCPanelTitle(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle instance) : 
                 base(instance) {
         }
         
@@ -60,7 +60,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The behaviour is attached to the type as a whole. It covers every instance and
                 // every member of UCPanelTitle that has no shim body, not just the object this
                 // shim wraps.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), value);
             }
         }
         
@@ -77,7 +77,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Calls made through IComponent on target now run this shim's bodies. The third type
             // argument decides which interface's members are redirected, so each interface needs
             // its own Bind call.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IComponent>(this, target);
             // Returning this lets a test chain Bind calls for several interfaces on one shim.
             return this;
         }
@@ -92,7 +92,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             // ISynchronizeInvoke is bound separately from IComponent because each interface's
             // members are routed on their own.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -104,7 +104,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IBindableComponent>(this, target);
             return this;
         }
         
@@ -118,7 +118,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             }
             // As with the other overloads, only members reached through IContainerControl are
             // redirected here.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IContainerControl>(this, target);
             return this;
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IDropTarget>(this, target);
             return this;
         }
         
@@ -142,7 +142,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IWin32Window>(this, target);
             return this;
         }
         
@@ -157,7 +157,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // Binding IDisposable redirects the public parameterless Dispose reached through the
             // interface. DisposeBoolean below shims the non-public Dispose(bool) overload, which
             // is a separate method.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, ShimUCPanelTitle, IDisposable>(this, target);
             return this;
         }
         
@@ -174,7 +174,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // shim's object. The name string and the typeof list are matched by reflection at
                 // run time: the first type is the return type and the rest are parameter types. A
                 // rename or type change in UCPanelTitle is therefore not caught at compile time.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_BorderColor", typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_BorderColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -186,14 +186,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // A setter returns nothing, so typeof(void) comes first and the Color value
                 // follows as the single parameter.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_BorderColor", typeof(void), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_BorderColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
         /// <summary>
         ///Sets the shim body for the constructor of the UCPanelTitle type.
         ///</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle> Constructor {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle> Constructor {
             // This member is static, unlike the other instance bodies, because no object exists
             // until construction runs.
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
@@ -201,7 +201,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // The instance is null, so this replaces the constructor body for every
                 // UCPanelTitle created while the shim is active. The delegate receives the newly
                 // allocated object.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, ".ctor", typeof(void));
             }
         }
         
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The bool is the disposing flag of the Windows Forms pattern: true when called
                 // from Dispose(), false from the finalizer. The shim body receives it unchanged.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -225,7 +225,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> ForeColorGet {
             [ShimMethod("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_ForeColor", typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_ForeColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -235,7 +235,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ForeColorSetColor {
             [ShimMethod("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_ForeColor", typeof(void), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_ForeColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -250,7 +250,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Bitmap is listed before bool because the first type is always the return type.
                 // Whatever Bitmap the delegate returns, including null, goes straight back to the
                 // caller.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool, System.Drawing.Bitmap>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "GetImg", typeof(System.Drawing.Bitmap), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool, System.Drawing.Bitmap>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "GetImg", typeof(System.Drawing.Bitmap), typeof(bool));
             }
         }
         
@@ -264,7 +264,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // Uncurrify with no extra type arguments still adds the UCPanelTitle as the
                 // delegate's first argument.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -276,7 +276,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // the other running the real code.
             [ShimMethod("get_IsCanExpand", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_IsCanExpand", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_IsCanExpand", typeof(bool));
             }
         }
         
@@ -286,7 +286,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsCanExpandSetBoolean {
             [ShimMethod("set_IsCanExpand", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_IsCanExpand", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_IsCanExpand", typeof(void), typeof(bool));
             }
         }
         
@@ -296,7 +296,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsExpandGet {
             [ShimMethod("get_IsExpand", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_IsExpand", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_IsExpand", typeof(bool));
             }
         }
         
@@ -308,7 +308,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // real setter would do happens unless the delegate does it.
             [ShimMethod("set_IsExpand", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_IsExpand", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_IsExpand", typeof(void), typeof(bool));
             }
         }
         
@@ -320,7 +320,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // string is both the return type here and, for the setter below, the parameter
                 // type. A null title reaches the shim body as null.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_Title", typeof(string));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "get_Title", typeof(string));
             }
         }
         
@@ -330,7 +330,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TitleSetString {
             [ShimMethod("set_Title", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_Title", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "set_Title", typeof(void), typeof(string));
             }
         }
         
@@ -344,7 +344,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // The parameter types object and EventArgs must match the handler's signature
                 // exactly, or the reflection lookup finds no method.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "UCPanelTitle_SizeChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "UCPanelTitle_SizeChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -358,7 +358,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             set {
                 // MouseEventArgs, not plain EventArgs, is the second parameter type, so a body
                 // written for the SizeChanged signature will not fit here.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.Windows.Forms.MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), Instance, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
             }
         }
         
@@ -370,166 +370,166 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.BorderColor property getter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> BorderColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> BorderColorGet {
                 // In AllInstances the delegate takes the UCPanelTitle as its first argument. This
                 // tells the body which object was called, since one body serves them all.
                 [ShimMethod("get_BorderColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The instance is null and no Uncurrify is applied, so the delegate is
                     // registered as given and applies to every UCPanelTitle.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_BorderColor", typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_BorderColor", typeof(System.Drawing.Color));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.BorderColor property setter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> BorderColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> BorderColorSetColor {
                 [ShimMethod("set_BorderColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_BorderColor", typeof(void), typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_BorderColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.Dispose method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> DisposeBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> DisposeBoolean {
                 // This body also runs when a parent disposes its child controls, so it affects
                 // every panel torn down with a form during the test.
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // As in the per-instance version, this targets the non-public Dispose(bool),
                     // with the disposing flag as the second delegate argument.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.ForeColor property getter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> ForeColorGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> ForeColorGet {
                 [ShimMethod("get_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_ForeColor", typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_ForeColor", typeof(System.Drawing.Color));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.ForeColor property setter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> ForeColorSetColor {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, System.Drawing.Color> ForeColorSetColor {
                 [ShimMethod("set_ForeColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_ForeColor", typeof(void), typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_ForeColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.GetImg method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool, System.Drawing.Bitmap> GetImgBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool, System.Drawing.Bitmap> GetImgBoolean {
                 [ShimMethod("GetImg", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // Every panel's GetImg call goes through this one delegate. Any state it keeps
                     // is shared across all instances.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "GetImg", typeof(System.Drawing.Bitmap), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "GetImg", typeof(System.Drawing.Bitmap), typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.InitializeComponent method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle> InitializeComponent {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle> InitializeComponent {
                 [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // If the body skips the real work, the panel is left with whatever state the
                     // method would otherwise have set up.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "InitializeComponent", typeof(void));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.IsCanExpand property getter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsCanExpandGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsCanExpandGet {
                 [ShimMethod("get_IsCanExpand", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_IsCanExpand", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_IsCanExpand", typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.IsCanExpand property setter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsCanExpandSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsCanExpandSetBoolean {
                 [ShimMethod("set_IsCanExpand", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_IsCanExpand", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_IsCanExpand", typeof(void), typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.IsExpand property getter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsExpandGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsExpandGet {
                 [ShimMethod("get_IsExpand", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_IsExpand", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_IsExpand", typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.IsExpand property setter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsExpandSetBoolean {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, bool> IsExpandSetBoolean {
                 [ShimMethod("set_IsExpand", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_IsExpand", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_IsExpand", typeof(void), typeof(bool));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.Title property getter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, string> TitleGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, string> TitleGet {
                 [ShimMethod("get_Title", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_Title", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "get_Title", typeof(string));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.Title property setter method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, string> TitleSetString {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, string> TitleSetString {
                 [ShimMethod("set_Title", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_Title", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "set_Title", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.UCPanelTitle_SizeChanged method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.EventArgs> UCPanelTitle_SizeChangedObjectEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.EventArgs> UCPanelTitle_SizeChangedObjectEventArgs {
                 [ShimMethod("UCPanelTitle_SizeChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // Every panel's size-change handler runs this body, with the sender as the
                     // second delegate argument.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "UCPanelTitle_SizeChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "UCPanelTitle_SizeChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
             /// <summary>
             ///Sets the shim body for the UCPanelTitle.lblTitle_MouseDown method for all instances of the type.
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle, object, System.Windows.Forms.MouseEventArgs> lblTitle_MouseDownObjectMouseEventArgs {
                 [ShimMethod("lblTitle_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The receiving panel comes first, then the sender and the MouseEventArgs, in
                     // that order.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPanelTitle), null, "lblTitle_MouseDown", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
         }

@@ -4,7 +4,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using System.Windows.Forms;
     using System.Drawing;
     

@@ -12,7 +12,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// </summary>
     [DebuggerDisplay("UCProcessWave 的填充码")]
     [DebuggerNonUserCode]
-    [ShimClass(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessWave))]
+    [ShimClass(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessWave))]
     public partial class ShimUCProcessWave : ShimBase<UCProcessWave>
     {
         /// <summary>初始化新的填充码实例。</summary>

@@ -8,7 +8,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using global::Microsoft.QualityTools.Testing.Fakes;
     using global::Microsoft.QualityTools.Testing.Fakes.Stubs;
     using global::Microsoft.QualityTools.Testing.Fakes.Instrumentation;
-    using global::DORSAVEL.ThirdParty.HZHControls.Controls;
+    using global::SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     
     
     /// <summary>
@@ -16,8 +16,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     ///</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCRadarChart 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart))]
-    public class ShimUCRadarChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart> {
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart))]
+    public class ShimUCRadarChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart> {
         
         /// <summary>
         ///创建的用于有状态填充”
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// <summary>
         ///创建的委托用于某个填充实例的调用”
         ///</summary>
-        public ShimUCRadarChart(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart instance) : 
+        public ShimUCRadarChart(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart instance) : 
                 base(instance) {
         }
         
@@ -71,7 +71,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -87,7 +87,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -95,7 +95,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -103,7 +103,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -115,7 +115,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -127,7 +127,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, ShimUCRadarChart, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -194,25 +194,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// <summary>
         ///使用此处理程序调用实例上委托的实例此方法”
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]> LinesGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]> LinesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lines", 20)]
             set {
                 // The Lines getter returns an array of RadarLine, and the return type given here
                 // must be that same array type for the getter to be matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]>(), typeof(UCRadarChart), Instance, "get_Lines", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]>(), typeof(UCRadarChart), Instance, "get_Lines", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]), new System.Type[] {});
             }
         }
         
         /// <summary>
         ///使用此处理程序调用实例上委托的实例此方法”
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]> LinesSetRadarLineArray {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]> LinesSetRadarLineArray {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lines", 20)]
             set {
                 // This replaces only set_Lines on this chart. Readers of Lines still go through
                 // the real getter unless LinesGet is also set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]>(), typeof(UCRadarChart), Instance, "set_Lines", typeof(void), new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[])});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]>(), typeof(UCRadarChart), Instance, "set_Lines", typeof(void), new System.Type[] {
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[])});
             }
         }
         
@@ -233,23 +233,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// <summary>
         ///使用此处理程序调用实例上委托的实例此方法”
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RadarPositions", 20)]
             set {
                 // This covers only the getter. RadarPositionsSetRadarPositionArray must be set as
                 // well if assignments should also bypass the chart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]>(), typeof(UCRadarChart), Instance, "get_RadarPositions", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]>(), typeof(UCRadarChart), Instance, "get_RadarPositions", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]), new System.Type[] {});
             }
         }
         
         /// <summary>
         ///使用此处理程序调用实例上委托的实例此方法”
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsSetRadarPositionArray {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsSetRadarPositionArray {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RadarPositions", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]>(), typeof(UCRadarChart), Instance, "set_RadarPositions", typeof(void), new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[])});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]>(), typeof(UCRadarChart), Instance, "set_RadarPositions", typeof(void), new System.Type[] {
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[])});
             }
         }
         
@@ -560,21 +560,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             ///使用此处理程序调用委托实例时调用他的此方法”
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]> LinesGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]> LinesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lines", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "get_Lines", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "get_Lines", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]), new System.Type[] {});
                 }
             }
             
             /// <summary>
             ///使用此处理程序调用委托实例时调用他的此方法”
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[]> LinesSetRadarLineArray {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[]> LinesSetRadarLineArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Lines", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "set_Lines", typeof(void), new System.Type[] {
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarLine[])});
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarLine[])});
                 }
             }
             
@@ -594,21 +594,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             /// <summary>
             ///使用此处理程序调用委托实例时调用他的此方法”
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RadarPositions", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "get_RadarPositions", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "get_RadarPositions", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]), new System.Type[] {});
                 }
             }
             
             /// <summary>
             ///使用此处理程序调用委托实例时调用他的此方法”
             ///</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCRadarChart, global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsSetRadarPositionArray {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UCRadarChart, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[]> RadarPositionsSetRadarPositionArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RadarPositions", 20)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(UCRadarChart), null, "set_RadarPositions", typeof(void), new System.Type[] {
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.RadarPosition[])});
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.RadarPosition[])});
                 }
             }
             

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
      ///<summary>
     ///UCStep 的填充码。
     ///</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("UCStep 的填充码")]
     public class ShimUCStep : ShimBase<UCStep>
@@ -77,7 +77,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.ComponentModel.IComponent>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.ComponentModel.IComponent>(this,target);
             // Returning this lets several Bind calls chain on one shim.
             return this;
         }
@@ -94,7 +94,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.ComponentModel.ISynchronizeInvoke>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.ComponentModel.ISynchronizeInvoke>(this,target);
             return this;
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IBindableComponent>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IBindableComponent>(this,target);
             return this;
         }
         
@@ -122,7 +122,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IContainerControl>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IContainerControl>(this,target);
             return this;
         }
         
@@ -136,7 +136,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IDropTarget>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IDropTarget>(this,target);
             return this;
         }
         
@@ -150,7 +150,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IWin32Window>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.Windows.Forms.IWin32Window>(this,target);
             return this;
         }
         
@@ -164,14 +164,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // 绑定程序将替换任何现有的目标绑定。
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.IDisposable>(this,target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, ShimUCStep, global::System.IDisposable>(this,target);
             return this;
         }
         
         /// <summary>
         /// 获取或设置将在方法 UCStep.UCStep() 被调用时运行的 shim 的填充实现。
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep> Constructor
         {
             // This is static because no instance exists before the constructor runs. The delegate
             // receives the object being built, so the shim covers every UCStep constructed while
@@ -507,7 +507,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.Dispose(Boolean) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Boolean> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Boolean> DisposeBoolean
             {
                 // AllInstances delegates take the UCStep first and are registered with a null
                 // instance. They apply to every object of the type, including objects created
@@ -524,7 +524,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_ImgCompleted() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Image> ImgCompletedGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Image> ImgCompletedGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImgCompleted", 20)]
                 set
@@ -538,7 +538,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_ImgCompleted(Image) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Image> ImgCompletedSetImage
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Image> ImgCompletedSetImage
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImgCompleted", 20)]
                 set
@@ -551,7 +551,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.add_IndexChecked(EventHandler) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.EventHandler> IndexCheckedAddEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.EventHandler> IndexCheckedAddEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_IndexChecked", 20)]
                 set
@@ -566,7 +566,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.remove_IndexChecked(EventHandler) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.EventHandler> IndexCheckedRemoveEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.EventHandler> IndexCheckedRemoveEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_IndexChecked", 20)]
                 set
@@ -579,7 +579,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.InitializeComponent() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep> InitializeComponent
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
@@ -593,7 +593,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_LineWidth() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> LineWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> LineWidthGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineWidth", 20)]
                 set
@@ -606,7 +606,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_LineWidth(Int32) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> LineWidthSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> LineWidthSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LineWidth", 20)]
                 set
@@ -619,7 +619,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.OnPaint(PaintEventArgs) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
@@ -633,7 +633,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_StepBackColor() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepBackColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepBackColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StepBackColor", 20)]
                 set
@@ -646,7 +646,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_StepBackColor(Color) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepBackColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepBackColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StepBackColor", 20)]
                 set
@@ -659,7 +659,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_StepFontColor() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepFontColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepFontColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StepFontColor", 20)]
                 set
@@ -672,7 +672,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_StepFontColor(Color) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepFontColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepFontColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StepFontColor", 20)]
                 set
@@ -685,7 +685,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_StepForeColor() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepForeColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepForeColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StepForeColor", 20)]
                 set
@@ -698,7 +698,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_StepForeColor(Color) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepForeColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Drawing.Color> StepForeColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StepForeColor", 20)]
                 set
@@ -711,7 +711,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_StepIndex() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepIndexGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepIndexGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StepIndex", 20)]
                 set
@@ -726,7 +726,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_StepIndex(Int32) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepIndexSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepIndexSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StepIndex", 20)]
                 set
@@ -739,7 +739,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_StepWidth() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepWidthGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepWidthGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StepWidth", 20)]
                 set
@@ -752,7 +752,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_StepWidth(Int32) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepWidthSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Int32> StepWidthSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StepWidth", 20)]
                 set
@@ -765,7 +765,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.get_Steps() 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.String[]> StepsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.String[]> StepsGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Steps", 20)]
                 set
@@ -780,7 +780,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.set_Steps(String[]) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.String[]> StepsSetStringArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.String[]> StepsSetStringArray
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Steps", 20)]
                 set
@@ -793,7 +793,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取或设置将在方法 UCStep.UCStep_MouseDown(Object, MouseEventArgs) 被调用时运行的 shim 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::DORSAVEL.ThirdParty.HZHControls.Controls.UCStep, global::System.Object, global::System.Windows.Forms.MouseEventArgs> UCStep_MouseDownObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action< global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCStep, global::System.Object, global::System.Windows.Forms.MouseEventArgs> UCStep_MouseDownObjectMouseEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCStep_MouseDown", 36)]
                 set

@@ -11,10 +11,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// UCSyringe 的填充码
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe))]
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.DebuggerDisplay("UCSyringe 的填充码")]
-    public class ShimUCSyringe : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe>
+    public class ShimUCSyringe : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe>
     {
         
         /// <summary>
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>
         /// 指定填充的实例
         /// </summary>
-        public ShimUCSyringe(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe instance)
+        public ShimUCSyringe(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe instance)
             : base(instance)
         {
         }
@@ -52,7 +52,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Animation getter is redirected and other controls keep their behaviour.
                 // Assigning again replaces the earlier delegate for the same object and accessor.
                 // The setter is write-only, so a test cannot read back what it installed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_Animation", typeof(bool), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_Animation", typeof(bool), new Type[] {});
             }
         }
 
@@ -67,11 +67,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Animation", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value);
                 // The parameter type array and the void return type together select the exact
                 // overload to replace. If the set_Animation signature changes, these must change
                 // with it, or the shim binds to nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_Animation", typeof(void), new Type[] {typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_Animation", typeof(void), new Type[] {typeof(bool)});
             }
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // decides what happens when a member of any instance is called without a delegate
                 // having been set for it. The property is write-only and static, so the last
                 // assignment in a test wins for every instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), value);
             }
         }
 
@@ -125,7 +125,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // target. Only that interface's members are redirected, and the control's own members
             // keep their shims or real behaviour. Returning this allows several Bind calls to be
             // chained on one shim.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
 
@@ -138,7 +138,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // Only ISynchronizeInvoke members are forwarded to target, so tests can control Invoke
             // and InvokeRequired without a window handle. Other interfaces stay as they were.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -151,7 +151,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // Binding IBindableComponent sends calls such as those for the data-binding collection
             // and binding context to target for this instance only.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
 
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // This redirects IContainerControl members, including the active-control accessor, to
             // target. The control's focus handling then follows whatever target returns.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
 
@@ -177,7 +177,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // Drag-and-drop callbacks reached through IDropTarget are forwarded to target for this
             // instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
 
@@ -190,7 +190,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             
             // IWin32Window exposes the window handle. Binding it lets a test supply a handle
             // without creating the real window.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
 
@@ -204,7 +204,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // Binding IDisposable redirects the public Dispose() call to target. The protected
             // Dispose(bool) is shimmed separately through DisposeBoolean, so the two can be set
             // independently.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, ShimUCSyringe, global::System.IDisposable>(this, target);
             return this;
         }
 
@@ -221,7 +221,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The return type passed here must be Color to match the getter's signature. A
                 // different type leaves the real getter in place.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_BottomColor", typeof(global::System.Drawing.Color), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_BottomColor", typeof(global::System.Drawing.Color), new Type[] {});
             }
         }
 
@@ -236,8 +236,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BottomColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_BottomColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_BottomColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
             }
         }
 
@@ -247,7 +247,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <remarks>
         /// 该属性返回的对象用于配置对方法 DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe.UCSyringe{}。
         /// </remarks>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -258,7 +258,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // uncurried, because it already takes that object. Wrapping it as new
                 // ShimUCSyringe(x) inside the delegate is how per-instance shims are attached to
                 // objects the code under test creates itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, ".ctor", typeof(void), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, ".ctor", typeof(void), new Type[] {});
             }
         }
 
@@ -273,12 +273,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool>(value);
                 // Dispose(bool) is non-public, so it is registered through the non-public call.
                 // While this shim is set, the control's own Dispose(bool) body does not run for
                 // this instance. Any cleanup it would do, including any call to the base class,
                 // happens only if the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "Dispose", typeof(void), new Type[] {typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "Dispose", typeof(void), new Type[] {typeof(bool)});
             }
         }
 
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // no effect on any call made while that object was being built. To intercept calls
                 // during construction, set AllInstances.InitializeComponent before creating the
                 // control.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "InitializeComponent", typeof(void), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "InitializeComponent", typeof(void), new Type[] {});
             }
         }
 
@@ -315,7 +315,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // This has the same per-instance pattern as the Animation getter. Only
                 // this.Instance returns the delegate's colour, while other controls keep their
                 // real LiquidColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_LiquidColor", typeof(global::System.Drawing.Color), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_LiquidColor", typeof(global::System.Drawing.Color), new Type[] {});
             }
         }
 
@@ -330,8 +330,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_LiquidColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_LiquidColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
             }
         }
 
@@ -346,7 +346,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxMoveValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_MaxMoveValue", typeof(int), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_MaxMoveValue", typeof(int), new Type[] {});
             }
         }
 
@@ -364,13 +364,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxMoveValue", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
                 // The MaxMoveValue setter is registered as non-public, while its getter at the
                 // MaxMoveValueGet shim is registered as public. The two accessors differ in
                 // visibility, so code outside the control can read the value but cannot assign it.
                 // If the visibility of either accessor changes, the matching registration call
                 // must change with it, or the shim will not attach.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_MaxMoveValue", typeof(void), new Type[] {typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_MaxMoveValue", typeof(void), new Type[] {typeof(int)});
             }
         }
 
@@ -388,7 +388,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate's return value becomes what MoveValue reports for this instance.
                 // Code that reads MoveValue to decide drawing or motion sees the test's value, not
                 // the stored one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_MoveValue", typeof(int), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_MoveValue", typeof(int), new Type[] {});
             }
         }
 
@@ -403,11 +403,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MoveValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
                 // The real MoveValue setter, and anything it triggers, does not run while this
                 // shim is set. Assignments then have effect only if the delegate stores or acts on
                 // them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_MoveValue", typeof(void), new Type[] {typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_MoveValue", typeof(void), new Type[] {typeof(int)});
             }
         }
 
@@ -422,12 +422,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs>(value);
                 // Replacing OnPaint skips the control's whole painting routine for this instance,
                 // including any base-class call inside it. Code that listens for the Paint event
                 // sees it only if the delegate raises it. The PaintEventArgs passed in are those
                 // of the real paint cycle.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "OnPaint", typeof(void), new Type[] {typeof(global::System.Windows.Forms.PaintEventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "OnPaint", typeof(void), new Type[] {typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
 
@@ -442,7 +442,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitMove", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SplitMove", typeof(int), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SplitMove", typeof(int), new Type[] {});
             }
         }
 
@@ -457,10 +457,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitMove", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
                 // The int argument type must match the set_SplitMove signature exactly for the
                 // shim to attach.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SplitMove", typeof(void), new Type[] {typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SplitMove", typeof(void), new Type[] {typeof(int)});
             }
         }
 
@@ -475,7 +475,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitTime", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SplitTime", typeof(int), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SplitTime", typeof(int), new Type[] {});
             }
         }
 
@@ -490,10 +490,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitTime", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int>(value);
                 // SplitTime is redirected only for this instance. Other controls keep their real
                 // setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SplitTime", typeof(void), new Type[] {typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SplitTime", typeof(void), new Type[] {typeof(int)});
             }
         }
 
@@ -508,7 +508,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SubjectColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SubjectColor", typeof(global::System.Drawing.Color), new Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "get_SubjectColor", typeof(global::System.Drawing.Color), new Type[] {});
             }
         }
 
@@ -523,10 +523,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SubjectColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color>(value);
                 // While this is set, assigning SubjectColor on this instance runs only the
                 // delegate, so the control's own property logic is skipped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SubjectColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "set_SubjectColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
             }
         }
 
@@ -541,11 +541,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCSyringe_SizeChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs>(value);
                 // As with the timer handler, the SizeChanged subscription remains, and only the
                 // body runs the delegate. Any layout work the handler does on resize is skipped
                 // for this instance while the shim is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "UCSyringe_SizeChanged", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "UCSyringe_SizeChanged", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -560,12 +560,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs>(value);
                 // The Tick subscription on the timer stays in place, and only the handler body is
                 // replaced. Each tick now runs the delegate instead of the control's own motion
                 // step. Values such as MoveValue therefore change only if the delegate changes
                 // them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "timer1_Tick", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), this.Instance, "timer1_Tick", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -578,7 +578,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> AnimationGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> AnimationGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Animation", 20)]
                 set
@@ -586,14 +586,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // Passing null as the instance makes this apply to every UCSyringe, including
                     // ones created later. No uncurrying is needed, because the delegate already
                     // receives the control as its first argument and can tell instances apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_Animation", typeof(bool), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_Animation", typeof(bool), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> AnimationSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> AnimationSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Animation", 20)]
                 set
@@ -601,56 +601,56 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The delegate is stored under its declared type before registration. This
                     // keeps the argument shape identical to the per-instance setters, which build
                     // it with Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_Animation", typeof(void), new Type[] {typeof(bool)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_Animation", typeof(void), new Type[] {typeof(bool)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> BottomColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> BottomColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BottomColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_BottomColor", typeof(global::System.Drawing.Color), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_BottomColor", typeof(global::System.Drawing.Color), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> BottomColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> BottomColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BottomColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_BottomColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_BottomColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, bool> d = value;
                     // Dispose(bool) is non-public, so the all-instances shim uses the non-public
                     // registration as well. Every control disposed while this is set skips its own
                     // disposal body.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "Dispose", typeof(void), new Type[] {typeof(bool)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "Dispose", typeof(void), new Type[] {typeof(bool)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
@@ -658,211 +658,211 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // With a null instance, this replaces InitializeComponent for every UCSyringe,
                     // including objects created after it is set. The delegate is not uncurried,
                     // because it already receives the control.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "InitializeComponent", typeof(void), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "InitializeComponent", typeof(void), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> LiquidColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> LiquidColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_LiquidColor", typeof(global::System.Drawing.Color), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_LiquidColor", typeof(global::System.Drawing.Color), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> LiquidColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> LiquidColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_LiquidColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_LiquidColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> MaxMoveValueGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> MaxMoveValueGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxMoveValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_MaxMoveValue", typeof(int), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_MaxMoveValue", typeof(int), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> MaxMoveValueSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> MaxMoveValueSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaxMoveValue", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
                     // This uses the non-public registration, the same as the per-instance
                     // MaxMoveValue setter. It has a null instance, so the delegate replaces the
                     // setter on every UCSyringe and receives the object as its first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_MaxMoveValue", typeof(void), new Type[] {typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_MaxMoveValue", typeof(void), new Type[] {typeof(int)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> MoveValueGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> MoveValueGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MoveValue", 20)]
                 set
                 {
                     // This replaces MoveValue reads on every instance. The delegate receives each
                     // control and may return a different value per object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_MoveValue", typeof(int), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_MoveValue", typeof(int), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> MoveValueSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> MoveValueSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MoveValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_MoveValue", typeof(void), new Type[] {typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_MoveValue", typeof(void), new Type[] {typeof(int)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Windows.Forms.PaintEventArgs> d = value;
                     // Setting this replaces painting for every UCSyringe on screen in the test
                     // process while the shims are active. It is not limited to the one under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "OnPaint", typeof(void), new Type[] {typeof(global::System.Windows.Forms.PaintEventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "OnPaint", typeof(void), new Type[] {typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitMoveGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitMoveGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitMove", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SplitMove", typeof(int), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SplitMove", typeof(int), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitMoveSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitMoveSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitMove", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SplitMove", typeof(void), new Type[] {typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SplitMove", typeof(void), new Type[] {typeof(int)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitTimeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitTimeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SplitTime", 20)]
                 set
                 {
                     // SplitTime reads on all instances go through this delegate while it is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SplitTime", typeof(int), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SplitTime", typeof(int), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitTimeSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> SplitTimeSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SplitTime", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SplitTime", typeof(void), new Type[] {typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, int> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SplitTime", typeof(void), new Type[] {typeof(int)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> SubjectColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> SubjectColorGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SubjectColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SubjectColor", typeof(global::System.Drawing.Color), new Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "get_SubjectColor", typeof(global::System.Drawing.Color), new Type[] {});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> SubjectColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> SubjectColorSetColor
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SubjectColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, global::System.Drawing.Color> d = value;
                     // With a null instance, every control's SubjectColor setter is replaced,
                     // including those built after this line runs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SubjectColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "set_SubjectColor", typeof(void), new Type[] {typeof(global::System.Drawing.Color)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> UCSyringe_SizeChangedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> UCSyringe_SizeChangedObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCSyringe_SizeChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = value;
                     // Every instance's resize handler is replaced. Controls created during the
                     // test therefore also skip their own resize handling.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "UCSyringe_SizeChanged", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "UCSyringe_SizeChanged", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
                 }
             }
             
             /// <summary>
             /// 获取用于允许隔离方法调用的委托的填充代码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> timer1_TickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> timer1_TickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe, object, System.EventArgs> d = value;
                     // All timer ticks on every instance run this delegate. A test can drive the
                     // animation step by step by calling its own logic here instead of the
                     // control's.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSyringe), null, "timer1_Tick", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSyringe), null, "timer1_Tick", typeof(void), new Type[] {typeof(object), typeof(System.EventArgs)});
                 }
             }
         }

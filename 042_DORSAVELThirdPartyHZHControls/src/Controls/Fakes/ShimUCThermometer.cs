@@ -14,9 +14,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// a ShimsContext is open and are removed when that context is disposed.
     /// </summary>
     [DebuggerNonUserCode]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer))]
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer))]
     [DebuggerDisplay(@"UCThermometer 的填充码")]
-    public class ShimUCThermometer : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer>
+    public class ShimUCThermometer : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer>
     {
         /// <summary>
         /// Without an argument, the shim works on its own instance, read through Instance.
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// <summary>
         /// Shims set through this object apply only to the given control.
         /// </summary>
-        public ShimUCThermometer(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer instance)
+        public ShimUCThermometer(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer instance)
             : base(instance)
         {
         }
@@ -53,7 +53,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 // The setter has no getter. It attaches the fallback to the whole UCThermometer
                 // type, so it covers every member on every instance that has no shim of its own.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), value);
             }
         }
 
@@ -68,7 +68,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             // The control's members of this interface forward to the target for this instance. The
             // type argument picks which interface is bound, and returning this lets several Bind
             // calls chain.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.ComponentModel.IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
 
@@ -78,7 +78,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
 
@@ -88,7 +88,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
 
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
 
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
 
@@ -118,7 +118,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
 
@@ -128,11 +128,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 throw new ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, ShimUCThermometer, global::System.IDisposable>(this, target);
             return this;
         }
 
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer> Constructor
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer> Constructor
         {
             // The flags are cast to int for the attribute. Instance (4) | Public (16) gives 20,
             // and with NonPublic (32) instead of Public it gives 36. The name and flags must match
@@ -144,7 +144,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // UCThermometer built while it is set calls the delegate instead. The delegate
                 // receives the object being built. The real constructor body does not run, so
                 // anything it would set stays at its default unless the delegate sets it.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, ".ctor", typeof(void));
             }
         }
 
@@ -160,7 +160,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Uncurrify wraps the test's instance-free delegate into one that takes the
                 // UCThermometer as its first argument, so the runtime can call it like an instance
                 // method. Passing this.Instance limits the shim to that one control.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_Font", typeof(global::System.Drawing.Font));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_Font", typeof(global::System.Drawing.Font));
             }
         }
 
@@ -171,7 +171,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 // A property setter is shimmed through its set_ accessor. The return type is void,
                 // followed by the single value parameter.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
             }
         }
 
@@ -180,7 +180,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("get_ForeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color));
             }
         }
 
@@ -189,7 +189,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_ForeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
 
@@ -201,18 +201,18 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // GetRightValue is not public, so it goes through SetShimNonPublicInstance. The
                 // type list is the return type first and then each parameter type, here decimal in
                 // and decimal out; a mismatch with the real signature leaves no member to detour.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "GetRightValue", typeof(decimal), typeof(decimal));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "GetRightValue", typeof(decimal), typeof(decimal));
             }
         }
 
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit, string> GetUnitCharTemperatureUnit
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit, string> GetUnitCharTemperatureUnit
         {
             [ShimMethod("GetUnitChar", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
             set
             {
                 // GetUnitChar is not public. It maps a TemperatureUnit to a string, and the return
                 // type is listed before the parameter type.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "GetUnitChar", typeof(string), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "GetUnitChar", typeof(string), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
             }
         }
 
@@ -221,7 +221,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("get_GlassTubeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_GlassTubeColor", typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_GlassTubeColor", typeof(global::System.Drawing.Color));
             }
         }
 
@@ -230,27 +230,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_GlassTubeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_GlassTubeColor", typeof(void), typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_GlassTubeColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
 
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitGet
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitGet
         {
             [ShimMethod("get_LeftTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
                 // The left and right units are separate properties, so shimming one leaves the
                 // other on real code.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_LeftTemperatureUnit", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_LeftTemperatureUnit", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
             }
         }
 
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitSetTemperatureUnit
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitSetTemperatureUnit
         {
             [ShimMethod("set_LeftTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_LeftTemperatureUnit", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_LeftTemperatureUnit", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
             }
         }
 
@@ -261,7 +261,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 // MinValue and MaxValue are shimmed separately, and nothing here keeps the two in
                 // order, so a test can return any pair.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MaxValue", typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MaxValue", typeof(decimal));
             }
         }
 
@@ -270,7 +270,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_MaxValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MaxValue", typeof(void), typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MaxValue", typeof(void), typeof(decimal));
             }
         }
 
@@ -279,7 +279,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("get_MercuryColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MercuryColor", typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MercuryColor", typeof(global::System.Drawing.Color));
             }
         }
 
@@ -288,7 +288,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_MercuryColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MercuryColor", typeof(void), typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MercuryColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
 
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("get_MinValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MinValue", typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_MinValue", typeof(decimal));
             }
         }
 
@@ -306,7 +306,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_MinValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MinValue", typeof(void), typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_MinValue", typeof(void), typeof(decimal));
             }
         }
 
@@ -319,25 +319,25 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // including anything it passes on to the base class. The Graphics in the
                 // PaintEventArgs belongs to that paint call and should not be kept after the
                 // delegate returns.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
             }
         }
 
-        public FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitGet
+        public FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitGet
         {
             [ShimMethod("get_RightTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_RightTemperatureUnit", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_RightTemperatureUnit", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
             }
         }
 
-        public FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitSetTemperatureUnit
+        public FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitSetTemperatureUnit
         {
             [ShimMethod("set_RightTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_RightTemperatureUnit", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_RightTemperatureUnit", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
             }
         }
 
@@ -348,7 +348,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             {
                 // SplitCount is an int. A shim can return any value, including zero or a negative,
                 // and nothing here limits it.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_SplitCount", typeof(int));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_SplitCount", typeof(int));
             }
         }
 
@@ -357,7 +357,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_SplitCount", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_SplitCount", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_SplitCount", typeof(void), typeof(int));
             }
         }
 
@@ -369,7 +369,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Only the handler's body is replaced. Its subscription to SizeChanged stays in
                 // place, so each resize of this control calls the delegate with the sender and
                 // event arguments.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "UCThermometer_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "UCThermometer_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
 
@@ -381,7 +381,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 // Shimming the getter changes only what callers of Value see. Code inside the
                 // control that reads the stored value directly, not through the property, still
                 // sees the real one.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_Value", typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "get_Value", typeof(decimal));
             }
         }
 
@@ -390,7 +390,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             [ShimMethod("set_Value", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_Value", typeof(void), typeof(decimal));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), this.Instance, "set_Value", typeof(void), typeof(decimal));
             }
         }
 
@@ -400,7 +400,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
         /// </summary>
         public static class AllInstances
         {
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font> FontGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font> FontGet
             {
                 [ShimMethod("get_Font", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
@@ -408,224 +408,224 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                     // AllInstances passes a null instance, so the shim covers every UCThermometer.
                     // Its delegate already takes the control as its first argument, so it needs no
                     // Uncurrify, and it can tell controls apart by that argument.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_Font", typeof(global::System.Drawing.Font));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_Font", typeof(global::System.Drawing.Font));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font> FontSetFont
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Font> FontSetFont
             {
                 [ShimMethod("set_Font", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
                     // Every control's Font setter calls this delegate instead of storing the font,
                     // unless the delegate stores it itself.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_Font", typeof(void), typeof(global::System.Drawing.Font));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> ForeColorGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> ForeColorGet
             {
                 [ShimMethod("get_ForeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_ForeColor", typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_ForeColor", typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> ForeColorSetColor
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> ForeColorSetColor
             {
                 [ShimMethod("set_ForeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_ForeColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal, decimal> GetRightValueDecimal
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal, decimal> GetRightValueDecimal
             {
                 [ShimMethod("GetRightValue", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
                 set
                 {
                     // This is the type-wide form of the non-public GetRightValue shim. The
                     // delegate gets the control, then the decimal argument.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "GetRightValue", typeof(decimal), typeof(decimal));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "GetRightValue", typeof(decimal), typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit, string> GetUnitCharTemperatureUnit
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit, string> GetUnitCharTemperatureUnit
             {
                 [ShimMethod("GetUnitChar", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "GetUnitChar", typeof(string), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "GetUnitChar", typeof(string), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> GlassTubeColorGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> GlassTubeColorGet
             {
                 [ShimMethod("get_GlassTubeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_GlassTubeColor", typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_GlassTubeColor", typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> GlassTubeColorSetColor
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> GlassTubeColorSetColor
             {
                 [ShimMethod("set_GlassTubeColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_GlassTubeColor", typeof(void), typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_GlassTubeColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitGet
             {
                 [ShimMethod("get_LeftTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_LeftTemperatureUnit", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_LeftTemperatureUnit", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitSetTemperatureUnit
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> LeftTemperatureUnitSetTemperatureUnit
             {
                 [ShimMethod("set_LeftTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_LeftTemperatureUnit", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_LeftTemperatureUnit", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MaxValueGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MaxValueGet
             {
                 [ShimMethod("get_MaxValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MaxValue", typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MaxValue", typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MaxValueSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MaxValueSetDecimal
             {
                 [ShimMethod("set_MaxValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MaxValue", typeof(void), typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MaxValue", typeof(void), typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> MercuryColorGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> MercuryColorGet
             {
                 [ShimMethod("get_MercuryColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MercuryColor", typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MercuryColor", typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> MercuryColorSetColor
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Drawing.Color> MercuryColorSetColor
             {
                 [ShimMethod("set_MercuryColor", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MercuryColor", typeof(void), typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MercuryColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MinValueGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MinValueGet
             {
                 [ShimMethod("get_MinValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MinValue", typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_MinValue", typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MinValueSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> MinValueSetDecimal
             {
                 [ShimMethod("set_MinValue", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MinValue", typeof(void), typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_MinValue", typeof(void), typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [ShimMethod("OnPaint", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
                 set
                 {
                     // This replaces painting for every UCThermometer, so no control of this type
                     // draws itself while it is set.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "OnPaint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitGet
             {
                 [ShimMethod("get_RightTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_RightTemperatureUnit", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_RightTemperatureUnit", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitSetTemperatureUnit
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit> RightTemperatureUnitSetTemperatureUnit
             {
                 [ShimMethod("set_RightTemperatureUnit", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_RightTemperatureUnit", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TemperatureUnit));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_RightTemperatureUnit", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TemperatureUnit));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, int> SplitCountGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, int> SplitCountGet
             {
                 [ShimMethod("get_SplitCount", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_SplitCount", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_SplitCount", typeof(int));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, int> SplitCountSetInt32
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, int> SplitCountSetInt32
             {
                 [ShimMethod("set_SplitCount", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_SplitCount", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_SplitCount", typeof(void), typeof(int));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, object, global::System.EventArgs> UCThermometer_SizeChangedObjectEventArgs
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, object, global::System.EventArgs> UCThermometer_SizeChangedObjectEventArgs
             {
                 [ShimMethod("UCThermometer_SizeChanged", (int)(BindingFlags.Instance | BindingFlags.NonPublic))]
                 set
                 {
                     // This replaces the size-change handler on every UCThermometer. The first
                     // argument is the control the shim runs on, and the sender follows it.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "UCThermometer_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "UCThermometer_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
 
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> ValueGet
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> ValueGet
             {
                 [ShimMethod("get_Value", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
                     // Every control's Value getter returns what this delegate computes from the
                     // control passed in.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_Value", typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "get_Value", typeof(decimal));
                 }
             }
 
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer, decimal> ValueSetDecimal
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer, decimal> ValueSetDecimal
             {
                 [ShimMethod("set_Value", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_Value", typeof(void), typeof(decimal));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCThermometer), null, "set_Value", typeof(void), typeof(decimal));
                 }
             }
         }

@@ -11,10 +11,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>UCTurntable 的填充码</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable))]
     [DebuggerNonUserCode()]
     [DebuggerDisplay("UCTurntable 的填充码")]
-    public class ShimUCTurntable : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>
+    public class ShimUCTurntable : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>
     {
         
         /// <summary>初始化 <see cref="ShimUCTurntable"/> 类的新实例</summary>
@@ -24,12 +24,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>初始化 <see cref="ShimUCTurntable"/> 类的新实例</summary>
         /// <param name="instance">The instance to shim.</param>
-        public ShimUCTurntable(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance) : 
+        public ShimUCTurntable(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance) : 
                 base(instance)
         {
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> AddItemInt32UCBottle
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> AddItemInt32UCBottle
         {
             // The second argument is a BindingFlags value. 20 is Public (16) plus Instance (4),
             // which matches the SetShimPublicInstance call below. Members marked 36 are NonPublic
@@ -42,11 +42,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // whose first parameter is the UCTurntable receiving the call. That is the shape
                 // the runtime registers. The control argument is dropped before the test's
                 // delegate runs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                 // Instance is read when this setter runs, so the replacement applies to that one
                 // control only. AllInstances passes null in this place to cover every instance.
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 // The member is found by this string plus the parameter and return types. Nothing
                 // ties it to AddItem at compile time, so renaming or re-typing AddItem on
                 // UCTurntable leaves this setter matching nothing.
@@ -56,7 +56,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // matches no method.
                 System.Type[] parameterTypes = new System.Type[] {
                         typeof(int),
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle)};
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle)};
                 // A shim registered here takes effect only while a ShimsContext is open. Once the
                 // context is disposed, the real AddItem runs again.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, instance, name, returnType, parameterTypes);
@@ -70,7 +70,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             // This attaches to the whole type, not one instance, so it reaches every UCTurntable
             // for as long as the ShimsContext lasts.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// </summary>
         public static void BehaveAsNotImplemented()
         {
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Setter only, so there is no way to read back which behaviour is attached. Like
                 // the two methods above, it covers every member of the type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), value);
             }
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // The third type argument picks which interface's members are routed to this shim.
             // Each interface UCTurntable implements has its own overload.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.ComponentModel.IComponent>(this, target);
             // Returns this so several Bind calls can be chained on one shim.
             return this;
         }
@@ -123,7 +123,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Same as the IComponent overload, but binds the ISynchronizeInvoke members.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -137,7 +137,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Binds the IBindableComponent members. The null check above guards this one too.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -151,7 +151,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Binds the IContainerControl members.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -165,7 +165,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Binds the IDropTarget members.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -179,7 +179,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 throw new System.ArgumentNullException("target");
             }
             // Binds the IWin32Window members.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -194,11 +194,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
             // Binds the IDisposable members. This is separate from DisposeBoolean, which replaces
             // only the non-public Dispose(bool).
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, ShimUCTurntable, global::System.IDisposable>(this, target);
             return this;
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> Constructor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> Constructor
         {
             // ".ctor" is the reflection name of an instance constructor. 20 selects the public
             // one.
@@ -208,7 +208,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Static, because a constructor has no existing instance to bind to, so null is
                 // passed as the instance. The empty type array selects the parameterless
                 // constructor only. The delegate receives the object being constructed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -221,9 +221,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // typeof(bool) below separates this from the public parameterless Dispose()
                 // inherited from Component, which this shim does not touch.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, bool>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, bool>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "Dispose";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -242,7 +242,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // typeof(Color) as the return type is part of the match. The empty array means the
                 // getter takes no arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_EmptyItemColor", typeof(System.Drawing.Color), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_EmptyItemColor", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
         
@@ -253,9 +253,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmptyItemColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_EmptyItemColor";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -275,7 +275,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
             }
         }
         
@@ -287,7 +287,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemCount", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ItemCount", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ItemCount", typeof(int), new System.Type[0]);
             }
         }
         
@@ -297,9 +297,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemCount", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_ItemCount";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -316,7 +316,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemWidth", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ItemWidth", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ItemWidth", typeof(int), new System.Type[0]);
             }
         }
         
@@ -327,9 +327,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemWidth", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_ItemWidth";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -345,7 +345,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // LeftItem takes no arguments and returns void. The empty type array and
                 // typeof(void) are both part of the match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "LeftItem", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "LeftItem", typeof(void), new System.Type[0]);
             }
         }
 
@@ -359,9 +359,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The test's delegate runs in place of the control's own OnPaint. Calling the real
                 // OnPaint from inside it needs ShimsContext.ExecuteWithoutShims; otherwise the
                 // call comes straight back to the shim.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "OnPaint";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -377,7 +377,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // ReloadControls is non-public, so it is reached only through
                 // SetShimNonPublicInstance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "ReloadControls", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "ReloadControls", typeof(void), new System.Type[0]);
             }
         }
         
@@ -387,7 +387,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // ReloadItemsLocation is non-public as well; the same rule applies.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "ReloadItemsLocation", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "ReloadItemsLocation", typeof(void), new System.Type[0]);
             }
         }
         
@@ -398,9 +398,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveItem", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "RemoveItem";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -409,7 +409,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> RemoveItemUCBottle
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> RemoveItemUCBottle
         {
             // This overload and the RemoveItem(int) one share the name "RemoveItem". Only the
             // parameterTypes array tells them apart, so each array must list exactly the declared
@@ -417,13 +417,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveItem", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "RemoveItem";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
-                        typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle)};
+                        typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle)};
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, instance, name, returnType, parameterTypes);
             }
         }
@@ -434,7 +434,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // RightItem is matched the same way as LeftItem: no arguments and a void return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "RightItem", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "RightItem", typeof(void), new System.Type[0]);
             }
         }
         
@@ -444,7 +444,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Getter of RouletteColor, matched by the return type Color.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_RouletteColor", typeof(System.Drawing.Color), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_RouletteColor", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
         
@@ -455,9 +455,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Setter of RouletteColor. The real getter still answers reads unless
                 // RouletteColorGet is set too.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_RouletteColor";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -472,7 +472,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Getter of RouletteHeight, an int with no arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_RouletteHeight", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_RouletteHeight", typeof(int), new System.Type[0]);
             }
         }
         
@@ -482,9 +482,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Setter of RouletteHeight.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_RouletteHeight";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -493,7 +493,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>> SetItemsDictionaryOfInt32UCBottle
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>> SetItemsDictionaryOfInt32UCBottle
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetItems", 20)]
             set
@@ -501,13 +501,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The parameter type must be this exact closed generic, Dictionary<int, UCBottle>.
                 // A dictionary with other type arguments is a different signature and would not
                 // match.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "SetItems";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
-                        typeof(System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>)};
+                        typeof(System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>)};
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, instance, name, returnType, parameterTypes);
             }
         }
@@ -518,7 +518,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 // Getter of ShowItemCount.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ShowItemCount", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), this.Instance, "get_ShowItemCount", typeof(int), new System.Type[0]);
             }
         }
         
@@ -529,9 +529,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Setter of ShowItemCount. It is kept apart from ItemCount only by the name
                 // string, since both take an int.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "set_ShowItemCount";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -550,9 +550,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // After Uncurrify the runtime delegate takes the control first, then sender and
                 // EventArgs in that order.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs>(value);
-                System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
-                global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs>(value);
+                System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
+                global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable instance = this.Instance;
                 string name = "UCTurntable_SizeChanged";
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[] {
@@ -571,32 +571,32 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// In AllInstances every delegate already takes the control as its first parameter. No
             /// Uncurrify is needed, and value is passed straight through.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> AddItemInt32UCBottle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> AddItemInt32UCBottle
             {
                 // The flags and name match the per-instance AddItemInt32UCBottle. The two differ
                 // only in the instance argument passed to the runtime.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddItem", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "AddItem";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
                             typeof(int),
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle)};
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle)};
                     // A null instance is what makes this apply to every UCTurntable, not just one.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, null, name, returnType, parameterTypes);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, bool> DisposeBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, bool> DisposeBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, bool> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, bool> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "Dispose";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -606,24 +606,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> EmptyItemColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> EmptyItemColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EmptyItemColor", 20)]
                 set
                 {
                     // With a null instance, every control's EmptyItemColor getter returns the
                     // delegate's value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_EmptyItemColor", typeof(System.Drawing.Color), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_EmptyItemColor", typeof(System.Drawing.Color), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> EmptyItemColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> EmptyItemColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EmptyItemColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_EmptyItemColor";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -634,33 +634,33 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> InitializeComponent
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> InitializeComponent
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     // InitializeComponent is replaced on every instance, matched as non-public.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "InitializeComponent", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemCountGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemCountGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemCount", 20)]
                 set
                 {
                     // The delegate receives the control whose ItemCount is being read.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ItemCount", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ItemCount", typeof(int), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemCountSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemCountSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemCount", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_ItemCount";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -670,23 +670,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemWidthGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemWidthGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ItemWidth", 20)]
                 set
                 {
                     // All-instance ItemWidth getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ItemWidth", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ItemWidth", typeof(int), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemWidthSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ItemWidthSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ItemWidth", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_ItemWidth";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -696,24 +696,24 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> LeftItem
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> LeftItem
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LeftItem", 20)]
                 set
                 {
                     // LeftItem on every control. The delegate receives the control that was
                     // turned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "LeftItem", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "LeftItem", typeof(void), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Windows.Forms.PaintEventArgs> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "OnPaint";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -724,33 +724,33 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> ReloadControls
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> ReloadControls
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadControls", 36)]
                 set
                 {
                     // ReloadControls on every control.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "ReloadControls", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "ReloadControls", typeof(void), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> ReloadItemsLocation
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> ReloadItemsLocation
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReloadItemsLocation", 36)]
                 set
                 {
                     // ReloadItemsLocation on every control.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "ReloadItemsLocation", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "ReloadItemsLocation", typeof(void), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> RemoveItemInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> RemoveItemInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveItem", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "RemoveItem";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -760,50 +760,50 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> RemoveItemUCBottle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> RemoveItemUCBottle
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveItem", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "RemoveItem";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle)};
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle)};
                     // RemoveItem(UCBottle) for all instances, told apart from the int overload
                     // only by typeof(UCBottle).
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, null, name, returnType, parameterTypes);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable> RightItem
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable> RightItem
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RightItem", 20)]
                 set
                 {
                     // RightItem on every control.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "RightItem", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "RightItem", typeof(void), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> RouletteColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> RouletteColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RouletteColor", 20)]
                 set
                 {
                     // All-instance RouletteColor getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_RouletteColor", typeof(System.Drawing.Color), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_RouletteColor", typeof(System.Drawing.Color), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> RouletteColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> RouletteColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RouletteColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Drawing.Color> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_RouletteColor";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -813,23 +813,23 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> RouletteHeightGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> RouletteHeightGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RouletteHeight", 20)]
                 set
                 {
                     // All-instance RouletteHeight getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_RouletteHeight", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_RouletteHeight", typeof(int), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> RouletteHeightSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> RouletteHeightSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RouletteHeight", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_RouletteHeight";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -839,40 +839,40 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>> SetItemsDictionaryOfInt32UCBottle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>> SetItemsDictionaryOfInt32UCBottle
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetItems", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "SetItems";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
-                            typeof(System.Collections.Generic.Dictionary<int, global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBottle>)};
+                            typeof(System.Collections.Generic.Dictionary<int, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle>)};
                     // SetItems on every control, still matched only by the exact Dictionary<int,
                     // UCBottle> type.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, type, null, name, returnType, parameterTypes);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShowItemCountGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShowItemCountGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowItemCount", 20)]
                 set
                 {
                     // All-instance ShowItemCount getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ShowItemCount", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable), null, "get_ShowItemCount", typeof(int), new System.Type[0]);
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShowItemCountSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShowItemCountSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowItemCount", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, int> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "set_ShowItemCount";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {
@@ -882,13 +882,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> UCTurntable_SizeChangedObjectEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> UCTurntable_SizeChangedObjectEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCTurntable_SizeChanged", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> ShimDelegate = value;
-                    System.Type type = typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTurntable);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable, object, System.EventArgs> ShimDelegate = value;
+                    System.Type type = typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTurntable);
                     string name = "UCTurntable_SizeChanged";
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[] {

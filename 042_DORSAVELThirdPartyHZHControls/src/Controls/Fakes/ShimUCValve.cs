@@ -11,9 +11,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     /// <summary>UCValve 的 Moles 桩类型</summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve))]
     [System.Diagnostics.DebuggerDisplayAttribute("UCValve 的填充码")]
-    public class ShimUCValve : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve>
+    public class ShimUCValve : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve>
     {
         /// <summary>初始化 ShimUCValve 类的新实例</summary>
         public ShimUCValve()
@@ -22,7 +22,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>使用当前实例初始化 ShimUCValve 类的新实例</summary>
         /// <param name="instance">要为哪一个当前实例桩定义行为</param>
-        public ShimUCValve(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve instance)
+        public ShimUCValve(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve instance)
              : 
                 base(instance)
         {
@@ -38,7 +38,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // so per-instance delegates can leave the object out. Passing this.Instance limits
                 // the replacement to that one control. Getter registrations list only the return
                 // type. Shims take effect only while a ShimsContext is active.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_AsisBottomColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_AsisBottomColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -52,8 +52,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // name and this type list together select the member, so they must match the
                 // property's real signature or no member is found.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_AsisBottomColor", 
  											typeof(void), 
@@ -67,7 +67,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AxisColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_AxisColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_AxisColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -78,8 +78,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_AxisColor", 
  											typeof(void), 
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // AttachToType sets the behaviour for the whole UCValve type. It covers members
                 // that have no shim of their own. The property has only a setter, so the current
                 // behaviour cannot be read back.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), value);
             }
         }
         
@@ -128,7 +128,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // object. It returns this so several Bind calls can be chained. Any target
             // implementing more than one of these interfaces, such as a Control, makes the call
             // ambiguous at compile time, so cast it to the interface you mean.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -140,7 +140,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -152,7 +152,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -164,7 +164,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -176,7 +176,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -188,7 +188,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -200,12 +200,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, ShimUCValve, System.IDisposable>(this, target);
             return this;
         }
         
         /// <summary>获取或设置 DORSAVEL.ThirdParty.HZHControls.Controls.UCValve.UCValve 的委托</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve> Constructor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve> Constructor
         {
             // ".ctor" is the runtime name of an instance constructor. With no parameter types
             // listed after void, this selects the parameterless constructor.
@@ -215,7 +215,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // This setter is static and passes null as the instance, so the replacement runs
                 // for every UCValve constructed while it is active, not for one object. Its
                 // delegate already takes the new UCValve, so it needs no Uncurrify.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, ".ctor", typeof(void));
             }
         }
         
@@ -225,7 +225,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -236,8 +236,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_LiquidColor", 
  											typeof(void), 
@@ -246,30 +246,30 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
         
         /// <summary>获取或设置 HZHControls.Controls.UCValve.get_LiquidDirection 的委托</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidDirection", 20)]
             set
             {
                 // C# does not check enum values, so the delegate can return a number outside
                 // LiquidDirection's defined members, and callers receive it as is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidDirection", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidDirection", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection));
             }
         }
         
         /// <summary>获取或设置 HZHControls.Controls.UCValve.set_LiquidDirection 的委托</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionSetLiquidDirection
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionSetLiquidDirection
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidDirection", 20)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_LiquidDirection", 
  											typeof(void), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection));
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection));
             }
         }
         
@@ -281,7 +281,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Nothing here limits the value, so any int the delegate returns, including zero
                 // or a negative, reaches callers.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidSpeed", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_LiquidSpeed", typeof(int));
             }
         }
         
@@ -294,8 +294,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate receives the raw int the caller passed, with no range check on the
                 // way in.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, int>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, int>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_LiquidSpeed", 
  											typeof(void), 
@@ -313,7 +313,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // OnPaint is non-public and takes the PaintEventArgs only. Uncurrify binds
                 // this.Instance as the receiver. While set, this control's own drawing code does
                 // not run, so tests can check paint calls without a real graphics surface.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
             }
         }
         
@@ -326,7 +326,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The add and remove accessors are replaced separately. If only one is set,
                 // subscribing and unsubscribing go through different code, so set both when a test
                 // needs consistent event wiring.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "add_OpenChecked", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "add_OpenChecked", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -338,7 +338,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // Pairs with the add accessor shim above. A handler subscribed through a replaced
                 // add is not known to a real remove unless the delegate forwards it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "remove_OpenChecked", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "remove_OpenChecked", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -350,7 +350,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // A replaced getter returns whatever the delegate gives for this control, whatever
                 // the real open state is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_Opened", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_Opened", typeof(bool));
             }
         }
         
@@ -364,8 +364,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // not see values passed to a replaced setter, unless the delegate stores them
                 // somewhere that getter reads.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, bool>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, bool>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_Opened", 
  											typeof(void), 
@@ -379,7 +379,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_SwitchColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_SwitchColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -390,8 +390,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_SwitchColor", 
  											typeof(void), 
@@ -405,7 +405,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValveColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_ValveColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_ValveColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -416,8 +416,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_ValveColor", 
  											typeof(void), 
@@ -426,30 +426,30 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
         
         /// <summary>获取或设置 HZHControls.Controls.UCValve.get_ValveStyle 的委托</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValveStyle", 20)]
             set
             {
                 // As with LiquidDirection, any ValveStyle number the delegate returns reaches
                 // callers unchecked.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_ValveStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "get_ValveStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle));
             }
         }
         
         /// <summary>获取或设置 HZHControls.Controls.UCValve.set_ValveStyle 的委托</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleSetValveStyle
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleSetValveStyle
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ValveStyle", 20)]
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
- 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle>(value), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), 
+ 											Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle>(value), 
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), 
  											this.Instance, 
  											"set_ValveStyle", 
  											typeof(void), 
- 											typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle));
+ 											typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle));
             }
         }
         
@@ -466,7 +466,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // three-argument Uncurrify puts the instance ahead of sender and EventArgs, so the
                 // test's delegate takes only those two. While this is set, each tick of this
                 // control's timer runs the delegate instead of the real handler body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "timer_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), this.Instance, "timer_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -476,7 +476,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_AsisBottomColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AsisBottomColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AsisBottomColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AsisBottomColor", 20)]
                 set
@@ -484,272 +484,272 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The AllInstances setters pass null as the instance, so they apply to every
                     // UCValve. Their delegates take the UCValve as the first parameter, so no
                     // Uncurrify is needed and the test can tell the controls apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_AsisBottomColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_AsisBottomColor", typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_AsisBottomColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AsisBottomColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AsisBottomColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AsisBottomColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
                     // The name and the type list void plus Color must match the real setter for
                     // the member to be found. The same rule applies to each setter below.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_AsisBottomColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_AsisBottomColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_AxisColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AxisColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AxisColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AxisColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_AxisColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_AxisColor", typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_AxisColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AxisColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> AxisColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AxisColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_AxisColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_AxisColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_LiquidColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> LiquidColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> LiquidColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidColor", typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_LiquidColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> LiquidColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> LiquidColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_LiquidDirection 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidDirection", 20)]
                 set
                 {
                     // The enum value is not checked here either, so out-of-range numbers pass
                     // through for every valve.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidDirection", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidDirection", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_LiquidDirection 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionSetLiquidDirection
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection> LiquidDirectionSetLiquidDirection
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidDirection", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidDirection", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LiquidDirection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidDirection", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LiquidDirection));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_LiquidSpeed 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, int> LiquidSpeedGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, int> LiquidSpeedGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LiquidSpeed", 20)]
                 set
                 {
                     // Any int returned here reaches callers of every valve without a range check.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidSpeed", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_LiquidSpeed", typeof(int));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_LiquidSpeed 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, int> LiquidSpeedSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, int> LiquidSpeedSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LiquidSpeed", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, int> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, int> replacement = value;
                     // Every valve's LiquidSpeed assignment goes to this delegate, so the real
                     // setter's effects do not happen on any of them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidSpeed", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_LiquidSpeed", typeof(void), typeof(int));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.OnPaint 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Windows.Forms.PaintEventArgs> replacement = value;
                     // OnPaint for all instances uses the non-public call, like the per-instance
                     // form. While set, no valve runs its real drawing code.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.add_OpenChecked 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> OpenCheckedAddEventHandler
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> OpenCheckedAddEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_OpenChecked", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> replacement = value;
                     // Replacing add for all instances changes subscription on every valve. Set
                     // remove alongside it, or unsubscription keeps running the real code.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "add_OpenChecked", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "add_OpenChecked", typeof(void), typeof(System.EventHandler));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.remove_OpenChecked 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> OpenCheckedRemoveEventHandler
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> OpenCheckedRemoveEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OpenChecked", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.EventHandler> replacement = value;
                     // Pairs with the all-instance add shim above, for the same reason as in the
                     // per-instance pair.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "remove_OpenChecked", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "remove_OpenChecked", typeof(void), typeof(System.EventHandler));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_Opened 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, bool> OpenedGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, bool> OpenedGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Opened", 20)]
                 set
                 {
                     // Every valve reports the delegate's result as its open state while this is
                     // set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_Opened", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_Opened", typeof(bool));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_Opened 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, bool> OpenedSetBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, bool> OpenedSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Opened", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, bool> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, bool> replacement = value;
                     // As with the per-instance pair, a real getter does not see values passed to
                     // this setter unless the delegate stores them where the getter reads.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_Opened", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_Opened", typeof(void), typeof(bool));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_SwitchColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> SwitchColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> SwitchColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SwitchColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_SwitchColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_SwitchColor", typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_SwitchColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> SwitchColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> SwitchColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SwitchColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_SwitchColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_SwitchColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_ValveColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> ValveColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> ValveColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValveColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_ValveColor", typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_ValveColor", typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_ValveColor 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> ValveColorSetColor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> ValveColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ValveColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_ValveColor", typeof(void), typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, System.Drawing.Color> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_ValveColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.get_ValveStyle 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValveStyle", 20)]
                 set
                 {
                     // Returns for every valve whatever ValveStyle the delegate gives, with no
                     // check of defined members.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "get_ValveStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "get_ValveStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.set_ValveStyle 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleSetValveStyle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle> ValveStyleSetValveStyle
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ValveStyle", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle> replacement = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "set_ValveStyle", typeof(void), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ValveStyle));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "set_ValveStyle", typeof(void), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ValveStyle));
                 }
             }
             /// <summary>获取和设置所有实例的 HZHControls.Controls.UCValve.timer_Tick 的行为。</summary>
             /// <value>桩方法的委托。</value>
             /// <remarks>指派给此属性的委托签名必须满足桩方法签名要求。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs> timer_TickObjectEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs> timer_TickObjectEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer_Tick", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs> replacement = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve, object, System.EventArgs> replacement = value;
                     // While set, every valve's timer tick runs this delegate instead of the real
                     // handler, so no valve updates its flow step through the real body.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(replacement, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCValve), null, "timer_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(replacement, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCValve), null, "timer_Tick", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
         }

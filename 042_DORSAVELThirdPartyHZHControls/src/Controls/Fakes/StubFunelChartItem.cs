@@ -4,10 +4,10 @@ using System.Windows.Forms;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes{
 	/// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.FunelChartItem</summary>
-	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FunelChartItem))]
+	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FunelChartItem))]
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.Diagnostics.DebuggerDisplay("Stub of FunelChartItem")]
-	public class StubFunelChartItem : global::DORSAVEL.ThirdParty.HZHControls.Controls.FunelChartItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.FunelChartItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+	public class StubFunelChartItem : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FunelChartItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FunelChartItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
 	{
 		/// <summary>
 		/// Per-instance settings; a null behavior or observer here defers to the current shared one

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes{
 	/// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent</summary>
-	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent))]
+	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent))]
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.Diagnostics.DebuggerDisplay("Stub of GraphicalOverlayComponent")]
-	public class StubGraphicalOverlayComponent : global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+	public class StubGraphicalOverlayComponent : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
 	{
 		/// <summary>
 		/// CallBase starts false, so every override below falls through to the instance behavior
@@ -122,7 +122,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes{
 				// The observer receives base.Dispose rather than this override, and the call is
 				// recorded against GraphicalOverlayComponent rather than Component.
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(base.Dispose);
-				observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), callback, disposing);
+				observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.GraphicalOverlayComponent), callback, disposing);
 			}
 			
 			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.DisposeBoolean;

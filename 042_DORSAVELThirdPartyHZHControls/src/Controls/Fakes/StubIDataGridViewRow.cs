@@ -7,10 +7,10 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow </summary>
-    [StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow))]
+    [StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow))]
     [System.Diagnostics.DebuggerDisplay("Stub of IDataGridViewRow")]
     [System.Diagnostics.DebuggerNonUserCode]
-    public class StubIDataGridViewRow : StubBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow> , global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow
+    public class StubIDataGridViewRow : StubBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow> , global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow
     {
         /// <summary>
         /// All behaviour comes from public delegate fields and the instance behaviour, so the
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public DataGridViewEventHandler CellClickEvent;
 
         /// <summary>Hooks up a delegate to drive the behavior of the event IDataGridViewRow.CellClick </summary>
-        event DataGridViewEventHandler global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.CellClick
+        event DataGridViewEventHandler global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.CellClick
         {
             add
             {
@@ -51,7 +51,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public DataGridViewEventHandler CheckBoxChangeEventEvent;
 
         /// <summary>Hooks up a delegate to drive the behavior of the event IDataGridViewRow.CheckBoxChangeEvent </summary>
-        event DataGridViewEventHandler global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.CheckBoxChangeEvent
+        event DataGridViewEventHandler global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.CheckBoxChangeEvent
         {
             add
             {
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of Columns.Columns.get</summary>
-        List<DataGridViewColumnEntity> global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.Columns
+        List<DataGridViewColumnEntity> global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.Columns
         {
             get
             {
@@ -112,7 +112,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     FakesDelegates.Func<List<DataGridViewColumnEntity>> enter_valueTo_return;
                     // The true argument binds the property getter. The observer receives a
                     // delegate for the interface getter itself, not the test's delegate.
-                    enter_valueTo_return = (FakesDelegates.Func<List<DataGridViewColumnEntity>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<List<DataGridViewColumnEntity>>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "Columns", true, typeof(List<DataGridViewColumnEntity>));
+                    enter_valueTo_return = (FakesDelegates.Func<List<DataGridViewColumnEntity>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<List<DataGridViewColumnEntity>>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "Columns", true, typeof(List<DataGridViewColumnEntity>));
                     // The observer is told about the call before any delegate runs, so the call is
                     // recorded even if the test's delegate throws.
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
@@ -131,7 +131,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // string identifies the accessor to the behaviour and must match the interface
                 // member.
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, List<DataGridViewColumnEntity>>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_Columns");
+                return behavior.Result<StubIDataGridViewRow, List<DataGridViewColumnEntity>>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_Columns");
             }
             set
             {
@@ -145,7 +145,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     FakesDelegates.Action<List<DataGridViewColumnEntity>> exit_valueTo_return;
                     // The false argument binds the property setter. The assigned value is passed
                     // to the observer along with it.
-                    exit_valueTo_return = (FakesDelegates.Action<List<DataGridViewColumnEntity>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<List<DataGridViewColumnEntity>>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "Columns", false, typeof(List<DataGridViewColumnEntity>));
+                    exit_valueTo_return = (FakesDelegates.Action<List<DataGridViewColumnEntity>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<List<DataGridViewColumnEntity>>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "Columns", false, typeof(List<DataGridViewColumnEntity>));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 var behavior = ((IStub)@this).InstanceBehavior;
                 // With no setter delegate, the set goes to the behaviour as a void call under the
                 // set_Columns name.
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_Columns");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_Columns");
             }
         }
 
@@ -190,7 +190,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of DataSource.DataSource.get</summary>
-        object global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.DataSource
+        object global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.DataSource
         {
             get
             {
@@ -202,7 +202,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<object> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "DataSource", true, typeof(object));
+                    enter_valueTo_return = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "DataSource", true, typeof(object));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -214,7 +214,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
                 var behavior = ((IStub)@this).InstanceBehavior;
                 // DataSource falls back to the behaviour only when no getter delegate is set.
-                return behavior.Result<StubIDataGridViewRow, object>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_DataSource");
+                return behavior.Result<StubIDataGridViewRow, object>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_DataSource");
             }
             set
             {
@@ -224,7 +224,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<object> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "DataSource", false, typeof(object));
+                    exit_valueTo_return = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "DataSource", false, typeof(object));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -236,7 +236,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_DataSource");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_DataSource");
             }
         }
 
@@ -265,7 +265,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of IsChecked.IsChecked.get</summary>
-        bool global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.IsChecked
+        bool global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.IsChecked
         {
             get
             {
@@ -275,7 +275,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<bool> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsChecked", true, typeof(bool));
+                    enter_valueTo_return = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsChecked", true, typeof(bool));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -287,7 +287,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
                 var behavior = ((IStub)@this).InstanceBehavior;
                 // IsChecked falls back to the behaviour only when no getter delegate is set.
-                return behavior.Result<StubIDataGridViewRow, bool>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_IsChecked");
+                return behavior.Result<StubIDataGridViewRow, bool>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_IsChecked");
             }
             set
             {
@@ -297,7 +297,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<bool> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsChecked", false, typeof(bool));
+                    exit_valueTo_return = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsChecked", false, typeof(bool));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -309,7 +309,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_IsChecked");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_IsChecked");
             }
         }
 
@@ -338,7 +338,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of IsShowCheckBox.IsShowCheckBox.get</summary>
-        bool global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.IsShowCheckBox
+        bool global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.IsShowCheckBox
         {
             get
             {
@@ -348,7 +348,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<bool> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsShowCheckBox", true, typeof(bool));
+                    enter_valueTo_return = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsShowCheckBox", true, typeof(bool));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -360,7 +360,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
                 var behavior = ((IStub)@this).InstanceBehavior;
                 // IsShowCheckBox falls back to the behaviour only when no getter delegate is set.
-                return behavior.Result<StubIDataGridViewRow, bool>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_IsShowCheckBox");
+                return behavior.Result<StubIDataGridViewRow, bool>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_IsShowCheckBox");
             }
             set
             {
@@ -370,7 +370,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<bool> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsShowCheckBox", false, typeof(bool));
+                    exit_valueTo_return = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "IsShowCheckBox", false, typeof(bool));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -382,7 +382,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_IsShowCheckBox");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_IsShowCheckBox");
             }
         }
 
@@ -394,14 +394,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action BindingCellData;
 
         /// <summary>Sets the stub of IDataGridViewRow.BindingCellData()</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.BindingCellData()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.BindingCellData()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
                 // The observer gets a delegate bound to the interface method on this stub.
                 // Replaying it re-enters this method, including the observer and the dispatch.
-                var enter_valueTo_return = new FakesDelegates.Action(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).BindingCellData);
+                var enter_valueTo_return = new FakesDelegates.Action(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).BindingCellData);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return);
             }
 
@@ -417,7 +417,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // With no delegate, the call goes to the behaviour as a void call, named by the
             // interface member.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.BindingCellData");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.BindingCellData");
         }
 
         #endregion
@@ -427,12 +427,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Func<int,global::System.Drawing.Color> GetCellBackColorInt32;
 
         /// <summary>Sets the stub of IDataGridViewRow.GetCellBackColor(Int32 col)</summary>
-        global::System.Drawing.Color global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellBackColor(int col)
+        global::System.Drawing.Color global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellBackColor(int col)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Func<int,global::System.Drawing.Color>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellBackColor);
+                var enter_valueTo_return = new FakesDelegates.Func<int,global::System.Drawing.Color>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellBackColor);
                 // The column index is passed to the observer as it is. No range check is made
                 // here, so out-of-range indexes reach the delegate or the behaviour unchanged.
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col);
@@ -447,7 +447,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the colour returned comes from the behaviour, for any column
             // index.
-            return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellBackColor");
+            return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellBackColor");
         }
 
         #endregion
@@ -457,12 +457,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Func<int,global::System.Drawing.Color> GetCellForeColorInt32;
 
         /// <summary>Sets the stub of IDataGridViewRow.GetCellForeColor(Int32 col)</summary>
-        global::System.Drawing.Color global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellForeColor(int col)
+        global::System.Drawing.Color global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellForeColor(int col)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Func<int,global::System.Drawing.Color>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellForeColor);
+                var enter_valueTo_return = new FakesDelegates.Func<int,global::System.Drawing.Color>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellForeColor);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col);
             }
 
@@ -475,7 +475,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the colour comes from the behaviour. The column index is not
             // passed to it.
-            return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellForeColor");
+            return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellForeColor");
         }
 
         #endregion
@@ -485,12 +485,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Func<int,string> GetCellTextInt32;
 
         /// <summary>Sets the stub of IDataGridViewRow.GetCellText(Int32 col)</summary>
-        string global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellText(int col)
+        string global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellText(int col)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Func<int,string>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellText);
+                var enter_valueTo_return = new FakesDelegates.Func<int,string>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).GetCellText);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col);
             }
 
@@ -503,7 +503,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the text comes from the behaviour. The column argument is not
             // passed to it, so every column gets the same result.
-            return behavior.Result<StubIDataGridViewRow, string>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellText");
+            return behavior.Result<StubIDataGridViewRow, string>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.GetCellText");
         }
 
         #endregion
@@ -513,12 +513,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action ReloadCells;
 
         /// <summary>Sets the stub of IDataGridViewRow.ReloadCells()</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.ReloadCells()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.ReloadCells()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Action(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).ReloadCells);
+                var enter_valueTo_return = new FakesDelegates.Action(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).ReloadCells);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return);
             }
 
@@ -531,7 +531,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             var behavior = ((IStub)this).InstanceBehavior;
             // ReloadCells with no delegate is a void call to the behaviour.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.ReloadCells");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.ReloadCells");
         }
 
         #endregion
@@ -541,12 +541,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action<int,global::System.Drawing.Color> SetCellBackColorInt32Color;
 
         /// <summary>Sets the stub of IDataGridViewRow.SetCellBackColor(Int32 col, Color color)</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellBackColor(int col, global::System.Drawing.Color color)
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellBackColor(int col, global::System.Drawing.Color color)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Action<int,global::System.Drawing.Color>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellBackColor);
+                var enter_valueTo_return = new FakesDelegates.Action<int,global::System.Drawing.Color>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellBackColor);
                 // Both the column and the colour are passed to the observer in parameter order.
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col, color);
             }
@@ -561,7 +561,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the column and colour are dropped and only the member name
             // reaches the behaviour.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellBackColor");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellBackColor");
         }
 
         #endregion
@@ -571,12 +571,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action<int,global::System.Drawing.Color> SetCellForeColorInt32Color;
 
         /// <summary>Sets the stub of IDataGridViewRow.SetCellForeColor(Int32 col, Color color)</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellForeColor(int col, global::System.Drawing.Color color)
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellForeColor(int col, global::System.Drawing.Color color)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Action<int,global::System.Drawing.Color>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellForeColor);
+                var enter_valueTo_return = new FakesDelegates.Action<int,global::System.Drawing.Color>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellForeColor);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col, color);
             }
 
@@ -590,7 +590,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the column and colour are dropped and only the member name
             // reaches the behaviour.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellForeColor");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellForeColor");
         }
 
         #endregion
@@ -600,12 +600,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action<int,string> SetCellTextInt32String;
 
         /// <summary>Sets the stub of IDataGridViewRow.SetCellText(Int32 col, String text)</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellText(int col, string text)
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellText(int col, string text)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Action<int,string>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellText);
+                var enter_valueTo_return = new FakesDelegates.Action<int,string>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetCellText);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, col, text);
             }
 
@@ -619,7 +619,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the column and text are not passed to the behaviour.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellText");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetCellText");
         }
 
         #endregion
@@ -629,12 +629,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public FakesDelegates.Action<bool> SetSelectBoolean;
 
         /// <summary>Sets the stub of IDataGridViewRow.SetSelect(Boolean blnSelected)</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetSelect(bool blnSelected)
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetSelect(bool blnSelected)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var enter_valueTo_return = new FakesDelegates.Action<bool>(((global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetSelect);
+                var enter_valueTo_return = new FakesDelegates.Action<bool>(((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow)this).SetSelect);
                 observer.Enter(typeof (IDataGridViewRow), enter_valueTo_return, blnSelected);
             }
 
@@ -647,7 +647,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the selection flag is not passed to the behaviour.
-            behavior.VoidResult<StubIDataGridViewRow>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetSelect");
+            behavior.VoidResult<StubIDataGridViewRow>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SetSelect");
         }
 
         #endregion
@@ -676,7 +676,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowBackColor.RowBackColor.get</summary>
-        global::System.Drawing.Color global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowBackColor
+        global::System.Drawing.Color global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowBackColor
         {
             get
             {
@@ -686,7 +686,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.Color> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowBackColor", true, typeof(global::System.Drawing.Color));
+                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowBackColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -697,7 +697,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowBackColor");
+                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowBackColor");
             }
             set
             {
@@ -707,7 +707,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.Color> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowBackColor", false, typeof(global::System.Drawing.Color));
+                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowBackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -719,7 +719,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowBackColor");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowBackColor");
             }
         }
 
@@ -730,7 +730,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public DataGridViewRowCustomEventHandler RowCustomEventEvent;
 
         /// <summary>Hooks up a delegate to drive the behavior of the event IDataGridViewRow.RowCustomEvent </summary>
-        event DataGridViewRowCustomEventHandler global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowCustomEvent
+        event DataGridViewRowCustomEventHandler global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowCustomEvent
         {
             add
             {
@@ -769,7 +769,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowFont.RowFont.get</summary>
-        global::System.Drawing.Font global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowFont
+        global::System.Drawing.Font global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowFont
         {
             get
             {
@@ -779,7 +779,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.Font> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowFont", true, typeof(global::System.Drawing.Font));
+                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowFont", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -790,7 +790,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Font>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowFont");
+                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Font>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowFont");
             }
             set
             {
@@ -800,7 +800,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.Font> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowFont", false, typeof(global::System.Drawing.Font));
+                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowFont", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -812,7 +812,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowFont");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowFont");
             }
         }
 
@@ -839,7 +839,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowForeColor.RowForeColor.get</summary>
-        global::System.Drawing.Color global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowForeColor
+        global::System.Drawing.Color global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowForeColor
         {
             get
             {
@@ -849,7 +849,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.Color> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowForeColor", true, typeof(global::System.Drawing.Color));
+                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -860,7 +860,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowForeColor");
+                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.Color>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowForeColor");
             }
             set
             {
@@ -870,7 +870,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.Color> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowForeColor", false, typeof(global::System.Drawing.Color));
+                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -882,7 +882,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowForeColor");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowForeColor");
             }
         }
 
@@ -910,7 +910,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowHeight.RowHeight.get</summary>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowHeight
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowHeight
         {
             get
             {
@@ -920,7 +920,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<int> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowHeight", true, typeof(int));
+                    enter_valueTo_return = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowHeight", true, typeof(int));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -931,7 +931,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, int>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowHeight");
+                return behavior.Result<StubIDataGridViewRow, int>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowHeight");
             }
             set
             {
@@ -941,7 +941,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<int> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowHeight", false, typeof(int));
+                    exit_valueTo_return = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowHeight", false, typeof(int));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -953,7 +953,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowHeight");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowHeight");
             }
         }
 
@@ -981,7 +981,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowIndex.RowIndex.get</summary>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowIndex
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowIndex
         {
             get
             {
@@ -991,7 +991,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<int> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowIndex", true, typeof(int));
+                    enter_valueTo_return = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowIndex", true, typeof(int));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -1002,7 +1002,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, int>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowIndex");
+                return behavior.Result<StubIDataGridViewRow, int>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowIndex");
             }
             set
             {
@@ -1012,7 +1012,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<int> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowIndex", false, typeof(int));
+                    exit_valueTo_return = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowIndex", false, typeof(int));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -1024,7 +1024,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowIndex");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowIndex");
             }
         }
 
@@ -1053,7 +1053,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         }
 
         /// <summary>Gets or sets the value of RowTextAlign.RowTextAlign.get</summary>
-        global::System.Drawing.ContentAlignment global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowTextAlign
+        global::System.Drawing.ContentAlignment global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.RowTextAlign
         {
             get
             {
@@ -1063,7 +1063,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Func<global::System.Drawing.ContentAlignment> enter_valueTo_return;
-                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.ContentAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.ContentAlignment>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowTextAlign", true, typeof(global::System.Drawing.ContentAlignment));
+                    enter_valueTo_return = (FakesDelegates.Func<global::System.Drawing.ContentAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.ContentAlignment>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowTextAlign", true, typeof(global::System.Drawing.ContentAlignment));
                     observer.Enter(typeof(IDataGridViewRow), enter_valueTo_return);
                 }
 
@@ -1074,7 +1074,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 }
 
                 var behavior = ((IStub)@this).InstanceBehavior;
-                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.ContentAlignment>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowTextAlign");
+                return behavior.Result<StubIDataGridViewRow, global::System.Drawing.ContentAlignment>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.get_RowTextAlign");
             }
             set
             {
@@ -1084,7 +1084,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 if (observer != null)
                 {
                     FakesDelegates.Action<global::System.Drawing.ContentAlignment> exit_valueTo_return;
-                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.ContentAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.ContentAlignment>), @this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowTextAlign", false, typeof(global::System.Drawing.ContentAlignment));
+                    exit_valueTo_return = (FakesDelegates.Action<global::System.Drawing.ContentAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.ContentAlignment>), @this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow), "RowTextAlign", false, typeof(global::System.Drawing.ContentAlignment));
                     observer.Enter(typeof(IDataGridViewRow), exit_valueTo_return, value);
                 }
 
@@ -1098,7 +1098,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 var behavior = ((IStub)@this).InstanceBehavior;
                 // With no setter delegate, the RowTextAlign value goes to the behaviour as a void
                 // call.
-                behavior.VoidResult<StubIDataGridViewRow>(@this, "DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowTextAlign");
+                behavior.VoidResult<StubIDataGridViewRow>(@this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.set_RowTextAlign");
             }
         }
 
@@ -1109,7 +1109,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public DataGridViewEventHandler SourceChangedEvent;
 
         /// <summary>Hooks up a delegate to drive the behavior of the event IDataGridViewRow.SourceChanged </summary>
-        event DataGridViewEventHandler global::DORSAVEL.ThirdParty.HZHControls.Controls.IDataGridViewRow.SourceChanged
+        event DataGridViewEventHandler global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IDataGridViewRow.SourceChanged
         {
             add
             {

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using DORSAVEL.ThirdParty.HZHControls;
+using SyvaNex.Gui.ThirdParty.HZHControls;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem</summary>
@@ -42,7 +42,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 if (testStubObserver_Instance != null) {
                     // The observer is told about the call before the plugged-in delegate or
                     // default behaviour runs, so a call that throws is still recorded.
-                    FakesDelegates.Func<System.Object> DataSourceDelegate = (FakesDelegates.Func<System.Object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Object>), (object)this, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem), "DataSource", true, typeof(System.Object));
+                    FakesDelegates.Func<System.Object> DataSourceDelegate = (FakesDelegates.Func<System.Object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Object>), (object)this, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem), "DataSource", true, typeof(System.Object));
                     testStubObserver_Instance.Enter(typeof(IListViewItem), DataSourceDelegate);
                 }
                 // Copied to a local so the null check and the call see the same delegate even if a
@@ -54,13 +54,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Without a getter, the value comes from the instance behaviour, keyed by the
                 // accessor name.
-                return (System.Object)testStubBehavior_Instance.Result<StubIListViewItem, System.Object>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem.get_DataSource");
+                return (System.Object)testStubBehavior_Instance.Result<StubIListViewItem, System.Object>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem.get_DataSource");
             }
             set {
                 AttachBackingFieldToDataSource();
                 IStubObserver testStubObserver_Instance = ((IStubObservable)this).InstanceObserver;
                 if (testStubObserver_Instance != null) {
-                    FakesDelegates.Action<System.Object> DataSourceDelegate = (FakesDelegates.Action<System.Object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Object>), (object)this, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem), "DataSource", false, typeof(System.Object));
+                    FakesDelegates.Action<System.Object> DataSourceDelegate = (FakesDelegates.Action<System.Object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Object>), (object)this, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem), "DataSource", false, typeof(System.Object));
                     testStubObserver_Instance.Enter(typeof(IListViewItem), DataSourceDelegate, value);
                 }
                 // A plugged-in setter takes over completely and the default behaviour is then
@@ -71,7 +71,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                     return;
                 }
                 IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testStubBehavior_Instance.VoidResult<StubIListViewItem>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem.set_DataSource");
+                testStubBehavior_Instance.VoidResult<StubIListViewItem>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem.set_DataSource");
             }
         }
         public FakesDelegates.Action<bool> SetSelectedBoolean;
@@ -82,7 +82,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (testStubObserver_Instance != null) {
                 // The recorded delegate points at the interface method itself, so the observer
                 // logs which member was called along with its argument.
-                var SetSelectedBooleanDelegate = new FakesDelegates.Action<System.Boolean>(((DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem)this).SetSelected);
+                var SetSelectedBooleanDelegate = new FakesDelegates.Action<System.Boolean>(((SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem)this).SetSelected);
                 testStubObserver_Instance.Enter(typeof(IListViewItem), SetSelectedBooleanDelegate, blnSelected);
             }
             FakesDelegates.Action<System.Boolean> SetSelectedBoolean = this.SetSelectedBoolean;
@@ -91,7 +91,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 return;
             }
             IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            testStubBehavior_Instance.VoidResult<StubIListViewItem>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IListViewItem.SetSelected");
+            testStubBehavior_Instance.VoidResult<StubIListViewItem>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IListViewItem.SetSelected");
         }
         /// <summary>
         /// Handlers are only stored in the public field and nothing in this stub raises the event;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using DORSAVEL.ThirdParty.HZHControls;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem</summary>
@@ -43,34 +43,34 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 if (testStubObserver_Instance != null) {
                     // BindProperty is passed true for the getter and false in the setter below, so
                     // the observer records which accessor was used.
-                    FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceDelegate = (FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>), (object)this, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem), "DataSource", true, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                    FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceDelegate = (FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>), (object)this, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem), "DataSource", true, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
                     testStubObserver_Instance.Enter(typeof(IMenuItem), DataSourceDelegate);
                 }
-                FakesDelegates.Func<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet = this.DataSourceGet;
+                FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceGet = this.DataSourceGet;
                 if (DataSourceGet != null) {
-                    return (DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity)DataSourceGet();
+                    return (SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity)DataSourceGet();
                 }
                 IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no plugged-in getter, the result comes from the instance behaviour under
                 // the get_DataSource accessor name.
-                return (DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity)testStubBehavior_Instance.Result<StubIMenuItem, DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem.get_DataSource");
+                return (SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity)testStubBehavior_Instance.Result<StubIMenuItem, SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem.get_DataSource");
             }
             set {
                 AttachBackingFieldToDataSource();
                 IStubObserver testStubObserver_Instance = ((IStubObservable)this).InstanceObserver;
                 if (testStubObserver_Instance != null) {
-                    FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceDelegate = (FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity>), (object)this, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem), "DataSource", false, typeof(DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity));
+                    FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceDelegate = (FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity>), (object)this, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem), "DataSource", false, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity));
                     testStubObserver_Instance.Enter(typeof(IMenuItem), DataSourceDelegate, value);
                 }
                 // Read into a local once so a concurrent swap of the field cannot pass the null
                 // check and then call null.
-                FakesDelegates.Action<DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity = this.DataSourceSetMenuItemEntity;
+                FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity> DataSourceSetMenuItemEntity = this.DataSourceSetMenuItemEntity;
                 if (DataSourceSetMenuItemEntity != null) {
-                    DataSourceSetMenuItemEntity((DORSAVEL.ThirdParty.HZHControls.Controls.MenuItemEntity)value);
+                    DataSourceSetMenuItemEntity((SyvaNex.Gui.ThirdParty.HZHControls.Controls.MenuItemEntity)value);
                     return;
                 }
                 IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem.set_DataSource");
+                testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem.set_DataSource");
             }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (testStubObserver_Instance != null) {
                 // The observer gets the original nullable argument, including null, before any
                 // behaviour runs.
-                var SetSelectedStyleNullableOfBooleanDelegate = new FakesDelegates.Action<System.Nullable<System.Boolean>>(((DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem)this).SetSelectedStyle);
+                var SetSelectedStyleNullableOfBooleanDelegate = new FakesDelegates.Action<System.Nullable<System.Boolean>>(((SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem)this).SetSelectedStyle);
                 testStubObserver_Instance.Enter(typeof(IMenuItem), SetSelectedStyleNullableOfBooleanDelegate, blnSelected);
             }
             FakesDelegates.Action<System.Nullable<System.Boolean>> SetSelectedStyleNullableOfBoolean = this.SetSelectedStyleNullableOfBoolean;
@@ -95,7 +95,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only when no delegate is plugged in; what then happens depends on the stub's
             // instance behaviour.
-            testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem.SetSelectedStyle");
+            testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem.SetSelectedStyle");
         }
         public FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String, object>> SetStyleDictionaryOfStringObject;
         /// <devdoc>Stub for method "Void DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem.SetStyle(System.Collections.Generic.Dictionary`2[System.String,System.Object])"</devdoc>
@@ -105,7 +105,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
             if (testStubObserver_Instance != null) {
                 // The dictionary reference itself is handed to the observer and then to the
                 // delegate, so changes one makes to it are visible to the other and to the caller.
-                var SetStyleDictionaryOfStringObjectDelegate = new FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String, System.Object>>(((DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem)this).SetStyle);
+                var SetStyleDictionaryOfStringObjectDelegate = new FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String, System.Object>>(((SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem)this).SetStyle);
                 testStubObserver_Instance.Enter(typeof(IMenuItem), SetStyleDictionaryOfStringObjectDelegate, styles);
             }
             FakesDelegates.Action<System.Collections.Generic.Dictionary<System.String, object>> SetStyleDictionaryOfStringObject = this.SetStyleDictionaryOfStringObject;
@@ -116,7 +116,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 return;
             }
             IStubBehavior testStubBehavior_Instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IMenuItem.SetStyle");
+            testStubBehavior_Instance.VoidResult<StubIMenuItem>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IMenuItem.SetStyle");
         }
         /// <summary>
         /// Subscriptions only go into SelectedItemEvent; no member of this stub raises it, so a

@@ -1,10 +1,10 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of IPageControl")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public class StubIPageControl : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl>, global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl
+    public class StubIPageControl : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl>, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl
     {
         /// <summary>Sets the stub of IPageControl.DataSource</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<object>> DataSourceGet;
@@ -27,9 +27,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>Sets the stub of IPageControl.PageIndex</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> PageIndexSetInt32;
         /// <summary>Sets the stub of IPageControl.PageModel</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel> PageModelGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel> PageModelGet;
         /// <summary>Sets the stub of IPageControl.PageModel</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel> PageModelSetPageModel;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel> PageModelSetPageModel;
         /// <summary>Sets the stub of IPageControl.PageSize</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PageSizeGet;
         /// <summary>Sets the stub of IPageControl.PageSize</summary>
@@ -39,7 +39,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>Sets the stub of IPageControl.Reload()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reload;
         /// <summary>Sets the stub of IPageControl.ShowSourceChanged</summary>
-        public global::DORSAVEL.ThirdParty.HZHControls.Controls.PageControlEventHandler ShowSourceChangedEvent;
+        public global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageControlEventHandler ShowSourceChangedEvent;
         /// <summary>Sets the stub of IPageControl.StartIndex</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> StartIndexGet;
         /// <summary>Sets the stub of IPageControl.StartIndex</summary>
@@ -103,11 +103,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // A test delegate on either accessor of PageModel blocks attaching for both.
-            if (PageModelSetPageModel == null && PageModelGet == null && stubBehavior.TryGetValue(this, out global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel value))
+            if (PageModelSetPageModel == null && PageModelGet == null && stubBehavior.TryGetValue(this, out global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel value))
             {
                 // The holder keeps the PageModel reference it is given, so reads return that same
                 // object until the next write.
-                var valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>(value);
+                var valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>(value);
                 this.PageModelGet = valueHolder.GetGetter();
                 this.PageModelSetPageModel = valueHolder.GetSetter();
             }
@@ -144,7 +144,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         #region IPageControl.DataSource
         /// <summary>Gets or sets the data source.</summary>
         /// <returns>value of the DataSource</returns>
-        global::System.Collections.Generic.List<object> global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.DataSource
+        global::System.Collections.Generic.List<object> global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.DataSource
         {
             get
             {
@@ -159,8 +159,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The literal "DataSource" and the true flag select the getter of the
                     // property. Both must stay in step with the interface member if it is renamed.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "DataSource", true, typeof(global::System.Collections.Generic.List<object>));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "DataSource", true, typeof(global::System.Collections.Generic.List<object>));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 // The field is copied to a local before the null check, so the delegate that was
                 // tested is the one invoked, even if the field is reassigned in between.
@@ -172,7 +172,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The string names the accessor as the behavior sees it and has to match
                 // get_DataSource on the interface.
-                return stubBehavior.Result<StubIPageControl, global::System.Collections.Generic.List<object>>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_DataSource");
+                return stubBehavior.Result<StubIPageControl, global::System.Collections.Generic.List<object>>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_DataSource");
             }
             set
             {
@@ -184,8 +184,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The false flag selects the setter, and the value passed to Enter lets the
                     // observer record the argument.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<object>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<object>>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "DataSource", false, typeof(global::System.Collections.Generic.List<object>));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<object>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<object>>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "DataSource", false, typeof(global::System.Collections.Generic.List<object>));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.DataSourceSetListOfObject;
                 if (setMethodParameterDelegate != null)
@@ -198,13 +198,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Only a write with no setter delegate, assigned or attached, reaches the
                 // behavior.
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_DataSource");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_DataSource");
             }
         }
         #endregion
         #region IPageControl.EndPage()
         /// <summary>Click on the last page</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.EndPage()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.EndPage()
         {
             // The call is recorded first, then the EndPage delegate runs if assigned, and
             // otherwise the instance behavior handles it. Methods have no backing value, so
@@ -215,8 +215,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The cast to IPageControl is required here. Without it, EndPage names the public
                 // delegate field, so the observer would record that field, which is null when
                 // unset, instead of this interface method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).EndPage;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).EndPage;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.EndPage;
             if (innerHandler != null)
@@ -227,20 +227,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.EndPage");
+            stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.EndPage");
         }
         #endregion
         #region IPageControl.FirstPage()
         /// <summary>Click on the home page</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.FirstPage()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.FirstPage()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
                 // The interface cast makes the observer record this method rather than the
                 // FirstPage field of the same name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).FirstPage;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).FirstPage;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.FirstPage;
             if (innerHandler != null)
@@ -249,13 +249,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.FirstPage");
+            stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.FirstPage");
         }
         #endregion
         #region IPageControl.GetCurrentSource()
         /// <summary>Gets the data source of the current page</summary>
         /// <returns>System.Collections.Generic.List{System.Object}</returns>
-        global::System.Collections.Generic.List<object> global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.GetCurrentSource()
+        global::System.Collections.Generic.List<object> global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.GetCurrentSource()
         {
             // GetCurrentSource never consults DataSource or its holder. A test that sets
             // DataSource must also assign GetCurrentSource to get a matching page list; otherwise
@@ -265,27 +265,27 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 // The interface cast makes the observer record this method rather than the
                 // GetCurrentSource field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>> callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).GetCurrentSource;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<object>> callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).GetCurrentSource;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.GetCurrentSource;
             if (innerHandler != null)
                 return innerHandler();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stubBehavior.Result<StubIPageControl, global::System.Collections.Generic.List<object>>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.GetCurrentSource");
+            return stubBehavior.Result<StubIPageControl, global::System.Collections.Generic.List<object>>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.GetCurrentSource");
         }
         #endregion
         #region IPageControl.NextPage()
         /// <summary>Click on the next page</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.NextPage()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.NextPage()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
                 // The interface cast makes the observer record this method rather than the
                 // NextPage field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).NextPage;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).NextPage;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.NextPage;
             if (innerHandler != null)
@@ -294,20 +294,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.NextPage");
+            stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.NextPage");
         }
         #endregion
         #region IPageControl.PreviousPage()
         /// <summary>Click on the previous page</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PreviousPage()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PreviousPage()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
                 // The interface cast makes the observer record this method rather than the
                 // PreviousPage field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).PreviousPage;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).PreviousPage;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.PreviousPage;
             if (innerHandler != null)
@@ -316,20 +316,20 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PreviousPage");
+            stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PreviousPage");
         }
         #endregion
         #region IPageControl.Reload()
         /// <summary>Reload the current page</summary>
-        void global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.Reload()
+        void global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.Reload()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
                 // The interface cast makes the observer record this method rather than the Reload
                 // field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl)this).Reload;
-                stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl)this).Reload;
+                stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
             }
             var innerHandler = this.Reload;
             if (innerHandler != null)
@@ -338,7 +338,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.Reload");
+            stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.Reload");
         }
         #endregion
         #region IPageControl.PageCount
@@ -346,7 +346,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Gets or set the total pages.
         /// </summary>
         /// <returns>value of the PageCount</returns>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PageCount
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PageCount
         {
             get
             {
@@ -358,15 +358,15 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The string "PageCount" with the true flag binds the getter; it must match
                     // the property name.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageCount", true, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageCount", true, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 var getMethodResult = this.PageCountGet;
                 if (getMethodResult != null)
                     return getMethodResult();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The accessor name given to the behavior must stay get_PageCount.
-                return stubBehavior.Result<StubIPageControl, int>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_PageCount");
+                return stubBehavior.Result<StubIPageControl, int>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_PageCount");
             }
             set
             {
@@ -375,8 +375,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageCount", false, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageCount", false, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.PageCountSetInt32;
                 if (setMethodParameterDelegate != null)
@@ -385,7 +385,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_PageCount");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_PageCount");
             }
         }
         #endregion
@@ -394,7 +394,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Get or set the current page number
         /// </summary>
         /// <returns>value of the PageIndex</returns>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PageIndex
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PageIndex
         {
             get
             {
@@ -406,14 +406,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The string "PageIndex" with the true flag binds the getter; it must match
                     // the property name.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageIndex", true, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageIndex", true, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 var getMethodResult = this.PageIndexGet;
                 if (getMethodResult != null)
                     return getMethodResult();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return stubBehavior.Result<StubIPageControl, int>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_PageIndex");
+                return stubBehavior.Result<StubIPageControl, int>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_PageIndex");
             }
             set
             {
@@ -422,8 +422,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageIndex", false, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageIndex", false, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.PageIndexSetInt32;
                 if (setMethodParameterDelegate != null)
@@ -432,14 +432,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_PageIndex");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_PageIndex");
             }
         }
         #endregion
         #region IPageControl.PageModel
         /// <summary>Get or set page data</summary>
         /// <returns>value of the PageModel</returns>
-        global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PageModel
+        global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PageModel
         {
             get
             {
@@ -448,14 +448,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageModel", true, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageModel", true, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 var getMethodResult = this.PageModelGet;
                 if (getMethodResult != null)
                     return getMethodResult();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return stubBehavior.Result<StubIPageControl, global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_PageModel");
+                return stubBehavior.Result<StubIPageControl, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_PageModel");
             }
             set
             {
@@ -465,8 +465,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The false flag selects the setter, and the value passed to Enter is recorded
                     // with the call.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageModel", false, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.PageModel));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageModel", false, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageModel));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.PageModelSetPageModel;
                 if (setMethodParameterDelegate != null)
@@ -475,7 +475,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_PageModel");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_PageModel");
             }
         }
         #endregion
@@ -484,7 +484,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Gets or sets the number of pieces per page.
         /// </summary>
         /// <returns>value of the PageSize</returns>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.PageSize
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.PageSize
         {
             get
             {
@@ -496,14 +496,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The string "PageSize" with the true flag binds the getter; it must match the
                     // property name.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageSize", true, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageSize", true, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 var getMethodResult = this.PageSizeGet;
                 if (getMethodResult != null)
                     return getMethodResult();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return stubBehavior.Result<StubIPageControl, int>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_PageSize");
+                return stubBehavior.Result<StubIPageControl, int>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_PageSize");
             }
             set
             {
@@ -512,8 +512,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "PageSize", false, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "PageSize", false, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.PageSizeSetInt32;
                 if (setMethodParameterDelegate != null)
@@ -522,13 +522,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_PageSize");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_PageSize");
             }
         }
         #endregion
         #region IPageControl.ShowSourceChanged
         /// <summary>Display page events</summary>
-        event global::DORSAVEL.ThirdParty.HZHControls.Controls.PageControlEventHandler global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.ShowSourceChanged
+        event global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.PageControlEventHandler global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.ShowSourceChanged
         {
             // Adding and removing only combine delegates into ShowSourceChangedEvent. Nothing in
             // this stub raises the event, and the observer does not record subscriptions, so a
@@ -550,7 +550,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Gets or set the index of the start of the current page, 0 is the start
         /// </summary>
         /// <returns>value of the StartIndex</returns>
-        int global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.StartIndex
+        int global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.StartIndex
         {
             get
             {
@@ -562,14 +562,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 {
                     // The string "StartIndex" with the true flag binds the getter; it must match
                     // the property name.
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "StartIndex", true, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "StartIndex", true, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate);
                 }
                 var getMethodResult = this.StartIndexGet;
                 if (getMethodResult != null)
                     return getMethodResult();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return stubBehavior.Result<StubIPageControl, int>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.get_StartIndex");
+                return stubBehavior.Result<StubIPageControl, int>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.get_StartIndex");
             }
             set
             {
@@ -578,8 +578,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), "StartIndex", false, typeof(int));
-                    stubObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
+                    var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), "StartIndex", false, typeof(int));
+                    stubObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl), callDelegate, value);
                 }
                 var setMethodParameterDelegate = this.StartIndexSetInt32;
                 if (setMethodParameterDelegate != null)
@@ -590,7 +590,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Only a write with no setter delegate reaches the behavior, under the name
                 // set_StartIndex.
-                stubBehavior.VoidResult<StubIPageControl>(this, "DORSAVEL.ThirdParty.HZHControls.Controls.IPageControl.set_StartIndex");
+                stubBehavior.VoidResult<StubIPageControl>(this, "SyvaNex.Gui.ThirdParty.HZHControls.Controls.IPageControl.set_StartIndex");
             }
         }
         #endregion

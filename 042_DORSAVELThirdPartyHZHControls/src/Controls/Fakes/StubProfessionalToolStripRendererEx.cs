@@ -9,8 +9,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of ProfessionalToolStripRendererEx")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx))]
-    public class StubProfessionalToolStripRendererEx : DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx))]
+    public class StubProfessionalToolStripRendererEx : SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         
         /// <summary>
@@ -18,7 +18,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// the member it replaces followed by its parameter type names, here none, so members with
         /// the same name stay apart.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ToolStripColorTable> ColorTableGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable> ColorTableGet;
         
         /// <summary>
         /// Replaces InitializeContentPanel when not null. It receives the content panel the
@@ -99,7 +99,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// Passes the colour table to the base renderer unchanged. The stub's own ColorTable getter
         /// returns it through base.ColorTable only when CallBase is true and ColorTableGet is null.
         /// </summary>
-        public StubProfessionalToolStripRendererEx(System.Windows.Forms.ToolStripColorTable colorTable) : 
+        public StubProfessionalToolStripRendererEx(SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable colorTable) : 
                 base(colorTable)
         {
             this.InitializeStub();
@@ -127,7 +127,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>Sets the stub of ProfessionalToolStripRendererEx.get_ColorTable()</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override System.Windows.Forms.ToolStripColorTable ColorTable
+        protected override SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable ColorTable
         {
             get
             {
@@ -137,18 +137,18 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // nothing is recorded and the rest of the dispatch is unchanged.
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ToolStripColorTable> callback;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable> callback;
                     // A property getter cannot be turned into a delegate from a method group, so
                     // the callback is bound through StubRuntime.BindProperty from the property
                     // name and type. The name string has to stay in step with the property it
                     // stands for.
-                    callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ToolStripColorTable>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ToolStripColorTable>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), "ColorTable", true, typeof(System.Windows.Forms.ToolStripColorTable))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback);
+                    callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), "ColorTable", true, typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback);
                 }
                 // The hook is checked before CallBase, so a set ColorTableGet wins even when
                 // CallBase is true. Its result is returned as is, null included, and neither the
                 // base getter nor the behavior runs.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ToolStripColorTable> hook = this.ColorTableGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable> hook = this.ColorTableGet;
                 if ((hook != null))
                 {
                     return hook();
@@ -163,7 +163,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // With no hook and CallBase false, the instance behavior supplies the value.
                     // The getter is named to it as "get_ColorTable", the accessor name C# compiles
                     // a property getter to, not as "ColorTable".
-                    return behavior.Result<StubProfessionalToolStripRendererEx, global::System.Windows.Forms.ToolStripColorTable>(this, "get_ColorTable");
+                    return behavior.Result<StubProfessionalToolStripRendererEx, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable>(this, "get_ColorTable");
                 }
             }
         }
@@ -363,7 +363,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripArrowRenderEventArgs>(this.OnRenderArrow);
                 // OnRenderArrow is reported under ProfessionalToolStripRendererEx, not
                 // ToolStripRenderer.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripArrowRenderEventArgs> hook = this.OnRenderArrowToolStripArrowRenderEventArgs;
             if ((hook != null))
@@ -491,7 +491,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs>(this.OnRenderImageMargin);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> hook = this.OnRenderImageMarginToolStripRenderEventArgs;
             if ((hook != null))
@@ -554,7 +554,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs>(this.OnRenderItemCheck);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs> hook = this.OnRenderItemCheckToolStripItemImageRenderEventArgs;
             if ((hook != null))
@@ -586,7 +586,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs>(this.OnRenderItemImage);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemImageRenderEventArgs> hook = this.OnRenderItemImageToolStripItemImageRenderEventArgs;
             if ((hook != null))
@@ -618,7 +618,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemTextRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemTextRenderEventArgs>(this.OnRenderItemText);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemTextRenderEventArgs> hook = this.OnRenderItemTextToolStripItemTextRenderEventArgs;
             if ((hook != null))
@@ -682,7 +682,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemRenderEventArgs>(this.OnRenderMenuItemBackground);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripItemRenderEventArgs> hook = this.OnRenderMenuItemBackgroundToolStripItemRenderEventArgs;
             if ((hook != null))
@@ -745,7 +745,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripSeparatorRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripSeparatorRenderEventArgs>(this.OnRenderSeparator);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripSeparatorRenderEventArgs> hook = this.OnRenderSeparatorToolStripSeparatorRenderEventArgs;
             if ((hook != null))
@@ -839,7 +839,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs>(this.OnRenderToolStripBackground);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> hook = this.OnRenderToolStripBackgroundToolStripRenderEventArgs;
             if ((hook != null))
@@ -871,7 +871,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> callback;
                 callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs>(this.OnRenderToolStripBorder);
                 // Reported under ProfessionalToolStripRendererEx.
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ProfessionalToolStripRendererEx), callback, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ToolStripRenderEventArgs> hook = this.OnRenderToolStripBorderToolStripRenderEventArgs;
             if ((hook != null))

@@ -8,7 +8,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.TabControlExt </summary>
-    public partial class StubTabControlExt : global::DORSAVEL.ThirdParty.HZHControls.Controls.TabControlExt, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.TabControlExt>, IStubObservable, IPartialStub, IStub
+    public partial class StubTabControlExt : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TabControlExt, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TabControlExt>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>Sets the stub of Control.OnNotifyMessage(Message m)</summary>
         protected override void OnNotifyMessage(System.Windows.Forms.Message m)
@@ -79,7 +79,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             // OnPaint is declared on TabControlExt itself, so the observer is told the custom
             // control's type rather than Control.
-            FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> onPaintPaintEventArgsDelegate; if (observer != null) { onPaintPaintEventArgsDelegate = this.OnPaint; observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TabControlExt), onPaintPaintEventArgsDelegate, e); }
+            FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> onPaintPaintEventArgsDelegate; if (observer != null) { onPaintPaintEventArgsDelegate = this.OnPaint; observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TabControlExt), onPaintPaintEventArgsDelegate, e); }
             // A replacement paint delegate stops all of the custom control's own drawing. Tests
             // that only want to count paints should use the observer instead.
             if ((OnPaintPaintEventArgs != null))
@@ -104,7 +104,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             // Also declared on TabControlExt, so observation is keyed to that type and not to
             // Control.
-            FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> onPaintBackgroundPaintEventArgsDelegate; if (observer != null) { onPaintBackgroundPaintEventArgsDelegate = this.OnPaintBackground; observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TabControlExt), onPaintBackgroundPaintEventArgsDelegate, pevent); }
+            FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> onPaintBackgroundPaintEventArgsDelegate; if (observer != null) { onPaintBackgroundPaintEventArgsDelegate = this.OnPaintBackground; observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TabControlExt), onPaintBackgroundPaintEventArgsDelegate, pevent); }
             if ((OnPaintBackgroundPaintEventArgs != null))
             {
                 OnPaintBackgroundPaintEventArgs(pevent);

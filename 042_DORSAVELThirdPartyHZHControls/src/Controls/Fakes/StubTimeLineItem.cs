@@ -9,9 +9,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.TimeLineItem
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.TimeLineItem))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TimeLineItem))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of TimeLineItem")]
-    public class StubTimeLineItem : global::DORSAVEL.ThirdParty.HZHControls.Controls.TimeLineItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.TimeLineItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubTimeLineItem : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TimeLineItem, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.TimeLineItem>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Defaults to false, so a new stub does not forward to TimeLineItem's own members until

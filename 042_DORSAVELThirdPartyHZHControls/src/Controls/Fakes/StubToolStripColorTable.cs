@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of ToolStripColorTable")]
-    public class StubToolStripColorTable : global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubToolStripColorTable : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// When set, each *Get field answers its colour getter outright, ahead of CallBase and the
@@ -73,8 +73,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The observer gets the declaring type and a delegate bound to this getter, so
                     // it can tell which colour was read. This runs before the interceptor check,
                     // so every read is recorded, whichever branch then supplies the value.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackHover", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackHover", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 // Read into a local before the null check, so clearing the field between the check
                 // and the call cannot cause a null invocation.
@@ -102,8 +102,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackNormal", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackNormal", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 // Read into a local before the null check, so clearing the field between the check
                 // and the call cannot cause a null invocation.
@@ -127,8 +127,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackPressed", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "BackPressed", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.BackPressedGet;
                 if ((behaviorAccessInterceptor != null)) {
@@ -150,8 +150,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Base", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Base", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.BaseGet;
                 if ((behaviorAccessInterceptor != null)) {
@@ -175,8 +175,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Border", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Border", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.BorderGet;
                 if ((behaviorAccessInterceptor != null)) {
@@ -212,8 +212,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "DropDownImageBack", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "DropDownImageBack", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.DropDownImageBackGet;
                 if ((behaviorAccessInterceptor != null)) {
@@ -235,8 +235,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "DropDownImageSeparator", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "DropDownImageSeparator", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.DropDownImageSeparatorGet;
                 if ((behaviorAccessInterceptor != null)) {
@@ -258,8 +258,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Fore", true, typeof(global::System.Drawing.Color))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), "Fore", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.ToolStripColorTable), d);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> behaviorAccessInterceptor = this.ForeGet;
                 if ((behaviorAccessInterceptor != null)) {

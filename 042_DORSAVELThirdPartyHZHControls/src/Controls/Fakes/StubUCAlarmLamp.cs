@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {

@@ -5,7 +5,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using System.Windows.Forms;
     
     
-    public partial class StubUCBtnImg : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnImg, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCBtnImg>, IStubObservable, IPartialStub, IStub {
+    public partial class StubUCBtnImg : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnImg, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnImg>, IStubObservable, IPartialStub, IStub {
 
         /// <summary>
         /// Installs a value-holder getter/setter pair only when the test has set neither

@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    public partial class StubUCCalendarNotes : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCalendarNotes, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCCalendarNotes>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCCalendarNotes : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCalendarNotes, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCCalendarNotes>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         protected override void WndProc(ref global::System.Windows.Forms.Message m)
         {

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     
     
     public partial class StubUCConveyor : UCConveyor, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<UCConveyor>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    public partial class StubUCDataGridView : DORSAVEL.ThirdParty.HZHControls.Controls.UCDataGridView, IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCDataGridView>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCDataGridView : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDataGridView, IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDataGridView>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Sets the stub of UserControl.WndProc(ref Message m)

@@ -4,7 +4,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2</summary>
-    public partial class StubUCDatePickerExt2 : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDatePickerExt2>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+    public partial class StubUCDatePickerExt2 : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDatePickerExt2>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -15,7 +15,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> self = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
-                observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCControlBase), self, m);
+                observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCControlBase), self, m);
             }
             // A configured WndProcMessageRef delegate fully replaces handling; it returns before
             // the base control or the default behaviour is consulted, so only one path ever runs.

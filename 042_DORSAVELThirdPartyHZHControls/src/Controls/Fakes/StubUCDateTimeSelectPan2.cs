@@ -8,7 +8,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCDateTimeSelectPan2
     /// </summary>
-    public partial class StubUCDateTimeSelectPan2 : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDateTimeSelectPan2, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDateTimeSelectPan2>, IStubObservable, IPartialStub, IStub {
+    public partial class StubUCDateTimeSelectPan2 : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDateTimeSelectPan2, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDateTimeSelectPan2>, IStubObservable, IPartialStub, IStub {
         
         /// <summary>
         /// Sets the stub of UserControl.ValidateChildren(ValidationConstraints validationConstraints)

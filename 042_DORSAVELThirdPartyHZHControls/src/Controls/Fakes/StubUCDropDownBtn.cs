@@ -7,7 +7,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using System.Windows.Forms;
     
     
-    public partial class StubUCDropDownBtn : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDropDownBtn, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCDropDownBtn>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCDropDownBtn : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDropDownBtn, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCDropDownBtn>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
 
         /// <summary>

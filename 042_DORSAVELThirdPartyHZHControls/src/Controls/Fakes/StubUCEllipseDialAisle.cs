@@ -5,7 +5,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     public partial class StubUCEllipseDialAisle
-        : DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCEllipseDialAisle>,
+        : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle, IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCEllipseDialAisle>,
             IStubObservable, IPartialStub, IStub
     {
 

@@ -7,10 +7,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList))]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of UCHorizontalList")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubUCHorizontalList : DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalList>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubUCHorizontalList : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalList>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of UCHorizontalList.WndProc(Message&amp; m)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;

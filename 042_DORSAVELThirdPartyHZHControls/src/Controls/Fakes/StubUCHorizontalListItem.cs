@@ -9,7 +9,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem </summary>
-    public partial class StubUCHorizontalListItem : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCHorizontalListItem>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCHorizontalListItem : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCHorizontalListItem>, IStubObservable, IPartialStub, IStub
     {
         
         /// <summary>Sets the stub of UserControl.ValidateChildren(ValidationConstraints validationConstraints)</summary>

@@ -3,7 +3,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// UCLEDData 的存根
     /// </summary>
-    public partial class StubUCLEDData : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDData, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDData>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCLEDData : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDData, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDData>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Dispatch order per message: a set WndProcMessageRef delegate replaces all handling;

@@ -3,7 +3,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
-    public partial class StubUCLEDNums : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDNums>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCLEDNums : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDNums>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>Sets the stub of Control.WndProc(Message&amp; m)</summary>
         protected override void WndProc(ref global::System.Windows.Forms.Message m) {

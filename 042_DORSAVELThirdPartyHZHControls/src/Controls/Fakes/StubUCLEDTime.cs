@@ -5,7 +5,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDTime </summary>
-    public partial class StubUCLEDTime : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDTime, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDTime>, IStubObservable, IPartialStub, IStub {
+    public partial class StubUCLEDTime : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDTime, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDTime>, IStubObservable, IPartialStub, IStub {
         /// <summary>Sets the stub of Control.WndProc(ref Message m)</summary>
         protected override void WndProc(ref global::System.Windows.Forms.Message m) {
             // The observer is notified before any handling is chosen, so each call is recorded

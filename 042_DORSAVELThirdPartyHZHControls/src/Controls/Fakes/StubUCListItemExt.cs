@@ -5,7 +5,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
   
   
   /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCListItemExt </summary>
-  public partial class StubUCListItemExt : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListItemExt, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCListItemExt>, IStubObservable, IPartialStub, IStub {
+  public partial class StubUCListItemExt : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListItemExt, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCListItemExt>, IStubObservable, IPartialStub, IStub {
 
     /// <summary>
     /// Handling order is fixed: an assigned WndProcMessageRef replaces the call, otherwise the base

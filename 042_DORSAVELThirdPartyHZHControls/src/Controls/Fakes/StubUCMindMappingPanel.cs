@@ -3,7 +3,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// Fake 隔离定义 UCMindMappingPanel (类)。
     /// </summary>
-    public partial class StubUCMindMappingPanel : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCMindMappingPanel
+    public partial class StubUCMindMappingPanel : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCMindMappingPanel
     {
         /// <summary>
         /// Resolution order: observer is notified first, then a test-supplied delegate wins, then

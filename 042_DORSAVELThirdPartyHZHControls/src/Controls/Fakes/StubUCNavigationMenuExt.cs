@@ -7,7 +7,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuExt
     /// </summary>
-    public partial class StubUCNavigationMenuExt : DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuExt, IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuExt>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCNavigationMenuExt : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenuExt, IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenuExt>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Sets the stub of UserControl.ValidateChildren(ValidationConstraints validationConstraints)

@@ -4,7 +4,7 @@ using Microsoft.QualityTools.Testing.Fakes;
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
     /// <summary>Fake for <see cref="DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuOffice" /></summary>
-    public partial class StubUCNavigationMenuOffice : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuOffice, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCNavigationMenuOffice>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCNavigationMenuOffice : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenuOffice, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCNavigationMenuOffice>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of UserControl.ValidateChildren(ValidationConstraints validationConstraints)</summary>
         public override bool ValidateChildren(global::System.Windows.Forms.ValidationConstraints validationConstraints)

@@ -3,7 +3,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
 
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl</summary>
-    public partial class StubUCPagerControl : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCPagerControl : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         #region PageSize
 
         /// <summary>Sets the stub of UCPagerControlBase.get_PageSize()</summary>
@@ -26,11 +26,11 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                     // The true flag goes with the getter and its Func<int>; the setter passes
                     // false with an Action<int>. Swapping the flag while keeping the delegate type
                     // would bind the wrong accessor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaviorTester = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "PageSize", true, typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaviorTester = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "PageSize", true, typeof(int));
                     // The observer is told the declaring type, UCPagerControlBase, not
                     // StubUCPagerControl. A check that expects the stub type will not match these
                     // entries.
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), behaviorTester);
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), behaviorTester);
                 }
                 // A delegate set by the test always takes priority over ___callBase. To fall back
                 // to the real control, the delegate must be cleared, not just ___callBase set.
@@ -53,8 +53,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
                 {
                     // The setter's observer entry carries value, so a recorded set can be checked
                     // for the value it was given.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaviorTester = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "PageSize", false, typeof(int));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), behaviorTester, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaviorTester = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "PageSize", false, typeof(int));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), behaviorTester, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fh = this.PageSizeSetInt32;
                 if (((object)(fh) != null)) {

@@ -2,7 +2,7 @@ using System;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    public partial class StubUCPagerControl : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCPagerControl : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of ScrollableControl.ScrollToControl(Control activeControl)</summary>
         protected override global::System.Drawing.Point ScrollToControl(global::System.Windows.Forms.Control activeControl)
@@ -330,8 +330,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> funcStrongDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "StartIndex", true, typeof(int));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), funcStrongDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> funcStrongDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "StartIndex", true, typeof(int));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), funcStrongDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.StartIndexGet;
                 if ((object)hook != null)
@@ -356,8 +356,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> actionStrongDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "StartIndex", false, typeof(int));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), actionStrongDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> actionStrongDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "StartIndex", false, typeof(int));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), actionStrongDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.StartIndexSetInt32;
                 if ((object)hook != null)

@@ -9,10 +9,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl))]
-    [System.Diagnostics.DebuggerDisplayAttribute("Stub of UCPagerControl")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public partial class StubUCPagerControl : DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCPagerControl : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Every overridden accessor answers in a fixed order. A delegate set by the test goes

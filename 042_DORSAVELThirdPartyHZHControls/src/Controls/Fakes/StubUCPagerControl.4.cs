@@ -11,7 +11,7 @@ using System.Drawing;
     /// <summary>
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl
     /// </summary>
-    public partial class StubUCPagerControl : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub {
+    public partial class StubUCPagerControl : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub {
         /// <summary>
         /// Sets the stub of UCPagerControl.ContextMenu()
         /// </summary>
@@ -262,8 +262,8 @@ using System.Drawing;
                 if ((this as IStubObservable).InstanceObserver != null) {
                     // The observer tag is UCPagerControlBase, the type whose DataSource accessor
                     // is bound here.
-                    FakesDelegates.Func<System.Collections.Generic.List<System.Object>> callIntercepted = (FakesDelegates.Func<System.Collections.Generic.List<System.Object>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.Generic.List<System.Object>>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "DataSource", true, typeof(System.Collections.Generic.List<System.Object>));
-                    (this as IStubObservable).InstanceObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), callIntercepted);
+                    FakesDelegates.Func<System.Collections.Generic.List<System.Object>> callIntercepted = (FakesDelegates.Func<System.Collections.Generic.List<System.Object>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Collections.Generic.List<System.Object>>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "DataSource", true, typeof(System.Collections.Generic.List<System.Object>));
+                    (this as IStubObservable).InstanceObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), callIntercepted);
                 }
                 FakesDelegates.Func<System.Collections.Generic.List<object>> func = this.DataSourceGet;
                 if ((func != null)) {
@@ -281,8 +281,8 @@ using System.Drawing;
             set {
                 this.AttachBackingFieldToDataSource();
                 if ((this as IStubObservable).InstanceObserver != null) {
-                    FakesDelegates.Action<System.Collections.Generic.List<System.Object>> callIntercepted = (FakesDelegates.Action<System.Collections.Generic.List<System.Object>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Collections.Generic.List<System.Object>>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), "DataSource", false, typeof(System.Collections.Generic.List<System.Object>));
-                    (this as IStubObservable).InstanceObserver.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControlBase), callIntercepted, value);
+                    FakesDelegates.Action<System.Collections.Generic.List<System.Object>> callIntercepted = (FakesDelegates.Action<System.Collections.Generic.List<System.Object>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Collections.Generic.List<System.Object>>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), "DataSource", false, typeof(System.Collections.Generic.List<System.Object>));
+                    (this as IStubObservable).InstanceObserver.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControlBase), callIntercepted, value);
                 }
                 FakesDelegates.Action<System.Collections.Generic.List<object>> func = this.DataSourceSetListOfObject;
                 if ((func != null)) {

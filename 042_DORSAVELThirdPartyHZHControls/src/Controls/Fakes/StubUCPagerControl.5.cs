@@ -7,7 +7,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
-    public partial class StubUCPagerControl : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCPagerControl : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         /// <summary>Sets the stub of UserControl.get_DefaultSize()</summary>
         protected override global::System.Drawing.Size DefaultSize {
             get {
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The observer records this call against UCPagerControl, while the other members
                 // here name the framework class that declares them. A filter on the declaring type
                 // therefore finds Dispose under the control's own type, not under Component.
-                stub.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), action, disposing);
+                stub.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), action, disposing);
             }
             // When a hook is set, base.Dispose never runs, so the base disposal logic is skipped
             // for this call unless the hook performs it itself.

@@ -10,10 +10,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// UCPagerControl 的存根
     /// </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl))]
-    [System.Diagnostics.DebuggerDisplay("Stub of UCPagerControl")]
-    [System.Diagnostics.DebuggerNonUserCode]
-    public partial class StubUCPagerControl : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCPagerControl : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Every member below dispatches in the same fixed order. The observer is told first. Then

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes;
     using System;
@@ -8,7 +8,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl</summary>
-    public partial class StubUCPagerControl : DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCPagerControl : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         /// <summary>
         /// Every override in this stub dispatches in the same order. It notifies the observer, then
         /// runs the test's delegate, then falls back to the real control when the call-base flag is

@@ -7,12 +7,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     
     /// <summary>
     ///  Stub 类型 UCPagerControl
     /// </summary>
-    public partial class StubUCPagerControl : DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCPagerControl : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, IStubObservable, IPartialStub, IStub
     {
         protected override void OnParentForeColorChanged(EventArgs e)
         {
@@ -543,8 +543,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // setter; otherwise the two bindings are the same. Enter is given
                     // UCPagerControl, the type that declares PageCount, rather than a framework
                     // base.
-                    stub = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), "PageCount", true, typeof(int))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), stub);
+                    stub = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), "PageCount", true, typeof(int))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), stub);
                 }
                 // The delegate takes precedence over ___callBase. A test that sets both
                 // PageCountGet and call-base gets the delegate's value, and the base getter does
@@ -576,8 +576,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 FakesDelegates.Action<int> stub;
                 if (observer != null)
                 {
-                    stub = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), "PageCount", false, typeof(int))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), stub, value);
+                    stub = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), "PageCount", false, typeof(int))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), stub, value);
                 }
                 // When PageCountSetInt32 is set, base.PageCount is never assigned, even if
                 // ___callBase is true. For example, with only this delegate set and call-base on,
@@ -615,8 +615,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 FakesDelegates.Func<int> stub;
                 if (observer != null)
                 {
-                    stub = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), "PageIndex", true, typeof(int))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), stub);
+                    stub = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), "PageIndex", true, typeof(int))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), stub);
                 }
                 // PageIndexGet wins over ___callBase, so the base PageIndex getter runs only when
                 // this delegate is null.
@@ -642,8 +642,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 FakesDelegates.Action<int> stub;
                 if (observer != null)
                 {
-                    stub = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), "PageIndex", false, typeof(int))));
-                    observer.Enter(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl), stub, value);
+                    stub = ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), "PageIndex", false, typeof(int))));
+                    observer.Enter(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl), stub, value);
                 }
                 // When PageIndexSetInt32 is set, the base setter is skipped. For example,
                 // assigning 3 with call-base on still leaves the base index as it was, and a get

@@ -9,8 +9,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl</summary>
     [System.Diagnostics.DebuggerDisplay("Stub of UCPagerControl")]
     [System.Diagnostics.DebuggerNonUserCode()]
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl))]
-    public partial class StubUCPagerControl : DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl))]
+    public partial class StubUCPagerControl : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCPagerControl>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// When true, an override with no assigned delegate falls through to the inherited

@@ -6,7 +6,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using System.Windows.Forms;
     
     
-    public partial class StubUCProcessEllipse : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessEllipse, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessEllipse>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCProcessEllipse : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessEllipse, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessEllipse>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         
         /// <summary>
         /// Checks run in a fixed order: the observer is told first, then a set WndProcMessageRef

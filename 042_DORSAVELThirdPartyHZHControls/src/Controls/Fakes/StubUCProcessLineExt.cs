@@ -3,7 +3,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 
 
 /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessLineExt</summary>
-public partial class StubUCProcessLineExt : DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessLineExt, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCProcessLineExt>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+public partial class StubUCProcessLineExt : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessLineExt, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCProcessLineExt>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
 {
     #pragma warning disable 219, 162
 

@@ -5,7 +5,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <summary>
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart
     /// </summary>
-    public partial class StubUCRadarChart : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCRadarChart>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCRadarChart : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCRadarChart>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Sets the stub of UCRadarChart.WndProc(ref Message m)

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    public partial class StubUCSignalLamp : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp>, IStubObservable, IPartialStub, IStub
+    public partial class StubUCSignalLamp : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Dispatch order: a test-supplied WndProcMessageRef wins, then the real control when

@@ -1,12 +1,12 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Windows.Forms;
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_H</summary>
-    public partial class StubUCSplitLine_H : DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_H, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_H>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+    public partial class StubUCSplitLine_H : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSplitLine_H, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSplitLine_H>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         
         /// <summary>
         /// Each message goes through one path only: an assigned WndProcMessageRef delegate wins,

@@ -6,7 +6,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_V </summary>
-    public partial class StubUCSplitLine_V : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_V, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSplitLine_V>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCSplitLine_V : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSplitLine_V, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSplitLine_V>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         
         /// <summary>Sets the stub of UCSplitLine_V.WndProc(ref Message m)</summary>
         protected override void WndProc(ref Message m) {

@@ -5,7 +5,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     
     
-    public partial class StubUCSwitch : DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.UCSwitch>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public partial class StubUCSwitch : SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSwitch>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>Sets the stub of Control.WndProc(Message&amp; m)</summary>
         protected override void WndProc(ref System.Windows.Forms.Message m)

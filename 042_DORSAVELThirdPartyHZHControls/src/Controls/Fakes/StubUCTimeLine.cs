@@ -1,5 +1,5 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
-    public partial class StubUCTimeLine : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTimeLine, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTimeLine>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public partial class StubUCTimeLine : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTimeLine, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTimeLine>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         /// <summary>
         /// Dispatch order is fixed: the observer is told first, then a test-supplied
         /// WndProcMessageRef wins, then the real control if ___callBase is set, else the configured

@@ -4,7 +4,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     using System.Windows.Forms;
     
     
-    public partial class StubUCTransfer : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTransfer, IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCTransfer>, IStubObservable, IPartialStub, IStub {
+    public partial class StubUCTransfer : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTransfer, IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTransfer>, IStubObservable, IPartialStub, IStub {
         
         /// <summary>
         /// Dispatch order: an observer, if set, is told of every call first. Then a custom handler

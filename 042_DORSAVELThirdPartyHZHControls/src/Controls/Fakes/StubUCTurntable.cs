@@ -1,4 +1,4 @@
-using global::DORSAVEL.ThirdParty.HZHControls.Controls;
+using global::SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System.Windows.Forms;

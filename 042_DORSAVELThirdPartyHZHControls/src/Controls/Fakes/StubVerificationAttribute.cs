@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of VerificationAttribute")]
-    public class StubVerificationAttribute : DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.VerificationAttribute>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubVerificationAttribute : SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationAttribute>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Off by default, so a member with no delegate assigned goes to InstanceBehavior rather

@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.VerificationComponent
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.VerificationComponent))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationComponent))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of VerificationComponent")]
-    public class StubVerificationComponent : DORSAVEL.ThirdParty.HZHControls.Controls.VerificationComponent, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.VerificationComponent>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubVerificationComponent : SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationComponent, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationComponent>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// Off by default; AttachBackingFieldToSite also checks it and wires no backing field while

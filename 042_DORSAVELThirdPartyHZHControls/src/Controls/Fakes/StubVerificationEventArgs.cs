@@ -10,9 +10,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.VerificationEventArgs
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(DORSAVEL.ThirdParty.HZHControls.Controls.VerificationEventArgs))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationEventArgs))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of VerificationEventArgs")]
-    public class StubVerificationEventArgs : DORSAVEL.ThirdParty.HZHControls.Controls.VerificationEventArgs, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<DORSAVEL.ThirdParty.HZHControls.Controls.VerificationEventArgs>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubVerificationEventArgs : SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationEventArgs, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<SyvaNex.Gui.ThirdParty.HZHControls.Controls.VerificationEventArgs>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// This stub overrides no members. CallBase, InstanceBehavior and InstanceObserver only

@@ -5,10 +5,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     
     
     /// <summary>Stub type of DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDDataTime</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDDataTime))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDDataTime))]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of UCLEDDataTime")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubUCLEDDataTime : global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDDataTime, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCLEDDataTime>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
+    public class StubUCLEDDataTime : global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDDataTime, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCLEDDataTime>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub {
         /// <summary>Sets the stub of UCLEDDataTime.WndProc(ref Message m)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> WndProcMessageRef;
         

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes {
     /// <summary>ShimUCPagerControl 的填充码</summary>

@@ -1,6 +1,6 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
 {
-    using DORSAVEL.ThirdParty.HZHControls.Controls;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -10,8 +10,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
     /// <remarks>此类用于处理“UCSignalLamp”的实例。</remarks>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("UCSignalLamp 的填充码")]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp))]
-    public class ShimUCSignalLamp : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp>
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp))]
+    public class ShimUCSignalLamp : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp>
     {
         /// <summary>初始化新的 Shim 实例</summary>
         public ShimUCSignalLamp()
@@ -20,7 +20,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         /// <summary>为给定实例初始化新的 Shim</summary>
         /// <param name="instance">要填充的实例</param>
-        public ShimUCSignalLamp(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp instance) : base(instance)
+        public ShimUCSignalLamp(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp instance) : base(instance)
         {
         }
         
@@ -71,7 +71,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             // Each Bind overload routes the lamp's implementation of one interface, here
             // IComponent, to the members of target. The other interfaces keep their current
             // behavior. Returning this lets several Bind calls be chained on one shim.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -84,7 +84,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -97,7 +97,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -123,7 +123,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -136,7 +136,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -149,12 +149,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, ShimUCSignalLamp, global::System.IDisposable>(this, target);
             return this;
         }
         
         /// <summary>取得 UCSignalLamp.UCSignalLamp() 的 Shim</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp> Constructor
         {
             // The setter carries the attribute because the constructor shim is matched by the
             // special name ".ctor". It is static because no lamp exists yet when the detour must
@@ -167,7 +167,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // runs instead of the parameterless constructor. Nothing that constructor would
                 // set up happens unless the delegate does it. The empty type array selects the
                 // overload with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -182,7 +182,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // run the real getter. The method name, the bool return type and the empty
                 // parameter list must match the property exactly, or the detour cannot be
                 // attached. Renaming the property breaks this line.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_IsHighlight", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_IsHighlight", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -196,7 +196,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // delegate receives the value being assigned, and the lamp's own setter does not
                 // run. Whatever that setter would update, including any repaint it might start,
                 // does not happen unless the delegate does it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_IsHighlight", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_IsHighlight", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -207,7 +207,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowBorder", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_IsShowBorder", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_IsShowBorder", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -217,7 +217,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowBorder", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_IsShowBorder", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_IsShowBorder", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -228,7 +228,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LampColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_LampColor", typeof(global::System.Drawing.Color[]), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_LampColor", typeof(global::System.Drawing.Color[]), new System.Type[0]);
             }
         }
         
@@ -241,29 +241,29 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The delegate receives the array reference exactly as the caller passed it,
                 // including null or an empty array. The shim neither copies it nor checks its
                 // length, so a test that keeps the reference sees later changes made to it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_LampColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_LampColor", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Color[])});
             }
         }
         
         /// <summary>取得 UCSignalLamp.get_LampStyle() 的 Shim</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle> LampStyleGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle> LampStyleGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LampStyle", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_LampStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_LampStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle), new System.Type[0]);
             }
         }
         
         /// <summary>取得 UCSignalLamp.set_LampStyle(LampStyle) 的 Shim</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle> LampStyleSetLampStyle
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle> LampStyleSetLampStyle
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LampStyle", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_LampStyle", typeof(void), new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_LampStyle", typeof(void), new System.Type[] {
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle)});
             }
         }
         
@@ -278,7 +278,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // the two must stay in step with the call they mark. While this is set, the lamp's
                 // own OnPaint does not run for this instance, and the delegate alone decides what
                 // is drawn.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "OnPaint", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "OnPaint", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -289,7 +289,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SignalValue", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_SignalValue", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_SignalValue", typeof(int), new System.Type[0]);
             }
         }
         
@@ -302,7 +302,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // Any int reaches the delegate unchanged, and the lamp's own setter is skipped for
                 // this instance. A test that needs the value later must keep it itself, because
                 // the real property is not updated.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_SignalValue", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_SignalValue", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -313,7 +313,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TwinkleSpeed", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_TwinkleSpeed", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "get_TwinkleSpeed", typeof(int), new System.Type[0]);
             }
         }
         
@@ -326,7 +326,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // The shim passes the speed through unchecked. Zero, negative or very large values
                 // reach the delegate as given, and the lamp's own range handling does not run
                 // while this detour is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_TwinkleSpeed", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "set_TwinkleSpeed", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -341,7 +341,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // (object, EventArgs) signature. Only the body of the handler is replaced.
                 // Whatever raises the resize is untouched, so a resize still reaches this point,
                 // but the lamp's own reaction is skipped for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "UCSignalLamp_SizeChanged", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "UCSignalLamp_SizeChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -357,7 +357,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 // delegate with the sender and event args. The lamp's own blink step no longer
                 // runs for this instance, so a test can keep the lamp in one state or count the
                 // ticks it receives.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "timer_Tick", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), base.Instance, "timer_Tick", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -368,7 +368,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         public static class AllInstances
         {
             /// <summary>取得 UCSignalLamp.get_IsHighlight() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsHighlightGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsHighlightGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsHighlight", 20)]
                 set
@@ -377,44 +377,44 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // UCSignalLamp, including lamps the code under test creates and the test never
                     // sees. The delegate gets the lamp as its first argument so that it can tell
                     // lamps apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_IsHighlight", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_IsHighlight", typeof(bool), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_IsHighlight(Boolean) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsHighlightSetBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsHighlightSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsHighlight", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_IsHighlight", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_IsHighlight", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.get_IsShowBorder() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsShowBorderGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsShowBorderGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowBorder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_IsShowBorder", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_IsShowBorder", typeof(bool), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_IsShowBorder(Boolean) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsShowBorderSetBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, bool> IsShowBorderSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowBorder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_IsShowBorder", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_IsShowBorder", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.get_LampColor() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]> LampColorGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]> LampColorGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LampColor", 20)]
                 set
@@ -422,44 +422,44 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The return type is Color[]. It must stay an array of System.Drawing.Color
                     // for the getter to be found. A delegate may return null or an empty array,
                     // and every caller of the getter on any lamp receives that value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_LampColor", typeof(global::System.Drawing.Color[]), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_LampColor", typeof(global::System.Drawing.Color[]), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_LampColor(Color[]) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]> LampColorSetColorArray
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Drawing.Color[]> LampColorSetColorArray
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LampColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_LampColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_LampColor", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Color[])});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.get_LampStyle() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle> LampStyleGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle> LampStyleGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LampStyle", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_LampStyle", typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_LampStyle", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_LampStyle(LampStyle) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle> LampStyleSetLampStyle
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle> LampStyleSetLampStyle
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LampStyle", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_LampStyle", typeof(void), new System.Type[] {
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.LampStyle)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_LampStyle", typeof(void), new System.Type[] {
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.LampStyle)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.OnPaint(PaintEventArgs) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
@@ -468,55 +468,55 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // the context is open, including lamps on forms the test holds no reference
                     // to. The delegate is called with the lamp first and the PaintEventArgs
                     // second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "OnPaint", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "OnPaint", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.get_SignalValue() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int> SignalValueGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int> SignalValueGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SignalValue", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_SignalValue", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_SignalValue", typeof(int), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_SignalValue(Int32) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int> SignalValueSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int> SignalValueSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SignalValue", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_SignalValue", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_SignalValue", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.get_TwinkleSpeed() 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int> TwinkleSpeedGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int> TwinkleSpeedGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TwinkleSpeed", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_TwinkleSpeed", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "get_TwinkleSpeed", typeof(int), new System.Type[0]);
                 }
             }
             
             /// <summary>取得 UCSignalLamp.set_TwinkleSpeed(Int32) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, int> TwinkleSpeedSetInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, int> TwinkleSpeedSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TwinkleSpeed", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_TwinkleSpeed", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "set_TwinkleSpeed", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.UCSignalLamp_SizeChanged(Object, EventArgs) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs> UCSignalLamp_SizeChangedObjectEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs> UCSignalLamp_SizeChangedObjectEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UCSignalLamp_SizeChanged", 36)]
                 set
@@ -524,14 +524,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // The private resize handler is replaced on every lamp. The delegate is called
                     // with the lamp, then the sender and the event args the handler would have
                     // received.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "UCSignalLamp_SizeChanged", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "UCSignalLamp_SizeChanged", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
             }
             
             /// <summary>取得 UCSignalLamp.timer_Tick(Object, EventArgs) 的 Shim</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs> timer_TickObjectEventArgs
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp, object, global::System.EventArgs> timer_TickObjectEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer_Tick", 36)]
                 set
@@ -539,7 +539,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     // Every lamp's tick handler is replaced at once. The delegate receives the
                     // lamp, the sender and the event args, in that order, so one delegate can
                     // track the ticks of several lamps by the lamp argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "timer_Tick", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCSignalLamp), null, "timer_Tick", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
 
-using DORSAVEL.ThirdParty.HZHControls.Forms;
+using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 
 
     /// <summary>
@@ -13,9 +13,9 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
     /// FrmTips.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips))]
     [System.Diagnostics.DebuggerDisplayAttribute("FrmTips 的填充码")]
-    public class ShimFrmTips : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> {
+    public class ShimFrmTips : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> {
         
         /// <summary>
         /// No form is passed in here. The instance setters below register against whatever
@@ -28,7 +28,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
         /// Only this form is redirected by the instance setters. Every other FrmTips keeps its real
         /// behaviour.
         /// </summary>
-        public ShimFrmTips(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips instance) : 
+        public ShimFrmTips(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips instance) : 
                 base(instance) {
         }
         
@@ -48,7 +48,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             set {
                 // This attaches to the whole type, not to one object. It sets what happens when a
                 // member with no delegate is called, on every instance and for the statics.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), value);
             }
         }
         
@@ -128,7 +128,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             {
                 // Static, so this replaces ClearTips for every caller while the context is open,
                 // not only for forms a test created.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ClearTips", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ClearTips", typeof(void));
             }
         }
         
@@ -140,7 +140,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // Uncurrify changes the Func<int> into a delegate that also takes the FrmTips, so
                 // it fits the instance registry. The delegate never sees that argument. It is
                 // keyed to base.Instance, so other forms still run the real getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "get_CloseTime", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "get_CloseTime", typeof(int));
             }
         }
         
@@ -152,11 +152,11 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // The getter and setter are shimmed separately. If a setter shim stores nothing,
                 // the getter keeps returning its old value. For example, assigning 5000 and then
                 // reading CloseTime does not give 5000 unless CloseTimeGet is also shimmed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "set_CloseTime", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "set_CloseTime", typeof(void), typeof(int));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -165,7 +165,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // The delegate receives the object being built, and the real constructor body does
                 // not run, so state it would have set up is missing unless the delegate creates
                 // it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, ".ctor", typeof(void));
             }
         }
         
@@ -177,7 +177,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // Component.Dispose() calls Dispose(true). Shimming this replaces that teardown
                 // for the wrapped form only, and the real body runs only if the delegate does the
                 // work itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -191,7 +191,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_FormClosed", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosedEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_FormClosed", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosedEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosedEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_FormClosed", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosedEventArgs));
             }
         }
         
@@ -200,7 +200,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_FormClosing", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosingEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_FormClosing", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosingEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosingEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_FormClosing", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosingEventArgs));
             }
         }
         
@@ -209,7 +209,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_Load", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_Load", typeof(void), typeof(object), typeof(EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "FrmTips_Load", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
         
@@ -220,7 +220,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             {
                 // Only calls made after this setter runs are redirected. On a form that already
                 // exists, any earlier call to InitializeComponent has already run the real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -229,7 +229,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetTimer", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "ResetTimer", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "ResetTimer", typeof(void));
             }
         }
         
@@ -239,7 +239,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             set
             {
                 // Static like ClearTips, so every caller of ReshowTips gets the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ReshowTips", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ReshowTips", typeof(void));
             }
         }
         
@@ -250,7 +250,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             {
                 // This affects only reads of ShowAlign on the wrapped form. Writes go through
                 // ShowAlignSetContentAlignment.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "get_ShowAlign", typeof(global::System.Drawing.ContentAlignment));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "get_ShowAlign", typeof(global::System.Drawing.ContentAlignment));
             }
         }
         
@@ -259,22 +259,22 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowAlign", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "set_ShowAlign", typeof(void), typeof(global::System.Drawing.ContentAlignment));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "set_ShowAlign", typeof(void), typeof(global::System.Drawing.ContentAlignment));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsErrorFormStringBoolean
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsErrorFormStringBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowTipsError", 24)]
             set
             {
                 // The delegate's return value is the FrmTips every caller of ShowTipsError
                 // receives. Returning null passes null to each of those callers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsError", typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsError", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, int, bool, ContentAlignment, System.Nullable<Point>, TipsSizeMode, System.Nullable<Size>, TipsState, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsFormStringInt32BooleanContentAlignmentNullableOfPointTipsSizeModeNullableOfSizeTipsState
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, int, bool, ContentAlignment, System.Nullable<Point>, TipsSizeMode, System.Nullable<Size>, TipsState, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsFormStringInt32BooleanContentAlignmentNullableOfPointTipsSizeModeNullableOfSizeTipsState
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowTips", 24)]
             set
@@ -283,34 +283,34 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // first, then the nine parameters in declaration order: Form, string, int, bool,
                 // ContentAlignment, Point?, TipsSizeMode, Size?, TipsState. If the real method
                 // changes, this list and the delegate type above have to change together.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ShowTips", typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(int), typeof(bool), typeof(global::System.Drawing.ContentAlignment), typeof(System.Nullable<global::System.Drawing.Point>), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.TipsSizeMode), typeof(System.Nullable<global::System.Drawing.Size>), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.TipsState));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ShowTips", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(int), typeof(bool), typeof(global::System.Drawing.ContentAlignment), typeof(System.Nullable<global::System.Drawing.Point>), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.TipsSizeMode), typeof(System.Nullable<global::System.Drawing.Size>), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.TipsState));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsInfoFormStringBoolean
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsInfoFormStringBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowTipsInfo", 24)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsInfo", typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsInfo", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsSuccessFormStringBoolean
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsSuccessFormStringBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowTipsSuccess", 24)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsSuccess", typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsSuccess", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsWarningFormStringBoolean
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.Form, string, bool, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ShowTipsWarningFormStringBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowTipsWarning", 24)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsWarning", typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "ShowTipsWarning", typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), typeof(global::System.Windows.Forms.Form), typeof(string), typeof(bool));
             }
         }
         
@@ -322,18 +322,18 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
                 // A type initializer runs at most once per AppDomain, so this setter only matters
                 // if it is in place before FrmTips is first touched. After that point, replacing
                 // .cctor changes nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), ".cctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), ".cctor", typeof(void));
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, bool> _ReshowTipsb__1FrmTips
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, bool> _ReshowTipsb__1FrmTips
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<ReshowTips>b__1", 40)]
             set
             {
                 // Static and non-public. One delegate serves every call to <ReshowTips>b__1, and
                 // it receives the FrmTips passed to it and returns the bool result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), "<ReshowTips>b__1", typeof(bool), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), "<ReshowTips>b__1", typeof(bool), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips));
             }
         }
         
@@ -342,7 +342,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnClose_MouseDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, MouseEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "btnClose_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, MouseEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "btnClose_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
             }
         }
         
@@ -351,7 +351,7 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "timer1_Tick", typeof(void), typeof(object), typeof(EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), base.Instance, "timer1_Tick", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
         
@@ -364,72 +364,72 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             /// registered with a null instance, so it applies to every form, including forms
             /// constructed after it is set.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, int> CloseTimeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, int> CloseTimeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CloseTime", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "get_CloseTime", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "get_CloseTime", typeof(int));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, int> CloseTimeSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, int> CloseTimeSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CloseTime", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "set_CloseTime", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "set_CloseTime", typeof(void), typeof(int));
                 }
             }
             
             /// <summary>
             /// For every form, this replaces the Dispose(bool) that Component.Dispose() reaches.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosedEventArgs> FrmTips_FormClosedObjectFormClosedEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosedEventArgs> FrmTips_FormClosedObjectFormClosedEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_FormClosed", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_FormClosed", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosedEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_FormClosed", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosedEventArgs));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosingEventArgs> FrmTips_FormClosingObjectFormClosingEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, global::System.Windows.Forms.FormClosingEventArgs> FrmTips_FormClosingObjectFormClosingEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_FormClosing", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_FormClosing", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosingEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_FormClosing", typeof(void), typeof(object), typeof(global::System.Windows.Forms.FormClosingEventArgs));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs> FrmTips_LoadObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs> FrmTips_LoadObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmTips_Load", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_Load", typeof(void), typeof(object), typeof(EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "FrmTips_Load", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
             
             /// <summary>
             /// Unlike the per-instance setter, this also covers forms constructed after it is set.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -437,30 +437,30 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             /// The delegate receives the form whose ResetTimer was called, so a single delegate can
             /// tell forms apart.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips> ResetTimer
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips> ResetTimer
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetTimer", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "ResetTimer", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "ResetTimer", typeof(void));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment> ShowAlignGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment> ShowAlignGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "get_ShowAlign", typeof(global::System.Drawing.ContentAlignment));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "get_ShowAlign", typeof(global::System.Drawing.ContentAlignment));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment> ShowAlignSetContentAlignment
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, ContentAlignment> ShowAlignSetContentAlignment
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowAlign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "set_ShowAlign", typeof(void), typeof(global::System.Drawing.ContentAlignment));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "set_ShowAlign", typeof(void), typeof(global::System.Drawing.ContentAlignment));
                 }
             }
             
@@ -468,21 +468,21 @@ using DORSAVEL.ThirdParty.HZHControls.Forms;
             /// As with the per-instance handlers, events still fire. They call this delegate, which
             /// receives the form first, then the sender and the event args.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, MouseEventArgs> btnClose_MouseDownObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, MouseEventArgs> btnClose_MouseDownObjectMouseEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnClose_MouseDown", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "btnClose_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "btnClose_MouseDown", typeof(void), typeof(object), typeof(global::System.Windows.Forms.MouseEventArgs));
                 }
             }
             
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs> timer1_TickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips, object, EventArgs> timer1_TickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmTips), null, "timer1_Tick", typeof(void), typeof(object), typeof(EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmTips), null, "timer1_Tick", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 {
     using System;
-    using DORSAVEL.ThirdParty.HZHControls.Forms;
+    using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;
     using System.Windows.Forms;

@@ -10,10 +10,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
     /// <summary>
     /// 类型 FrmBase 的 Shim 填充码
     /// </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase))]
+    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase))]
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.Diagnostics.DebuggerDisplay("FrmBase 的填充码")]
-    public class ShimFrmBase: Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>
+    public class ShimFrmBase: Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>
     {
         
         /// <summary>
@@ -27,7 +27,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// 创建类型 FrmBase 的新填充码实例以针对现有实例
         /// </summary>
         /// <param name="instance">填充码实例的基础实例</param>
-        public ShimFrmBase(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase instance): 
+        public ShimFrmBase(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase instance): 
                 base(instance)
         {
         }
@@ -85,7 +85,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             // Bind redirects the members of one interface on this shim's FrmBase to target, and
             // the third generic argument names that interface. It returns this, so several Bind
             // calls can be chained on the same shim.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.ComponentModel.IComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -102,7 +102,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.ComponentModel.ISynchronizeInvoke>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -115,7 +115,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IBindableComponent>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -128,7 +128,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IContainerControl>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -141,7 +141,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IDropTarget>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -154,7 +154,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IWin32Window>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -167,7 +167,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 throw new System.ArgumentNullException(nameof(target));
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.IDisposable>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, ShimFrmBase, System.IDisposable>(this, target);
             return this;
         }
         
@@ -191,7 +191,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // BorderStyleColorGet = () => Color.Red, only that form reports red, and this
                 // assignment leaves other FrmBase objects alone. The return type is passed with
                 // the name so the lookup pins down the exact getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleColor", typeof(System.Drawing.Color));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -207,7 +207,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // Setters pass a one-element parameter array holding the exact declared type,
                 // Color here. The name alone does not say which signature is meant, and the return
                 // type is void for every setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Color>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Color>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleColor", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -221,7 +221,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BorderStyleSize", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleSize", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleSize", typeof(int));
             }
         }
         
@@ -234,7 +234,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderStyleSize", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleSize", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleSize", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -248,7 +248,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BorderStyleType", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.ButtonBorderStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleType", typeof(global::System.Windows.Forms.ButtonBorderStyle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.ButtonBorderStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_BorderStyleType", typeof(global::System.Windows.Forms.ButtonBorderStyle));
             }
         }
         
@@ -261,7 +261,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderStyleType", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.ButtonBorderStyle>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleType", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.ButtonBorderStyle>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_BorderStyleType", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.ButtonBorderStyle)});
             }
         }
@@ -270,7 +270,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// 获取类型 FrmBase 的 .ctor() 方法的填充行为设置的当前填充范围。
         ///FrmBase
         ///</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> Constructor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> Constructor
         {
             // ".ctor" is the runtime name of an instance constructor. No parameter array follows,
             // which selects the parameterless constructor.
@@ -281,7 +281,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // registers with a null instance. It therefore applies to every FrmBase
                 // constructed while it is set, not just one. The delegate receives the object
                 // under construction and runs instead of the constructor's own body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, ".ctor", typeof(void));
             }
         }
         
@@ -298,7 +298,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // public Dispose() of a component calls Dispose(true). So once this is set,
                 // disposing the form through either entry runs the delegate instead of the form's
                 // own cleanup.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "Dispose", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -312,7 +312,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "DoEnter", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "DoEnter", typeof(void));
             }
         }
         
@@ -325,7 +325,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEsc", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "DoEsc", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "DoEsc", typeof(void));
             }
         }
         
@@ -342,7 +342,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // delegate for this instance. The sender and FormClosingEventArgs are passed
                 // through as given, so setting e.Cancel in the delegate reaches the caller through
                 // the same object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.FormClosingEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_FormClosing", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.FormClosingEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_FormClosing", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.FormClosingEventArgs)});
             }
@@ -360,7 +360,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // Same replacement as the FormClosing handler. The KeyEventArgs object is the
                 // caller's own, so changes to e.Handled or e.SuppressKeyPress made in the delegate
                 // are seen by the caller.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.KeyEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_KeyDown", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.KeyEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_KeyDown", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.KeyEventArgs)});
             }
@@ -377,7 +377,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Same replacement as the other handlers. Replacing it for one instance leaves the
                 // Load event itself in place, and only this method's work changes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_Load", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "FrmBase_Load", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -395,7 +395,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // The GraphicsPath the delegate returns goes straight to the caller as the result.
                 // GraphicsPath is IDisposable, so return a fresh path on each call if the caller
                 // may dispose it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Rectangle, int, global::System.Drawing.Drawing2D.GraphicsPath>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "GetRoundedRectPath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Drawing.Rectangle, int, global::System.Drawing.Drawing2D.GraphicsPath>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "GetRoundedRectPath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
             }
@@ -405,7 +405,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// 获取类型 FrmBase 的 add_HotKeyDown(FrmBase.HotKeyEventHandler) 方法的填充行为设置的当前填充范围。
         ///add_HotKeyDown
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownAddFrmBaseHotKeyEventHandler
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownAddFrmBaseHotKeyEventHandler
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_HotKeyDown", 20)]
             set
@@ -413,8 +413,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // Replacing the add accessor means handlers attached with += while the shim is set
                 // reach the delegate, not the event's own storage. A delegate that drops them
                 // leaves HotKeyDown with no new subscribers.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "add_HotKeyDown", typeof(void), new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "add_HotKeyDown", typeof(void), new System.Type[] {
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
             }
         }
         
@@ -422,7 +422,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// 获取类型 FrmBase 的 remove_HotKeyDown(FrmBase.HotKeyEventHandler) 方法的填充行为设置的当前填充范围。
         ///remove_HotKeyDown
         ///</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownRemoveFrmBaseHotKeyEventHandler
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownRemoveFrmBaseHotKeyEventHandler
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_HotKeyDown", 20)]
             set
@@ -430,8 +430,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // Shim this together with the add accessor, so that -= is handled by the same
                 // delegate that saw the +=. Otherwise removal runs the real accessor against
                 // handlers it never stored.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "remove_HotKeyDown", typeof(void), new System.Type[] {
-                            typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "remove_HotKeyDown", typeof(void), new System.Type[] {
+                            typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
             }
         }
         
@@ -447,7 +447,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // Each read of HotKeys returns whatever the delegate returns at that moment. If it
                 // returns one shared dictionary, changes made through one read show up on the
                 // next.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Collections.Generic.Dictionary<int,string>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_HotKeys", typeof(global::System.Collections.Generic.Dictionary<int,string>));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Collections.Generic.Dictionary<int,string>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_HotKeys", typeof(global::System.Collections.Generic.Dictionary<int,string>));
             }
         }
         
@@ -462,7 +462,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Dictionary is a reference type, so the delegate receives the caller's own
                 // dictionary, not a copy. It may also receive null if the caller passes null.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Collections.Generic.Dictionary<int,string>>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_HotKeys", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Collections.Generic.Dictionary<int,string>>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_HotKeys", typeof(void), new System.Type[] {
                             typeof(global::System.Collections.Generic.Dictionary<int,string>)});
             }
         }
@@ -480,7 +480,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // parameter as plain Control would not match InitFormMove. The delegate gets the
                 // very array the caller passed, since arrays are reference types, and it may be
                 // null or empty.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.Control[]>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "InitFormMove", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.Control[]>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "InitFormMove", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.Control).MakeArrayType()});
             }
         }
@@ -496,7 +496,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Non-public, hence SetShimNonPublicInstance. While this is set, the form's own
                 // InitializeComponent body does not run for this instance, whoever calls it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "InitializeComponent", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -512,7 +512,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // The getter is non-public, unlike the public flags around it, so it takes the 36
                 // flag and SetShimNonPublicInstance. The name is used exactly as the member
                 // declares it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsDesingMode", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsDesingMode", typeof(bool));
             }
         }
         
@@ -525,7 +525,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFullSize", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsFullSize", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsFullSize", typeof(bool));
             }
         }
         
@@ -538,7 +538,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsFullSize", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsFullSize", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsFullSize", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -552,7 +552,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLoseFocusClose", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsLoseFocusClose", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsLoseFocusClose", typeof(bool));
             }
         }
         
@@ -565,7 +565,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsLoseFocusClose", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsLoseFocusClose", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsLoseFocusClose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -579,7 +579,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowMaskDialog", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsShowMaskDialog", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsShowMaskDialog", typeof(bool));
             }
         }
         
@@ -592,7 +592,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowMaskDialog", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsShowMaskDialog", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsShowMaskDialog", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -606,7 +606,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowRegion", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsShowRegion", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_IsShowRegion", typeof(bool));
             }
         }
         
@@ -619,7 +619,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowRegion", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsShowRegion", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_IsShowRegion", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -636,7 +636,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // The Closed event is raised by Form.OnClosed. With this shim set, the form's own
                 // OnClosed body does not run for this instance, so Closed handlers fire only if
                 // the delegate raises them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.EventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "OnClosed", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.EventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "OnClosed", typeof(void), new System.Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -653,7 +653,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // The shim replaces FrmBase's OnPaint body for this instance. Paint handlers are
                 // raised from Control.OnPaint, so while this is set they fire only if the delegate
                 // itself gets there.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.PaintEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "OnPaint", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.PaintEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "OnPaint", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -667,7 +667,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Redraw", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_Redraw", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_Redraw", typeof(bool));
             }
         }
         
@@ -680,7 +680,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Redraw", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_Redraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, bool>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_Redraw", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -694,7 +694,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RegionRadius", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_RegionRadius", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "get_RegionRadius", typeof(int));
             }
         }
         
@@ -707,7 +707,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RegionRadius", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_RegionRadius", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, int>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "set_RegionRadius", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -723,7 +723,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // No parameter array follows, so the lookup selects the parameterless SetFullSize
                 // with a void return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "SetFullSize", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "SetFullSize", typeof(void));
             }
         }
         
@@ -737,7 +737,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             set
             {
                 // Same lookup as SetFullSize: name, void return, no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "SetWindowRegion", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "SetWindowRegion", typeof(void));
             }
         }
         
@@ -754,7 +754,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // apart: none here, one IWin32Window in the next member. Each must be shimmed on
                 // its own, and one left unshimmed still opens a real modal window. Returning, for
                 // example, DialogResult.OK lets a test continue without a message loop blocking.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.DialogResult>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.DialogResult>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult));
             }
         }
         
@@ -769,7 +769,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // The parameter array holding IWin32Window is what makes this the owner overload.
                 // Without it the registration would describe the parameterless ShowDialog above.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.IWin32Window, global::System.Windows.Forms.DialogResult>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, global::System.Windows.Forms.IWin32Window, global::System.Windows.Forms.DialogResult>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult), new System.Type[] {
                             typeof(global::System.Windows.Forms.IWin32Window)});
             }
         }
@@ -785,7 +785,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Non-public handler, so it takes the 36 flag. The MouseEventArgs is the caller's
                 // object, passed through unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "c_MouseMove", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "c_MouseMove", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -802,7 +802,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Same shape as c_MouseMove: non-public, with an object sender and MouseEventArgs
                 // in that order. The order in the Type array must match the declared parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "hook_OnMouseActivity", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase, object, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), base.Instance, "hook_OnMouseActivity", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
@@ -817,7 +817,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_BorderStyleColor() 的所有实例的填充行为。
             ///BorderStyleColor
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Color> BorderStyleColorGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Color> BorderStyleColorGet
             {
                 // Type-wide counterparts of the members above. Each delegate already takes the
                 // FrmBase as its first argument, so nothing is uncurried. Each is registered with
@@ -829,7 +829,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                     // The null instance is what makes the replacement type-wide. Name and return
                     // type must match the per-instance member exactly, so that both target the
                     // same getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleColor", typeof(global::System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleColor", typeof(global::System.Drawing.Color));
                 }
             }
             
@@ -837,12 +837,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_BorderStyleColor() 的所有实例的填充行为。
             ///BorderStyleColor
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Color> BorderStyleColorSetColor
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Color> BorderStyleColorSetColor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderStyleColor", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleColor", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -851,12 +851,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_BorderStyleSize() 的所有实例的填充行为。
             ///BorderStyleSize
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,int> BorderStyleSizeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,int> BorderStyleSizeGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BorderStyleSize", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleSize", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleSize", typeof(int));
                 }
             }
             
@@ -864,12 +864,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_BorderStyleSize() 的所有实例的填充行为。
             ///BorderStyleSize
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,int> BorderStyleSizeSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,int> BorderStyleSizeSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderStyleSize", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleSize", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleSize", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -878,12 +878,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_BorderStyleType() 的所有实例的填充行为。
             ///BorderStyleType
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.ButtonBorderStyle> BorderStyleTypeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.ButtonBorderStyle> BorderStyleTypeGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BorderStyleType", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleType", typeof(global::System.Windows.Forms.ButtonBorderStyle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_BorderStyleType", typeof(global::System.Windows.Forms.ButtonBorderStyle));
                 }
             }
             
@@ -891,12 +891,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_BorderStyleType() 的所有实例的填充行为。
             ///BorderStyleType
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.ButtonBorderStyle> BorderStyleTypeSetButtonBorderStyle
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.ButtonBorderStyle> BorderStyleTypeSetButtonBorderStyle
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BorderStyleType", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleType", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_BorderStyleType", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.ButtonBorderStyle)});
                 }
             }
@@ -905,7 +905,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 Dispose(bool disposing) 的所有实例的填充行为。
             ///Dispose
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> DisposeBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
@@ -913,7 +913,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                     // Type-wide form of the Dispose(bool) shim. Every FrmBase disposed while it is
                     // set runs the delegate instead of its own cleanup, so forms created by the
                     // code under test are affected too.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "Dispose", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -922,12 +922,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 DoEnter() 的所有实例的填充行为。
             ///DoEnter
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> DoEnter
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> DoEnter
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "DoEnter", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "DoEnter", typeof(void));
                 }
             }
             
@@ -935,12 +935,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 DoEsc() 的所有实例的填充行为。
             ///DoEsc
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> DoEsc
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> DoEsc
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEsc", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "DoEsc", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "DoEsc", typeof(void));
                 }
             }
             
@@ -948,12 +948,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 FrmBase_FormClosing(object sender, FormClosingEventArgs e) 的所有实例的填充行为。
             ///FrmBase_FormClosing
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.FormClosingEventArgs> FrmBase_FormClosingObjectFormClosingEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.FormClosingEventArgs> FrmBase_FormClosingObjectFormClosingEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmBase_FormClosing", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_FormClosing", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_FormClosing", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.FormClosingEventArgs)});
                 }
@@ -963,12 +963,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 FrmBase_KeyDown(object sender, KeyEventArgs e) 的所有实例的填充行为。
             ///FrmBase_KeyDown
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.KeyEventArgs> FrmBase_KeyDownObjectKeyEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.KeyEventArgs> FrmBase_KeyDownObjectKeyEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmBase_KeyDown", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_KeyDown", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_KeyDown", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.KeyEventArgs)});
                 }
@@ -978,12 +978,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 FrmBase_Load(object sender, EventArgs e) 的所有实例的填充行为。
             ///FrmBase_Load
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.EventArgs> FrmBase_LoadObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.EventArgs> FrmBase_LoadObjectEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmBase_Load", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_Load", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "FrmBase_Load", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -993,12 +993,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 GetRoundedRectPath(Rectangle rect, int radius) 的所有实例的填充行为。
             ///GetRoundedRectPath
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Rectangle,int,global::System.Drawing.Drawing2D.GraphicsPath> GetRoundedRectPathRectangleInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Drawing.Rectangle,int,global::System.Drawing.Drawing2D.GraphicsPath> GetRoundedRectPathRectangleInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRoundedRectPath", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "GetRoundedRectPath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "GetRoundedRectPath", typeof(global::System.Drawing.Drawing2D.GraphicsPath), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle),
                                 typeof(int)});
                 }
@@ -1008,15 +1008,15 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 add_HotKeyDown(FrmBase.HotKeyEventHandler) 的所有实例的填充行为。
             ///add_HotKeyDown
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownAddFrmBaseHotKeyEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownAddFrmBaseHotKeyEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_HotKeyDown", 20)]
                 set
                 {
                     // Type-wide add accessor. Handlers attached to any FrmBase while this is set
                     // go to the delegate, which receives the form first and the handler second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "add_HotKeyDown", typeof(void), new System.Type[] {
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "add_HotKeyDown", typeof(void), new System.Type[] {
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
                 }
             }
             
@@ -1024,13 +1024,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 remove_HotKeyDown(FrmBase.HotKeyEventHandler) 的所有实例的填充行为。
             ///remove_HotKeyDown
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownRemoveFrmBaseHotKeyEventHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler> HotKeyDownRemoveFrmBaseHotKeyEventHandler
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_HotKeyDown", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "remove_HotKeyDown", typeof(void), new System.Type[] {
-                                typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "remove_HotKeyDown", typeof(void), new System.Type[] {
+                                typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase.HotKeyEventHandler)});
                 }
             }
             
@@ -1038,12 +1038,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_HotKeys() 的所有实例的填充行为。
             ///HotKeys
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Collections.Generic.Dictionary<int,string>> HotKeysGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Collections.Generic.Dictionary<int,string>> HotKeysGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HotKeys", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_HotKeys", typeof(global::System.Collections.Generic.Dictionary<int,string>));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_HotKeys", typeof(global::System.Collections.Generic.Dictionary<int,string>));
                 }
             }
             
@@ -1051,12 +1051,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_HotKeys(System.Collections.Generic.Dictionary`2[System.Int32,System.String] value) 的所有实例的填充行为。
             ///HotKeys
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Collections.Generic.Dictionary<int,string>> HotKeysSetDictionaryOfInt32String
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Collections.Generic.Dictionary<int,string>> HotKeysSetDictionaryOfInt32String
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HotKeys", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_HotKeys", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_HotKeys", typeof(void), new System.Type[] {
                                 typeof(global::System.Collections.Generic.Dictionary<int,string>)});
                 }
             }
@@ -1065,14 +1065,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 InitFormMove(Control[] controls) 的所有实例的填充行为。
             ///InitFormMove
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.Control[]> InitFormMoveControlArray
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.Control[]> InitFormMoveControlArray
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitFormMove", 36)]
                 set
                 {
                     // Same array rule as the per-instance InitFormMove: MakeArrayType is what
                     // matches the Control[] parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "InitFormMove", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "InitFormMove", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.Control).MakeArrayType()});
                 }
             }
@@ -1081,12 +1081,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 InitializeComponent() 的所有实例的填充行为。
             ///InitializeComponent
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> InitializeComponent
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "InitializeComponent", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -1094,14 +1094,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_IsDesingMode() 的所有实例的填充行为。
             ///IsDesingMode
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsDesingModeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsDesingModeGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDesingMode", 36)]
                 set
                 {
                     // Non-public getter, so this takes the 36 flag and SetShimNonPublicInstance,
                     // like its per-instance counterpart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsDesingMode", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsDesingMode", typeof(bool));
                 }
             }
             
@@ -1109,12 +1109,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_IsFullSize() 的所有实例的填充行为。
             ///IsFullSize
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsFullSizeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsFullSizeGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFullSize", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsFullSize", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsFullSize", typeof(bool));
                 }
             }
             
@@ -1122,12 +1122,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_IsFullSize(bool value) 的所有实例的填充行为。
             ///IsFullSize
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsFullSizeSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsFullSizeSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsFullSize", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsFullSize", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsFullSize", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1136,12 +1136,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_IsLoseFocusClose() 的所有实例的填充行为。
             ///IsLoseFocusClose
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsLoseFocusCloseGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsLoseFocusCloseGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLoseFocusClose", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsLoseFocusClose", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsLoseFocusClose", typeof(bool));
                 }
             }
             
@@ -1149,12 +1149,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_IsLoseFocusClose(bool value) 的所有实例的填充行为。
             ///IsLoseFocusClose
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsLoseFocusCloseSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsLoseFocusCloseSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsLoseFocusClose", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsLoseFocusClose", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsLoseFocusClose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1163,12 +1163,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_IsShowMaskDialog() 的所有实例的填充行为。
             ///IsShowMaskDialog
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowMaskDialogGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowMaskDialogGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowMaskDialog", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsShowMaskDialog", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsShowMaskDialog", typeof(bool));
                 }
             }
             
@@ -1176,12 +1176,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_IsShowMaskDialog(bool value) 的所有实例的填充行为。
             ///IsShowMaskDialog
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowMaskDialogSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowMaskDialogSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowMaskDialog", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsShowMaskDialog", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsShowMaskDialog", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1190,12 +1190,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_IsShowRegion() 的所有实例的填充行为。
             ///IsShowRegion
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowRegionGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowRegionGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsShowRegion", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsShowRegion", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_IsShowRegion", typeof(bool));
                 }
             }
             
@@ -1203,12 +1203,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_IsShowRegion(bool value) 的所有实例的填充行为。
             ///IsShowRegion
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowRegionSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> IsShowRegionSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsShowRegion", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsShowRegion", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_IsShowRegion", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1217,14 +1217,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 OnClosed(EventArgs e) 的所有实例的填充行为。
             ///OnClosed
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.EventArgs> OnClosedEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.EventArgs> OnClosedEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnClosed", 36)]
                 set
                 {
                     // Type-wide OnClosed replacement. Closed handlers on any FrmBase fire only if
                     // the delegate raises them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "OnClosed", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "OnClosed", typeof(void), new System.Type[] {
                                 typeof(global::System.EventArgs)});
                 }
             }
@@ -1233,14 +1233,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 OnPaint(PaintEventArgs e) 的所有实例的填充行为。
             ///OnPaint
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.PaintEventArgs> OnPaintPaintEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set
                 {
                     // Type-wide OnPaint replacement. Paint handlers on any FrmBase fire only if
                     // the delegate raises them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "OnPaint", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "OnPaint", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
@@ -1249,7 +1249,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 ProcessCmdKey(ref Message msg, Keys keyData) 的所有实例的填充行为。
             ///ProcessCmdKey
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.HZHControlsDelegates.Ref1Func4<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.Message,global::System.Windows.Forms.Keys,bool> ProcessCmdKeyMessageRefKeys
+            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.HZHControlsDelegates.Ref1Func4<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.Message,global::System.Windows.Forms.Keys,bool> ProcessCmdKeyMessageRefKeys
             {
                 // Unlike the other members here, the Message argument travels by reference, so the
                 // delegate type is HZHControlsDelegates.Ref1Func4 rather than a
@@ -1263,7 +1263,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                     // Message passed by value. Without it the signature would not match
                     // ProcessCmdKey. Keep it in step with the delegate if the method's signature
                     // ever changes.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "ProcessCmdKey", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "ProcessCmdKey", typeof(bool), new System.Type[] {
                                 typeof(global::System.Windows.Forms.Message).MakeByRefType(),
                                 typeof(global::System.Windows.Forms.Keys)});
                 }
@@ -1273,12 +1273,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_Redraw() 的所有实例的填充行为。
             ///Redraw
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> RedrawGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> RedrawGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Redraw", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_Redraw", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_Redraw", typeof(bool));
                 }
             }
             
@@ -1286,12 +1286,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_Redraw(bool value) 的所有实例的填充行为。
             ///Redraw
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,bool> RedrawSetBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,bool> RedrawSetBoolean
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Redraw", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_Redraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_Redraw", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1300,12 +1300,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 get_RegionRadius() 的所有实例的填充行为。
             ///RegionRadius
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,int> RegionRadiusGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,int> RegionRadiusGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RegionRadius", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "get_RegionRadius", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "get_RegionRadius", typeof(int));
                 }
             }
             
@@ -1313,12 +1313,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 set_RegionRadius(int value) 的所有实例的填充行为。
             ///RegionRadius
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,int> RegionRadiusSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,int> RegionRadiusSetInt32
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RegionRadius", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "set_RegionRadius", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "set_RegionRadius", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1327,14 +1327,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 SetFullSize() 的所有实例的填充行为。
             ///SetFullSize
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> SetFullSize
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> SetFullSize
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetFullSize", 20)]
                 set
                 {
                     // Type-wide SetFullSize. The delegate receives the form as its only argument
                     // because the method takes no parameters.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "SetFullSize", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "SetFullSize", typeof(void));
                 }
             }
             
@@ -1342,12 +1342,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 SetWindowRegion() 的所有实例的填充行为。
             ///SetWindowRegion
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase> SetWindowRegion
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase> SetWindowRegion
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetWindowRegion", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "SetWindowRegion", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "SetWindowRegion", typeof(void));
                 }
             }
             
@@ -1355,7 +1355,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 ShowDialog() 的所有实例的填充行为。
             ///ShowDialog
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.DialogResult> ShowDialog
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.DialogResult> ShowDialog
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowDialog", 20)]
                 set
@@ -1363,7 +1363,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                     // Covering both ShowDialog overloads here keeps any FrmBase opened by the code
                     // under test from entering a modal loop. Cover only one and calls to the other
                     // still show a real dialog.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult));
                 }
             }
             
@@ -1371,14 +1371,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 ShowDialog(IWin32Window owner) 的所有实例的填充行为。
             ///ShowDialog
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.IWin32Window,global::System.Windows.Forms.DialogResult> ShowDialogIWin32Window
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,global::System.Windows.Forms.IWin32Window,global::System.Windows.Forms.DialogResult> ShowDialogIWin32Window
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShowDialog", 20)]
                 set
                 {
                     // Same overload rule as the per-instance member: the IWin32Window parameter
                     // array is the only difference from the parameterless ShowDialog above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "ShowDialog", typeof(global::System.Windows.Forms.DialogResult), new System.Type[] {
                                 typeof(global::System.Windows.Forms.IWin32Window)});
                 }
             }
@@ -1387,12 +1387,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 c_MouseMove(object sender, MouseEventArgs e) 的所有实例的填充行为。
             ///c_MouseMove
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.MouseEventArgs> c_MouseMoveObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.MouseEventArgs> c_MouseMoveObjectMouseEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("c_MouseMove", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "c_MouseMove", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "c_MouseMove", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
@@ -1402,12 +1402,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// 获取类型 FrmBase 的方法 hook_OnMouseActivity(object sender, MouseEventArgs e) 的所有实例的填充行为。
             ///hook_OnMouseActivity
             ///</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.MouseEventArgs> hook_OnMouseActivityObjectMouseEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase,object,global::System.Windows.Forms.MouseEventArgs> hook_OnMouseActivityObjectMouseEventArgs
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("hook_OnMouseActivity", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmBase), null, "hook_OnMouseActivity", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmBase), null, "hook_OnMouseActivity", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }

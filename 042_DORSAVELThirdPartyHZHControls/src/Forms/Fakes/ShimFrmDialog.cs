@@ -1,5 +1,5 @@
-using DORSAVEL.ThirdParty.HZHControls;
-using DORSAVEL.ThirdParty.HZHControls.Forms;
+using SyvaNex.Gui.ThirdParty.HZHControls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System;
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// Delegates set through this shim's instance properties affect only the given object.
         /// Other FrmDialog objects keep their own behaviour.
         /// </summary>
-        public ShimFrmDialog(HZHControls.Forms.FrmDialog instance) : base(instance)
+        public ShimFrmDialog(SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog instance) : base(instance)
         {
         }
 
@@ -87,7 +87,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 
             // The generic arguments are, in order, the shimmed type, the shim type and the
             // interface being bound.
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IComponent>(this, target);
 
             return this;
         }
@@ -99,7 +99,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, ISynchronizeInvoke>(this, target);
 
             return this;
         }
@@ -111,7 +111,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IBindableComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IBindableComponent>(this, target);
 
             return this;
         }
@@ -123,7 +123,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IContainerControl>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IContainerControl>(this, target);
 
             return this;
         }
@@ -135,7 +135,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IDropTarget>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IDropTarget>(this, target);
 
             return this;
         }
@@ -147,7 +147,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IWin32Window>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IWin32Window>(this, target);
 
             return this;
         }
@@ -159,7 +159,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new System.ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmDialog, ShimFrmDialog, IDisposable>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, ShimFrmDialog, IDisposable>(this, target);
 
             return this;
         }
@@ -172,7 +172,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// Static because no instance exists yet. The delegate receives the object under
         /// construction first, then the five constructor arguments in declaration order.
         /// </summary>
-        public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.String, System.String, System.Boolean, System.Boolean, System.Boolean> ConstructorStringStringBooleanBooleanBoolean
+        public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.String, System.String, System.Boolean, System.Boolean, System.Boolean> ConstructorStringStringBooleanBooleanBoolean
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
@@ -287,7 +287,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// including ones created later. Each delegate takes the target object as its first
             /// argument instead of having it bound in.
             /// </summary>
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.Boolean> DisposeBoolean
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.Boolean> DisposeBoolean
             {
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -296,7 +296,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog> DoEnter
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog> DoEnter
             {
                 [ShimMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -305,7 +305,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> FrmDialog_VisibleChangedObjectEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> FrmDialog_VisibleChangedObjectEventArgs
             {
                 [ShimMethod("FrmDialog_VisibleChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -314,7 +314,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog> InitializeComponent
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog> InitializeComponent
             {
                 [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -323,7 +323,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> btnCancel_BtnClickObjectEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> btnCancel_BtnClickObjectEventArgs
             {
                 [ShimMethod("btnCancel_BtnClick", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -332,7 +332,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.Object, System.Windows.Forms.MouseEventArgs> btnClose_MouseDownObjectMouseEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.Object, System.Windows.Forms.MouseEventArgs> btnClose_MouseDownObjectMouseEventArgs
             {
                 [ShimMethod("btnClose_MouseDown", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -341,7 +341,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> btnOK_BtnClickObjectEventArgs
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmDialog, System.Object, System.EventArgs> btnOK_BtnClickObjectEventArgs
             {
                 [ShimMethod("btnOK_BtnClick", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set

@@ -1,6 +1,6 @@
-using DORSAVEL.ThirdParty.HZHControls;
-using DORSAVEL.ThirdParty.HZHControls.Controls;
-using DORSAVEL.ThirdParty.HZHControls.Forms;
+using SyvaNex.Gui.ThirdParty.HZHControls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System;
@@ -83,7 +83,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IComponent>(this, target);
 
             return this;
         }
@@ -95,7 +95,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, ISynchronizeInvoke>(this, target);
 
             return this;
         }
@@ -107,7 +107,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IBindableComponent>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IBindableComponent>(this, target);
 
             return this;
         }
@@ -119,7 +119,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IContainerControl>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IContainerControl>(this, target);
 
             return this;
         }
@@ -131,7 +131,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IDropTarget>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IDropTarget>(this, target);
 
             return this;
         }
@@ -143,7 +143,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IWin32Window>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IWin32Window>(this, target);
 
             return this;
         }
@@ -155,7 +155,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new ArgumentNullException("target");
             }
 
-            ShimRuntime.Bind<HZHControls.Forms.FrmInputs, ShimFrmInputs, IDisposable>(this, target);
+            ShimRuntime.Bind<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, ShimFrmInputs, IDisposable>(this, target);
 
             return this;
         }
@@ -169,14 +169,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// used, and swapping them would match nothing. The delegate gets the new object, then the
         /// seven arguments in declaration order.
         /// </summary>
-        public static FakesDelegates.Action<HZHControls.Forms.FrmInputs, System.String, System.String[], System.Collections.Generic.Dictionary<System.String, HZHControls.TextInputType>, System.Collections.Generic.Dictionary<System.String, System.String>, System.Collections.Generic.Dictionary<System.String, HZHControls.Controls.KeyBoardType>, System.Collections.Generic.List<System.String>, System.Collections.Generic.Dictionary<System.String, System.String>> ConstructorStringStringArrayDictionaryOfStringTextInputTypeDictionaryOfStringStringDictionaryOfStringKeyBoardTypeListOfStringDictionaryOfStringString
+        public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, System.String, System.String[], System.Collections.Generic.Dictionary<System.String, SyvaNex.Gui.ThirdParty.HZHControls.TextInputType>, System.Collections.Generic.Dictionary<System.String, System.String>, System.Collections.Generic.Dictionary<System.String, SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType>, System.Collections.Generic.List<System.String>, System.Collections.Generic.Dictionary<System.String, System.String>> ConstructorStringStringArrayDictionaryOfStringTextInputTypeDictionaryOfStringStringDictionaryOfStringKeyBoardTypeListOfStringDictionaryOfStringString
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Each generic argument of the dictionaries and the list is part of the match, so
                 // changing any element type in the constructor means changing this list too.
-                ShimRuntime.SetShimPublicInstance(value, typeof(FrmInputs), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string[]), typeof(System.Collections.Generic.Dictionary<System.String, HZHControls.TextInputType>), typeof(System.Collections.Generic.Dictionary<System.String, System.String>), typeof(System.Collections.Generic.Dictionary<System.String, HZHControls.Controls.KeyBoardType>), typeof(System.Collections.Generic.List<System.String>), typeof(System.Collections.Generic.Dictionary<System.String, System.String>) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(FrmInputs), null, ".ctor", typeof(void), new Type[] { typeof(string), typeof(string[]), typeof(System.Collections.Generic.Dictionary<System.String, SyvaNex.Gui.ThirdParty.HZHControls.TextInputType>), typeof(System.Collections.Generic.Dictionary<System.String, System.String>), typeof(System.Collections.Generic.Dictionary<System.String, SyvaNex.Gui.ThirdParty.HZHControls.Controls.KeyBoardType>), typeof(System.Collections.Generic.List<System.String>), typeof(System.Collections.Generic.Dictionary<System.String, System.String>) });
             }
         }
 
@@ -251,7 +251,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// A null instance key applies each detour to every FrmInputs, existing or future.
             /// Delegates take the target object as their first argument.
             /// </summary>
-            public static FakesDelegates.Action<HZHControls.Forms.FrmInputs, System.Boolean> DisposeBoolean
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, System.Boolean> DisposeBoolean
             {
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -260,7 +260,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmInputs> DoEnter
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs> DoEnter
             {
                 [ShimMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -269,7 +269,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmInputs> InitializeComponent
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs> InitializeComponent
             {
                 [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -281,7 +281,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// <summary>
             /// Covers every instance, so every reader of Values sees the delegate's array.
             /// </summary>
-            public static FakesDelegates.Func<HZHControls.Forms.FrmInputs, string[]> ValuesGet
+            public static FakesDelegates.Func<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, string[]> ValuesGet
             {
                 [ShimMethod("get_Values", BindingFlags.Instance | BindingFlags.Public)]
                 set
@@ -290,7 +290,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 }
             }
 
-            public static FakesDelegates.Action<HZHControls.Forms.FrmInputs, System.String[]> ValuesSetStringArray
+            public static FakesDelegates.Action<SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmInputs, System.String[]> ValuesSetStringArray
             {
                 [ShimMethod("set_Values", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set

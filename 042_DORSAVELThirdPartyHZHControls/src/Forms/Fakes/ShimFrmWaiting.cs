@@ -11,7 +11,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
     /// </summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("FrmWaiting 的填充码")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting))]
     public class ShimFrmWaiting : ShimBase<FrmWaiting> {
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 // Attaching to the type sets the fallback for every FrmWaiting member that has no
                 // shim of its own, on all instances at once. There is no getter, so the current
                 // behaviour cannot be read back from here.
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), value);
             }
         }
         
@@ -70,7 +70,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             // Members that FrmWaiting exposes through IComponent are routed to target for
             // Instance, and members of other interfaces are unaffected. Returning this lets
             // several Bind calls be chained on one shim.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IComponent>(this, target);
             return this;
         }
         
@@ -83,7 +83,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the ISynchronizeInvoke members
             // only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the IBindableComponent members
             // only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IBindableComponent>(this, target);
             return this;
         }
         
@@ -108,7 +108,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
         public ShimFrmWaiting Bind(IContainerControl target) {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the IContainerControl members only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IContainerControl>(this, target);
             return this;
         }
         
@@ -120,7 +120,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
         public ShimFrmWaiting Bind(IDropTarget target) {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the IDropTarget members only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IDropTarget>(this, target);
             return this;
         }
         
@@ -132,7 +132,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
         public ShimFrmWaiting Bind(IWin32Window target) {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the IWin32Window members only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, IWin32Window>(this, target);
             return this;
         }
         
@@ -144,7 +144,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
         public ShimFrmWaiting Bind(global::System.IDisposable target) {
             if (target == null) { throw new ArgumentNullException("target"); }
             // Same rule as the IComponent overload, applied to the IDisposable members only.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, global::System.IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting, ShimFrmWaiting, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 // created while the shim is active. The action receives the object being
                 // constructed. The lookup uses ".ctor" with an empty parameter list, so only the
                 // parameterless constructor is affected.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -176,7 +176,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 // dialogs keep their real Dispose. The name, the void return type and the single
                 // bool parameter must match the method exactly, because that is how the method is
                 // found.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Boolean>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "Dispose", typeof(void), new Type[] { typeof(global::System.Boolean) });
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Boolean>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "Dispose", typeof(void), new Type[] { typeof(global::System.Boolean) });
             }
         }
         
@@ -188,7 +188,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // DoEsc is not public, so it is registered through the non-public call. The action
                 // takes no arguments because Uncurrify supplies the receiver.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "DoEsc", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "DoEsc", typeof(void), new Type[0]);
             }
         }
         
@@ -200,7 +200,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The sender and EventArgs reach the action exactly as the caller passed them.
                 // Only the handler on Instance is replaced.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "FrmWaiting_VisibleChanged", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "FrmWaiting_VisibleChanged", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
             }
         }
         
@@ -212,7 +212,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The parameterless InitializeComponent is replaced for Instance alone. Other
                 // dialogs keep their real code.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         
@@ -224,7 +224,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The getter is found by its accessor name and a string return type. The Func's
                 // result becomes the value of Msg for Instance.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, string>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "get_Msg", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, string>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "get_Msg", typeof(string), new Type[0]);
             }
         }
         
@@ -237,7 +237,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 // The new text is passed to the action and the real setter body does not run. A
                 // later read of Msg sees that text only if the action keeps it and MsgGet is
                 // shimmed to return it.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.String>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "set_Msg", typeof(void), new Type[] { typeof(global::System.String) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.String>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "set_Msg", typeof(void), new Type[] { typeof(global::System.String) });
             }
         }
         
@@ -249,7 +249,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The timeOut value reaches the action as passed, including zero or negative
                 // values, because nothing here checks its range.
-                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Int32>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "ShowForm", typeof(void), new Type[] { typeof(global::System.Int32) });
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Int32>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "ShowForm", typeof(void), new Type[] { typeof(global::System.Int32) });
             }
         }
         
@@ -261,7 +261,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The timer1 tick handler is replaced for Instance only, with sender and EventArgs
                 // passed through.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "timer1_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "timer1_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
             }
         }
         
@@ -273,7 +273,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
             set {
                 // The timer2 tick handler is replaced for Instance only, with sender and EventArgs
                 // passed through.
-                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "timer2_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<FrmWaiting, global::System.Object, global::System.EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), this.Instance, "timer2_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
             }
         }
         
@@ -291,7 +291,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                     // Passing null instead of an instance applies the action to every FrmWaiting.
                     // The delegate already takes the dialog as its first argument, so no Uncurrify
                     // is needed.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "Dispose", typeof(void), new Type[] { typeof(global::System.Boolean) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "Dispose", typeof(void), new Type[] { typeof(global::System.Boolean) });
                 }
             }
             
@@ -303,7 +303,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Replaces DoEsc on every dialog. The action receives the dialog on which the
                     // call was made.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "DoEsc", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "DoEsc", typeof(void), new Type[0]);
                 }
             }
             
@@ -315,7 +315,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Replaces the VisibleChanged handler on every dialog. The dialog comes first,
                     // followed by the sender and EventArgs as passed.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "FrmWaiting_VisibleChanged", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "FrmWaiting_VisibleChanged", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
                 }
             }
             
@@ -327,7 +327,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Replaces InitializeComponent on every dialog, using the same non-public
                     // lookup as the per-instance version.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
             
@@ -339,7 +339,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Whatever the Func returns for a dialog is what Msg yields for that dialog,
                     // on all instances.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "get_Msg", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "get_Msg", typeof(string), new Type[0]);
                 }
             }
             
@@ -351,7 +351,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Every assignment to Msg on any dialog goes to this action together with that
                     // dialog, and the real setter body does not run.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "set_Msg", typeof(void), new Type[] { typeof(global::System.String) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "set_Msg", typeof(void), new Type[] { typeof(global::System.String) });
                 }
             }
             
@@ -363,7 +363,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 set {
                     // Every ShowForm call on any dialog reaches this action with the dialog and
                     // the unchecked timeOut value.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "ShowForm", typeof(void), new Type[] { typeof(global::System.Int32) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "ShowForm", typeof(void), new Type[] { typeof(global::System.Int32) });
                 }
             }
             
@@ -374,7 +374,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer1_Tick", 36)]
                 set {
                     // Replaces the timer1 tick handler on every dialog.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "timer1_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "timer1_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
                 }
             }
             
@@ -385,7 +385,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("timer2_Tick", 36)]
                 set {
                     // Replaces the timer2 tick handler on every dialog.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWaiting), null, "timer2_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWaiting), null, "timer2_Tick", typeof(void), new Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) });
                 }
             }
         }

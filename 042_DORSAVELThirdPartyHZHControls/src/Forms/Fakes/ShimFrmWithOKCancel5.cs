@@ -6,10 +6,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
     /// <summary>
     /// FrmWithOKCancel5 的填充码
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("FrmWithOKCancel5 的填充码")]
-    public class ShimFrmWithOKCancel5 : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5>
+    public class ShimFrmWithOKCancel5 : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5>
     {
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
         /// 初始化该类的一个填充码和要填充的PUT的特定实例<see cref="ShimFrmWithOKCancel5"/> class.
         /// </summary>
         /// <param name="instance">The instance to fake.</param>
-        public ShimFrmWithOKCancel5(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5 instance) : 
+        public ShimFrmWithOKCancel5(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5 instance) : 
                 base(instance)
         {
         }
@@ -57,7 +57,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             // this object wraps, so it affects every dialog in the running shims context.
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // The interface members of the shimmed dialog are routed to target. Type arguments are
             // the shimmed type, this shim type, then the interface, in that order.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.ComponentModel.IComponent>(this, target);
             // Returning this lets a test chain several Bind calls across the interfaces below.
             return this;
         }
@@ -94,7 +94,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // Same as the IComponent overload. Only the ISynchronizeInvoke members are routed, and
             // no other interface is affected.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -110,7 +110,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // Routes IBindableComponent members, the data binding surface of the form, to target.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IBindableComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IBindableComponent>(this, target);
             return this;
         }
         
@@ -127,7 +127,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // Routes IContainerControl members to target. Other interfaces keep the dialog's own
             // behavior unless bound separately.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IContainerControl>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IContainerControl>(this, target);
             return this;
         }
         
@@ -144,7 +144,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // Routes IDropTarget members to target, so drag-and-drop calls through that interface
             // reach the substitute.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IDropTarget>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IDropTarget>(this, target);
             return this;
         }
         
@@ -161,7 +161,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // Routes IWin32Window members to target. Code that reads the window handle through
             // this interface then sees the target's handle.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IWin32Window>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.Windows.Forms.IWin32Window>(this, target);
             return this;
         }
         
@@ -178,7 +178,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             }
             // Routes IDisposable members to target. Disposal through the non-public Dispose(bool)
             // is shimmed separately by DisposeBoolean.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, ShimFrmWithOKCancel5, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -197,7 +197,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // first argument, because the runtime always passes the receiver. base.Instance
                 // limits the detour to this one dialog. typeof(int) is the return type of
                 // get_BtnNumbers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_BtnNumbers", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_BtnNumbers", typeof(int));
             }
         }
         
@@ -212,14 +212,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // The type list is the return type first, then the parameter types. Here void,
                 // then int matches set_BtnNumbers(int). The list must match the real signature
                 // exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_BtnNumbers", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_BtnNumbers", typeof(void), typeof(int));
             }
         }
         
         /// <summary>
         /// 获取或设置方法填充的实现 ".ctor".
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> Constructor
         {
             // Static because no instance exists before the constructor runs, so it cannot hang off
             // a wrapped instance.
@@ -229,7 +229,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 // A null instance detours every construction of FrmWithOKCancel5. The delegate
                 // already receives the new dialog as its argument, so it is passed without
                 // Uncurrify, unlike the per-instance setters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, ".ctor", typeof(void));
             }
         }
         
@@ -247,7 +247,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // The list is void, then bool, for Dispose(bool). The receiver is supplied by
                 // Uncurrify and is not listed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -263,7 +263,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // Applies only to the instance wrapped by this shim. The same method on other
                 // dialogs stays real unless AllInstances.DoEnter is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter", typeof(void));
             }
         }
         
@@ -277,7 +277,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter2", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter2", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter2", typeof(void));
             }
         }
         
@@ -291,7 +291,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter3", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter3", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter3", typeof(void));
             }
         }
         
@@ -305,7 +305,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter4", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter4", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "DoEnter4", typeof(void));
             }
         }
         
@@ -321,7 +321,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // object, then EventArgs follow void in the same order as the handler's
                 // parameters. Swapping them would describe a different signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "FrmWithOKCancel5_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "FrmWithOKCancel5_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -335,7 +335,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -351,7 +351,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // The delegate supplies the caption the dialog reports for its cancel button, for
                 // this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnCancel", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnCancel", typeof(string));
             }
         }
         
@@ -366,7 +366,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // With this shim set, assigning the cancel caption runs the delegate instead of
                 // the real setter. Anything that setter would change is not changed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnCancel", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnCancel", typeof(void), typeof(string));
             }
         }
         
@@ -381,7 +381,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             set
             {
                 // Only this dialog is affected. Other instances keep their real getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK2", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK2", typeof(string));
             }
         }
         
@@ -394,7 +394,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK2", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK2", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK2", typeof(void), typeof(string));
             }
         }
         
@@ -408,7 +408,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK3", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK3", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK3", typeof(string));
             }
         }
         
@@ -421,7 +421,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK3", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK3", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK3", typeof(void), typeof(string));
             }
         }
         
@@ -435,7 +435,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK4", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK4", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK4", typeof(string));
             }
         }
         
@@ -448,7 +448,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK4", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK4", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK4", typeof(void), typeof(string));
             }
         }
         
@@ -462,7 +462,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "get_Title_btnOK", typeof(string));
             }
         }
         
@@ -476,7 +476,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "set_Title_btnOK", typeof(void), typeof(string));
             }
         }
         
@@ -492,7 +492,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             {
                 // The list is void, then object, then EventArgs, the usual event handler
                 // signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnCancel_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnCancel_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -506,7 +506,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK2_BtnClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK2_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK2_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -520,7 +520,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK3_BtnClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK3_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK3_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -534,7 +534,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK4_BtnClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK4_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK4_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -548,7 +548,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK_BtnClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), base.Instance, "btnOK_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -560,7 +560,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
             /// <summary>
             /// 获取或设置方法填充的实现 "get_BtnNumbers".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, int> BtnNumbersGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, int> BtnNumbersGet
             {
                 // Here the dialog is an explicit first parameter of the delegate. The value
                 // therefore goes to the runtime as it is, without Uncurrify.
@@ -569,321 +569,321 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
                 {
                     // A null instance applies the shim to every FrmWithOKCancel5, not to one
                     // dialog. typeof(int) is still the return type only.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_BtnNumbers", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_BtnNumbers", typeof(int));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_BtnNumbers".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, int> BtnNumbersSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, int> BtnNumbersSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BtnNumbers", 20)]
                 set
                 {
                     // The delegate takes the dialog, then int. The type list still names only void
                     // and int, because the receiver is never listed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_BtnNumbers", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_BtnNumbers", typeof(void), typeof(int));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "Dispose".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, bool> DisposeBoolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, bool> DisposeBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
                     // Applies to every dialog. The receiver is the delegate's first parameter,
                     // followed by the bool of Dispose(bool).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "DoEnter".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter", 36)]
                 set
                 {
                     // Every dialog's DoEnter runs the delegate, which receives the dialog it was
                     // called on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter", typeof(void));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "DoEnter2".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter2
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter2
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter2", 36)]
                 set
                 {
                     // Same as DoEnter, for DoEnter2 on every dialog.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter2", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter2", typeof(void));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "DoEnter3".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter3
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter3
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter3", 36)]
                 set
                 {
                     // Same as DoEnter, for DoEnter3 on every dialog.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter3", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter3", typeof(void));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "DoEnter4".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter4
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> DoEnter4
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEnter4", 36)]
                 set
                 {
                     // Same as DoEnter, for DoEnter4 on every dialog.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter4", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "DoEnter4", typeof(void));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "FrmWithOKCancel5_VisibleChanged".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> FrmWithOKCancel5_VisibleChangedObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> FrmWithOKCancel5_VisibleChangedObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FrmWithOKCancel5_VisibleChanged", 36)]
                 set
                 {
                     // The delegate gets the dialog, then the sender and EventArgs the event
                     // passed. The list omits the dialog.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "FrmWithOKCancel5_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "FrmWithOKCancel5_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "InitializeComponent".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> InitializeComponent
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5> InitializeComponent
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
                     // Replaces InitializeComponent on every dialog. It is non-public, so 36 and
                     // the non-public setter are used.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "InitializeComponent", typeof(void));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "get_Title_btnCancel".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnCancelGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnCancelGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnCancel", 20)]
                 set
                 {
                     // Every dialog reports the delegate's result as its cancel caption. The
                     // delegate can tell dialogs apart by its first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnCancel", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnCancel", typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_Title_btnCancel".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnCancelSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnCancelSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnCancel", 20)]
                 set
                 {
                     // The delegate receives the dialog and the assigned caption. The list is void,
                     // then string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnCancel", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnCancel", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "get_Title_btnOK2".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK2Get
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK2Get
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK2", 20)]
                 set
                 {
                     // Second confirm caption getter for all dialogs. It has the same shape as the
                     // cancel caption getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK2", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK2", typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_Title_btnOK2".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK2SetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK2SetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK2", 20)]
                 set
                 {
                     // Second confirm caption setter for all dialogs. The list is void, then
                     // string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK2", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK2", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "get_Title_btnOK3".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK3Get
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK3Get
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK3", 20)]
                 set
                 {
                     // Third confirm caption getter for all dialogs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK3", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK3", typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_Title_btnOK3".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK3SetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK3SetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK3", 20)]
                 set
                 {
                     // Third confirm caption setter for all dialogs. The list is void, then string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK3", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK3", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "get_Title_btnOK4".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK4Get
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK4Get
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK4", 20)]
                 set
                 {
                     // Fourth confirm caption getter for all dialogs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK4", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK4", typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_Title_btnOK4".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK4SetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOK4SetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK4", 20)]
                 set
                 {
                     // Fourth confirm caption setter for all dialogs. The list is void, then
                     // string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK4", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK4", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "get_Title_btnOK".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOKGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOKGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title_btnOK", 20)]
                 set
                 {
                     // First confirm caption getter for all dialogs. Its name has no digit.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "get_Title_btnOK", typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "set_Title_btnOK".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOKSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, string> Title_btnOKSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title_btnOK", 20)]
                 set
                 {
                     // First confirm caption setter for all dialogs. Its name has no digit.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "set_Title_btnOK", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "btnCancel_BtnClick".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnCancel_BtnClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnCancel_BtnClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnCancel_BtnClick", 36)]
                 set
                 {
                     // Every dialog's cancel click runs the delegate, which gets the dialog, then
                     // the sender and EventArgs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnCancel_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnCancel_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "btnOK2_BtnClick".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK2_BtnClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK2_BtnClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK2_BtnClick", 36)]
                 set
                 {
                     // Second confirm click for all dialogs. It has the same shape as the cancel
                     // click.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK2_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK2_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "btnOK3_BtnClick".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK3_BtnClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK3_BtnClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK3_BtnClick", 36)]
                 set
                 {
                     // Third confirm click for all dialogs. It has the same shape as the cancel
                     // click.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK3_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK3_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "btnOK4_BtnClick".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK4_BtnClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK4_BtnClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK4_BtnClick", 36)]
                 set
                 {
                     // Fourth confirm click for all dialogs. It has the same shape as the cancel
                     // click.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK4_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK4_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
             /// <summary>
             /// 获取或设置方法填充的实现 "btnOK_BtnClick".
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK_BtnClickObjectEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5, object, global::System.EventArgs> btnOK_BtnClickObjectEventArgs
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("btnOK_BtnClick", 36)]
                 set
                 {
                     // First confirm click for all dialogs. Its name has no digit, so the string
                     // must stay "btnOK_BtnClick".
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithOKCancel5), null, "btnOK_BtnClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
         }

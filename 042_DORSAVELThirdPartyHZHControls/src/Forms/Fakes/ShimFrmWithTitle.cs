@@ -14,8 +14,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 	/// </summary>
 	[DebuggerNonUserCode]
 	[DebuggerDisplay("FrmWithTitle 的填充码")]
-	[ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle))]
-	public class ShimFrmWithTitle : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle>
+	[ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle))]
+	public class ShimFrmWithTitle : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle>
 	{
 		
 		/// <summary>
@@ -28,7 +28,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				// Attaching a behavior here affects every FrmWithTitle, not just one instance. It
 				// decides what happens when a call reaches a member that has no shim delegate.
-				ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), value);
+				ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), value);
 			}
 		}
 		
@@ -45,7 +45,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			}
 			// The type arguments say which interface's members are redirected. Binding the same
 			// instance again for another interface adds to the earlier bindings.
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IBindableComponent>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IBindableComponent>(this, target);
 			// Returns this shim so several Bind calls can be chained on one line.
 			return this;
 		}
@@ -56,7 +56,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IWin32Window>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IWin32Window>(this, target);
 			return this;
 		}
 		
@@ -66,7 +66,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.ComponentModel.IComponent>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.ComponentModel.IComponent>(this, target);
 			return this;
 		}
 		
@@ -76,7 +76,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.IDisposable>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.IDisposable>(this, target);
 			return this;
 		}
 		
@@ -86,7 +86,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IContainerControl>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IContainerControl>(this, target);
 			return this;
 		}
 		
@@ -96,7 +96,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IDropTarget>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.Windows.Forms.IDropTarget>(this, target);
 			return this;
 		}
 		
@@ -106,7 +106,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
-			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
+			Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, ShimFrmWithTitle, global::System.ComponentModel.ISynchronizeInvoke>(this, target);
 			return this;
 		}
 		
@@ -115,14 +115,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 		/// the new form and runs in place of the real constructor. Any field the real constructor
 		/// would have set stays at its default unless the delegate sets it.
 		/// </summary>
-		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle> Constructor
+		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle> Constructor
 		{
 			[ShimMethod(".ctor", 20)]
 			set
 			{
 				// A null instance argument registers this constructor shim for every construction
 				// of the type.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, ".ctor", typeof(void));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, ".ctor", typeof(void));
 			}
 		}
 		
@@ -138,7 +138,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 				// Uncurrify fixes Instance as the receiver, so the delegate takes only the bool.
 				// The shim then applies only to this form. Replacing Dispose(bool) means its real
 				// body does not run for this instance.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "Dispose", typeof(void), typeof(bool));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "Dispose", typeof(void), typeof(bool));
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("FrmWithTitle_Shown", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_Shown", typeof(void), typeof(object), typeof(global::System.EventArgs));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_Shown", typeof(void), typeof(object), typeof(global::System.EventArgs));
 			}
 		}
 		
@@ -160,7 +160,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("FrmWithTitle_SizeChanged", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
 			}
 		}
 		
@@ -169,7 +169,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("FrmWithTitle_VisibleChanged", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "FrmWithTitle_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
 			}
 		}
 		
@@ -182,7 +182,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("InitializeComponent", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "InitializeComponent", typeof(void));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "InitializeComponent", typeof(void));
 			}
 		}
 		
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("get_IsShowCloseBtn", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_IsShowCloseBtn", typeof(bool));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_IsShowCloseBtn", typeof(bool));
 			}
 		}
 		
@@ -208,7 +208,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("set_IsShowCloseBtn", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_IsShowCloseBtn", typeof(void), typeof(bool));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_IsShowCloseBtn", typeof(void), typeof(bool));
 			}
 		}
 		
@@ -217,7 +217,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("get_IsShowTitlePanel", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_IsShowTitlePanel", typeof(bool));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_IsShowTitlePanel", typeof(bool));
 			}
 		}
 		
@@ -226,7 +226,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("set_IsShowTitlePanel", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_IsShowTitlePanel", typeof(void), typeof(bool));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_IsShowTitlePanel", typeof(void), typeof(bool));
 			}
 		}
 		
@@ -239,7 +239,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("get_Title", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_Title", typeof(string));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_Title", typeof(string));
 			}
 		}
 		
@@ -248,7 +248,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("get_TitleHeight", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_TitleHeight", typeof(int));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "get_TitleHeight", typeof(int));
 			}
 		}
 		
@@ -257,7 +257,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("set_TitleHeight", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_TitleHeight", typeof(void), typeof(int));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_TitleHeight", typeof(void), typeof(int));
 			}
 		}
 		
@@ -266,7 +266,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("set_Title", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_Title", typeof(void), typeof(string));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "set_Title", typeof(void), typeof(string));
 			}
 		}
 		
@@ -279,7 +279,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("btnClose_Click", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "btnClose_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "btnClose_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
 			}
 		}
 		
@@ -288,7 +288,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			[ShimMethod("lblTitle_DoubleClick", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "lblTitle_DoubleClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), Instance, "lblTitle_DoubleClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
 			}
 		}
 		
@@ -322,7 +322,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 		/// Shims set through this object apply only to the given instance. Other forms keep their
 		/// real behavior.
 		/// </summary>
-		public ShimFrmWithTitle(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle instance) : 
+		public ShimFrmWithTitle(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle instance) : 
 				base(instance)
 		{
 		}
@@ -337,41 +337,41 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			/// These delegates take the form as their first argument because no instance is fixed
 			/// in advance. One delegate serves every FrmWithTitle.
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> DisposeBoolean
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> DisposeBoolean
 			{
 				[ShimMethod("Dispose", 36)]
 				set
 				{
 					// A null instance argument registers the shim for all instances. The type list
 					// after the name must match the real Dispose(bool) exactly.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "Dispose", typeof(void), typeof(bool));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "Dispose", typeof(void), typeof(bool));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_ShownObjectEventArgs
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_ShownObjectEventArgs
 			{
 				[ShimMethod("FrmWithTitle_Shown", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_Shown", typeof(void), typeof(object), typeof(global::System.EventArgs));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_Shown", typeof(void), typeof(object), typeof(global::System.EventArgs));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_SizeChangedObjectEventArgs
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_SizeChangedObjectEventArgs
 			{
 				[ShimMethod("FrmWithTitle_SizeChanged", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_SizeChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_VisibleChangedObjectEventArgs
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> FrmWithTitle_VisibleChangedObjectEventArgs
 			{
 				[ShimMethod("FrmWithTitle_VisibleChanged", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "FrmWithTitle_VisibleChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
 				}
 			}
 			
@@ -379,12 +379,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			/// This skips layout setup for every form of this type created while the shim is set,
 			/// including forms built by code under test.
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle> InitializeComponent
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle> InitializeComponent
 			{
 				[ShimMethod("InitializeComponent", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "InitializeComponent", typeof(void));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "InitializeComponent", typeof(void));
 				}
 			}
 			
@@ -392,93 +392,93 @@ namespace DORSAVEL.ThirdParty.HZHControls.Forms.Fakes
 			/// The delegate receives the form being queried, so it can return different values for
 			/// different instances.
 			/// </summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowCloseBtnGet
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowCloseBtnGet
 			{
 				[ShimMethod("get_IsShowCloseBtn", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_IsShowCloseBtn", typeof(bool));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_IsShowCloseBtn", typeof(bool));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowCloseBtnSetBoolean
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowCloseBtnSetBoolean
 			{
 				[ShimMethod("set_IsShowCloseBtn", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_IsShowCloseBtn", typeof(void), typeof(bool));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_IsShowCloseBtn", typeof(void), typeof(bool));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowTitlePanelGet
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowTitlePanelGet
 			{
 				[ShimMethod("get_IsShowTitlePanel", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_IsShowTitlePanel", typeof(bool));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_IsShowTitlePanel", typeof(bool));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowTitlePanelSetBoolean
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, bool> IsShowTitlePanelSetBoolean
 			{
 				[ShimMethod("set_IsShowTitlePanel", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_IsShowTitlePanel", typeof(void), typeof(bool));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_IsShowTitlePanel", typeof(void), typeof(bool));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, string> TitleGet
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, string> TitleGet
 			{
 				[ShimMethod("get_Title", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_Title", typeof(string));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_Title", typeof(string));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, int> TitleHeightGet
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, int> TitleHeightGet
 			{
 				[ShimMethod("get_TitleHeight", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_TitleHeight", typeof(int));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "get_TitleHeight", typeof(int));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, int> TitleHeightSetInt32
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, int> TitleHeightSetInt32
 			{
 				[ShimMethod("set_TitleHeight", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_TitleHeight", typeof(void), typeof(int));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_TitleHeight", typeof(void), typeof(int));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, string> TitleSetString
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, string> TitleSetString
 			{
 				[ShimMethod("set_Title", 20)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_Title", typeof(void), typeof(string));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "set_Title", typeof(void), typeof(string));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> btnClose_ClickObjectEventArgs
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> btnClose_ClickObjectEventArgs
 			{
 				[ShimMethod("btnClose_Click", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "btnClose_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "btnClose_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
 				}
 			}
 			
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> lblTitle_DoubleClickObjectEventArgs
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle, object, global::System.EventArgs> lblTitle_DoubleClickObjectEventArgs
 			{
 				[ShimMethod("lblTitle_DoubleClick", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "lblTitle_DoubleClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Forms.FrmWithTitle), null, "lblTitle_DoubleClick", typeof(void), typeof(object), typeof(global::System.EventArgs));
 				}
 			}
 		}

@@ -17,8 +17,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
     ///</summary>
     [DebuggerDisplay("UCSyringe_Horizontal 的填充码")]
     [DebuggerNonUserCode()]
-    [ShimClass(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal))]
-    public class ShimUCSyringe_Horizontal : ShimBase<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> {
+    [ShimClass(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal))]
+    public class ShimUCSyringe_Horizontal : ShimBase<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> {
         
         /// <summary>
         ///初始化新的影射实例
@@ -29,7 +29,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         /// <summary>
         ///为给定实例初始化新的影射
         ///</summary>
-        public ShimUCSyringe_Horizontal(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal instance) : base(instance) {
+        public ShimUCSyringe_Horizontal(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal instance) : base(instance) {
         }
         
         /// <summary>
@@ -48,7 +48,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // limits the detour to this one control, so other controls of the same type keep
                 // their own behaviour. The empty type array together with bool as the return type
                 // selects the parameterless get_Animation.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_Animation", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_Animation", typeof(bool), new Type[] {
                         });
             }
         }
@@ -64,7 +64,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // control stores nothing it is given unless the delegate does so. The getter is a
                 // separate detour, so a test that shims only one side sees the other side run the
                 // control's own code.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_Animation", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_Animation", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -98,7 +98,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             // every member without a detour on every control of this type, including controls
             // created after the call.
             set {
-                ShimBehaviors.AttachToType(typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), value);
+                ShimBehaviors.AttachToType(typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), value);
             }
         }
         
@@ -114,7 +114,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             // The members of IBindableComponent on the shimmed control are tied to the target's
             // implementation. The shim returns itself, so several Bind calls can be chained in one
             // expression.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IBindableComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IBindableComponent>(this, target);
             return this;
         }
         
@@ -130,7 +130,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // IComponent covers Site and the Disposed event. Binding it does not touch the
             // protected Dispose(bool) detour.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IComponent>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IComponent>(this, target);
             return this;
         }
         
@@ -143,7 +143,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // ISynchronizeInvoke covers Invoke, BeginInvoke, EndInvoke and InvokeRequired. Code
             // that marshals calls to the control's thread will then go through the target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, ISynchronizeInvoke>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, ISynchronizeInvoke>(this, target);
             return this;
         }
         
@@ -156,7 +156,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // IContainerControl covers ActiveControl and ActivateControl, the members that decide
             // focus among child controls.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IContainerControl>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IContainerControl>(this, target);
             return this;
         }
         
@@ -169,7 +169,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // Only the public Dispose() of IDisposable is bound here. The protected Dispose(bool)
             // keeps whatever the DisposeBoolean detour or the control's own code does.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IDisposable>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IDisposable>(this, target);
             return this;
         }
         
@@ -182,7 +182,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // IDropTarget covers the drag-and-drop handlers. Binding it sends drops on the control
             // to the target.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IDropTarget>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IDropTarget>(this, target);
             return this;
         }
         
@@ -195,7 +195,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             }
             // IWin32Window exposes Handle. Binding it lets the control report the target's window
             // handle to code that asks for it.
-            ShimRuntime.Bind<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IWin32Window>(this, target);
+            ShimRuntime.Bind<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, ShimUCSyringe_Horizontal, IWin32Window>(this, target);
             return this;
         }
         
@@ -208,7 +208,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             // call can give a different result each time the control reads it.
             [ShimMethod("get_BottomColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_BottomColor", typeof(Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_BottomColor", typeof(Color), new Type[] {
                         });
             }
         }
@@ -222,7 +222,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // The setter is matched by its single Color parameter and void return. A delegate
                 // that ignores its argument leaves the control's stored colour unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_BottomColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_BottomColor", typeof(void), new Type[] {
                         typeof(Color)});
             }
         }
@@ -231,7 +231,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         ///UCSyringe_Horizontal 和 .ctor 的分配和行为 
         ///可以由 UCSyringe_Horizontal.Constructor 进行分配和访问。
         ///</summary>
-        public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> Constructor {
+        public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> Constructor {
             // Only the parameterless constructor matches, because the type list below is empty. A
             // constructor with parameters would need its own entry.
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
@@ -241,7 +241,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // control in place of the real constructor body. Anything that constructor would
                 // set up is left unset unless the delegate does it, and this holds for every
                 // control of this type created while the detour is in place.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, ".ctor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, ".ctor", typeof(void), new Type[] {
                         });
             }
         }
@@ -257,7 +257,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // SetShimNonPublicInstance. While the detour is set, whatever the control itself
                 // releases there is not released unless the delegate does it. The public Dispose()
                 // is a different member, reached through the IDisposable binding below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "Dispose", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "Dispose", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -271,7 +271,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // InitializeComponent is non-public and takes no arguments, so the delegate is a
                 // plain Action. Uncurrify supplies the instance parameter the runtime expects.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "InitializeComponent", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "InitializeComponent", typeof(void), new Type[] {
                         });
             }
         }
@@ -283,7 +283,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Func<bool> LeftOrRightGet {
             [ShimMethod("get_LeftOrRight", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_LeftOrRight", typeof(bool), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_LeftOrRight", typeof(bool), new Type[] {
                         });
             }
         }
@@ -295,7 +295,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Action<bool> LeftOrRightSetBoolean {
             [ShimMethod("set_LeftOrRight", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_LeftOrRight", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_LeftOrRight", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -307,7 +307,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Func<Color> LiquidColorGet {
             [ShimMethod("get_LiquidColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_LiquidColor", typeof(Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_LiquidColor", typeof(Color), new Type[] {
                         });
             }
         }
@@ -321,7 +321,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // The liquid colour setter is detoured separately from its getter. Setting only
                 // this one lets reads of LiquidColor still return the control's stored value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_LiquidColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_LiquidColor", typeof(void), new Type[] {
                         typeof(Color)});
             }
         }
@@ -333,7 +333,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Func<int> MaxMoveValueGet {
             [ShimMethod("get_MaxMoveValue", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_MaxMoveValue", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_MaxMoveValue", typeof(int), new Type[] {
                         });
             }
         }
@@ -349,7 +349,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             // does not have, and the setter would not be matched.
             [ShimMethod("set_MaxMoveValue", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_MaxMoveValue", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_MaxMoveValue", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -363,7 +363,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // Only the read is replaced. The control's stored MoveValue is still changed by
                 // the real setter unless that setter is detoured too.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_MoveValue", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_MoveValue", typeof(int), new Type[] {
                         });
             }
         }
@@ -377,7 +377,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // The MoveValue setter detour takes over every assignment, including any the
                 // control makes to itself. The value then stays wherever the delegate leaves it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_MoveValue", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_MoveValue", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -392,7 +392,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // OnPaint is protected. With a detour set, this control draws nothing of its own
                 // unless the delegate draws it. The Graphics in the PaintEventArgs belongs to that
                 // one paint pass and must not be kept after the delegate returns.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, PaintEventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "OnPaint", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, PaintEventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "OnPaint", typeof(void), new Type[] {
                         typeof(PaintEventArgs)});
             }
         }
@@ -404,7 +404,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Func<int> SplitMoveGet {
             [ShimMethod("get_SplitMove", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SplitMove", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SplitMove", typeof(int), new Type[] {
                         });
             }
         }
@@ -418,7 +418,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // As with SplitTime, the delegate gets the raw int, and the control's own handling
                 // of the value is skipped.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SplitMove", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SplitMove", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -432,7 +432,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // SplitTime is read through this getter only by callers that use the property.
                 // Code inside the control that reads its own field directly is not affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SplitTime", typeof(int), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SplitTime", typeof(int), new Type[] {
                         });
             }
         }
@@ -446,7 +446,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // The int argument reaches the delegate unchanged. Any check the real setter would
                 // apply to it does not run while the detour is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SplitTime", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SplitTime", typeof(void), new Type[] {
                         typeof(int)});
             }
         }
@@ -458,7 +458,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
         public FakesDelegates.Func<Color> SubjectColorGet {
             [ShimMethod("get_SubjectColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SubjectColor", typeof(Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "get_SubjectColor", typeof(Color), new Type[] {
                         });
             }
         }
@@ -472,7 +472,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             set {
                 // The subject colour setter takes a Color by value. Changing that value inside the
                 // delegate has no effect on the caller's copy.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SubjectColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "set_SubjectColor", typeof(void), new Type[] {
                         typeof(Color)});
             }
         }
@@ -488,7 +488,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // this order, object then EventArgs. The detour replaces only the handler's body.
                 // Whatever event subscription calls the handler still calls it, and now reaches
                 // the delegate instead.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "UCSyringe_SizeChanged", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "UCSyringe_SizeChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)});
             }
@@ -504,7 +504,7 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
                 // The timer keeps raising its event while this detour is set. Each tick now runs
                 // the delegate instead of the control's handler, so a test can count ticks or do
                 // nothing on them. The parameter types must stay object then EventArgs to match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs>(value), typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "timer1_Tick", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs>(value), typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), Instance, "timer1_Tick", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)});
             }
@@ -519,14 +519,14 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///AnimationGet 的 UCSyringe_Horizontal 和 Type.AnimationGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.AnimationGet 和 UCSyringe_Horizontal.AllInstances.AnimationGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> AnimationGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> AnimationGet {
                 [ShimMethod("get_Animation", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Passing null as the instance applies the detour to every control of this
                     // type. For that reason the delegate takes the control as its first argument:
                     // one handler can then tell the instances apart. No Uncurrify is needed
                     // because the delegate's signature already carries the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_Animation", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_Animation", typeof(bool), new Type[] {
                             });
                 }
             }
@@ -535,12 +535,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///AnimationSetBoolean 的 UCSyringe_Horizontal 和 Type.AnimationSetBoolean 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.AnimationSetBoolean 和 UCSyringe_Horizontal.AllInstances.AnimationSetBoolean 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> AnimationSetBoolean {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> AnimationSetBoolean {
                 [ShimMethod("set_Animation", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Every control of this type routes Animation assignments here. The delegate
                     // gets the control first and the new bool second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_Animation", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_Animation", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -549,10 +549,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///BottomColorGet 的 UCSyringe_Horizontal 和 Type.BottomColorGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.BottomColorGet 和 UCSyringe_Horizontal.AllInstances.BottomColorGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> BottomColorGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> BottomColorGet {
                 [ShimMethod("get_BottomColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_BottomColor", typeof(Color), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_BottomColor", typeof(Color), new Type[] {
                             });
                 }
             }
@@ -561,10 +561,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///BottomColorSetColor 的 UCSyringe_Horizontal 和 Type.BottomColorSetColor 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.BottomColorSetColor 和 UCSyringe_Horizontal.AllInstances.BottomColorSetColor 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> BottomColorSetColor {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> BottomColorSetColor {
                 [ShimMethod("set_BottomColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_BottomColor", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_BottomColor", typeof(void), new Type[] {
                             typeof(Color)});
                 }
             }
@@ -573,13 +573,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///DisposeBoolean 的 UCSyringe_Horizontal 和 Type.DisposeBoolean 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.DisposeBoolean 和 UCSyringe_Horizontal.AllInstances.DisposeBoolean 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> DisposeBoolean {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> DisposeBoolean {
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // Disposal is detoured for every control of this type, including controls
                     // created by other code during the test. The delegate gets the control first
                     // and the disposing flag second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "Dispose", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -588,13 +588,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///InitializeComponent 的 UCSyringe_Horizontal 和 Type.InitializeComponent 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.InitializeComponent 和 UCSyringe_Horizontal.AllInstances.InitializeComponent 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> InitializeComponent {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal> InitializeComponent {
                 [ShimMethod("InitializeComponent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The all-instances form receives the control it runs for. That control may
                     // not be fully set up yet if its constructor is what calls
                     // InitializeComponent.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "InitializeComponent", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "InitializeComponent", typeof(void), new Type[] {
                             });
                 }
             }
@@ -603,10 +603,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///LeftOrRightGet 的 UCSyringe_Horizontal 和 Type.LeftOrRightGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.LeftOrRightGet 和 UCSyringe_Horizontal.AllInstances.LeftOrRightGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> LeftOrRightGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> LeftOrRightGet {
                 [ShimMethod("get_LeftOrRight", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_LeftOrRight", typeof(bool), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_LeftOrRight", typeof(bool), new Type[] {
                             });
                 }
             }
@@ -615,10 +615,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///LeftOrRightSetBoolean 的 UCSyringe_Horizontal 和 Type.LeftOrRightSetBoolean 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.LeftOrRightSetBoolean 和 UCSyringe_Horizontal.AllInstances.LeftOrRightSetBoolean 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> LeftOrRightSetBoolean {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, bool> LeftOrRightSetBoolean {
                 [ShimMethod("set_LeftOrRight", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_LeftOrRight", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_LeftOrRight", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -627,10 +627,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///LiquidColorGet 的 UCSyringe_Horizontal 和 Type.LiquidColorGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.LiquidColorGet 和 UCSyringe_Horizontal.AllInstances.LiquidColorGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> LiquidColorGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> LiquidColorGet {
                 [ShimMethod("get_LiquidColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_LiquidColor", typeof(Color), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_LiquidColor", typeof(Color), new Type[] {
                             });
                 }
             }
@@ -639,10 +639,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///LiquidColorSetColor 的 UCSyringe_Horizontal 和 Type.LiquidColorSetColor 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.LiquidColorSetColor 和 UCSyringe_Horizontal.AllInstances.LiquidColorSetColor 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> LiquidColorSetColor {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> LiquidColorSetColor {
                 [ShimMethod("set_LiquidColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_LiquidColor", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_LiquidColor", typeof(void), new Type[] {
                             typeof(Color)});
                 }
             }
@@ -651,10 +651,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///MaxMoveValueGet 的 UCSyringe_Horizontal 和 Type.MaxMoveValueGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.MaxMoveValueGet 和 UCSyringe_Horizontal.AllInstances.MaxMoveValueGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MaxMoveValueGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MaxMoveValueGet {
                 [ShimMethod("get_MaxMoveValue", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_MaxMoveValue", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_MaxMoveValue", typeof(int), new Type[] {
                             });
                 }
             }
@@ -663,13 +663,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///MaxMoveValueSetInt32 的 UCSyringe_Horizontal 和 Type.MaxMoveValueSetInt32 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.MaxMoveValueSetInt32 和 UCSyringe_Horizontal.AllInstances.MaxMoveValueSetInt32 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MaxMoveValueSetInt32 {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MaxMoveValueSetInt32 {
                 // This is the all-instances form of the non-public MaxMoveValue setter. It needs
                 // NonPublic flags and the non-public runtime call for the same reason as the
                 // per-instance form, even though the getter beside it is public.
                 [ShimMethod("set_MaxMoveValue", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_MaxMoveValue", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_MaxMoveValue", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -678,12 +678,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///MoveValueGet 的 UCSyringe_Horizontal 和 Type.MoveValueGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.MoveValueGet 和 UCSyringe_Horizontal.AllInstances.MoveValueGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MoveValueGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MoveValueGet {
                 [ShimMethod("get_MoveValue", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the control and must return its int. The same delegate
                     // answers for every instance unless it branches on the control it is given.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_MoveValue", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_MoveValue", typeof(int), new Type[] {
                             });
                 }
             }
@@ -692,12 +692,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///MoveValueSetInt32 的 UCSyringe_Horizontal 和 Type.MoveValueSetInt32 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.MoveValueSetInt32 和 UCSyringe_Horizontal.AllInstances.MoveValueSetInt32 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MoveValueSetInt32 {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> MoveValueSetInt32 {
                 [ShimMethod("set_MoveValue", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Assignments to MoveValue on every control reach this delegate with the
                     // control first and the int second.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_MoveValue", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_MoveValue", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -706,12 +706,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///OnPaintPaintEventArgs 的 UCSyringe_Horizontal 和 Type.OnPaintPaintEventArgs 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.OnPaintPaintEventArgs 和 UCSyringe_Horizontal.AllInstances.OnPaintPaintEventArgs 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, PaintEventArgs> OnPaintPaintEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, PaintEventArgs> OnPaintPaintEventArgs {
                 [ShimMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // This painting detour covers every control of this type on every form shown
                     // during the test, not only the one under test.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "OnPaint", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "OnPaint", typeof(void), new Type[] {
                             typeof(PaintEventArgs)});
                 }
             }
@@ -720,10 +720,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SplitMoveGet 的 UCSyringe_Horizontal 和 Type.SplitMoveGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SplitMoveGet 和 UCSyringe_Horizontal.AllInstances.SplitMoveGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitMoveGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitMoveGet {
                 [ShimMethod("get_SplitMove", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SplitMove", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SplitMove", typeof(int), new Type[] {
                             });
                 }
             }
@@ -732,10 +732,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SplitMoveSetInt32 的 UCSyringe_Horizontal 和 Type.SplitMoveSetInt32 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SplitMoveSetInt32 和 UCSyringe_Horizontal.AllInstances.SplitMoveSetInt32 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitMoveSetInt32 {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitMoveSetInt32 {
                 [ShimMethod("set_SplitMove", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SplitMove", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SplitMove", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -744,10 +744,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SplitTimeGet 的 UCSyringe_Horizontal 和 Type.SplitTimeGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SplitTimeGet 和 UCSyringe_Horizontal.AllInstances.SplitTimeGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitTimeGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitTimeGet {
                 [ShimMethod("get_SplitTime", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SplitTime", typeof(int), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SplitTime", typeof(int), new Type[] {
                             });
                 }
             }
@@ -756,10 +756,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SplitTimeSetInt32 的 UCSyringe_Horizontal 和 Type.SplitTimeSetInt32 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SplitTimeSetInt32 和 UCSyringe_Horizontal.AllInstances.SplitTimeSetInt32 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitTimeSetInt32 {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, int> SplitTimeSetInt32 {
                 [ShimMethod("set_SplitTime", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SplitTime", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SplitTime", typeof(void), new Type[] {
                             typeof(int)});
                 }
             }
@@ -768,10 +768,10 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SubjectColorGet 的 UCSyringe_Horizontal 和 Type.SubjectColorGet 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SubjectColorGet 和 UCSyringe_Horizontal.AllInstances.SubjectColorGet 分配和访问。
             ///</summary>
-            public static FakesDelegates.Func<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> SubjectColorGet {
+            public static FakesDelegates.Func<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> SubjectColorGet {
                 [ShimMethod("get_SubjectColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SubjectColor", typeof(Color), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "get_SubjectColor", typeof(Color), new Type[] {
                             });
                 }
             }
@@ -780,12 +780,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///SubjectColorSetColor 的 UCSyringe_Horizontal 和 Type.SubjectColorSetColor 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.SubjectColorSetColor 和 UCSyringe_Horizontal.AllInstances.SubjectColorSetColor 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> SubjectColorSetColor {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, Color> SubjectColorSetColor {
                 [ShimMethod("set_SubjectColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The colour setter for all instances receives the control and the new Color,
                     // and it runs for every control of this type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SubjectColor", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "set_SubjectColor", typeof(void), new Type[] {
                             typeof(Color)});
                 }
             }
@@ -794,12 +794,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///UCSyringe_SizeChangedObjectEventArgs 的 UCSyringe_Horizontal 和 Type.UCSyringe_SizeChangedObjectEventArgs 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.UCSyringe_SizeChangedObjectEventArgs 和 UCSyringe_Horizontal.AllInstances.UCSyringe_SizeChangedObjectEventArgs 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs> UCSyringe_SizeChangedObjectEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs> UCSyringe_SizeChangedObjectEventArgs {
                 [ShimMethod("UCSyringe_SizeChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The control is the first argument, followed by the handler's sender and
                     // EventArgs in their original order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "UCSyringe_SizeChanged", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "UCSyringe_SizeChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(EventArgs)});
                 }
@@ -809,12 +809,12 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.Fakes
             ///timer1_TickObjectEventArgs 的 UCSyringe_Horizontal 和 Type.timer1_TickObjectEventArgs 的分配和行为
             ///可以分别由 UCSyringe_Horizontal.timer1_TickObjectEventArgs 和 UCSyringe_Horizontal.AllInstances.timer1_TickObjectEventArgs 分配和访问。
             ///</summary>
-            public static FakesDelegates.Action<global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs> timer1_TickObjectEventArgs {
+            public static FakesDelegates.Action<global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal, object, EventArgs> timer1_TickObjectEventArgs {
                 [ShimMethod("timer1_Tick", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // For all instances, the control comes first and the handler's own sender and
                     // EventArgs follow. The sender need not be the control.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::DORSAVEL.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "timer1_Tick", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::SyvaNex.Gui.ThirdParty.HZHControls.Controls.FactoryControls.Syringe.UCSyringe_Horizontal), null, "timer1_Tick", typeof(void), new Type[] {
                             typeof(object),
                             typeof(EventArgs)});
                 }

@@ -7,7 +7,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Delegates
     /// 表示编译器生成的委托的容器。
     /// </summary>
     [DebuggerNonUserCode]
-    public static class NORVARENControlsDelegates
+    public static class HZHControlsDelegates
     {
         #region 委托
 

@@ -1,0 +1,43 @@
+// The main part of the generated stub StubUCComboxGridPanel: its core (call-base flag, instance behaviour and
+// observer) and the delegate fields its other parts use, written from those parts.
+namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
+{
+    using System;
+    using System.Windows.Forms;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    
+    
+    public partial class StubUCComboxGridPanel
+    {
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior.</summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+        
+        /// <summary>Sets the stub of ValidateChildren(System.Windows.Forms.ValidationConstraints)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+        
+        /// <summary>Sets the stub of WndProc(System.Windows.Forms.Message)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+    }
+}

@@ -124,7 +124,7 @@ namespace SyvaNex.Gui.UserPages
 		/// <summary>
 		/// 切换语言
 		/// </summary>
-		private void SetLanguage()
+		protected void SetLanguage()
 		{
 
 			this.Title = LanguageHelper.GetString("报警提示", "ALARM PROMPT");
@@ -138,7 +138,7 @@ namespace SyvaNex.Gui.UserPages
 		/// <summary>
 		/// 设置状态
 		/// </summary>
-		private void SetControl()
+		protected void SetControl()
 		{
 			// Ignore and Abort need a user level of at least m_iAlarmRecoverOPLevelLimit. Retry
 			// stays enabled at any level. Enabled is written only when its value changes.
@@ -337,6 +337,8 @@ namespace SyvaNex.Gui.UserPages
 			//设置状态
 			SetControl();
 
+			// The queue is shown from the start: the caller's refresh comes only after ShowDialog returns.
+			FreshAlarmQueuedgv();
 			// ShowDialog blocks the caller until the popup is closed.
 			ShowDialog(owner);
 		}
@@ -653,7 +655,7 @@ namespace SyvaNex.Gui.UserPages
 						}
 						lsv_ConAlarmLevel += 1;//报警信息队列内数量增加
 						new_alarmid.RemoveAt(0);
-						newgv_alarm_level.RemoveAt(0);
+						new_alarm_level.RemoveAt(0);
 					}
 				}
 			}

@@ -266,6 +266,26 @@ namespace SyvaNex.Gui.UserPages
             }
         }
 
+        /// <summary>
+        /// The page poll of the main window: the groups of the shown page refresh their controls.
+        /// </summary>
+        public override void Refresh(object interval)
+        {
+            try
+            {
+                Control.ControlCollection controls = !m_tabControl.IsDisposed ? m_tabControl.SelectedTab?.Controls : (m_panelControl != null ? m_panelControl.Controls : this.Controls);
+                foreach (GROUP gbox in controls?.OfType<GROUP>().ToArray() ?? new GROUP[0])
+                {
+                    gbox.RefreshTick(interval);
+                }
+            }
+            catch (Exception excep)
+            {
+                Console.WriteLine(excep.ToString());
+            }
+            base.Refresh(interval);
+        }
+
         public override void ResetComponent()
         {
             base.ResetComponent();
@@ -1244,7 +1264,7 @@ namespace SyvaNex.Gui.UserPages
                 {
                     SystemPara.ReturnTempControls.Clear();
                 }
-                ControlCollection tmpControlCollection = null;
+                Control.ControlCollection tmpControlCollection = null;
                 if (!m_tabControl.IsDisposed)
                 {
                     tmpControlCollection = m_tabControl.SelectedTab.Controls;

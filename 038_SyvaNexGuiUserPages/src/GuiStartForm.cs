@@ -91,7 +91,7 @@ namespace SyvaNex.Gui.UserPages
             // GuiStartForm
             //
             this.AutoScaleMode = AutoScaleMode.None;
-            this.BackgroundImage = global::GuiStartForm.Properties.Resources.BACKGROUND; 
+            this.BackgroundImage = global::SyvaNex.Gui.UserPages.Properties.Resources.BACKGROUND; 
             this.BackgroundImageLayout = ImageLayout.Stretch ;
             this.ClientSize = new System.Drawing.Size(883, 659);
             this.Controls.Add(this.ucSplitLine_V2);

@@ -6,6 +6,7 @@ using SyvaNex.Gui.UserPages;
 using SyvaNex.JLibrary;
 using System;
 using System.Collections.Generic;
+using DateTime = System.DateTime;
 using System.Drawing;
 using System.IO;
 using System.IO.Pipes;
@@ -1239,6 +1240,32 @@ namespace SyvaNex.Gui.MainForm
             }
             m_showingForm = curLeftForm;
             return true;
+        }
+
+        /// <summary>
+        /// The page poll: the shown page's timer advances by this timer's interval; at the page's
+        /// polltime, once its last refresh has finished, the page refreshes on the thread pool.
+        /// </summary>
+        private void m_MainGui_Timer1_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (m_showingForm == null)
+                {
+                    return;
+                }
+                m_showingForm.m_iRefreshPollTimer += m_MainGui_Timer1.Interval;
+                if (m_showingForm.m_iRefreshPollTimer >= m_showingForm.m_iRefreshPollTime && !m_showingForm.m_bIsRefreshing)
+                {
+                    m_showingForm.m_iRefreshPollTimer = 0;
+                    m_showingForm.m_bIsRefreshing = true;
+                    ThreadPool.QueueUserWorkItem(m_showingForm.Refresh, m_showingForm.m_iRefreshPollTime);
+                }
+            }
+            catch (Exception e2)
+            {
+                JSeqCon.DorsaVel_Err_Log(base.Name, e2.ToString());
+            }
         }
 
         private void m_MainGui_Timer2_Tick(object sender, EventArgs e)

@@ -56,6 +56,8 @@ namespace SyvaNex.Gui.MainForm
 
                 //<< 启动GUI基础服务                
                 JSeqCon.JSeqCon_Initial2("GUI_MAINFORM");
+                // Relative paths in the navigation XML (image list, page layouts) are read from its folder.
+                Directory.SetCurrentDirectory(Path.GetDirectoryName(JSeqCon.DorsaVel_Get_Navigation_Full_Path()));
 
                 // Disables the WinForms check for cross-thread control access for the whole
                 // process.

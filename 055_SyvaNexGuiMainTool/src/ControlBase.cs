@@ -1081,7 +1081,7 @@ namespace SyvaNex.Gui.MainTool
                         m_text = chinesesplit[0].Equals("-") ? "" : chinesesplit[0];
                     }
                     break;
-                case JLibrary.LANGUAGE.China:
+                case JLibrary.LANGUAGE.ENGLISH:
                     string[] chinasplit = m_title.Split('|');
                     // If no second part exists, the first part is used instead, so a title with
                     // one language still shows text.

@@ -34,7 +34,7 @@ namespace SyvaNex.Gui.MainTool
                 // Delete is enabled only when the selected control sits directly inside a GROUP. A
                 // control nested deeper, or a page whose parent is not a GROUP, cannot be deleted
                 // from here. With nothing selected the button stays enabled.
-                if (g_Ctrl.Parent is GROUP)
+                if (((Control)g_Ctrl).Parent is GROUP)
                 {
                     //删除按钮可用
                     m_Delete_ucBtn.Enabled = true;
@@ -59,7 +59,7 @@ namespace SyvaNex.Gui.MainTool
             else if(g_Ctrl != null)
             {
                 //先找到自己的上一层控件
-                try { g_PCtrl = (GROUP)g_Ctrl.Parent; } catch (Exception) { g_PCtrl = (GROUP)g_Ctrl.Parent.Parent; }
+                try { g_PCtrl = (GROUP)((Control)g_Ctrl).Parent; } catch (Exception) { g_PCtrl = (GROUP)((Control)g_Ctrl).Parent.Parent; }
             }
             //画面集属性一直更新
             if (g_PCtrl != null)
@@ -468,10 +468,10 @@ namespace SyvaNex.Gui.MainTool
             else if (g_Ctrl != null)
             {
                 //控件Xml
-                if (g_Ctrl.Parent is GROUP)
+                if (((Control)g_Ctrl).Parent is GROUP)
                 {
                     //保存新的Xml
-                    ((GROUP)g_Ctrl.Parent).GetXmlConfigration();
+                    ((GROUP)((Control)g_Ctrl).Parent).GetXmlConfigration();
                 }
             }
             else
@@ -494,7 +494,7 @@ namespace SyvaNex.Gui.MainTool
             // r starts non-zero, so closing the box without choosing counts as Cancel. 0 means OK,
             // the first of "OK|Cancel".
             Int32 r = 1;//返回0值
-            SyvaNex.MessageBox.JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("您确定要重新加载???", "Are you Sure to Reload???"), LanguageHelper.GetString("确定|取消", "OK|Cancel"), ref r, true);
+            JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("您确定要重新加载???", "Are you Sure to Reload???"), LanguageHelper.GetString("确定|取消", "OK|Cancel"), ref r, true);
             if (r != 0) return;
 
             Monitor.Enter(gs_EditFormShowLocker);
@@ -509,9 +509,9 @@ namespace SyvaNex.Gui.MainTool
             else if (g_Ctrl != null)
             {
                 //控件Xml
-                if (g_Ctrl.Parent is GROUP)
+                if (((Control)g_Ctrl).Parent is GROUP)
                 {
-                    ((GROUP)g_Ctrl.Parent).ReloadXmlPage();
+                    ((GROUP)((Control)g_Ctrl).Parent).ReloadXmlPage();
                 }
             }
             else
@@ -617,12 +617,6 @@ namespace SyvaNex.Gui.MainTool
             Monitor.Exit(gs_EditFormShowLocker);
         }
 
-        /// <summary>
-        /// The handler receives (control, parent). Add passes g_PCtrl as the parent; delete passes
-        /// g_Ctrl.Parent.
-        /// </summary>
-        public event ObjectEvent NewControlEvent;//左边而添加新控件
-        public event ObjectEvent DeleteControlEvent;//删除控件
 
         #endregion
 
@@ -693,7 +687,7 @@ namespace SyvaNex.Gui.MainTool
         private void Delete_Click(object sender, EventArgs e)
         {
             Int32 r = 1;//返回0值
-            SyvaNex.MessageBox.JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("确定要删除吗???", "Are you Sure to Delete???"), LanguageHelper.GetString("确定|取消", "OK|Cancel"), ref r, true);
+            JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("确定要删除吗???", "Are you Sure to Delete???"), LanguageHelper.GetString("确定|取消", "OK|Cancel"), ref r, true);
             // Same convention as reload: 0 is OK, and any other value aborts.
             if (r != 0) return;
 
@@ -703,7 +697,7 @@ namespace SyvaNex.Gui.MainTool
                 try
                 {
                     //通知类里面删除这一个控件
-                    if (DeleteControlEvent != null) DeleteControlEvent.Invoke(g_Ctrl, g_Ctrl.Parent);
+                    if (DeleteControlEvent != null) DeleteControlEvent.Invoke(g_Ctrl, ((Control)g_Ctrl).Parent);
                 }
                 catch
                 {

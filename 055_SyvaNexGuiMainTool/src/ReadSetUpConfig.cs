@@ -14,6 +14,10 @@ namespace SyvaNex.Gui.MainTool
 
         public static string _ImgDll;
         /// <summary>
+        /// The StyleSheet file named by the navigation XML.
+        /// </summary>
+        public static string SkinFile = string.Empty;
+        /// <summary>
         /// 顶置按钮设置
         /// </summary>
         public struct TopSetupConfig

@@ -1,4 +1,3 @@
-using SyvaNex.IO;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -5,8 +5,6 @@ using System.Windows.Forms.Design;
 using System.Security;
 using System.Security.Permissions;
 using System.Windows.Forms.Integration;
-using SyvaNex.LogManage;
-using SyvaNex.ControlEx;
 
 namespace SyvaNex.Gui.MainTool
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms.Integration;
-using SyvaNex.LogManage;
-using SyvaNex.ControlEx;
 
 using System.ComponentModel;
 

@@ -122,8 +122,6 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public class UCAlarmLamp : UserControl { }
 
-    public class UCBlower : UserControl { }
-
     public class UCBtnFillet : UserControl { }
 
     public class UCCalendarNotes : UserControl { }
@@ -184,7 +182,6 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public class UCPanelTitle : UserControl { }
 
-    public class UCProcessEllipse : UserControl { }
 
     public class UCProcessExt : UserControl { }
 
@@ -216,7 +213,6 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public class UCVScrollbar : UserControl { }
 
-    public class UCValve : UserControl { }
 
     public class UCWaveChart : UserControl { }
 
@@ -262,9 +258,9 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public delegate void TransferEventHandler(object sender, TransferEventArgs e);
 
-    public enum BlowerEntranceDirection { }
+    public enum BlowerEntranceDirection { None, Left, Right, Up }
 
-    public enum BlowerExitDirection { }
+    public enum BlowerExitDirection { Left, Right, Up }
 
     public enum ConveyorDirection { }
 
@@ -282,13 +278,10 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
     public enum RoundStyle { }
 
-    public enum ShowType { }
 
-    public enum TurnAround { }
+    public enum TurnAround { None, Clockwise, Counterclockwise }
 
-    public enum ValueType { }
 
-    public enum ValveStyle { }
 
     public interface IPageControl
     {

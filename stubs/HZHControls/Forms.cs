@@ -31,6 +31,9 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
         public int BorderStyleSize { get { return borderStyleSize; } set { borderStyleSize = value; Invalidate(); } }
         public ButtonBorderStyle BorderStyleType { get { return borderStyleType; } set { borderStyleType = value; Invalidate(); } }
 
+        /// <summary>Kept off: under Mono an auto-sized form stops laying out its docked title, content and button panels.</summary>
+        public override bool AutoSize { get { return false; } set { } }
+
         protected virtual void DoEnter() { }
 
         protected virtual void DoEsc() { Close(); }

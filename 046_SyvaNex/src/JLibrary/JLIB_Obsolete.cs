@@ -514,14 +514,12 @@ namespace SyvaNex.JLibrary
                 FIFO_Data = FIFO_ANSWER_OK;
                 localReadCount = READ_MAX_COUNT;
 
-                Array.Clear(localReadArray , 0 , READ_MAX_COUNT + 1);
                 Array.Clear(localPackData , 0 , READ_MAX_COUNT);
 
                 // Read 数据如果大于512 , 需要不停的读取
                 // EX : [SPEED|SET|0|(D2)Y0000]
-                count = _Pipe.Read(localReadArray,0,READ_MAX_COUNT);
                 localReadCount = count;
-                string localInputString = System.Text.Encoding.Default.GetString(localReadArray, 0, count);
+                string localInputString = System.Text.Encoding.Default.GetString(localReadArray, 0, count).TrimEnd('\0');
                 string LocalParetnt = string.Empty;
                 // 等于512 需要继续读取
                 if(count >= READ_MAX_COUNT)
@@ -539,7 +537,7 @@ namespace SyvaNex.JLibrary
                         }
                         // Each chunk is decoded on its own with the system ANSI code page, so a
                         // multi-byte character split across two reads decodes wrongly.
-                        localInputString+=System.Text.Encoding.Default.GetString(localPackData, 0, count);
+                        localInputString+=System.Text.Encoding.Default.GetString(localPackData, 0, count).TrimEnd('\0');
                         localReadCount+=count;
                     }
                 }
@@ -560,7 +558,7 @@ namespace SyvaNex.JLibrary
                     // input = SPEED|SET|0|(D2)Y0000
                     JStr.JStr_Seperate_Char(localInputString, '|', out PipeHead,out localInputString, localReadCount);
                     // PipeParam = SET|0|(D2)Y0000
-                    JStr.JStr_Seperate_Char_Reverse(localInputString, '|', out LocalParetnt,out LocalPipeParam);
+                    JStr.JStr_Seperate_Char_Reverse(localInputString, '|', out LocalPipeParam,out LocalParetnt);
 
                     // Only POOL requests are run; any other head is answered with "<ER>".
                     if(JStr.JStr_Compare_L(PipeHead,"POOL"))
@@ -602,7 +600,7 @@ namespace SyvaNex.JLibrary
 
                 // 读取反馈
                 count = _Pipe.Read(_input,0,8);
-                string localFeedback = System.Text.Encoding.Default.GetString(_input, 0, count);
+                string localFeedback = System.Text.Encoding.Default.GetString(_input, 0, count).TrimEnd('\0');
                 if(!JStr.JStr_Compare_L(localFeedback, FIFO_ANSWER_OK))
                 {
                     JSeqCon.JSystem_Log(LOG_TYPE.LOG_ERROR, "FIFO读取反馈异常:" + localFeedback + ".[接收:" + localInputString + "]" + "[错误信息:" + JStr.JStr_Get_SysErrMsg() + "]" + "[代码行:" + MethodBase.GetCurrentMethod().Name + ":" + "1" + "]");
@@ -617,6 +615,16 @@ namespace SyvaNex.JLibrary
 
         public bool Set_Exit_Event()
         {
+            // The thread waits in WaitForConnection: a connection wakes it to see the exit flag.
+            if (!IsRunning()) return true;
+            try
+            {
+                using (var wake = new NamedPipeClientStream(".", string.Format("PRIRIVIK_{0}[{1}]", JSeqCon.JFunction_Get_Name(), _PoolIndex))) wake.Connect(1000);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             return true;
         }
     }

@@ -23,7 +23,7 @@ namespace SyvaNex.JLibrary
         /// Manual reset, so once set every later WaitOne returns at once, both in the console loop
         /// and the blocking wait.
         /// </summary>
-        static EventWaitHandle EXIT_SIGNAL = new EventWaitHandle(false, EventResetMode.ManualReset);
+        internal static EventWaitHandle EXIT_SIGNAL = new EventWaitHandle(false, EventResetMode.ManualReset);
 
         /* FIFO 目标 ---------------------------------------------------------------*/
         public static Dictionary<String, PROGRAM_FIFO_THREAD> _FIFO_THREAD_LIST = new Dictionary<string, PROGRAM_FIFO_THREAD>();

@@ -198,9 +198,8 @@ namespace SyvaNex.JLibrary
         }
 
         /// <summary>
-        /// Unlike JStr_Seperate, this split has no count limit and keeps empty fields. For "a,,b,c"
-        /// with ',' and two outputs the result is "a" and "", and everything after the second field
-        /// is dropped.
+        /// Splits at the first delimiter and keeps empty fields. For "a,,b,c" with ',' and two
+        /// outputs the result is "a" and ",b,c": the second output keeps the rest.
         /// </summary>
         public static void JStr_Seperate_Char(string SourceString, char Delimiter, out string ResultString1, out string ResultString2, int ReadMaxCount)
         {
@@ -209,7 +208,7 @@ namespace SyvaNex.JLibrary
                 SourceString = SourceString.Substring(0, ReadMaxCount);
             }
 
-            string[] strArray = SourceString.Split(Delimiter);
+            string[] strArray = SourceString.Split(new char[] {Delimiter}, 2);
 
             ResultString1 = strArray.Length >= 1 ? strArray[0] : string.Empty;
             ResultString2 = strArray.Length >= 2 ? strArray[1] : string.Empty;

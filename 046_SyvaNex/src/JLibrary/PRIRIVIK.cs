@@ -248,11 +248,12 @@ namespace SyvaNex.JLibrary
                     int bytesRead;
                     // The size limit is checked after a whole chunk has been stored, so the result
                     // can pass Read_Max_Count by up to 511 bytes. For example, a limit of 600 with
-                    // two full 512-byte reads yields 1024 bytes.
+                    // two full 512-byte reads yields 1024 bytes. A short chunk ends the answer: the
+                    // server waits for the acknowledgement before it closes.
                     while ((bytesRead = Pipe.Read(buffer, 0, buffer.Length)) > 0)
                     {
                         Read_Msg_MStream.Write(buffer, 0, bytesRead);
-                        if (Read_Msg_MStream.Length >= Read_Max_Count) { break; }
+                        if (Read_Msg_MStream.Length >= Read_Max_Count || bytesRead < buffer.Length) { break; }
                     }
                     // The whole buffer is decoded at once, so a multi-byte UTF-8 character split
                     // across two reads still decodes correctly.
@@ -306,14 +307,15 @@ namespace SyvaNex.JLibrary
                 byte[] Read_MSG                           = new byte[READ_MAX_COUNT];
                 StringBuilder Read_MSG_SB                 = new StringBuilder();
                 int Read_Count;
-                // Reading stops only when Read returns 0, which happens when the server closes its
-                // end or ends the message.
+                // Reading stops when Read returns 0 or a chunk is short: the server waits for the
+                // acknowledgement before it closes.
                 while((Read_Count = Pipe.Read(Read_MSG, 0, Read_MSG.Length)) > 0)
                 {
                     // Each chunk is decoded on its own. A UTF-8 character whose bytes straddle two
                     // reads turns into replacement characters.
                     string Read_MSG_Data                  = System.Text.Encoding.UTF8.GetString(Read_MSG, 0, Read_Count);
                     Read_MSG_SB.Append(Read_MSG_Data);
+                    if (Read_Count < Read_MSG.Length) { break; }
                 }
                 Read_Data_String                          = Read_MSG_SB.ToString();
 
@@ -375,7 +377,7 @@ namespace SyvaNex.JLibrary
                     continue;
                 }
 
-                pipeClient                                = new NamedPipeClientStream(".", Object_Name, PipeDirection.InOut);
+                pipeClient                                = new NamedPipeClientStream(".", Object_Name.Substring(FIFO_LOCAL_ADDR.Length), PipeDirection.InOut);
                 try
                 {
                     // Timeouts and I/O errors during Connect release this slot's mutex and fail

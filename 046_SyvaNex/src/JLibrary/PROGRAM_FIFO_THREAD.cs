@@ -41,6 +41,7 @@ public class PROGRAM_FIFO_THREAD : JThread
 
     public PROGRAM_FIFO_THREAD(string Exe_Path, string FunctionName, JSequence sequence, int PoolCount)
     {
+        EXE_PATH = Exe_Path;
         FUNCTION_NAME = FunctionName;
         Pool_Thread_Count = PoolCount;
         _sequence = sequence;
@@ -98,6 +99,9 @@ public class PROGRAM_FIFO_THREAD : JThread
 
     public bool Exit_Release(bool Set_Status_Kill = true)
     {
+        if (Set_Status_Kill) JSeqCon.JFunction_Set_Run_Status(FUNC_STATUS.SYS_KILLED);
+        // The last step to end lets JSeqMain end the process.
+        if (!JSeqMain._FIFO_THREAD_LIST.Values.Any(fifo => fifo != this && fifo.IsRunning())) JSeqMain.EXIT_SIGNAL.Set();
         return true;
     }
 
@@ -222,13 +226,11 @@ public class PROGRAM_FIFO_THREAD : JThread
 
 
             pipesize = READ_MAX_COUNT;
-            Array.Clear(rcv_data, 0, 513);
             Array.Clear(buffer, 0, READ_MAX_COUNT);
 
 
-            readcount = pipeserver.Read(rcv_data, 0, READ_MAX_COUNT);
             pipesize = readcount;
-            var readbasestr = Encoding.Default.GetString(rcv_data, 0, readcount);
+            var readbasestr = Encoding.Default.GetString(rcv_data, 0, readcount).TrimEnd('\0');
             var readstr = string.Empty;
             if (readcount >= READ_MAX_COUNT)
                 while (readcount >= READ_MAX_COUNT)
@@ -236,7 +238,7 @@ public class PROGRAM_FIFO_THREAD : JThread
                     Array.Clear(buffer, 0, READ_MAX_COUNT);
                     readcount = pipeserver.Read(buffer, 0, READ_MAX_COUNT);
                     if (readcount == 0) break;
-                    readbasestr += Encoding.Default.GetString(buffer, 0, readcount);
+                    readbasestr += Encoding.Default.GetString(buffer, 0, readcount).TrimEnd('\0');
                     pipesize += readcount;
                 }
 
@@ -252,7 +254,7 @@ public class PROGRAM_FIFO_THREAD : JThread
             else
             {
                 JStr.JStr_Seperate_Char(readbasestr, '|', out pipe_head, out readbasestr, pipesize);
-                JStr.JStr_Seperate_Char_Reverse(readbasestr, '|', out parent_points, out readstr);
+                JStr.JStr_Seperate_Char_Reverse(readbasestr, '|', out readstr, out parent_points);
 
                 if (JStr.JStr_Compare_L(pipe_head, "RUN"))
                 {
@@ -466,7 +468,7 @@ public class PROGRAM_FIFO_THREAD : JThread
             var answer_bytes = Encoding.Default.GetBytes(answer);
             pipeserver.Write(answer_bytes, 0, answer_bytes.Length);
             readcount = pipeserver.Read(answer_check, 0, 8);
-            var answer_check_str = Encoding.Default.GetString(answer_check, 0, readcount);
+            var answer_check_str = Encoding.Default.GetString(answer_check, 0, readcount).TrimEnd('\0');
             if (!JStr.JStr_Compare_L(answer_check_str, FIFO_ANSWER_OK))
                 JSeqCon.JSystem_Log(LOG_TYPE.LOG_ERROR,
                     "FIFO读取反馈异常:" + answer_check_str + ".[接收:" + readbasestr + "][错误信息:" + JStr.JStr_Get_SysErrMsg() +

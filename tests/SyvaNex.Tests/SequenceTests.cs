@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using SequenceExample;
+using SyvaNex.JLibrary;
+using Xunit;
+
+// The sequence-program jobs: the example's sequence program (examples/SequenceExample: a JSequence run by
+// JSeqMain) is started with mono as the engine starts it and is commanded through PRIRIVIK, as the GUI does.
+public class SequenceTests
+{
+    [Fact]
+    public void SequenceProgram_RunsItsCodeOnTheEnginesCommandsAndExits()
+    {
+        var reports = new ConcurrentQueue<string>();
+        Program.ServeEngine(reports.Enqueue);
+        using (Process sequence = Program.Start("1:PM1_PROCESS:1:1"))
+        {
+            Assert.True(JSeqCon.JFunction_Run_Set("PM1_PROCESS", "RECIPE_A"));
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (!JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG").Contains("MAIN") && DateTime.Now < deadline) { }
+            Assert.True(JSeqCon.JFunction_Send_Event("PM1_PROCESS", "DOOR_OPEN"));
+            Assert.Equal("INIT PM1_PROCESS@7;MAIN RECIPE_A=SYS_SUCCESS;EVENT DOOR_OPEN;", JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG"));
+            Assert.Contains("<$F|P6|W1|7|DOOR_OPEN>", reports);
+            Assert.False(new PRIRIVIK().PRIRIVIK_Function_Write("PM1_PROCESS", "JUNK", "", "-1"));
+
+            Assert.True(new PRIRIVIK().PRIRIVIK_Function_Exit("PM1_PROCESS", "", "-1"));
+            Assert.True(sequence.WaitForExit(10000));
+        }
+    }
+
+    [Fact]
+    public void SequenceProgram_WithAStepTheEngineDoesNotKnow_EndsWithoutServing()
+    {
+        using (Process sequence = Program.Start("1:NO_SUCH_STEP:1:1"))
+            Assert.True(sequence.WaitForExit(10000));
+    }
+}

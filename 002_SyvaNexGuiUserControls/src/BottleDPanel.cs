@@ -1,5 +1,4 @@
 using SyvaNex.Gui.MainTool;
-using SyvaNex.Gui.PropertyForm;
 using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.JLibrary;
 using System;

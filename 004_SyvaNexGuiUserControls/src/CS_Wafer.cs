@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using SyvaNex.JLibrary;
-using SyvaNex.Gui.FormTool;
 using System.Drawing.Drawing2D;
 using SyvaNex.Gui.MainTool;
 using System.Drawing.Design;

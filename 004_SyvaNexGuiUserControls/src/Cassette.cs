@@ -871,7 +871,7 @@ namespace SyvaNex.Gui.UserControls
 
                         // The path brush only colours the slot rectangle area, so filling the
                         // whole client rectangle still paints just that slot.
-                        g.FillRectangle(pthGrBrush, ClientRectangle);
+                        g.FillRectangle(pthGrBrush, m_Rectangle_List[i]);
                         g.DrawRectangle(pen, m_Rectangle_List[i]);
 
                         pen.Dispose();

@@ -763,7 +763,7 @@ namespace SyvaNex.Gui.UserControls
       this.m_ClockAnalog.Location = new Point(0, 0);
       this.m_ClockAnalog.Name = "m_ClockAnalog";
       this.m_ClockAnalog.Size = new Size(150, 150);
-      this.m_ClockAnalog.Value.AsDateTime = new DateTime(2024, 1, 14, 15, 56, 41, 511);
+      this.m_ClockAnalog.Value.AsDateTime = new System.DateTime(2024, 1, 14, 15, 56, 41, 511);
       this.m_ClockAnalog.LoadingEnd();
       // 
       // ClockAnalog

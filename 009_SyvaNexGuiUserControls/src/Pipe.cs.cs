@@ -12,6 +12,15 @@ namespace SyvaNex.Gui.UserControls
 {
 	public class Pipe : ControlBase, IControlBase
 	{
+		/// <summary>The panel's lists: the ordinals of the HZH LiquidDirection and ConduitStyle.</summary>
+		public enum LiquidDirection { None, Forward, Backward, 静止状态 = None, 正向流动 = Forward, 反向流动 = Backward }
+		public enum PipeStyle
+		{
+			Horizontal_None_None, Horizontal_Up_None, Horizontal_Down_None, Horizontal_None_Up, Horizontal_None_Down, Horizontal_Down_Up, Horizontal_Up_Down,
+			Horizontal_Up_Up, Horizontal_Down_Down, Horizontal_Tilt_Up, Horizontal_Tilt_Down,
+			Vertical_None_None, Vertical_Left_None, Vertical_Right_None, Vertical_None_Left, Vertical_None_Right, Vertical_Left_Right,
+			Vertical_Right_Left, Vertical_Left_Left, Vertical_Right_Right, Vertical_Tilt_Left, Vertical_Tilt_Right
+		}
 		/// <summary>
 		/// Shared by all pipes, so one panel instance serves whichever pipe is being edited.
 		/// </summary>
@@ -202,7 +211,7 @@ namespace SyvaNex.Gui.UserControls
 				this.m_LiquidDirection = (LiquidDirection)liquidDirection;
 				if (this.Address_D_ValueIO < 0)
 				{
-					this.m_ucConduit.LiquidDirection = this.m_LiquidDirection;
+					this.m_ucConduit.LiquidDirection = (ThirdParty.HZHControls.Controls.LiquidDirection)this.m_LiquidDirection;
 				}
 			}
 		}
@@ -555,7 +564,7 @@ namespace SyvaNex.Gui.UserControls
 			}
 			base.BeginInvoke(new Action<LiquidDirection, Color, Color, int>(delegate(LiquidDirection direction, Color pipeColor, Color fluidColor, int speed)
 			{
-				this.m_ucConduit.LiquidDirection = direction;
+				this.m_ucConduit.LiquidDirection = (ThirdParty.HZHControls.Controls.LiquidDirection)direction;
 				this.m_ucConduit.LiquidSpeed = speed;
 				this.m_ucConduit.ConduitColor = pipeColor;
 				this.m_ucConduit.LiquidColor = fluidColor;
@@ -596,7 +605,7 @@ namespace SyvaNex.Gui.UserControls
 			this.m_ucConduit.ConduitStyle = ConduitStyle.水平_None_None;
 			this.m_ucConduit.ConduitWidth = 10;
 			this.m_ucConduit.LiquidColor = Color.FromArgb(3, 169, 243);
-			this.m_ucConduit.LiquidDirection = LiquidDirection.静止状态;
+			this.m_ucConduit.LiquidDirection = (ThirdParty.HZHControls.Controls.LiquidDirection)LiquidDirection.静止状态;
 			this.m_ucConduit.LiquidSpeed = 100;
 			this.m_ucConduit.Location = new Point(0, 3);
 			this.m_ucConduit.Name = "m_ucConduit";

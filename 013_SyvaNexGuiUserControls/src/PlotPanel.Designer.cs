@@ -2,7 +2,6 @@ using System;
 
 using System.Drawing;
 using System.Windows.Forms;
-using SyvaNex.Tool;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 using SyvaNex.Gui.ThirdParty.HZHControls;

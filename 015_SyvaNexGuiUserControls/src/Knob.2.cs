@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Iocomp.Classes;
 using Iocomp.Delegates;
 using Iocomp.Types;
+using SyvaNex.Gui.MainTool;
 using SyvaNex.JLibrary;
 
 namespace SyvaNex.Gui.UserControls

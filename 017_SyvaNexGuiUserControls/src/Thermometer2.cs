@@ -19,7 +19,7 @@ using SyvaNex.JLibrary;
 public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
 
     #region VARIABLES
-    private Thermometer m_Thermometer2;
+    private Iocomp.Instrumentation.Standard.Thermometer m_Thermometer2;
     /// <summary>
     /// This panel is static, so one property panel instance is shared by every Thermometer2 on
     /// screen.
@@ -518,7 +518,7 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
     /// one batch.
     /// </summary>
     private void InitializeComponent() {
-        m_Thermometer2 = new Thermometer();
+        m_Thermometer2 = new Iocomp.Instrumentation.Standard.Thermometer();
         SuspendLayout();
         m_Thermometer2.LoadingBegin();
         m_Thermometer2.Dock = DockStyle.Fill;

@@ -13,7 +13,7 @@ namespace SyvaNex.Gui.UserControls
 {
     public class TankD : SyvaNex.Gui.MainTool.ControlBase, IControlBase
     {
-        private Tank m_Tank;
+        private Iocomp.Instrumentation.Professional.Tank m_Tank;
         /// <summary>
         /// Static, so every TankD shares one property panel, created on first request.
         /// </summary>
@@ -1080,7 +1080,7 @@ namespace SyvaNex.Gui.UserControls
         #region 用设计器生成的代码
         private void InitializeComponent()
         {
-            this.m_Tank = new Tank();
+            this.m_Tank = new Iocomp.Instrumentation.Professional.Tank();
             this.SuspendLayout();
             this.m_Tank.LoadingBegin();
             // 

@@ -81,7 +81,7 @@ namespace SyvaNex.Gui.UserControls
             // The page name is filled in only when the stored value has a part after '|'.
             if (((GROUP)m_userControl).GetXmlPath().Split('|').Count() > 1)
             {
-                this.m_PageName_ucComBox.txtInput.Text = (((GROUP)m_userControl).GetXmlPath().Split('|'))[1];
+                this.m_PageName_ucComBox.txtInput.Text = ((GROUP)m_userControl).GetXmlPageName();
             }
             this.m_IOHead_ucTxtBox.InputText = ((GROUP)m_userControl).GetIOHead();
             this.m_ValueIO_ucTxtBox.InputText = ((GROUP)m_userControl).GetValueIO();

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using SyvaNex.Gui.MainTool;
-using static SyvaNex.Gui.MainTool.MainToolHelper;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
-using static SyvaNex.Gui.GuiConfig;
 using SyvaNex.Gui.UserPages;
 using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 using System.Collections.Concurrent;

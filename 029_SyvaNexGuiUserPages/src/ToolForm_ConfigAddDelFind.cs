@@ -117,6 +117,7 @@ namespace SyvaNex.Gui.UserPages
                     MessageBox.Show(LanguageHelper.GetString("未选择模块！", "Module not Selected!"), LanguageHelper.GetString("错误", "Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
                     return;
                 }
+                _Item.ConfigItemKind = m_Module_ucTxtBox.txtInput.Text;
             }
 
             if (m_IOName_ucTxtBox.Enabled)

@@ -211,12 +211,12 @@ namespace SyvaNex.Gui.UserPages
             InitDataGridView(ref m_SVID_GridView);
             InitDataGridView(ref m_DVID_GridView);
             InitDataGridView(ref m_ECID_GridView);
-            SetDataGridView(ref m_CEID_GridView, Get_File_Content(("J:\\SyvaNex\\Config\\FA\\CEID.cfg")));
-            SetDataGridView(ref m_RPTID_GridView, Get_File_Content("J:\\SyvaNex\\Config\\FA\\RPTID.cfg"));
-            SetDataGridView(ref m_RVID_GridView, Get_File_Content("J:\\SyvaNex\\Config\\FA\\RVID.cfg"));
-            SetDataGridView(ref m_SVID_GridView, Get_File_Content("J:\\SyvaNex\\Config\\FA\\SVID.cfg"));
-            SetDataGridView(ref m_DVID_GridView, Get_File_Content("J:\\SyvaNex\\Config\\FA\\DVID.cfg"));
-            SetDataGridView(ref m_ECID_GridView, Get_File_Content("J:\\SyvaNex\\Config\\FA\\ECID.cfg"));
+            SetDataGridView(ref m_CEID_GridView, Get_File_Content(("Config/FA/CEID.cfg")));
+            SetDataGridView(ref m_RPTID_GridView, Get_File_Content("Config/FA/RPTID.cfg"));
+            SetDataGridView(ref m_RVID_GridView, Get_File_Content("Config/FA/RVID.cfg"));
+            SetDataGridView(ref m_SVID_GridView, Get_File_Content("Config/FA/SVID.cfg"));
+            SetDataGridView(ref m_DVID_GridView, Get_File_Content("Config/FA/DVID.cfg"));
+            SetDataGridView(ref m_ECID_GridView, Get_File_Content("Config/FA/ECID.cfg"));
         }
         /// <summary>
         /// Maps the numeric control and link states to text and LED colour in the current language.

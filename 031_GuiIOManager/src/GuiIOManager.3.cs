@@ -1,10 +1,5 @@
-using GuiIOManager.ClassData;
-using GuiIOManager.FormIONameOption;
-using GuiIOManager.FormIONameSelect;
-using GuiIOManager.FormWriteOutValue;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
-using SyvaNex.IO.RT;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

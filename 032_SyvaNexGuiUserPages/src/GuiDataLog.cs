@@ -174,7 +174,7 @@ namespace SyvaNex.Gui.UserPages
             // Without the database folder every tab stays empty and CurrentPath is not set.
             if (m_MainPath != "")
             {
-                path = m_MainPath + "\\" + m_LotString;
+                path = m_MainPath + "/" + m_LotString;
 
             }
             else
@@ -191,13 +191,13 @@ namespace SyvaNex.Gui.UserPages
 
             // Read by the folder button.
             CurrentPath = path;
-            Get_LotData_Content(path + "\\lotdata.log");
+            Get_LotData_Content(path + "/lotdata.log");
 
             Init_ProcessData_Wafer_PM_ListBox();
             Init_RecipeData_Wafer_PM_ListBox();
 
-            Get_WaferData_Content(path + "\\waferdata.log");
-            Get_SchedulerInfo_Content(path + "\\Info.log");
+            Get_WaferData_Content(path + "/waferdata.log");
+            Get_SchedulerInfo_Content(path + "/Info.log");
         }
         
         public void Get_LotData_Content(string Path)
@@ -305,7 +305,7 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         private string Find_Path()
         {
-            string path = JSeqCon.JSystem_Get_Database_Path() + "\\DB_LOT_LOG";
+            string path = JSeqCon.JSystem_Get_Database_Path() + "/DB_LOT_LOG";
 
             if (Directory.Exists(path))
             {
@@ -1218,7 +1218,7 @@ namespace SyvaNex.Gui.UserPages
             m_ProcessDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             m_ProcessDataGridView.Size = new Size(609, 500);
             m_ProcessDataGridView.TabIndex = 7;
-            m_ProcessDataGridView.CellContentClick += m_ProcessDataGridView_CellContentClick;
+            m_ProcessDataGridView.CellClick += m_ProcessDataGridView_CellContentClick;
             // 
             // m_ProcessDataChart
             // 

@@ -644,9 +644,9 @@ namespace SyvaNex.Gui.UserPages
             Monitor.Exit(m_startingLocker);
             if (list_saveLog.Count > 1)
             {
-                // Files are grouped as <history path>\POLL_LOG\<panel title>\<yyyy-MM-dd>.
+                // Files are grouped as <history path>/POLL_LOG/<panel title>/<yyyy-MM-dd>.
                 // CreateDirectory also creates any missing parent folders.
-                string _Path = string.Format(@"{0}\POLL_LOG\{1}\{2}", JSeqCon.JSystem_Get_History_Full_Path(), m_titleName, DateTime.Now.ToString("yyyy-MM-dd"));
+                string _Path = string.Format("{0}/POLL_LOG/{1}/{2}", JSeqCon.JSystem_Get_History_Full_Path(), m_titleName, DateTime.Now.ToString("yyyy-MM-dd"));
                 if (!Directory.Exists(_Path))
                 {
                     Directory.CreateDirectory(_Path);
@@ -654,7 +654,7 @@ namespace SyvaNex.Gui.UserPages
                 // The name is the interval's start and end as ddHHmmss, with no extension. For
                 // example, a start on day 05 at 14:30:00 saved at 14:35:00 gives
                 // 05143000_05143500. If a file with that name exists, nothing is written.
-                string data_file_name = _Path + @"\" + m_startTime.ToString("ddHHmmss") + "_" + DateTime.Now.ToString("ddHHmmss");
+                string data_file_name = _Path + "/" + m_startTime.ToString("ddHHmmss") + "_" + DateTime.Now.ToString("ddHHmmss");
                 if (!File.Exists(data_file_name))
                 {
                     System.IO.File.WriteAllLines(data_file_name, list_saveLog);

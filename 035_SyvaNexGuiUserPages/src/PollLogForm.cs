@@ -348,7 +348,7 @@ namespace SyvaNex.Gui.UserPages
             m_treeViewEx.Enabled = false;
             // FullPath starts with the top-level node's text, which is the first sub-entry under
             // the item folder.
-            var path = string.Format(JSeqCon.JSystem_Get_History_Full_Path() + "\\POLL_LOG\\" + _TitleName + "\\" + m_curTreeNodePath);
+            var path = string.Format(JSeqCon.JSystem_Get_History_Full_Path() + "/POLL_LOG/" + _TitleName + "/" + m_curTreeNodePath.Replace('\\', '/'));
             if (m_chart.InvokeRequired)
             {
                 m_chart.Invoke(new MethodInvoker(() =>

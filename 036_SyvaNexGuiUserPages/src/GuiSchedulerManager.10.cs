@@ -27,5 +27,9 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         private static List<int> Support_Wafer_Size_List = new List<int>();
         private static List<int> Support_Wafer_Inch_List = new List<int>();
+        // Module types as the scheduler numbers them (MODULE_TYPE).
+        static class EModuleType { public const int ECM = 0, EBM = 1, ETM = 2, EPM = 3; }
+        // Column indexes of the inch grid (eInch) and of the pick/put interlock grid.
+        enum eColumns { eInch = 0, ePICKINTLK = 0, ePUTINTLK, ePMITSCHECK, eTMPICKASSISTIN, eTMPICKASSISTOUT, eTMPUTASSISTIN, eTMPUTASSISTOUT }
     }
 }

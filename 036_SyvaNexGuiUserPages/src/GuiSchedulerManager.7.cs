@@ -16,7 +16,6 @@ namespace SyvaNex.Gui.UserPages
         /// Wafer sizes offered in the slot and finger size dialogs, joined with "|" into the option
         /// list. Values outside this list cannot be picked from the dialog.
         /// </summary>
-        static List<int> Support_Wafer_Size_List = new List<int> { 2, 3, 4, 5, 6, 8, 12, 13, 18, 19 };
         /// <summary>
         /// Rebuilds the wafer-size grid for the module chosen in the list. Module_Type 3 shows PM
         /// slots, 1 shows BM slots and 2 shows TM fingers, one row per slot or finger. Any other

@@ -1,4 +1,3 @@
-using SyvaNex.Def;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
@@ -36,7 +35,7 @@ namespace SyvaNex.Gui.UserPages
 
             // A Module_Type below zero means the row maps to no module, and the handler leaves
             // without opening any dialog.
-            MODULE module = this.Get_GridView_Module(this.m_GETPUTGROUP_GridView, e.RowIndex);
+            MODULE module = Get_GridView_Module(this.m_GETPUTGROUP_GridView, e.RowIndex);
             if (module.Module_Type < 0) return;
 
             // nValue starts at 0, so a flag that reads false selects the first option ("N" or
@@ -641,7 +640,7 @@ namespace SyvaNex.Gui.UserPages
             double dVlaue = 0;
             double dBackUp = 0;
 
-            MODULE module = this.Get_GridView_Module(this.m_Monitor2_GridView, e.RowIndex);
+            MODULE module = Get_GridView_Module(this.m_Monitor2_GridView, e.RowIndex);
             if (module.Module_Type < 0) return;
 
             switch (e.ColumnIndex)

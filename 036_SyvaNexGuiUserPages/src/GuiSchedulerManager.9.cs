@@ -14,7 +14,7 @@ namespace SyvaNex.Gui.UserPages {
             // any slot or finger is changed.
             if (!JTouchBox.Checked_Box(this, string.Empty, "2|3|4|6|8|12", ref strInPut, true)) return;
 
-            int InchValue = this.Get_Wafer_Inch_Value(strInPut);
+            int InchValue = Get_Wafer_Inch_Value(strInPut);
 
             // Every PM slot, BM slot and TM finger gets the same size. Slot and finger counts are
             // read per module, so modules with zero slots are skipped.

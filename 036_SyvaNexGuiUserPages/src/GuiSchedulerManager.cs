@@ -68,8 +68,6 @@ namespace SyvaNex.Gui.UserPages
         private int m_PM_NUMBER = JSeqCon.JSCH_Get_PM_Count();
         private int m_TM_NUMBER = JSeqCon.JSCH_Get_TM_Count();
         private int m_BM_NUMBER = JSeqCon.JSCH_Get_BM_Count();
-        private static List<int> Support_Wafer_Size_List = new List<int>();
-        private static List<int> Support_Wafer_Inch_List = new List<int>();
 
         public GuiSchedulerManager()
         {

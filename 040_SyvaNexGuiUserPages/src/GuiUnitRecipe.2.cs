@@ -11,7 +11,6 @@ using SourceGrid;
 using SourceGrid.Cells.Editors;
 using SyvaNex.Gui.MainTool;
 using System.IO;
-using JLibrary.Win32;
 
 using HZHControls.Controls;
 using Newtonsoft.Json;

@@ -231,7 +231,7 @@ namespace SyvaNex.Gui.UserPages
                 m_getCreateUser(fid);
                 PM_Recipe_Item sys_Recipe_Item = new PM_Recipe_Item();
                 // On a database failure the grids and the button state are left unchanged.
-                if (!JDB.JDB_Get_PM_Recipe(m_strCurrUnitName, m_unitStatus[m_iCurrUnitIndex].selrecipename, out sys_Recipe_Item))
+                if (!JDB.JDB_Get_PM_Recipe(m_strCurrUnitName, m_unitStatus[m_iCurrUnitIndex].selrecipename, ref sys_Recipe_Item))
                 {
                     MessageBox.Show("配方" + m_strCurrUnitName + "/" + m_unitStatus[m_iCurrUnitIndex].selrecipename + "加载失败", "程序错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }

@@ -240,7 +240,7 @@ namespace SyvaNex.Gui.UserPages
         /// keys. It returns false with an empty result after showing any exception. recipename is
         /// not read here.
         /// </summary>
-        public bool RecipetoJSON(int m_unitindex, string recipename, ref string result)
+        public bool RecipetoJSON(int m_unitindex, string recipename, out string result)
         {
             JObject root = new JObject();
             try

@@ -334,7 +334,7 @@ namespace SyvaNex.Gui.UserPages
                 return;
             }
             string strFile = string.Empty;
-            if (!RecipetoJSON(m_iCurrUnitIndex, m_unitStatus[m_iCurrUnitIndex].selrecipename, ref strFile))
+            if (!RecipetoJSON(m_iCurrUnitIndex, m_unitStatus[m_iCurrUnitIndex].selrecipename, out strFile))
             {
                 FrmTips.ShowTipsError(null, LanguageHelper.GetString("配方保存失败!", "Save Recipe fail!"), true);
                 return;

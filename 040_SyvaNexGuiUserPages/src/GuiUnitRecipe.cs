@@ -1,7 +1,6 @@
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
-using JLibrary.Data;
 using Newtonsoft.Json;
 using SourceGrid;
 using System;

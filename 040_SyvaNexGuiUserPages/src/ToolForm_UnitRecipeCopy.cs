@@ -161,7 +161,7 @@ namespace SyvaNex.Gui.UserPages
                 this.GuiUnitRecipe.m_recipefilelv.SelectLabel(this.GuiUnitRecipe.m_recipefilelv.GetItem(recipeName));
                 this.GuiUnitRecipe.m_recipefile_load();
                 string Json_Content = string.Empty;
-                if (!this.GuiUnitRecipe.RecipetoJSON(m_iCurrUnitIndex, recipeName, ref Json_Content))
+                if (!this.GuiUnitRecipe.RecipetoJSON(m_iCurrUnitIndex, recipeName, out Json_Content))
                 {
                     strHint = LanguageHelper.GetString("配方: ", "Recipe:") + recipeName + LanguageHelper.GetString(" 另存为失败!", " Save as fail!");
                     FrmTips.ShowTipsError(null, strHint, true);

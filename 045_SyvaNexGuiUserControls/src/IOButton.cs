@@ -103,7 +103,7 @@ namespace SyvaNex.Gui.UserControls
                 {
                     switch (JSeqCon.JSystem_Get_Language())
                     {
-                        case (LANGUAGE.CH):
+                        case (LANGUAGE.ENGLISH):
                             {
                                 // With m_io_ConfirmStr "Run:A|B", the choices become "A|B|CANCEL".
                                 // Picking B gives result 1, and io_para "X 0" becomes "X 1".
@@ -148,7 +148,7 @@ namespace SyvaNex.Gui.UserControls
                 {
                     switch (JSeqCon.JSystem_Get_Language())
                     {
-                        case (LANGUAGE.CH):
+                        case (LANGUAGE.ENGLISH):
                             {
                                 // An empty confirm string or ShowConfirm=false writes with no
                                 // dialog. Only result 0, the first button, writes.

@@ -18,7 +18,7 @@ namespace SyvaNex.Gui.UserControls
     /// <summary>
     /// 控件的实现
     /// </summary>
-    public class Lamp2 : ControlBase, IControlBase
+    public class Lamp2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase
     {
         #region 控件
         /// <summary>

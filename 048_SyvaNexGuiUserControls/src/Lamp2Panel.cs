@@ -10,9 +10,8 @@ using Iocomp.Instrumentation.Shapes.Basic;
 using Iocomp.Instrumentation;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.MainTool.GaugeStyle;
-using SyvaNex.Gui.UserControls.Controls;
+using BorderStyle = SyvaNex.Gui.MainTool.GaugeStyle.BorderStyle;
 using SyvaNex.JLibrary;
-using SyvaNex.Message;
 
 namespace SyvaNex.Gui.UserControls
 {

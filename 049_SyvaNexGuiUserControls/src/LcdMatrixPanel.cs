@@ -298,7 +298,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ValueIO_ucTxtBox.ClearBtnImage = ((System.Drawing.Image)(resources.GetObject("m_ValueIO_ucTxtBox.ClearBtnImage")));
             this.m_ValueIO_ucTxtBox.ConerRadius = 5;
             this.m_ValueIO_ucTxtBox.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.m_ValueIO_ucTxtBox.DecLength = ((long)(2));
+            this.m_ValueIO_ucTxtBox.DecLength = 2;
             this.m_ValueIO_ucTxtBox.FillColor = System.Drawing.Color.White;
             this.m_ValueIO_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_ValueIO_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
@@ -352,7 +352,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_AlarmIO_ucTxtBox.ClearBtnImage = ((System.Drawing.Image)(resources.GetObject("m_AlarmIO_ucTxtBox.ClearBtnImage")));
             this.m_AlarmIO_ucTxtBox.ConerRadius = 5;
             this.m_AlarmIO_ucTxtBox.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.m_AlarmIO_ucTxtBox.DecLength = ((long)(2));
+            this.m_AlarmIO_ucTxtBox.DecLength = 2;
             this.m_AlarmIO_ucTxtBox.FillColor = System.Drawing.Color.White;
             this.m_AlarmIO_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_AlarmIO_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
@@ -704,7 +704,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_CellColor_ucTxtBox.ClearBtnImage = null;
             this.m_CellColor_ucTxtBox.ConerRadius = 5;
             this.m_CellColor_ucTxtBox.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.m_CellColor_ucTxtBox.DecLength = ((long)(2));
+            this.m_CellColor_ucTxtBox.DecLength = 2;
             this.m_CellColor_ucTxtBox.FillColor = System.Drawing.Color.White;
             this.m_CellColor_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_CellColor_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);

@@ -10,6 +10,9 @@ using System.Xml.Serialization;
 
 namespace SyvaNex.Gui.UserControls
 {
+    /// <summary>IO styles offered by LEDPanel: digital or analog, read-only or writable.</summary>
+    public enum IOStyle { D_IN, D_IN_OUT, A_IN, A_IN_OUT }
+
     public class LEDPanel : PropertyPanel, IPropertyPanel
     {
 

@@ -11,7 +11,7 @@ using System.Xml;
 
 namespace SyvaNex.Gui.UserControls
 {
-    public class LED2 : ControlBase, IControlBase
+    public class LED2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase
     {
         private SevenSegmentAnalog m_LED2;
 

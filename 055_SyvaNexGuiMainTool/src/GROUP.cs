@@ -39,6 +39,10 @@ namespace SyvaNex.Gui.UserControls
 
         public void ReloadXmlPage()
         {
+            // Hidden while rebuilt: showing it again tells the new controls they are visible
+            // (Mono raises no VisibleChanged for a control added to a shown parent).
+            bool shown = Visible;
+            if (shown) Visible = false;
             foreach (Control ctrl in this.Controls.Cast<Control>().ToList())
             {
                 this.Controls.Remove(ctrl);
@@ -69,6 +73,7 @@ namespace SyvaNex.Gui.UserControls
                 Console.WriteLine("GROUP: load {0} failed: {1}", GetXmlPath(), ex);
             }
             SetTitle(m_pageName);
+            if (shown) Visible = true;
         }
 
         /// <summary>Removes the named Page from the layout file.</summary>

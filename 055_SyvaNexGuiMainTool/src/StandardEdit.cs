@@ -334,6 +334,18 @@ namespace SyvaNex.Gui.MainTool
         }
 
         /// <summary>
+        /// Hiding a modal dialog ends ShowDialog on .NET; Mono keeps the modal loop (and the page
+        /// disabled) until DialogResult is set, so the edit mode and reload hides set it. Mono's
+        /// modal loop also disables every other open form, the hosted property panel too.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal) DialogResult = DialogResult.Cancel;
+            if (Visible) BeginInvoke(new Action(() => { foreach (Control c in m_SpecialProperty_Panel.Controls) c.Enabled = true; }));
+        }
+
+        /// <summary>
         /// 按Esc关闭窗体
         /// </summary>
         protected override void DoEsc()

@@ -860,11 +860,11 @@ namespace SyvaNex.Gui.UserControls
         {
             if (m_ClickEnabled_ucCombox.SelectedIndex == 0)
             {
-                ((Odometer)(object) m_userControl).SetClickEnable(value: false);
+                ((Odometer)(object) m_userControl).SetClickEnable(enable: false);
             }
             else
             {
-                ((Odometer)(object) m_userControl).SetClickEnable(value: true);
+                ((Odometer)(object) m_userControl).SetClickEnable(enable: true);
             }
         }
 

@@ -14,9 +14,9 @@ using System.Xml;
 
 namespace SyvaNex.Gui.UserControls
 {
-    public class Pipe2 : ControlBase, IControlBase
+    public class Pipe2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase
     {
-        private Pipe m_Pipe2;
+        private Iocomp.Instrumentation.Professional.Pipe m_Pipe2;
         public static Pipe2Panel m_Pipe2Panel = null;
         private Int32 Address_D_ValueIO = -1;   // 显示输入信息
         private Int32 Address_D_AlarmIO = -1;   // 报警输入信息

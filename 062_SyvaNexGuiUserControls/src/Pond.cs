@@ -53,7 +53,7 @@ namespace SyvaNex.Gui.UserControls
             if (JLibrary.JSeqCon.JSystem_Get_Simulation())
             {
                 string errorMessage = string.Empty;
-                JSeqCon2.JIO_Write(this, Address_ValueIO, Type_ValueIO, GetValueIO(), out errorMessage);
+                JSeqCon2.JIO_Write(this, Address_ValueIO, Type_ValueIO, GetValueIO(), ref errorMessage);
                 return;
             }
         }
@@ -113,7 +113,7 @@ namespace SyvaNex.Gui.UserControls
             if (valueiostr != "")
             {
                 valueiostr = valueiostr.Trim();
-                if (JLibrary.JSeqCon.JIO_Find(out this.Address_ValueIO, out this.Type_ValueIO, valueiostr))
+                if (JLibrary.JSeqCon.JIO_Find(ref this.Address_ValueIO, ref this.Type_ValueIO, valueiostr))
                 {
                     SetClickEnable(true);
                     return;
@@ -238,7 +238,7 @@ namespace SyvaNex.Gui.UserControls
             if (this.Type_ValueIO == JLibrary.IO_TYPE.TYPE_IO_DI)
             {
                 int value = 0;
-                JLibrary.JSeqCon.JDigital_Read(this.Address_ValueIO, out value);
+                JLibrary.JSeqCon.JDigital_Read(this.Address_ValueIO, ref value);
                 // A digital input gives 0 or 1, so against the default MaxValue of 100 the level
                 // only moves between empty and 1%.
                 this.m_ucPond.Value = value;
@@ -246,7 +246,7 @@ namespace SyvaNex.Gui.UserControls
             else if (this.Type_ValueIO == JLibrary.IO_TYPE.TYPE_IO_AI)
             {
                 double value = 0;
-                JLibrary.JSeqCon.JAnalog_Read(this.Address_ValueIO, out value);
+                JLibrary.JSeqCon.JAnalog_Read(this.Address_ValueIO, ref value);
                 this.m_ucPond.Value = (decimal)value;
             }
             if (this.Address_D_AlarmIO >= 0)

@@ -317,7 +317,7 @@ namespace SyvaNex.Gui.UserControls
                     // The AI branch reads through the same call as the digital branch,
                     // JDigital_Read_Mem, not an analog read; the result is clamped to 0.0–100.0 as
                     // a double.
-                    tmpTargetValue = JSeqCon.JDigital_Read_Mem(Address_Progress);
+                    tmpTargetValue = JSeqCon.JAnalog_Read_Mem(Address_Progress);
 
                     if (tmpTargetValue > 100.0) tmpTargetValue = 100.0;
                     if (tmpTargetValue < 0.0) tmpTargetValue = 0.0;

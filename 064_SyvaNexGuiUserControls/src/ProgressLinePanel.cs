@@ -7,7 +7,6 @@ using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.JLibrary;
-using SyvaNex.Gui.UserControls.Util;
 using Point = System.Drawing.Point;
 
 namespace SyvaNex.Gui.UserControls

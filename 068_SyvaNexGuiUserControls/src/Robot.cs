@@ -117,6 +117,9 @@ namespace SyvaNex.Gui.UserControls
             public Point FingerRightBtmPt;
             public Point FingerBody5Pt;
             public Point FingerBody6Pt;
+            // IO points of this finger (-1: not found; m_InitFlag once all are found).
+            public int Address_D_Wafer_Status, Address_D_Wafer_Source, Address_A_Rbt_Extend, Address_A_Rbt_Rotate, Address_A_Rbt_Movement, Address_A_Rbt_UpDown, Address_S_Wafer_CarrierID;
+            public bool m_InitFlag;
         }
         #endregion
         #region DataInit

@@ -123,9 +123,9 @@ namespace SyvaNex.Gui.UserControls
             {
                 string strIONameListText = string.Empty;
                 AutoCompleteStringCollection autoComplete = new AutoCompleteStringCollection();
-                for (int i = 0; i < AlmeLor.JSeqCon.JSystem_Get_Digital_Count(); i++)
+                for (int i = 0; i < JLibrary.JSeqCon.JSystem_Get_Digital_Count(); i++)
                 {
-                    strIONameListText = AlmeLor.JSeqCon.JDigital_Get_Name(i);
+                    strIONameListText = JLibrary.JSeqCon.JDigital_Get_Name(i);
                     autoComplete.Add(strIONameListText);
                 }
 
@@ -142,9 +142,9 @@ namespace SyvaNex.Gui.UserControls
             {
                 string strIONameListText = string.Empty;
                 AutoCompleteStringCollection autoComplete = new AutoCompleteStringCollection();
-                for (int i = 0; i < AlmeLor.JSeqCon.JSystem_Get_Digital_Count(); i++)
+                for (int i = 0; i < JLibrary.JSeqCon.JSystem_Get_Digital_Count(); i++)
                 {
-                    strIONameListText = AlmeLor.JSeqCon.JDigital_Get_Name(i);
+                    strIONameListText = JLibrary.JSeqCon.JDigital_Get_Name(i);
                     autoComplete.Add(strIONameListText);
                 }
 

@@ -14,7 +14,7 @@ namespace SyvaNex.Gui.UserControls
 		/// <summary>
 		/// The property panel is static, so all Switch instances share one panel.
 		/// </summary>
-		public static SwitchPanel m_SwitchPanel;
+		public static SwitchPropertyPanel m_SwitchPanel;
 		private int Address_D_ValueIO;
 		public Dictionary<string, Color> m_switchColorArray;
 		private int m_Value;
@@ -316,7 +316,7 @@ namespace SyvaNex.Gui.UserControls
 		{
 			if (m_SwitchPanel == null)
 			{
-				m_SwitchPanel = new SwitchPanel();
+				m_SwitchPanel = new SwitchPropertyPanel();
 			}
 			return m_SwitchPanel;
 		}

@@ -1,6 +1,6 @@
 namespace SyvaNex.Gui.UserControls
 {
-    partial class SwitchPanel
+    partial class SwitchPropertyPanel
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -16,7 +16,7 @@ namespace SyvaNex.Gui.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SwitchPanel));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SwitchPropertyPanel));
             this.m_ValueIO_Label = new System.Windows.Forms.Label();
             this.m_toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.m_SwitchColor_Label = new System.Windows.Forms.Label();

@@ -10,9 +10,9 @@ using SyvaNex.Gui.MainTool;
 
 namespace SyvaNex.Gui.UserControls
 {
-    public partial class SwitchPanel : PropertyPanel, IPropertyPanel
+    public partial class SwitchPropertyPanel : PropertyPanel, IPropertyPanel
     {
-        public SwitchPanel()
+        public SwitchPropertyPanel()
             : base()
         {
             // Double buffering stops the panel flickering when it resizes or repaints.

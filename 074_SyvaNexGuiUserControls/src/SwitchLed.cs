@@ -12,6 +12,10 @@ namespace SyvaNex.Gui.UserControls
 {
     public partial class SwitchLed : SyvaNex.Gui.MainTool.ControlBase, SyvaNex.Gui.MainTool.IControlBase
     {
+        // Combo lists of SwitchLedPanel, in the order of the Iocomp and ClickStyle values they stand for.
+        public enum EnumSwitchLedBorderStyle { None, Bump, Etched, Flat, Raised, RaisedInner, RaisedOuter, Sunken, SunkenInner, SunkenOuter, RoundedSides }
+        public enum EnumSwitchLedRotation { X000, X090, X180, X270 }
+        public enum EnumSwitchLedClickStyle { EnumBox, AutoCycle, PressSet }
         private Iocomp.Instrumentation.Standard.SwitchLed m_SwitchLed;
 
         public static SwitchLedPanel m_SwitchLedPanel;

@@ -12,6 +12,8 @@ namespace SyvaNex.Gui.UserControls
 {
     public class Thermometer : ControlBase, IControlBase
     {
+        /// <summary>Unit list of ThermometerPanel, in the order of TemperatureUnit.</summary>
+        public enum UNITSTYLE { NONE, C, F, K, R, Re }
         /// <summary>
         /// Holds the scale factor A and the offset B. Each is a fixed number, or a live analog
         /// point address when the address is not -1.

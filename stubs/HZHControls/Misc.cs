@@ -81,6 +81,9 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public Image NodeUpPic { get; set; }
         public Image TipImage { get; set; }
         public Font TipFont { get; set; }
+
+        /// <summary>Designers set OwnerDrawAll; the plain drawing is used for it.</summary>
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e) { e.DrawDefault = true; base.OnDrawNode(e); }
     }
 
     /// <summary>A horizontal 1px line in its BackColor.</summary>

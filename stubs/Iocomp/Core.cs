@@ -93,7 +93,7 @@ namespace Iocomp.Classes
 
         public ControlBase()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             Border = new BorderPart(this);
             UIControl = new UIControlPart();
         }
@@ -251,7 +251,10 @@ namespace Iocomp.Classes
     {
         public Color Color { get; set; } = Color.Blue;
         public string Title { get; set; } = "";
-        public double Value { get; set; }
+        private double m_value;
+        internal ControlBase Owner;
+        /// <summary>A new value repaints the bar that holds the item.</summary>
+        public double Value { get { return m_value; } set { m_value = value; Owner?.Changed(); } }
     }
 
     /// <summary>A list that repaints its owner when it changes.</summary>
@@ -259,7 +262,7 @@ namespace Iocomp.Classes
     {
         private readonly ControlBase m_owner;
         public PartList(ControlBase owner) { m_owner = owner; }
-        public new void Add(T item) { base.Add(item); m_owner.Changed(); }
+        public new void Add(T item) { base.Add(item); if (item is PercentItem) (item as PercentItem).Owner = m_owner; m_owner.Changed(); }
         public new void RemoveAt(int index) { base.RemoveAt(index); m_owner.Changed(); }
         public new void Clear() { base.Clear(); m_owner.Changed(); }
         public int LastIndex { get { return Count - 1; } }

@@ -27,7 +27,10 @@ namespace Iocomp.Instrumentation.Shapes.Basic
     /// <summary>The lamp of an LED or switch.</summary>
     public class IndicatorPart
     {
-        public Color ColorActive { get; set; } = Color.Lime;
+        private Color m_colorActive = Color.Lime;
+        internal System.Action Changed = () => { };
+        /// <summary>A new colour repaints the LED (Lamp2 colours it by value while it stays on).</summary>
+        public Color ColorActive { get { return m_colorActive; } set { m_colorActive = value; Changed(); } }
         public Color ColorInactive { get; set; } = Color.DarkGreen;
         public Color TextColorActive { get; set; } = Color.Black;
         public Color TextColorInactive { get; set; } = Color.White;
@@ -49,8 +52,11 @@ namespace Iocomp.Instrumentation.Shapes.Basic
         public BevelStyle BevelStyle { get; set; }
         public int BodyLength { get; set; } = 50;
         public int HeadSize { get; set; } = 20;
-        public Color ColorActive { get; set; } = Color.Lime;
-        public Color ColorInactive { get; set; } = Color.DarkGreen;
+        private Color m_colorActive = Color.Lime, m_colorInactive = Color.DarkGreen;
+        internal System.Action Changed = () => { };
+        /// <summary>A new colour repaints the arrow (it may change while the value stays on).</summary>
+        public Color ColorActive { get { return m_colorActive; } set { m_colorActive = value; Changed(); } }
+        public Color ColorInactive { get { return m_colorInactive; } set { m_colorInactive = value; Changed(); } }
         public LedArrowStyle Style { get; set; }
     }
 }

@@ -140,7 +140,7 @@ namespace Iocomp.Instrumentation.Professional
         private readonly Timer m_blinker = new Timer();
         private bool m_blinkOff;
 
-        public LedArrow() { m_blinker.Tick += (s, e) => { m_blinkOff = !m_blinkOff; Invalidate(); }; }
+        public LedArrow() { m_blinker.Tick += (s, e) => { m_blinkOff = !m_blinkOff; Invalidate(); }; Indicator.Changed = Invalidate; }
 
         public bool BlinkerEnabled { get { return m_blinker.Enabled; } set { m_blinker.Enabled = value; m_blinkOff = false; Invalidate(); } }
         public int BlinkerRate { get { return m_blinker.Interval; } set { m_blinker.Interval = Math.Max(1, value); } }

@@ -108,6 +108,7 @@ namespace Iocomp.Instrumentation.Standard
         public Led()
         {
             m_blinker.Tick += (s, e) => { m_blinkOff = !m_blinkOff; Invalidate(); };
+            Indicator.Changed = Invalidate;
         }
 
         public bool BlinkerEnabled { get { return m_blinker.Enabled; } set { m_blinker.Enabled = value; m_blinkOff = false; Invalidate(); } }

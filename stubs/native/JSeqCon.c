@@ -158,7 +158,7 @@ static int load_config(engine_t* e, const char* path)
             char *k = trim(s), *v = trim(eq + 1);
             if (!strcmp(section, "State")) state_num_set(e, k, atof(v));
             else if (!strcmp(k, "Database_Path")) full_path(e->database_path, sizeof e->database_path, v);
-            else if (!strcmp(k, "History_Path")) full_path(e->history_path, sizeof e->history_path, v);
+            else if (!strcmp(k, "History_Path")) full_path(e->history_path, sizeof e->history_path, v), mkdir(e->history_path, 0777);
             else if (!strcmp(k, "Alarm_Description_Path")) full_path(e->alarm_path, sizeof e->alarm_path, v);
             else if (!strcmp(k, "Machine_Path")) full_path(e->machine_path, sizeof e->machine_path, v);
             else if (!strcmp(k, "User_Code_Version")) COPY(e->version, v);
@@ -731,7 +731,7 @@ int JModule_Get_CM_Wafer_Size(int* size, int* type)
     for (int i = 0; i < 6; i++) {
         module_t* m = module_of(0, i);
         size[i * 3] = m ? m->wafer_size : 0;
-        size[i * 3 + 1] = m ? m->slots : 0;
+        size[i * 3 + 1] = 0; /* up to three sizes a CM takes; one here */
         size[i * 3 + 2] = 0;
         type[i] = m ? m->wafer_type : 0;
     }
@@ -1019,7 +1019,30 @@ int JSCH_IsValid(void) { return eng()->loaded; }
 int JSCH_EVENT_F_EAP(const char* p) { return 0; }
 int JSCH_EVENT_F_SCHEDULER(const char* p) { return 0; }
 int JSCH_RUN_F_EAP(const char* p) { return 0; }
-int JSCH_RUN_F_SCHEDULER(const char* p) { return 0; }
+/* The scheduler's file commands: FILE_SCHEDULE_SAVE writes the keyed state to JSeqCon.sch in the
+   stand-ins' folder, FILE_SCHEDULE_RELOAD reads it back (nothing saved yet: the state stays).
+   SYS_SUCCESS (3) or SYS_ERROR (4), as the scheduler page checks. */
+int JSCH_RUN_F_SCHEDULER(const char* p)
+{
+    char path[1100], line[512], *num, *str;
+    int save = p && !strcmp(p, "FILE_SCHEDULE_SAVE");
+    FILE* f;
+    if (!save && !(p && !strcmp(p, "FILE_SCHEDULE_RELOAD"))) return 4;
+    if (!(f = fopen(standin_data_path("JSeqCon.sch", path, sizeof path), save ? "w" : "r"))) return save ? 4 : 3;
+    engine_t* e = lock();
+    for (int i = 0; save && i < MAX_STATE; i++)
+        if (e->state[i].key[0]) fprintf(f, "%s\t%.17g\t%s\n", e->state[i].key, e->state[i].num, e->state[i].str);
+    while (!save && fgets(line, sizeof line, f)) {
+        line[strcspn(line, "\n")] = 0;
+        if (!(num = strchr(line, '\t')) || !(str = strchr(num + 1, '\t'))) continue;
+        *num++ = 0, *str++ = 0;
+        state_t* s = state_find(e, line, 1);
+        if (s) s->num = atof(num), COPY(s->str, str);
+    }
+    unlock(e);
+    fclose(f);
+    return 3;
+}
 int JSCH_Set_MessageF(const char* p) { return 0; }
 int JSCH_EVENT_F_INTERFACE_CM(int s, const char* p) { return 0; }
 int JSCH_EVENT_F_INTERFACE_BM(int s, const char* p) { return 0; }

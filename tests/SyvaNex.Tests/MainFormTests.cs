@@ -46,7 +46,8 @@ public class MainFormTests : IDisposable
         form.ReadConfigFile();
 
         var pages = SyvaNex.Gui.MainForm.MainForm.m_functionForms;
-        Assert.Equal(new[] { 1, 1 }, pages.Select(p => p.Length));
+        var rights = XDocument.Load(JSeqCon.DorsaVel_Get_Navigation_Full_Path()).Root.Elements("bottom").Select(b => b.Elements("right").Count());
+        Assert.Equal(rights, pages.Select(p => p.Length));
         Assert.IsType<GuiStandard>(pages[0][0]);
         Assert.Equal("Gui/Pages/Standard.xml", pages[0][0].ConfigFile);
         Assert.Equal(500, pages[0][0].m_iRefreshPollTime);

@@ -1,0 +1,268 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using CtrlJob;
+using SyvaNex.Gui.MainTool;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.UserControls;
+using SyvaNex.JLibrary;
+using Xunit;
+using static SyvaNex.JLibrary.JDefine;
+
+// The controls of parts 001-026 and 006 on the shipped page (bin/data/Gui/Pages/ControlsA.xml),
+// loaded through GROUP as GuiStandard does, against the engine stand-in; each test puts back the
+// points it changed.
+public class ControlsATests : IDisposable
+{
+    const string PageFile = "Gui/Pages/ControlsA.xml";
+    const string Main = "控件A|Controls A", Modules = "模块|Modules";
+    readonly string cwd = Directory.GetCurrentDirectory();
+    readonly Form host = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, Size = new Size(900, 560) };
+
+    public ControlsATests()
+    {
+        Assert.True(JSeqCon.JSeqCon_Initial2("GUI_MAINFORM"));
+        Directory.SetCurrentDirectory(Path.GetDirectoryName(JSeqCon.DorsaVel_Get_Navigation_Full_Path()));
+    }
+
+    public void Dispose()
+    {
+        host.Dispose();
+        Directory.SetCurrentDirectory(cwd);
+    }
+
+    GROUP Load(string page)
+    {
+        var group = new GROUP { Dock = DockStyle.Fill };
+        group.LoadXmlPage(PageFile + "|" + page);
+        host.Controls.Add(group);
+        host.Show();
+        return group;
+    }
+
+    static T Find<T>(GROUP group) where T : Control { return group.Controls.OfType<T>().First(); }
+
+    /// <summary>One refresh tick as the page's timer gives it (PM acts on every third), then the UI work it posted.</summary>
+    static void Refresh(GROUP group)
+    {
+        for (int t = 0; t < 3; t++) group.RefreshTick(null);
+        for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+    }
+
+    /// <summary>A left click as the mouse gives it (move, then press, release and click) on the child under p.</summary>
+    static void Click(Control control, Point p)
+    {
+        Control target = control.GetChildAtPoint(p) ?? control;
+        var move = new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, 0);
+        var left = new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0);
+        foreach (var step in new[] { Tuple.Create("OnMouseMove", move), Tuple.Create("OnMouseDown", left), Tuple.Create("OnMouseUp", left), Tuple.Create("OnMouseClick", left) })
+            typeof(Control).GetMethod(step.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { step.Item2 });
+    }
+
+    static Bitmap Shot(Control c)
+    {
+        var b = new Bitmap(c.Width, c.Height);
+        using (Graphics g = Graphics.FromImage(b))
+            g.CopyFromScreen(c.PointToScreen(Point.Empty), Point.Empty, c.Size);
+        return b;
+    }
+
+    static int Differ(Bitmap a, Bitmap b)
+    {
+        int n = 0;
+        for (int x = 0; x < a.Width; x += 2)
+            for (int y = 0; y < a.Height; y += 2)
+                if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
+        return n;
+    }
+
+    static int IOPoint(string name, IO_TYPE type) { return JSeqCon.JIO_Find_Point(type, name); }
+    static int D(string name) { return JSeqCon.JDigital_Read_Mem(IOPoint(name, IO_TYPE.IO_D)); }
+    static void SetD(string name, int value) { JSeqCon.JDigital_Write(IOPoint(name, IO_TYPE.IO_D), value); }
+    static double A(string name) { return JSeqCon.JAnalog_Read_Mem(IOPoint(name, IO_TYPE.IO_A)); }
+    static void SetA(string name, double value) { JSeqCon.JAnalog_Write(IOPoint(name, IO_TYPE.IO_A), value); }
+
+    [Fact]
+    public void Page_EveryElementBecomesTheControlOfItsTag()
+    {
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
+        {
+            GROUP group = Load((string)page.Attribute("Name"));
+            Assert.Equal(page.Elements().Select(e => e.Name.LocalName.ToUpper()),
+                group.Controls.Cast<Control>().Reverse().Select(c => c.GetType().Name.ToUpper()));
+        }
+    }
+
+    /// <summary>Every control of the page bound to a point redraws when that point changes.</summary>
+    [Theory]
+    [InlineData(Main)]
+    [InlineData(Modules)]
+    public void EveryControl_RedrawsWhenItsPointChanges(string page)
+    {
+        GROUP group = Load(page);
+        var controls = group.Controls.Cast<Control>().Where(c => !(c is PipeJoint || c is SyvaNex.Gui.UserControls.DateTime || c is SyvaNex.Gui.UserControls.CtrlJob)).ToList();
+        var digital = new[] { "PM1.Gas1_Valve", "PM1.Gas2_Valve", "PM1.Iso_Valve", "PM1.Pump", "PM1.RF_On", "PM1.Heater_On", "SYS.Mode_Select", "CHEM.Tank_Level", "CHEM.Level_H", "ChamberA_Progress", "ChamberA_Wafer_Color", "CTC.PM1_Wafer_Status", "CTC.BM1_Wafer_Status", "CM1.Carrier", "CM1.C03_Wafer" };
+        var analog = new[] { "PM1.Temperature_SP", "PM1.Temperature", "PM2.Pressure", "PM1.Pressure", "PM1.RF_Power", "PM1.Process_Clock", "CTC.Rb1_Rotation" };
+        var oldD = digital.Select(D).ToList();
+        var oldA = analog.Select(A).ToList();
+        try
+        {
+            Refresh(group);
+            var before = controls.Select(Shot).ToList();
+            foreach (string n in digital) SetD(n, n == "SYS.Mode_Select" || n == "ChamberA_Wafer_Color" || n == "CM1.C03_Wafer" ? 2 : n == "CHEM.Tank_Level" || n == "ChamberA_Progress" ? 80 : 1);
+            foreach (string n in analog) SetA(n, n == "PM1.Process_Clock" ? 0.3 : n == "CTC.Rb1_Rotation" ? 90 : 300);
+            Refresh(group);
+            var still = controls.Where((c, i) => Differ(before[i], Shot(c)) == 0).Select(c => c.GetType().Name);
+            Assert.True(!still.Any(), string.Join(",", still));
+        }
+        finally
+        {
+            for (int i = 0; i < digital.Length; i++) SetD(digital[i], oldD[i]);
+            for (int i = 0; i < analog.Length; i++) SetA(analog[i], oldA[i]);
+        }
+    }
+
+    [Fact]
+    public void Valve_OpensWithItsPoint_ClickCyclesIt_ReadOnlyBlocksTheClick()
+    {
+        GROUP group = Load(Main);
+        Valve valve = Find<Valve>(group);
+        var ucValve = valve.Controls.OfType<UCValve>().Single();
+        int old = D("PM1.Gas2_Valve");
+        try
+        {
+            SetD("PM1.Gas2_Valve", 0);
+            Refresh(group);
+            Assert.False(ucValve.Opened);
+            Click(valve, new Point(50, 40));
+            Assert.Equal(1, D("PM1.Gas2_Valve"));
+            Refresh(group);
+            Assert.True(ucValve.Opened);
+
+            valve.SetReadOnly("True");
+            Click(valve, new Point(50, 40));
+            Assert.Equal(1, D("PM1.Gas2_Valve"));
+        }
+        finally { SetD("PM1.Gas2_Valve", old); }
+    }
+
+    /// <summary>The other click inputs of the page step their digital point 0 -> 1 (AutoCycle; the rotary switch turns one position).</summary>
+    [Theory]
+    [InlineData(typeof(Arrow2), "PM1.Gas1_Valve")]
+    [InlineData(typeof(Valve2), "PM1.Iso_Valve")]
+    [InlineData(typeof(SwitchRotary), "SYS.Mode_Select")]
+    public void ClickInput_WritesItsPoint(Type type, string point)
+    {
+        GROUP group = Load(Main);
+        Control control = group.Controls.Cast<Control>().First(c => c.GetType() == type);
+        int old = D(point);
+        try
+        {
+            SetD(point, 0);
+            Click(control, new Point(control.Width / 2, control.Height / 2));
+            Assert.Equal(1, D(point));
+        }
+        finally { SetD(point, old); }
+    }
+
+    [Fact]
+    public void ProgressEllipse_ShowsItsPoint_WithinMaxValue()
+    {
+        GROUP group = Load(Main);
+        var ellipse = Find<ProgressEllipse>(group).Controls.OfType<UCProcessEllipse>().Single();
+        int old = D("ChamberA_Progress");
+        try
+        {
+            SetD("ChamberA_Progress", 65);
+            Refresh(group);
+            Assert.Equal(65, ellipse.Value);
+            Find<ProgressEllipse>(group).SetMaxValue("50");
+            Refresh(group);
+            Assert.Equal(50, ellipse.Value);
+        }
+        finally { SetD("ChamberA_Progress", old); }
+    }
+
+    [Fact]
+    public void PMSlot_ModuleKeysPastThePMsAreTheBMs()
+    {
+        var slot = new PMSlot();
+        slot.SetModuleID("2");          // 2 PMs in the shipped config: key 2 = BM1
+        slot.SetSlotCount("2");
+        slot.SetIO();
+        Assert.Contains("moduleID=\"2\"", slot.GetXmlConfigration());
+        var points = (System.Collections.Generic.List<int>)typeof(PMSlot).GetField("Address_D_Wafer_Status", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(slot);
+        Assert.Equal(new[] { IOPoint("CTC.BM1_Wafer_Status", IO_TYPE.IO_D), IOPoint("CTC.BM1_Wafer_Status2", IO_TYPE.IO_D) }, points);
+    }
+
+    [Fact]
+    public void PropertyPanel_ShowsTheSettings_AndSetAppliesThem()
+    {
+        GROUP group = Load(Main);
+        object valve = Find<Valve>(group);
+        PropertyPanel panel = ((IControlBase)valve).GetPropertyPanel();
+        panel.ShowProperty(ref valve);
+        var ioBox = panel.Controls.OfType<UCTextBoxEx>().First(t => t.InputText == "PM1.Gas2_Valve");
+        ioBox.InputText = "PM1.Gas1_Valve";
+        ((ControlBase)valve).SetPropertyPanel();
+        Assert.Equal("PM1.Gas1_Valve", ((Valve)valve).GetValueIO());
+        panel.Hide();
+
+        object arrow = Find<Arrow2>(group);
+        panel = ((IControlBase)arrow).GetPropertyPanel();
+        panel.ShowProperty(ref arrow);
+        TextBox box = panel.Controls.OfType<TextBox>().First(t => t.Text == "PM1.Gas1_Valve");
+        box.Text = "PM1.Iso_Valve";
+        ((ControlBase)arrow).SetPropertyPanel();
+        Assert.Equal("PM1.Iso_Valve", ((Arrow2)arrow).GetValueIO());
+        panel.Hide();
+    }
+
+    [Fact]
+    public void CtrlJob_ClickOpensTheJobList_EmptyWithoutAHost()
+    {
+        GROUP group = Load(Modules);
+        var button = Find<SyvaNex.Gui.UserControls.CtrlJob>(group);
+        int rows = -1;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.OfType<CtrlJobDialog>().FirstOrDefault(f => f.Visible);
+            if (dialog == null) return;
+            timer.Stop();
+            rows = AllControls(dialog).OfType<DataGridView>().Sum(g => g.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            dialog.Close();
+        };
+        timer.Start();
+        Click(button, new Point(10, 10));
+        Assert.Equal(0, rows);
+    }
+
+    static System.Collections.Generic.IEnumerable<Control> AllControls(Control c)
+    {
+        return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+    }
+
+    /// <summary>JSeqCon2: a node's para is written without asking; an unknown point writes nothing and says why.</summary>
+    [Fact]
+    public void JSeqCon2_WritesTheNodesPara_AndRefusesAnUnknownPoint()
+    {
+        int old = D("PM1.Lift_Pin");
+        try
+        {
+            var node = ParseTool.ParseIO("PM1.Lift_Pin", IO_STYLE.WRITE, IO_TYPE.IO_D, "1", "");
+            JSeqCon2.JIO_Write(host, node);
+            Assert.Equal(1, D("PM1.Lift_Pin"));
+            Assert.Equal("Up", JSeqCon2.JIO_Read2(node));
+
+            string err = string.Empty;
+            JSeqCon2.JIO_Write(host, -1, IO_TYPE.IO_D, "NO.SUCH_POINT", ref err);
+            Assert.Contains("NO.SUCH_POINT", err);
+        }
+        finally { SetD("PM1.Lift_Pin", old); }
+    }
+}

@@ -875,10 +875,12 @@ namespace SyvaNex.Gui.UserPages
 						LanguageHelper.GetString("确定|取消", "OK|CANCEL"),
 						ref result, true))
 					{
+						m_IsAlarmQueneFreshing = 0;
 						return;
 					}
 					if (result != 0)  //取消
 					{
+						m_IsAlarmQueneFreshing = 0;
 						return;
 					}
 				}

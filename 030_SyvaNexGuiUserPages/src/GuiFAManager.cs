@@ -1807,6 +1807,8 @@ namespace SyvaNex.Gui.UserPages
             ucBtnExt_T0.BtnClick += new EventHandler(ucBtnExt_T0_BtnClick);
             // m_timer
             m_timer.Tick += new EventHandler(m_timer_Tick);
+            m_timer.Enabled = true;
+            m_timer.Interval = 1000;
             // GuiFAManager
             AutoScaleDimensions = new SizeF(10F, 21F);
             AutoScaleMode = AutoScaleMode.Font;

@@ -69,10 +69,9 @@ namespace SyvaNex.Gui.UserPages
             this.panelRcpList.Controls.AddRange(new Control[] { this.m_recipefilelv, this.ucSplitLine_H4, this.m_Rcp_ucTxtBox, this.m_rcpListFilterBtn,
                 this.ucSplitLine_H3, this.m_UCBtnsGroup, this.ucSplitLine_H5, this.m_Page });
             this.m_flowLayoutPanel1.Controls.AddRange(new Control[] { this.m_SelectedFile_ucBtn, this.m_CreateUser_ucBtn });
-            this.panelDataGrid.Controls.Add(this.ucSplitLine_H_Grid);
             this.flowLayoutPanel1.Controls.AddRange(new Control[] { this.m_InsertBefore_ucBtn, this.m_InsertAfter_ucBtn, this.m_RemoveStep_ucBtn,
                 this.m_CopyStep_ucBtn, this.m_CreateDetail_ucBtn });
-            this.panelContent.Controls.AddRange(new Control[] { this.panelDataGrid, this.ucSplitLine_H1, this.m_flowLayoutPanel1, this.ucSplitLine_H2, this.flowLayoutPanel1 });
+            this.panelContent.Controls.AddRange(new Control[] { this.panelDataGrid, this.ucSplitLine_H_Grid, this.ucSplitLine_H1, this.m_flowLayoutPanel1, this.ucSplitLine_H2, this.flowLayoutPanel1 });
             this.m_flowLayoutPanel2.Controls.AddRange(new Control[] { this.m_Reload_ucBtn, this.m_New_ucBtn, this.m_Edit_ucBtn, this.m_Rename_ucBtn,
                 this.m_Save_ucBtn, this.m_Saveas_ucBtn, this.m_Delete_ucBtn, this.m_Cancel_ucBtn, this.m_DeleteAll_ucBtn, this.m_CopyFile_ucBtn,
                 this.m_Import_ucBtn, this.m_Export_ucBtn });

@@ -431,9 +431,14 @@ namespace SyvaNex.Gui.MainTool
                 root.AppendChild(tralarmpopup);
 
                 XmlElement trlanguang = xmlDoc.CreateElement("LANGUAGE");
-                trlanguang.InnerText = m_topSetupConfig._strAlarmPopup_Enable;
+                trlanguang.InnerText = m_topSetupConfig._strLanguage_Visible;
 
                 root.AppendChild(trlanguang);
+
+                XmlElement treap = xmlDoc.CreateElement("EAP");
+                treap.InnerText = m_topSetupConfig._strEAP_Visible;
+
+                root.AppendChild(treap);
 
                 XmlElement trprintscreen = xmlDoc.CreateElement("printscreen");
                 trprintscreen.InnerText = m_topSetupConfig._strPrintScreen;

@@ -34,7 +34,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
     public enum DateTimePickerType { Date, DateTime, Time }
     public enum KeyBorderCharType { CHAR, NUMBER, InPutNumLowWithOther }
     public enum MeterTextLocation { None, Top, Bottom }
-    public enum ValueTextType { None, Absolute, Percent }
+    public enum ValueTextType { None, Percent, Absolute }
     public enum TemperatureUnit { None, C, F, K, R, Re }
     public enum VerificationModel { None }
     public enum LampStyle { Circle, Square }

@@ -71,7 +71,8 @@ int JFA_Set_Local_IP(const char* ip) { return set_str(LOCAL_IP, ip); }
 
 /* LinkMD: 0 disconnected, 1 disabled, 2 enabled but not communicating, 3 communicating.
    CtrlMD: 0 offline, 1 online local, 2 online remote (online needs the host). */
-int JFA_IsValid(void) { return 0; }
+/* The link is valid (the EAP button usable) when its settings file is there. */
+int JFA_IsValid(void) { FILE* f = fopen(cfg_path(), "r"); if (f) fclose(f); return f != NULL; }
 int JFA_Request_Enable(void) { return set_int(ENABLE, 1) && set_int(LINKMD, 2); }
 int JFA_Request_Disable(void) { return set_int(ENABLE, 0) && set_int(LINKMD, 1) && set_int(CTRLMD, 0); }
 int JFA_Request_Offline(void) { return set_int(CTRLMD, 0); }

@@ -30,6 +30,7 @@ public class ControlsBTests : IDisposable
 
     public void Dispose()
     {
+        answer?.Dispose();
         host.Dispose();
         Directory.SetCurrentDirectory(cwd);
     }
@@ -65,14 +66,18 @@ public class ControlsBTests : IDisposable
     }
 
     /// <summary>Answers the next touch-box list (JEnumBox) as an operator would: picks item index (with its text) and presses OK.</summary>
+    static Timer answer;
+
     static void AnswerList(int index, string text = null)
     {
-        var timer = new Timer { Interval = 50 };
+        answer?.Dispose();   // a click that opened no box leaves no answer behind
+        var timer = answer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "JEnumBox" && f.Visible);
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
             if (box == null) return;
             timer.Stop();
+            if (box.GetType().Name != "JEnumBox") { box.Close(); return; }   // another box: cancel it
             box.GetType().GetField("select_index").SetValue(box, index);
             if (text != null) box.GetType().GetField("select_string").SetValue(box, text);
             box.GetType().GetMethod("DoEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
@@ -176,6 +181,31 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
+    public void Switches_AClickWritesTheirPoint()
+    {
+        GROUP group = Load("开关|Switches");
+        var bound = new[] { Tuple.Create("SWITCH", "PM1.Gas1_Valve"), Tuple.Create("SwitchLed", "PM1.Gas2_Valve"), Tuple.Create("SwitchLever", "PM1.Iso_Valve"),
+            Tuple.Create("SwitchPanel", "SYS.Mode_Select"), Tuple.Create("SwitchRocker", "PM1.Heater_On"), Tuple.Create("SwitchRocker3Way", "SYS.Mode_Select"),
+            Tuple.Create("SwitchSlider", "TM1.Robot_Servo"), Tuple.Create("SwitchToggle", "PM1.Lift_Pin") };
+        var unchanged = new System.Collections.Generic.List<string>();
+        foreach (var b in bound)
+        {
+            Control sw = group.Controls.Cast<Control>().First(c => c.GetType().Name.Equals(b.Item1, StringComparison.OrdinalIgnoreCase));
+            int old = D(b.Item2);
+            try
+            {
+                Refresh(group);
+                AnswerList(1, "Open");
+                Click(sw, new Point(sw.Width / 2, sw.Height / 4));
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                if (D(b.Item2) == old) unchanged.Add(b.Item1);
+            }
+            finally { SetD(b.Item2, old); }
+        }
+        Assert.True(unchanged.Count == 0, string.Join(",", unchanged));
+    }
+
+    [Fact]
     public void Pump_TurnsWhileOn_ClickTogglesItsPoint_ReadOnlyBlocksTheClick()
     {
         GROUP group = Load("开关|Switches");
@@ -235,6 +265,27 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
+    public void EveryPropertyPanel_OpensWithTheSettings_AndSetKeepsThem()
+    {
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
+        {
+            GROUP group = Load((string)page.Attribute("Name"));
+            foreach (Control control in group.Controls.Cast<Control>().ToList())
+            {
+                object ctrl = control;
+                string xml = ((IControlBase)ctrl).GetXmlConfigration();
+                PropertyPanel panel = ((IControlBase)ctrl).GetPropertyPanel();
+                panel.ShowProperty(ref ctrl);
+                ((ControlBase)ctrl).SetPropertyPanel();
+                Assert.True(panel.Visible, control.GetType().Name);
+                Assert.Equal(xml, ((IControlBase)ctrl).GetXmlConfigration());
+                panel.Hide();
+            }
+            host.Controls.Remove(group);
+        }
+    }
+
+    [Fact]
     public void Popup_ClickOpensItsPageInAWindow()
     {
         GROUP group = Load("开关|Switches");
@@ -242,7 +293,7 @@ public class ControlsBTests : IDisposable
         popup.SetShowMaskEnable("false");
         Click(popup, new Point(10, 10));
         var form = Application.OpenForms.OfType<PopupForm>().Single(f => f.Visible);
-        Assert.Equal(new[] { "DateTime", "Arrow" }, form.Controls.OfType<GROUP>().Single().Controls.Cast<Control>().Reverse().Select(c => c.GetType().Name));
+        Assert.Equal(new[] { "IOButton", "IOButton", "Pump" }, form.Controls.OfType<GROUP>().Single().Controls.Cast<Control>().Reverse().Select(c => c.GetType().Name));
         form.Close();
         Assert.False(form.Visible);
     }

@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using SyvaNex.Gui.MainTool;
+using SyvaNex.Gui.UserControls;
+using SyvaNex.JLibrary;
+using Xunit;
+
+// The page editor's jobs (issue 9) through MainTool's own classes: a GuiStandard page held by a
+// GROUP, the frame setup's navigation XML, a touch box and the show/control conditions. Pages are
+// written to a temporary file; engine points changed are put back.
+public class EditorTests : IDisposable
+{
+    const string Page = "<root><Page Name=\"概览|Overview\"><DateTime pos=\"20,20\" size=\"320,50\" Format=\"HH:mm\" Period=\"500\"/></Page></root>";
+    readonly string file = Path.GetTempFileName(), cwd = Directory.GetCurrentDirectory();
+    readonly int red = JSeqCon.JIO_Find_Point(IO_TYPE.IO_D, "SYS.Tower_Red"), yellow = JSeqCon.JIO_Find_Point(IO_TYPE.IO_D, "SYS.Tower_Yellow");
+
+    public EditorTests()
+    {
+        Assert.True(JSeqCon.JSeqCon_Initial2("GUI_MAINFORM"));
+        File.WriteAllText(file, Page);
+        // As Program.Main: relative paths of the navigation are read from its folder.
+        Directory.SetCurrentDirectory(Path.GetDirectoryName(JSeqCon.DorsaVel_Get_Navigation_Full_Path()));
+    }
+
+    public void Dispose()
+    {
+        JSeqCon.JDigital_Write(red, 0);
+        JSeqCon.JDigital_Write(yellow, 0);
+        File.Delete(file);
+        Directory.SetCurrentDirectory(cwd);
+    }
+
+    GROUP Load()
+    {
+        var group = new GROUP();
+        group.LoadXmlPage(file + "|概览|Overview");
+        return group;
+    }
+
+    [Fact]
+    public void EditPage_MovedControlIsSaved_AndReloadReadsTheFileBack()
+    {
+        var group = Load();
+        var ctrl = (ControlBase)group.Controls[0];
+        ctrl.SetPos(120, 130);
+        ctrl.SetSize(200, 40);
+        group.GetXmlConfigration();                       // the editor's Save
+
+        var page = XElement.Load(file).Elements("Page").Single();
+        Assert.Equal("概览|Overview", (string)page.Attribute("Name"));
+        Assert.Equal("120,130", (string)page.Element("DateTime").Attribute("pos"));
+        Assert.Equal("200,40", (string)page.Element("DateTime").Attribute("size"));
+
+        File.WriteAllText(file, Page.Replace("20,20", "300,300"));
+        group.ReloadXmlPage();                            // the editor's Reload
+        Assert.Equal(new System.Drawing.Point(300, 300), group.Controls[0].Location);
+    }
+
+    [Fact]
+    public void GroupPanel_KeepsAPageNameThatHoldsABar()
+    {
+        var group = Load();
+        object target = group;
+        var panel = group.GetPropertyPanel();
+        panel.ShowProperty(ref target);
+        panel.SetProperty();                              // the editor's Set on the page itself
+        Assert.Equal("概览|Overview", group.GetXmlPageName());
+        panel.Hide();
+    }
+
+    [Fact]
+    public void SetupTopPanel_SaveWritesTheLanguageAndEapChoices()
+    {
+        using (var main = new SyvaNex.Gui.MainForm.MainForm())
+            main.ReadConfigFile();
+        SystemSetUpConfig.m_topSetupConfig._strEAP_Visible = "SHOW";
+        SystemSetUpConfig.m_topSetupConfig._strLanguage_Visible = "HIDE";
+        SystemSetUpConfig.m_topSetupConfig._strAlarmPopup_Enable = "FALSE";
+        Assert.True(SystemSetUpConfig.SaveConfigXML(file));
+
+        var root = XElement.Load(file);
+        Assert.Equal("SHOW", (string)root.Element("EAP"));
+        Assert.Equal("HIDE", (string)root.Element("LANGUAGE"));
+        Assert.Equal("BACKGROUND", (string)root.Element("background"));
+        var shipped = XElement.Load(JSeqCon.DorsaVel_Get_Navigation_Full_Path());
+        Assert.Equal(shipped.Elements("bottom").Elements("right").Count(), root.Elements("bottom").Elements("right").Count());
+    }
+
+    [Fact]
+    public void DigitalBox_RefusesAnOutOfRangeNumber_AndReturnsAValidOne()
+    {
+        string afterRefused = null;
+        bool openAfterRefused = false;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            var input = All(box).OfType<SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx>().First();
+            MethodInfo enter = box.GetType().GetMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic);
+            input.InputText = "500";
+            enter.Invoke(box, null);
+            afterRefused = input.InputText;
+            openAfterRefused = box.Visible;
+            input.InputText = "42";
+            enter.Invoke(box, null);
+        };
+        timer.Start();
+        int value = 5;
+        Assert.True(JTouchBox.Digital_Box(null, "value", 0, 100, ref value));
+        Assert.Equal("", afterRefused);
+        Assert.True(openAfterRefused);
+        Assert.Equal(42, value);
+    }
+
+    static System.Collections.Generic.IEnumerable<Control> All(Control c)
+    {
+        return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+    }
+
+    [Fact]
+    public void ShowCondition_HidesTheControl_UntilTheIoExpressionHolds()
+    {
+        using (var form = new Form())
+        {
+            var ctrl = new SyvaNex.Gui.UserControls.DateTime();
+            form.Controls.Add(ctrl);
+            form.Show();
+            ctrl.SetShowConditionEP("SYS.Tower_Red==1");
+            ctrl.RefreshTick(null);
+            Application.DoEvents();
+            Assert.False(ctrl.Visible);
+
+            JSeqCon.JDigital_Write(red, 1);
+            ctrl.RefreshTick(null);
+            Application.DoEvents();
+            Assert.True(ctrl.Visible);
+        }
+    }
+
+    [Fact]
+    public void Condition_EmptyAndLiterals_AndCombinedIoExpressions()
+    {
+        Assert.True(new Condition("").ConditionCalculate());
+        Assert.False(new Condition("false").ConditionCalculate());
+        var both = new Condition("SYS.Tower_Red==1 && SYS.Tower_Yellow!=1");
+        var either = new Condition("(SYS.Tower_Red==1)||(SYS.Tower_Yellow==1)");
+        Assert.False(both.ConditionCalculate());
+        Assert.False(either.ConditionCalculate());
+        JSeqCon.JDigital_Write(yellow, 1);
+        Assert.False(both.ConditionCalculate());
+        Assert.True(either.ConditionCalculate());
+        JSeqCon.JDigital_Write(red, 1);
+        JSeqCon.JDigital_Write(yellow, 0);
+        Assert.True(both.ConditionCalculate());
+    }
+}

@@ -89,7 +89,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
         internal void Bind(UCDataGridView grid, object data, int index)
         {
-            Grid = grid; DataSource = data; RowIndex = index;
+            Grid = grid; DataSource = data; RowIndex = index; isChecked = false;
             Height = grid.RowHeight;
             if (grid.RowFont != null) Font = grid.RowFont;
             Columns = grid.Columns ?? new List<DataGridViewColumnEntity>();
@@ -97,12 +97,11 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             BindingCellData();
         }
 
-        /// <summary>Reads each column's DataField from DataSource.</summary>
+        /// <summary>Reads each column's DataField from DataSource; cell colours stay while the columns do.</summary>
         public void BindingCellData()
         {
             texts = Columns.Select(c => CellValue(DataSource, c)).ToArray();
-            backColors = new Color?[Columns.Count];
-            foreColors = new Color?[Columns.Count];
+            if (backColors.Length != Columns.Count) { backColors = new Color?[Columns.Count]; foreColors = new Color?[Columns.Count]; }
             Invalidate();
         }
 
@@ -209,7 +208,8 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         private void ReloadSource()
         {
             body.SuspendLayout();
-            foreach (Control c in body.Controls.Cast<Control>().ToList()) c.Dispose();
+            // Row controls are reused in order, as the library does, so a rebound row keeps its cell colours.
+            var old = Rows.OfType<UCDataGridViewRow>().ToList();
             body.Controls.Clear();
             Rows.Clear();
             IEnumerable items = dataSource is DataTable dt ? dt.Rows : dataSource as IEnumerable;
@@ -218,13 +218,14 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 int i = 0;
                 foreach (var item in items)
                 {
-                    var row = (Activator.CreateInstance(RowType ?? typeof(UCDataGridViewRow)) as UCDataGridViewRow) ?? new UCDataGridViewRow();
+                    var row = i < old.Count ? old[i] : (Activator.CreateInstance(RowType ?? typeof(UCDataGridViewRow)) as UCDataGridViewRow) ?? new UCDataGridViewRow();
                     row.Bind(this, item, i++);
                     Rows.Add(row);
                 }
                 // Docked to the top in reverse, so the first row stands at the top.
                 for (int k = Rows.Count - 1; k >= 0; k--) body.Controls.Add((Control)Rows[k]);
             }
+            foreach (var c in old.Skip(Rows.Count)) c.Dispose();
             body.ResumeLayout(true);
         }
 
@@ -281,7 +282,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         }
     }
 
-    /// <summary>Paging over DataSource: each page change raises ShowSourceChanged with the current slice.</summary>
+    /// <summary>Paging over DataSource: each page change, and a new DataSource or PageSize, raises ShowSourceChanged with the current slice.</summary>
     public class UCPagerControlBase : UserControl
     {
         private List<object> dataSource = new List<object>();
@@ -292,10 +293,10 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public virtual List<object> DataSource
         {
             get { return dataSource; }
-            set { dataSource = value ?? new List<object>(); startIndex = 0; ReloadPage(); }
+            set { dataSource = value ?? new List<object>(); startIndex = 0; ReloadPage(); ShowSourceChanged?.Invoke(GetCurrentSource()); }
         }
 
-        public virtual int PageSize { get { return pageSize; } set { pageSize = Math.Max(1, value); ReloadPage(); } }
+        public virtual int PageSize { get { return pageSize; } set { pageSize = Math.Max(1, value); ReloadPage(); ShowSourceChanged?.Invoke(GetCurrentSource()); } }
         public virtual int StartIndex { get { return startIndex; } set { startIndex = Math.Max(0, value); ReloadPage(); } }
         public PageModel PageModel { get; set; } = PageModel.Soure;
         public virtual int PageIndex { get { return startIndex / pageSize + 1; } set { StartIndex = (Math.Max(1, value) - 1) * pageSize; } }

@@ -91,8 +91,7 @@ public class PagesATests : IDisposable
         var grid = (UCDataGridView)Get(page, "m_ucDataGridView");
         Assert.Equal(new[] { "PM1_Alarm_2", "PM1_Alarm_1" }, grid.Rows.Select(r => r.GetCellText(0)));
         Assert.Equal("Alarm 2", grid.Rows[0].GetCellText(1));                        // English half of the text
-        ((UCPagerControlBase)Get(page, "m_Page")).FirstPage();                         // the pager's page change colours the rows
-        Assert.Equal(Color.Violet, grid.Rows[0].GetCellForeColor(0));                  // recovered: level colour on white
+        Assert.Equal(Color.Violet, grid.Rows[0].GetCellForeColor(0));                  // coloured on the day's load; recovered: level colour on white
         Assert.Equal(Color.Green, grid.Rows[1].GetCellBackColor(0));                   // open: level colour fills the cell
 
         Click(page, "m_DeleteBtn_Click");

@@ -22,7 +22,7 @@ namespace SyvaNex.Gui.UserPages
             this.m_rcpListFilterBtn = new UCDropDownBtn { Dock = DockStyle.Top, Height = 40 };
             this.m_Rcp_ucTxtBox = new UCTextBoxEx { Dock = DockStyle.Top, IsShowSearchBtn = true };
             this.ucSplitLine_H4 = new UCSplitLine_H { Dock = DockStyle.Top };
-            this.m_recipefilelv = new UCListExt { Dock = DockStyle.Fill };
+            this.m_recipefilelv = new UCListExt { Dock = DockStyle.Fill, AutoSelectFirst = false };
             this.ucSplitLine_H5 = new UCSplitLine_H { Dock = DockStyle.Bottom };
             this.m_Page = new UCPagerControl { Dock = DockStyle.Bottom, Height = 50 };
             this.ucSplitLine_V1 = new UCSplitLine_V { Dock = DockStyle.Left };
@@ -31,7 +31,7 @@ namespace SyvaNex.Gui.UserPages
             this.m_SelectedFile_ucBtn = new UCTextBoxEx { Width = 360, ReadOnly = true };
             this.m_CreateUser_ucBtn = new UCTextBoxEx { Width = 300, ReadOnly = true };
             this.ucSplitLine_H1 = new UCSplitLine_H { Dock = DockStyle.Top };
-            this.panelDataGrid = new Panel { Dock = DockStyle.Fill, AutoScroll = true };
+            this.panelDataGrid = new Panel { Dock = DockStyle.Fill };
             this.ucSplitLine_H_Grid = new UCSplitLine_H { Dock = DockStyle.Top };
             this.ucSplitLine_H2 = new UCSplitLine_H { Dock = DockStyle.Bottom };
             this.flowLayoutPanel1 = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 64 };
@@ -71,7 +71,7 @@ namespace SyvaNex.Gui.UserPages
             this.m_flowLayoutPanel1.Controls.AddRange(new Control[] { this.m_SelectedFile_ucBtn, this.m_CreateUser_ucBtn });
             this.flowLayoutPanel1.Controls.AddRange(new Control[] { this.m_InsertBefore_ucBtn, this.m_InsertAfter_ucBtn, this.m_RemoveStep_ucBtn,
                 this.m_CopyStep_ucBtn, this.m_CreateDetail_ucBtn });
-            this.panelContent.Controls.AddRange(new Control[] { this.panelDataGrid, this.ucSplitLine_H_Grid, this.ucSplitLine_H1, this.m_flowLayoutPanel1, this.ucSplitLine_H2, this.flowLayoutPanel1 });
+            this.panelContent.Controls.AddRange(new Control[] { this.panelDataGrid, this.ucSplitLine_H1, this.m_flowLayoutPanel1, this.ucSplitLine_H2, this.flowLayoutPanel1 });
             this.m_flowLayoutPanel2.Controls.AddRange(new Control[] { this.m_Reload_ucBtn, this.m_New_ucBtn, this.m_Edit_ucBtn, this.m_Rename_ucBtn,
                 this.m_Save_ucBtn, this.m_Saveas_ucBtn, this.m_Delete_ucBtn, this.m_Cancel_ucBtn, this.m_DeleteAll_ucBtn, this.m_CopyFile_ucBtn,
                 this.m_Import_ucBtn, this.m_Export_ucBtn });

@@ -1543,11 +1543,11 @@ namespace SyvaNex.Gui.MainTool
                 //控件显示与否
                 if (m_showConditionEp.ConditionCalculate())
                 {
-                    // A control hidden by its show condition comes back once the condition holds.
-                    if (!Visible && Parent.Visible)
-                        BeginInvoke(new Action(() => { Visible = true; }));
                     //调用具体控件的刷新
                     RefreshTickSub(state);
+                    // A control hidden by its show condition comes back once the condition holds.
+                    if (!Visible && IsHandleCreated && Parent != null && Parent.Visible)
+                        BeginInvoke(new Action(() => { Visible = true; }));
                 }
                 else
                 {

@@ -506,6 +506,20 @@ namespace SyvaNex.Gui.UserControls
         private object m_Robot_Body_Param_Locker = new object();
         private object m_Robot_Material_Param_Locker = new object();
         #endregion
+
+        /// <summary>One property panel is shared by every Robot and created on first request.</summary>
+        public static RobotPanel m_RobotPanel;
+        public override PropertyPanel GetPropertyPanel()
+        {
+            if (m_RobotPanel == null)
+                m_RobotPanel = new RobotPanel();
+            return m_RobotPanel;
+        }
+        public override void SetPropertyPanel()
+        {
+            if (m_RobotPanel == null) return;
+            m_RobotPanel.SetProperty();
+        }
         /// <summary>
         /// Lookup table named memsin whose entries rise from 0 at the first index to exactly 1 at
         /// the last. Any index computed from an angle must stay within the table's length, or the

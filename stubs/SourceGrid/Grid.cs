@@ -198,7 +198,9 @@ namespace SourceGrid
         /// <summary>Fits every column to its widest and every row to its tallest single-span cell.</summary>
         public void AutoSizeCells()
         {
-            using (Graphics g = CreateGraphics())
+            // Measured on a bitmap: CreateGraphics would create the window before its parent has one.
+            using (Bitmap b = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 for (int c = 0; c < Columns.Count; c++)
                 {

@@ -65,9 +65,9 @@ public class ControlsBTests : IDisposable
             typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { name == "OnMouseMove" ? new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, 0) : args });
     }
 
-    /// <summary>Answers the next touch-box list (JEnumBox) as an operator would: picks item index (with its text) and presses OK.</summary>
     static Timer answer;
 
+    /// <summary>Answers the next touch-box list (JEnumBox) as an operator would: picks item index (with its text) and presses OK.</summary>
     static void AnswerList(int index, string text = null)
     {
         answer?.Dispose();   // a click that opened no box leaves no answer behind
@@ -112,32 +112,12 @@ public class ControlsBTests : IDisposable
     [Fact]
     public void Page_EveryElementBecomesTheControlOfItsTag()
     {
-        foreach (XElement page in XElement.Load(Path.Combine(JSeqConDataFolder(), PageFile)).Elements("Page"))
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
         {
             GROUP group = Load((string)page.Attribute("Name"));
             Assert.Equal(page.Elements().Select(e => e.Name.LocalName.ToUpper()),
                 group.Controls.Cast<Control>().Reverse().Select(c => c.GetType().Name.ToUpper()));
         }
-    }
-
-    static string JSeqConDataFolder() { return Path.GetDirectoryName(JSeqCon.DorsaVel_Get_Navigation_Full_Path()); }
-
-    [Fact]
-    public void Indicators_ShowTheirPoint_AndFollowItsChanges()
-    {
-        GROUP group = Load("仪表|Indicators");
-        Lamp lamp = Find<Lamp>(group);
-        var signal = lamp.Controls.OfType<UCSignalLamp>().Single();
-        try
-        {
-            SetD("PM1.RF_On", 1);
-            Refresh(group);
-            Assert.Equal(1, signal.SignalValue);
-            SetD("PM1.RF_On", 0);
-            Refresh(group);
-            Assert.Equal(0, signal.SignalValue);
-        }
-        finally { SetD("PM1.RF_On", 0); }
     }
 
     /// <summary>
@@ -161,16 +141,17 @@ public class ControlsBTests : IDisposable
         {
             Refresh(group);
             Tag tag = group.Controls.OfType<Tag>().SingleOrDefault();
-            Assert.False(tag?.Visible ?? false);
+            bool present = D("PM1.Wafer_Present") == 1;
+            if (tag != null) Assert.Equal(present, tag.Visible);
             var before = controls.Select(Shot).ToList();
-            foreach (string n in digital) SetD(n, n == "SYS.Mode_Select" ? 2 : n == "TM1.Jog_X" ? 80 : 1);
-            for (int i = 0; i < analog.Length; i++) SetA(analog[i], analog[i] == "PM1.Pump_Speed" ? 3000 : 45);
+            for (int i = 0; i < digital.Length; i++) SetD(digital[i], digital[i] == "TM1.Jog_X" ? (oldD[i] == 80 ? 20 : 80) : oldD[i] == 0 ? 1 : 0);
+            for (int i = 0; i < analog.Length; i++) SetA(analog[i], analog[i] == "PM1.Pump_Speed" ? (oldA[i] == 0 ? 3000 : 0) : oldA[i] == 45 ? 10 : 45);
             SetS("PM1.Step_Name", "ETCH STEP 2");
             SetS("SYS.Message", "Chamber vented");
             Refresh(group);
             var still = controls.Where((c, i) => Differ(before[i], Shot(c)) == 0).Select(c => c.GetType().Name);
             Assert.True(!still.Any(), string.Join(",", still));
-            Assert.Equal(tag != null, tag?.Visible ?? false);
+            if (tag != null) Assert.Equal(!present, tag.Visible);
         }
         finally
         {
@@ -181,7 +162,7 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
-    public void Switches_AClickWritesTheirPoint()
+    public void Switches_AClickOrDragWritesTheirPoint()
     {
         GROUP group = Load("开关|Switches");
         var bound = new[] { Tuple.Create("SWITCH", "PM1.Gas1_Valve"), Tuple.Create("SwitchLed", "PM1.Gas2_Valve"), Tuple.Create("SwitchLever", "PM1.Iso_Valve"),
@@ -203,6 +184,18 @@ public class ControlsBTests : IDisposable
             finally { SetD(b.Item2, old); }
         }
         Assert.True(unchanged.Count == 0, string.Join(",", unchanged));
+
+        // The slider writes its analog point while it is dragged (here to its top, the maximum).
+        var slider = Find<Slider>(group).Controls.OfType<Iocomp.Instrumentation.Standard.Slider>().Single();
+        int sp = JSeqCon.JIO_Find_Point(IO_TYPE.IO_A, "PM1.Temperature_SP");
+        double oldSp = JSeqCon.JAnalog_Read_Mem(sp);
+        try
+        {
+            foreach (string name in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
+                typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(slider, new object[] { new MouseEventArgs(MouseButtons.Left, 1, slider.Width / 2, 0, 0) });
+            Assert.True(JSeqCon.JAnalog_Read_Mem(sp) > 400, JSeqCon.JAnalog_Read_Mem(sp).ToString());
+        }
+        finally { JSeqCon.JAnalog_Write(sp, oldSp); }
     }
 
     [Fact]

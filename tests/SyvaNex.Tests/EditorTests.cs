@@ -117,9 +117,49 @@ public class EditorTests : IDisposable
         Assert.Equal(42, value);
     }
 
+    [Fact]
+    public void IOColorList_ListsTheColours_AndReturnsTheEditedList()
+    {
+        int rows = 0;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            var grid = All(box).OfType<DataGridView>().First();
+            rows = grid.Rows.Count;
+            grid.Rows[1].Cells[2].Value = "Red";
+            grid.Rows.Add("3", "", "Red");                // a trailing repeat is collapsed
+            box.GetType().GetMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+        };
+        timer.Start();
+        object arrow = new Arrow();
+        var text = new SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx();
+        var list = new ToolForm_IOColorList();
+        Assert.Equal(DialogResult.OK, list.ShowDialog(ref arrow, (IONode)null, "Gray|Lime", ref text, null));
+        Assert.Equal(2, rows);
+        Assert.Equal("Gray|Red", list.ColorResult());
+        Assert.Equal("Gray", text.InputText);
+    }
+
     static System.Collections.Generic.IEnumerable<Control> All(Control c)
     {
         return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+    }
+
+    [Fact]
+    public void RobotAnimation_StepIsSavedInTheEngine_AndReadBack()
+    {
+        double before = JSeqCon.JSCH_Get_RbtAni_MoveY(0);
+        using (var form = new ToolForm_RobotAnimation())
+        {
+            ToolForm_RobotAnimation.TM_SELECT_SIDE = 0;
+            form.Show();                                  // Load lists the robots and selects TM1
+            typeof(ToolForm_RobotAnimation).GetMethod("MOVEY_ADD1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            Assert.Equal(before + 1, JSeqCon.JSCH_Get_RbtAni_MoveY(0));
+            Assert.Equal(before + 1, ToolForm_RobotAnimation.CurMoveY);
+        }
+        JSeqCon.JSCH_Set_RbtAni_MoveY(0, before);
     }
 
     [Fact]

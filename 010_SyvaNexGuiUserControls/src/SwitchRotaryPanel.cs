@@ -390,6 +390,11 @@ namespace SyvaNex.Gui.UserControls
             (m_userControl as SwitchRotary).SetFocusRectangleShow(m_FocusRectangleShow_ucCombox.SelectedIndex.ToString());
         }
 
+        private void m_PointerStyle_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
+        {
+            (m_userControl as SwitchRotary).SetPointerStyle(m_PointerStyle_ucCombox.SelectedIndex.ToString());
+        }
+
         /// <summary>
         /// 开关角度
         /// </summary>

@@ -314,9 +314,9 @@ namespace SyvaNex.Gui.UserControls
             ds_ToolBarPos.Add(new KeyValuePair<string, string>(2.ToString(), "Left"));
             ds_ToolBarPos.Add(new KeyValuePair<string, string>(3.ToString(), "Right"));
             m_ToolBarPos_ucCombox.Source = ds_ToolBarPos;
-            // The toolbar position is also used as a list position, from 0 for "Top" to 3 for
-            // "Right".
-            m_ToolBarPos_ucCombox.SelectedIndex = Convert.ToInt32(((Plot)m_userControl).GetToolBarPos());
+            // The list position is the DockStyle less one (SetToolBarPos adds it back), from 0
+            // for "Top" to 3 for "Right".
+            m_ToolBarPos_ucCombox.SelectedIndex = Convert.ToInt32(((Plot)m_userControl).GetToolBarPos()) - 1;
         }
 
         #endregion "Interface override"

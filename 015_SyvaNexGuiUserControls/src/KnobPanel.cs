@@ -477,6 +477,11 @@ namespace SyvaNex.Gui.UserControls
             ((Knob)m_userControl).SetFocusRectangleShow(m_FocusRectangleShow_ucCombox.SelectedIndex.ToString());
         }
 
+        private void m_PointerStyle_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
+        {
+            ((Knob)m_userControl).SetPointerStyle(m_PointerStyle_ucCombox.SelectedIndex.ToString());
+        }
+
         /// <summary>
         /// Positions 0–3 in the list correspond to X000, X090, X180 and X270.
         /// </summary>

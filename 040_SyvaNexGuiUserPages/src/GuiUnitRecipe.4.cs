@@ -466,7 +466,7 @@ namespace SyvaNex.Gui.UserPages
             string errorInfo = string.Empty;
             // The row is renamed first. The content is saved in a second step, so a failure there
             // leaves the renamed recipe with its previous content.
-            if (!JDB.JDB_Rename_PM_Recipe(m_strCurrUnitName, m_unitStatus[m_iCurrUnitIndex].selrecipename,filename))
+            if (!JDB.JDB_Rename_PM_Recipe(m_strCurrUnitName, filename, m_unitStatus[m_iCurrUnitIndex].selrecipename))
             {
                 FrmTips.ShowTipsError(null, errorInfo);
                 return;

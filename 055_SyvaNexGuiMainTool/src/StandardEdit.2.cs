@@ -208,15 +208,13 @@ namespace SyvaNex.Gui.MainTool
                             {
                                 styleType.Add(new KeyValuePair<string, string>(i.ToString(), item));
                                 // If the current style name is present in the new list, its index
-                                // is remembered. A later "Vertical" entry still overwrites that
-                                // index, so the selection ends on "Vertical" whenever the enum
-                                // contains it.
+                                // is remembered; "Vertical" is selected only when it is not.
                                 if (cur_style.Length > 0 && item == cur_style)
                                 {
                                     exist = true;
                                     vertical_index = i;
                                 }
-                                if (item == "Vertical")
+                                if (item == "Vertical" && !exist)
                                 {
                                     vertical_index = i;
                                 }
@@ -261,7 +259,7 @@ namespace SyvaNex.Gui.MainTool
                                     exist = true;
                                     vertical_index = i;
                                 }
-                                if (item == "Vertical")
+                                if (item == "Vertical" && !exist)
                                 {
                                     vertical_index = i;
                                 }

@@ -584,6 +584,11 @@ namespace SyvaNex.Gui.UserControls
             ((SwitchPanel)m_userControl).SetFocusRectangleShow(this.m_FocusRectangleShow_ucCombox.SelectedIndex.ToString());
         }
 
+        private void m_DrawOutline_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
+        {
+            ((SwitchPanel)m_userControl).SetDrawOutline(this.m_DrawOutline_ucCombox.SelectedIndex.ToString());
+        }
+
         /// <summary>
         /// The selected index, 0 to 3, is sent as text.
         /// </summary>
@@ -1306,7 +1311,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_DrawOutline_ucCombox.TextValue = null;
             this.m_DrawOutline_ucCombox.TriangleColor = Color.FromArgb(255, 77, 59);
             this.m_DrawOutline_ucCombox.txtInputColor = Color.FromArgb(64, 64, 64);
-            this.m_DrawOutline_ucCombox.SelectedChangedEvent += new EventHandler(this.m_FocusRectangleShow_ucCombox_SelectedChangedEvent);
+            this.m_DrawOutline_ucCombox.SelectedChangedEvent += new EventHandler(this.m_DrawOutline_ucCombox_SelectedChangedEvent);
             // 
             // m_PointerBackColor_Label
             // 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 {
-    /// <summary>Lists Source (key, caption); a pick sets SelectedIndex/Value/Text and raises SelectedChangedEvent.</summary>
+    /// <summary>Lists Source (key, caption); a pick, or a change of the selection from code, raises SelectedChangedEvent.</summary>
     [DefaultEvent("SelectedChangedEvent")]
     public class UCCombox : UCControlBase
     {
@@ -64,8 +64,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
                 int i = list.IndexFromPoint(e.Location);
                 if (i < 0) return;
                 popup.Close();
-                SelectedIndex = i;
-                SelectedChangedEvent?.Invoke(this, EventArgs.Empty);
+                if (i == selectedIndex) SelectedChangedEvent?.Invoke(this, EventArgs.Empty); else SelectedIndex = i;
             };
             int h = Math.Min(DropPanelHeight > 0 ? DropPanelHeight : 300, source.Count * list.ItemHeight + 4);
             popup = DropDownForm.Show(this, list, new Size(Math.Max(Width, ItemWidth), h));
@@ -77,25 +76,27 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             set { source = value ?? new List<KeyValuePair<string, string>>(); selectedIndex = -1; txtInput.Text = ""; }
         }
 
-        /// <summary>Selecting from code does not raise SelectedChangedEvent; only a pick from the list does.</summary>
+        /// <summary>Like a ComboBox, a change from code raises SelectedChangedEvent too (only when the index really changes).</summary>
         public int SelectedIndex
         {
             get { return selectedIndex; }
             set
             {
-                if (value < 0 || source == null || value >= source.Count) { selectedIndex = -1; txtInput.Text = ""; return; }
-                selectedIndex = value;
-                txtInput.Text = source[value].Value;
+                int old = selectedIndex;
+                if (value < 0 || source == null || value >= source.Count) { selectedIndex = -1; txtInput.Text = ""; }
+                else { selectedIndex = value; txtInput.Text = source[value].Value; }
+                if (selectedIndex != old) SelectedChangedEvent?.Invoke(this, EventArgs.Empty);
             }
         }
 
         public string SelectedValue
         {
-            get { return selectedIndex >= 0 ? source[selectedIndex].Key : ""; }
+            get { return selectedIndex >= 0 && selectedIndex < source.Count ? source[selectedIndex].Key : ""; }
             set { SelectedIndex = source == null ? -1 : source.FindIndex(kv => kv.Key == value); }
         }
 
-        public string SelectedText { get { return selectedIndex >= 0 ? source[selectedIndex].Value : ""; } }
+        /// <summary>Empty when the callers cleared Source in place under the selection.</summary>
+        public string SelectedText { get { return selectedIndex >= 0 && selectedIndex < source.Count ? source[selectedIndex].Value : ""; } }
 
         public string TextValue
         {
@@ -103,7 +104,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             set
             {
                 int i = source == null ? -1 : source.FindIndex(kv => kv.Value == value);
-                if (i >= 0) SelectedIndex = i; else { selectedIndex = -1; txtInput.Text = value; }
+                if (i >= 0) SelectedIndex = i; else { SelectedIndex = -1; txtInput.Text = value; }
             }
         }
 

@@ -61,6 +61,20 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void EditorOpenAndSave_KeepTheControlsTextAlignment()
+    {
+        File.WriteAllText(file, Page.Replace("Period=\"500\"", "Period=\"500\" font=\"微软雅黑|16|Regular|TopRight\""));
+        var group = Load();
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) => { timer.Stop(); Application.OpenForms.OfType<StandardEdit>().Last().Close(); };
+        timer.Start();
+        using (var edit = new StandardEdit())
+            edit.ShowDialog(group.Controls[0], null);     // right-click on the control
+        group.GetXmlConfigration();                       // the editor's Save
+        Assert.Equal("微软雅黑|16|Regular|TopRight", (string)XElement.Load(file).Element("Page").Element("DateTime").Attribute("font"));
+    }
+
+    [Fact]
     public void GroupPanel_KeepsAPageNameThatHoldsABar()
     {
         var group = Load();

@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using SyvaNex.Gui.MainTool;
+using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
+using SyvaNex.Gui.UserPages;
+using SyvaNex.JLibrary;
+using Xunit;
+
+// Pages 035, 036, 039, 040 and 041 as the main form hosts them: a page in a form with its shipped
+// config, ShowPage, then the page's own handlers; touch boxes are answered as a user would. Each
+// test removes or puts back what it made in the database and the engine stand-in.
+public class PagesBTests : IDisposable
+{
+    readonly string cwd = Directory.GetCurrentDirectory();
+    readonly Form host = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, Size = new Size(1280, 900) };
+
+    public PagesBTests()
+    {
+        Assert.True(JSeqCon.JSeqCon_Initial2("GUI_MAINFORM"));
+        Directory.SetCurrentDirectory(Path.GetDirectoryName(JSeqCon.DorsaVel_Get_Navigation_Full_Path()));
+    }
+
+    public void Dispose()
+    {
+        host.Dispose();
+        Directory.SetCurrentDirectory(cwd);
+    }
+
+    T Show<T>(T page, string config = "") where T : PageBase
+    {
+        page.ConfigFile = config;
+        page.SetConfig(config);
+        page.Dock = DockStyle.Fill;
+        host.Controls.Add(page);
+        host.Show();
+        page.ShowPage();
+        Pump();
+        return page;
+    }
+
+    static void Pump(int ms = 50) { for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end;) { Application.DoEvents(); Thread.Sleep(10); } }
+    static object Get(object o, string field) { return o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o); }
+    static object Call(object o, string method, params object[] args) { return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args); }
+    static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+
+    /// <summary>Answers the next dialog of the given form type: runs fill on it, then presses OK.</summary>
+    static void Answer(string formType, Action<Form> fill)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == formType && f.Visible);
+            if (box == null) return;
+            timer.Stop();
+            fill(box);
+            box.GetType().GetMethod("DoEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
+        };
+        timer.Start();
+    }
+
+    static void AnswerText(string text) { Answer("JStringBox", box => ((UCTextBoxEx)Get(box, "IOValue")).InputText = text); }
+
+    static string Recipe(string name)
+    {
+        var item = new JDB.PM_Recipe_Item();
+        return JDB.JDB_Get_PM_Recipe("PM1", name, ref item) ? item.Content : null;
+    }
+
+    [Fact]
+    public void UnitRecipe_NewStepEditSaveRename_ListsFromJdb_AndTheRuleLibraryRefusesANegativeValue()
+    {
+        string name = "PB" + DateTime.Now.Ticks % 1000000, renamed = name + "R";
+        var page = Show(new GuiUnitRecipe(), "Gui/Pages/UnitRecipe.xml");
+        try
+        {
+            AnswerText(name);
+            Click(page, "m_newBtn_Click");
+            Assert.NotNull(Recipe(name));
+            // Step 1, row 2 (Pressure): PM1's rule library (control="PMRecipeRule.dll") refuses -1.
+            Call(page, "m_datagridviewm_Change", 1, 2, "-1", true, "");
+            Call(page, "m_datagridviewm_Change", 1, 3, "12.5", true, "");
+            Click(page, "m_saveBtn_Click");
+            string saved = Recipe(name);
+            Assert.Contains("\"Pressure\": \"0.100\"", saved);
+            Assert.Contains("\"Gas1\": \"12.5\"", saved);
+
+            AnswerText(renamed);
+            Click(page, "m_renameBtn_Click");
+            Assert.Null(Recipe(name));
+            Assert.Contains("\"Gas1\": \"12.5\"", Recipe(renamed));
+            object unit = ((Array)Get(page, "m_unitStatus")).GetValue(0);
+            var listed = (Dictionary<string, string>)Get(unit, "Dictionary_AllRcp_filename_fid_List");
+            Assert.Contains(renamed, listed.Keys);
+            Assert.DoesNotContain(name, listed.Keys);
+        }
+        finally
+        {
+            JDB.JDB_Delete_PM_Recipe("PM1", name);
+            JDB.JDB_Delete_PM_Recipe("PM1", renamed);
+        }
+    }
+
+    [Fact]
+    public void UserManager_AddedUserLogsIn_AndAddIsGatedByLevel()
+    {
+        string name = "pb" + DateTime.Now.Ticks % 1000000;
+        string user = JSeqCon.JSystem_Get_User_Name();
+        int level = JSeqCon.JSystem_Get_User_Level();
+        var page = Show(new GuiUserManager());
+        try
+        {
+            JSeqCon.JSystem_Set_User_Level(9);
+            Answer("ToolForm_InfoEditUser", f =>
+            {
+                ((UCTextBoxEx)Get(f, "m_UserUCTxtBox")).InputText = name;
+                ((UCTextBoxEx)Get(f, "m_PassWordUCTxtBox")).InputText = "pw1";
+                ((UCCombox)Get(f, "m_GroupUCComBox")).txtInput.Text = "ADMIN";
+            });
+            Click(page, "m_AddUserucBtn_Click");
+            Assert.True(ToolForm_Login.Login(name, "pw1"));
+            Assert.False(ToolForm_Login.Login(name, "wrong"));
+
+            JSeqCon.JSystem_Set_User_Level(5);
+            Click(page, "m_AddUserucBtn_Click");
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ToolForm_InfoEditUser);
+        }
+        finally
+        {
+            JDB.JDB_Delete_LoginUser(ref name);
+            JSeqCon.JSystem_Set_User_Name(user);
+            JSeqCon.JSystem_Set_User_Level(level);
+        }
+    }
+
+    [Fact]
+    public void Scheduler_SaveKeepsTheState_ReloadBringsItBack()
+    {
+        int old = JSeqCon.JSCH_Get_PM_Pick_Priority(0);
+        string file = Path.Combine(Directory.GetCurrentDirectory(), "JSeqCon.sch");
+        var page = Show(new GuiSchedulerManager());
+        try
+        {
+            JSeqCon.JSCH_Set_PM_Pick_Priority(0, 7);
+            Answer("JMessageBox", box => { });
+            Click(page, "m_saveBtn_Click");
+            Assert.True(File.Exists(file));
+            JSeqCon.JSCH_Set_PM_Pick_Priority(0, 3);
+            Click(page, "m_reloadBtn_Click");
+            Assert.Equal(7, JSeqCon.JSCH_Get_PM_Pick_Priority(0));
+        }
+        finally
+        {
+            JSeqCon.JSCH_Set_PM_Pick_Priority(0, old);
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void Plotting_StartPlotsTheEngineValue_AndThePollLogShowsInTheHistoryViewer()
+    {
+        int point = JSeqCon.JIO_Find_Point(IO_TYPE.ANALOG, "PM1.Pressure");
+        double old = 0;
+        JSeqCon.JAnalog_Read(point, ref old);
+        var page = Show(new GuiPlottingManager(), "Gui/Pages/Plotting.xml");
+        var group = ((Dictionary<string, DataPollCollection>)Get(page, "m_dataPollItems"))["PM1"];
+        var chart = (Chart)Get(group, "m_chart");
+        string folder = JSeqCon.JSystem_Get_History_Full_Path() + "/POLL_LOG/PM1";
+        try
+        {
+            JSeqCon.JAnalog_Write(point, 123.5);
+            Click(group, "m_StartBtn_Click");
+            for (int i = 0; i < 60 && chart.Series[0].Points.Count == 0; i++) Pump(100);
+            Click(group, "m_StopBtn_Click");
+            Assert.Equal(123.5, chart.Series[0].Points.Last().YValues[0]);
+
+            // The poll log of an interval that has run out is written under POLL_LOG/<group>/<day>.
+            typeof(DataPollCollection).GetField("m_startTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, DateTime.Now.AddHours(-1));
+            Call(group, "DataAutoSave");
+            var tree = (TreeView)Get(new PollLogForm("PM1", group.m_dataPollItemInfo), "m_treeViewEx");
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), tree.Nodes[0].Text);
+            Assert.NotEmpty(tree.Nodes[0].Nodes.Cast<TreeNode>());
+        }
+        finally
+        {
+            JSeqCon.JAnalog_Write(point, old);
+            SystemPara.ExitFlag = true;
+            ((Thread)Get(group, "m_freshChartHandle"))?.Join(2000);
+            SystemPara.ExitFlag = false;
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public void SystemLog_ReadsTheDaysLinesWithTheirType()
+    {
+        string text = "pages-B test " + DateTime.Now.Ticks;
+        JSeqCon.JSystem_Log("PAGESB", 1, text);
+        var page = Show(new GuiSystemLog());
+        DataRow row = page.Get_SystemLog(DateTime.Now).Rows.Cast<DataRow>().Single(r => (string)r["LogText"] == text);
+        Assert.Equal("PAGESB", row["Title"]);
+        Assert.Equal("ERROR", row["Type"]);
+    }
+}

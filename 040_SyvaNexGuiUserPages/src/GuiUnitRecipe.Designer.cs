@@ -34,7 +34,7 @@ namespace SyvaNex.Gui.UserPages
             this.panelDataGrid = new Panel { Dock = DockStyle.Fill };
             this.ucSplitLine_H_Grid = new UCSplitLine_H { Dock = DockStyle.Top };
             this.ucSplitLine_H2 = new UCSplitLine_H { Dock = DockStyle.Bottom };
-            this.flowLayoutPanel1 = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 64 };
+            this.flowLayoutPanel1 = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 64, AutoScroll = true };
             this.ucSplitLine_V2 = new UCSplitLine_V { Dock = DockStyle.Right };
             this.m_flowLayoutPanel2 = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 130, FlowDirection = FlowDirection.TopDown, AutoScroll = true };
 
@@ -55,7 +55,7 @@ namespace SyvaNex.Gui.UserPages
             this.m_RemoveStep_ucBtn = Button(this.m_removeStepBtn_Click, 170);
             this.m_CopyStep_ucBtn = Button(this.m_copyStepBtn_Click, 170);
             this.m_CreateDetail_ucBtn = Button(this.m_CreateDetailBtn_Click, 170);
-            this.m_CreateDetail_ucBtn.Visible = false;
+            this.m_CreateDetail_ucBtn.BtnText = "Create Detail";
 
             this.m_UCBtnsGroup.SelectedItemChanged += new EventHandler(this.m_UCBtnsGroup_SelectedItemChanged);
             this.m_rcpListFilterBtn.BtnClick += new EventHandler(this.m_rcpListFilterBtn_BtnClick);

@@ -131,9 +131,9 @@ namespace SyvaNex.Gui.UserPages
             TransferModel[] Sourcedatas = new TransferModel[this.GuiUnitRecipe.m_unitStatus[m_iCurrUnitIndex].recipefilelist.Rows.Count];
             foreach (DataRow dr in this.GuiUnitRecipe.m_unitStatus[m_iCurrUnitIndex].recipefilelist.Rows)
             {
-                // Column 2 of the recipe file table holds the name shown and copied. Key is only
+                // The Name column of the recipe file table is shown and copied. Key is only
                 // the row position.
-                Sourcedatas[n] = new TransferModel() { Key = n, Value = dr[2].ToString() };
+                Sourcedatas[n] = new TransferModel() { Key = n, Value = dr["Name"].ToString() };
                 n++;
             }
             m_ucTransfer.LeftDataSource = Sourcedatas;

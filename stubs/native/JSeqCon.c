@@ -470,11 +470,11 @@ int JSystem_Hide_Main_Console(void) { return 0; }
 int JSystem_Hide_Sequence_Manager(void) { return 0; }
 int JSystem_Kill_All(void) { return 1; }
 
-/* The system log: <History_Path>/yyyy/MM/dd/system_log.log, "title\ttime\ttype\ttext" lines
+/* The system log: <History_Path>/yyyy/MM/dd/system_log.log, "title\ttime\tLOG-[type]\ttext" lines
    (STS_SAVE/STS_ALL save, STS_PRINT/STS_ALL print). */
 void JSystem_Log_2(const char* title, int type, const char* text)
 {
-    static const char* types[] = { "ALARM", "ERROR", "DEBUG", "CIMS", "EVENT", "VIRTUAL" };
+    static const char* types[] = { "LOG-[ALM]", "LOG-[ERR]", "LOG-[DBG]", "LOG-[CIM]", "LOG-[EVT]", "LOG-[VIR]" };
     engine_t* e = eng();
     int status = JSystem_Get_Log_Status(type);
     char dir[1200], stamp[32], path[1300];
@@ -494,7 +494,9 @@ void JSystem_Log_2(const char* title, int type, const char* text)
     snprintf(path, sizeof path, "%s/system_log.log", dir);
     FILE* f = fopen(path, "a");
     if (!f) return;
-    fprintf(f, "%s\t%s\t%s\t%s\n", title ? title : "", stamp, type >= 0 && type < 6 ? types[type] : "", text ? text : "");
+    fprintf(f, "%s\t%s\t%s\t", title ? title : "", stamp, type >= 0 && type < 6 ? types[type] : "");
+    for (const char* c = text ? text : ""; *c; c++) fputc(*c == '\n' || *c == '\r' || *c == '\t' ? ' ' : *c, f); /* one line an entry */
+    fputc('\n', f);
     fclose(f);
 }
 void JSystem_Log(int type, const char* text) { JSystem_Log_2(current_name, type, text); }

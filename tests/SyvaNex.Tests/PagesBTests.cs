@@ -68,10 +68,10 @@ public class PagesBTests : IDisposable
 
     static void AnswerText(string text) { Answer("JStringBox", box => ((UCTextBoxEx)Get(box, "IOValue")).InputText = text); }
 
-    static string Recipe(string name)
+    static string Recipe(string name, string pm = "PM1")
     {
         var item = new JDB.PM_Recipe_Item();
-        return JDB.JDB_Get_PM_Recipe("PM1", name, ref item) ? item.Content : null;
+        return JDB.JDB_Get_PM_Recipe(pm, name, ref item) ? item.Content : null;
     }
 
     [Fact]
@@ -105,6 +105,35 @@ public class PagesBTests : IDisposable
         {
             JDB.JDB_Delete_PM_Recipe("PM1", name);
             JDB.JDB_Delete_PM_Recipe("PM1", renamed);
+        }
+    }
+
+    [Fact]
+    public void UnitRecipeCopy_CopiesARecipeOfPm2IntoPm1()
+    {
+        string name = "PC" + DateTime.Now.Ticks % 1000000;
+        var page = Show(new GuiUnitRecipe(), "Gui/Pages/UnitRecipe.xml");
+        try
+        {
+            page.SetUnitRecipePage(1);
+            AnswerText(name);
+            Click(page, "m_newBtn_Click");
+            Assert.NotNull(Recipe(name, "PM2"));
+            page.SetUnitRecipePage(0);
+            // The copy form offers the other PM (PM2) and its recipes; the chosen one goes to the right.
+            var copy = new ToolForm_UnitRecipeCopy(page);
+            copy.Show();
+            Pump();
+            var transfer = (UCTransfer)Get(copy, "m_ucTransfer");
+            transfer.RightDataSource = transfer.LeftDataSource.Where(m => (string)m.GetType().GetProperty("Value").GetValue(m) == name).ToArray();
+            Assert.Single(transfer.RightDataSource);
+            Call(copy, "DoEnter");
+            Assert.Equal(Recipe(name, "PM2"), Recipe(name));
+        }
+        finally
+        {
+            JDB.JDB_Delete_PM_Recipe("PM1", name);
+            JDB.JDB_Delete_PM_Recipe("PM2", name);
         }
     }
 
@@ -148,7 +177,10 @@ public class PagesBTests : IDisposable
         var page = Show(new GuiSchedulerManager());
         try
         {
-            JSeqCon.JSCH_Set_PM_Pick_Priority(0, 7);
+            // The MODULE tab lists CM1, CM2, then PM1; column 2 is the get (pick) priority, edited in its touch box.
+            Answer("JDigitalBox", box => ((UCTextBoxEx)Get(box, "IOValue")).InputText = "7");
+            Call(page, "m_MODULE_GridView_CellClick", Get(page, "m_MODULE_GridView"), new DataGridViewCellEventArgs(2, 2));
+            Assert.Equal(7, JSeqCon.JSCH_Get_PM_Pick_Priority(0));
             Answer("JMessageBox", box => { });
             Click(page, "m_saveBtn_Click");
             Assert.True(File.Exists(file));
@@ -206,6 +238,6 @@ public class PagesBTests : IDisposable
         var page = Show(new GuiSystemLog());
         DataRow row = page.Get_SystemLog(DateTime.Now).Rows.Cast<DataRow>().Single(r => (string)r["LogText"] == text);
         Assert.Equal("PAGESB", row["Title"]);
-        Assert.Equal("ERROR", row["Type"]);
+        Assert.Equal("LOG-[ERR]", row["Type"]);
     }
 }

@@ -75,23 +75,23 @@ namespace SyvaNex.Gui.MainTool
             // 根据 DataRow 填充控件
             if (dr.ItemArray.Count() >= 3)
             {
-                // Column 2 holds the name. With three or fewer columns in the row, this box stays
-                // empty.
-                m_RecipeNameUCTxtBox.InputText = dr[2].ToString();
+                // The row comes from JDB_Get_PM_Recipe_List, so its columns are read by name. With
+                // fewer than three columns in the row, this box stays empty.
+                m_RecipeNameUCTxtBox.InputText = dr["Name"].ToString();
             }
 
-            // Both columns 3 and 4 must exist. For example, "admin" and "ops" show as "admin/ops".
-            // A DBNull value becomes an empty string, so one missing side gives "admin/".
+            // Group and user, e.g. "ADMIN" and "admin" show as "ADMIN/admin". A DBNull value
+            // becomes an empty string, so one missing side gives "ADMIN/".
             if (dr.ItemArray.Count() >= 5)
             {
-                m_CreatedByUCTxtBox.InputText = dr[3].ToString() + "/" + dr[4].ToString();
+                m_CreatedByUCTxtBox.InputText = dr["Group"].ToString() + "/" + dr["User"].ToString();
             }
 
             if (dr.ItemArray.Count() >= 6)
             {
                 // The value is shown with its default ToString, so a DateTime column follows the
                 // current culture's format.
-                m_CreateTimeUCTxtBox.InputText = dr[5].ToString();
+                m_CreateTimeUCTxtBox.InputText = dr["Time"].ToString();
             }
 
             m_RecipeNameLabel.Focus();

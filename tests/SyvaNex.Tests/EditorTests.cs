@@ -212,4 +212,27 @@ public class EditorTests : IDisposable
         JSeqCon.JDigital_Write(yellow, 0);
         Assert.True(both.ConditionCalculate());
     }
+
+    [Fact]
+    public void RecipeCreateDetail_ShowsNameCreatorAndTime_OfTheListedRecipe()
+    {
+        var item = new JDB.PM_Recipe_Item { Name = "detail_test", Module = "PM1", Group = "ADMIN", User = "admin", Time = "2026/01/02 03:04:05", Content = "{}" };
+        Assert.True(JDB.JDB_New_PM_Recipe(ref item));
+        try
+        {
+            var list = new System.Data.DataTable();
+            JDB.JDB_Get_PM_Recipe_List("PM1", ref list);
+            using (var form = new ToolForm_RecipeCreateDetail(list.Select("Name = 'detail_test'")[0]))
+            {
+                string Box(string name) => ((SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx)typeof(ToolForm_RecipeCreateDetail).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).InputText;
+                Assert.Equal("detail_test", Box("m_RecipeNameUCTxtBox"));
+                Assert.Equal("ADMIN/admin", Box("m_CreatedByUCTxtBox"));
+                Assert.Equal("2026/01/02 03:04:05", Box("m_CreateTimeUCTxtBox"));
+            }
+        }
+        finally
+        {
+            JDB.JDB_Delete_PM_Recipe("PM1", "detail_test");
+        }
+    }
 }

@@ -12,6 +12,7 @@ using SyvaNex.Gui.UserControls;
 using SyvaNex.JLibrary;
 using Xunit;
 using static SyvaNex.JLibrary.JDefine;
+using static ScreenPixels;
 
 // The controls of parts 001-026 and 006 on the shipped page (bin/data/Gui/Pages/ControlsA.xml),
 // loaded through GROUP as GuiStandard does, against the engine stand-in; each test puts back the
@@ -61,23 +62,6 @@ public class ControlsATests : IDisposable
         var left = new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0);
         foreach (var step in new[] { Tuple.Create("OnMouseMove", move), Tuple.Create("OnMouseDown", left), Tuple.Create("OnMouseUp", left), Tuple.Create("OnMouseClick", left) })
             typeof(Control).GetMethod(step.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { step.Item2 });
-    }
-
-    static Bitmap Shot(Control c)
-    {
-        var b = new Bitmap(c.Width, c.Height);
-        using (Graphics g = Graphics.FromImage(b))
-            g.CopyFromScreen(c.PointToScreen(Point.Empty), Point.Empty, c.Size);
-        return b;
-    }
-
-    static int Differ(Bitmap a, Bitmap b)
-    {
-        int n = 0;
-        for (int x = 0; x < a.Width; x += 2)
-            for (int y = 0; y < a.Height; y += 2)
-                if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
-        return n;
     }
 
     static int IOPoint(string name, IO_TYPE type) { return JSeqCon.JIO_Find_Point(type, name); }

@@ -11,6 +11,7 @@ using SyvaNex.Gui.UserControls;
 using SyvaNex.JLibrary;
 using Xunit;
 using static SyvaNex.JLibrary.JDefine;
+using static ScreenPixels;
 
 // The controls of parts 043-085 on the shipped page (bin/data/Gui/Pages/ControlsB.xml), loaded
 // through GROUP as GuiStandard does, against the engine stand-in; each test puts back the points it
@@ -83,24 +84,6 @@ public class ControlsBTests : IDisposable
             box.GetType().GetMethod("DoEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
         };
         timer.Start();
-    }
-
-    /// <summary>What the control shows on the screen.</summary>
-    static Bitmap Shot(Control c)
-    {
-        var b = new Bitmap(c.Width, c.Height);
-        using (Graphics g = Graphics.FromImage(b))
-            g.CopyFromScreen(c.PointToScreen(Point.Empty), Point.Empty, c.Size);
-        return b;
-    }
-
-    static int Differ(Bitmap a, Bitmap b)
-    {
-        int n = 0;
-        for (int x = 0; x < a.Width; x += 2)
-            for (int y = 0; y < a.Height; y += 2)
-                if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
-        return n;
     }
 
     static int D(string name) { return JSeqCon.JDigital_Read_Mem(JSeqCon.JIO_Find_Point(IO_TYPE.IO_D, name)); }

@@ -439,6 +439,8 @@ namespace SyvaNex.Gui.UserPages
             {
                 try
                 {
+                    // Mono leaves the keyboard focus on a removed control, so the hotkeys would no longer reach the page.
+                    if (((Control)DeleteControl).ContainsFocus) SelectNextControl((Control)DeleteControl, true, true, true, true);
                     ((Control)ParentControl).Controls.Remove((Control)DeleteControl);
                 }
                 catch (Exception)
@@ -1463,6 +1465,8 @@ namespace SyvaNex.Gui.UserPages
                     ((GROUP)m_tabControl.SelectedTab.Controls[i]).DeleteXmlPage(m_tabControl.SelectedTab.Text);
                 }
             }
+            // Mono moves the focus out of a removed tab into the tab control, which then reads the old selected index and throws: take the focus first.
+            m_tabControl.Focus();
             m_tabControl.Controls.Remove(m_tabControl.SelectedTab);
         }
 

@@ -80,7 +80,8 @@ namespace SyvaNex.Gui.UserControls
         public void DeleteXmlPage(string pageName)
         {
             XDocument doc = XDocument.Load(m_xmlFile);
-            doc.Root.Elements("Page").Where(p => (string)p.Attribute("Name") == pageName).Remove();
+            // GuiStandard passes the tab's shown text: one part of a "中文|English" name, or the whole name.
+            doc.Root.Elements("Page").Where(p => (string)p.Attribute("Name") == pageName || ((string)p.Attribute("Name") ?? "").Split('|').Contains(pageName)).Remove();
             doc.Save(m_xmlFile);
         }
 

@@ -61,6 +61,41 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void StandardPage_DeleteAndRemoveTab_KeepTheKeyboardFocusInThePage()
+    {
+        int level = JSeqCon.JSystem_Get_User_Level();
+        JSeqCon.JSystem_Set_User_Level(9);
+        File.WriteAllText(file, "<root><Page Name=\"A\"/><Page Name=\"乙|B\"><DateTime pos=\"20,20\" size=\"100,30\"/><DateTime pos=\"20,80\" size=\"100,30\"/></Page></root>");
+        var page = new SyvaNex.Gui.UserPages.GuiStandard { ConfigFile = file, Dock = DockStyle.Fill };
+        try
+        {
+            using (var form = new Form())
+            {
+                form.Controls.Add(page);
+                form.Show();
+                page.ShowPage();                              // as MainForm: the first show loads the layout
+                page.m_tabControl.SelectedIndex = 1;          // a tab's GROUP loads when selected
+                Application.DoEvents();
+                var group = (GROUP)page.m_tabControl.SelectedTab.Controls[0];
+                var ctrl = (ControlBase)group.Controls[0];
+                ctrl.Focus();                                 // a click selects and focuses it
+                ctrl.SetSelected(true);
+                page.ProcessHotKey(Keys.Delete);              // as MainForm passes the key on
+                Assert.Single(group.Controls);
+                Assert.True(page.ContainsFocus);              // so the next hotkey still reaches the page
+
+                typeof(SyvaNex.Gui.UserPages.GuiStandard).GetMethod("m_RemoveToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, EventArgs.Empty });
+                Assert.Single(page.m_tabControl.TabPages);
+                Assert.Equal(new[] { "A" }, XElement.Load(file).Elements("Page").Select(p => (string)p.Attribute("Name")));
+            }
+        }
+        finally
+        {
+            JSeqCon.JSystem_Set_User_Level(level);
+        }
+    }
+
+    [Fact]
     public void EditorOpenAndSave_KeepTheControlsTextAlignment()
     {
         File.WriteAllText(file, Page.Replace("Period=\"500\"", "Period=\"500\" font=\"微软雅黑|16|Regular|TopRight\""));

@@ -869,8 +869,7 @@ namespace SyvaNex.Gui.UserControls
                                 break;
                         }
 
-                        // The path brush only colours the slot rectangle area, so filling the
-                        // whole client rectangle still paints just that slot.
+                        // Only the slot's own rectangle is filled with its path brush.
                         g.FillRectangle(pthGrBrush, m_Rectangle_List[i]);
                         g.DrawRectangle(pen, m_Rectangle_List[i]);
 

@@ -314,8 +314,7 @@ namespace SyvaNex.Gui.UserControls
                 else if (Type_Progress == IO_TYPE.AI)
                 {
                     double tmpTargetValue = 0.0;
-                    // The AI branch reads through the same call as the digital branch,
-                    // JDigital_Read_Mem, not an analog read; the result is clamped to 0.0–100.0 as
+                    // The AI branch reads the analog point; the result is clamped to 0.0–100.0 as
                     // a double.
                     tmpTargetValue = JSeqCon.JAnalog_Read_Mem(Address_Progress);
 

@@ -1,9 +1,12 @@
 /* Stand-in for JMES.dll (the equipment's MES/host link): the link settings are kept in JMES.cfg in
    the stand-ins' folder (standin.h) and read back; there is no host here, so the requests answer as
-   when it is not connected (enable/disable and offline change the modes, the rest fail) and no
-   message reaches another engine process. */
+   when it is not connected (enable/disable and offline change the modes, the rest fail). The engine
+   frames (PRIRIVIK_Engine_Write/Read) go to the engine's pipe as 046 PRIRIVIK sends them. */
 #include "standin.h"
 #include <pthread.h>
+#include <sys/socket.h>
+#include <sys/un.h>
+#include <unistd.h>
 
 enum { DEVICE_ID, REMOTE_PORT, LOCAL_PORT, T0, T3, T5, T6, T7, T8, ENABLE, CTRLMD, LINKMD, CONNMD, LINKTEST, REMOTE_IP, LOCAL_IP, KEYS };
 static const char* keys[KEYS] = { "Device_ID", "Remote_Port", "Local_Port", "T0", "T3", "T5", "T6", "T7", "T8",
@@ -88,9 +91,57 @@ REPORT1(Report_Recipe_Cluster_Create) REPORT1(Report_Recipe_Cluster_Edit) REPORT
 REPORT2(Report_Recipe_PM_Create) REPORT2(Report_Recipe_PM_Edit) REPORT2(Report_Recipe_PM_Delete)
 REPORT1(Report_ECID_Create) REPORT1(Report_ECID_Edit) REPORT1(Report_ECID_Delete)
 
-int PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, int point, const char* param) { return 0; }
+/* As 046 PRIRIVIK: connects to the pipe PRIRIVIK_STARTUP_ENGINE (on Mono the Unix socket
+   CoreFxPipe_PRIRIVIK_STARTUP_ENGINE in the temp folder: TMPDIR, else /tmp), waiting for it up to 30 s
+   (FIFO_TMO), and sends "<Head|Pos|Type|Point|Param>" with its closing NUL. The socket, or -1. */
+static int engine_send(const char* head, const char* pos, const char* type, int point, const char* param)
+{
+    const char* tmp = getenv("TMPDIR") ? getenv("TMPDIR") : "/tmp";
+    struct sockaddr_un addr = { AF_UNIX };
+    int fd = socket(AF_UNIX, SOCK_STREAM, 0), tries, len, sent;
+    char* frame;
+    snprintf(addr.sun_path, sizeof addr.sun_path, "%s%sCoreFxPipe_PRIRIVIK_STARTUP_ENGINE", tmp, *tmp && tmp[strlen(tmp) - 1] != '/' ? "/" : "");
+    for (tries = 0; connect(fd, (struct sockaddr*)&addr, sizeof addr) < 0; tries++)
+        if (tries == 3000) { close(fd); return -1; } else usleep(10000);
+    len = asprintf(&frame, "<%s|%s|%s|%d|%s>", head, pos, type, point, param) + 1;
+    sent = send(fd, frame, len, MSG_NOSIGNAL);
+    free(frame);
+    if (sent != len) { close(fd); return -1; }
+    return fd;
+}
+
+/* The engine's reply is one read of at most 64 bytes; it is acknowledged with "<OK>" and the write
+   succeeds when the reply was "<OK>". */
+int PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, int point, const char* param)
+{
+    char reply[65];
+    int n, fd = engine_send(head, pos, type, point, param);
+    if (fd < 0) return 0;
+    n = recv(fd, reply, 64, 0);
+    reply[n > 0 ? n : 0] = 0;
+    send(fd, "<OK>", 5, MSG_NOSIGNAL);
+    close(fd);
+    return strcmp(reply, "<OK>") == 0;
+}
+
+/* The reply is read in 512-byte chunks until a short one or max bytes, acknowledged with "<OK>", and
+   handed back malloc'ed (the marshaller frees it) without its '<' '>' frame; an unframed reply fails. */
 int PRIRIVIK_Engine_Read(const char* head, const char* pos, const char* type, int point, const char* param, char** data, int max)
 {
-    if (data) *data = NULL;
-    return 0;
+    size_t len = 0;
+    int n, fd = engine_send(head, pos, type, point, param);
+    *data = calloc(1, 1);
+    if (fd < 0) return 0;
+    do {
+        *data = realloc(*data, len + 513);
+        if ((n = recv(fd, *data + len, 512, 0)) > 0) len += n;
+    } while (n == 512 && len < (size_t)max);
+    (*data)[len] = 0;
+    send(fd, "<OK>", 5, MSG_NOSIGNAL);
+    close(fd);
+    len = strlen(*data);
+    if (len < 2 || (*data)[0] != '<' || (*data)[len - 1] != '>') return 0;
+    memmove(*data, *data + 1, len - 2);
+    (*data)[len - 2] = 0;
+    return 1;
 }

@@ -1,7 +1,8 @@
 /* Stand-in for a unit's recipe rule library (the per-tool plug-in a unit names in its control="..."
    attribute; 055 RecipeCheckControl loads it through kernel32, here kernel32.c). Its one rule: a step
    value may not be negative. A refusal returns 0 and writes its reason into the caller's 128-byte
-   buffer; 1 lets the operation pass. */
+   buffer; 1 lets the operation pass. The step grid passes its column and row counted with the header
+   column and row (step 2 item 3 is 2, 3); the fixed-settings grids pass step -1 and the 0-based item. */
 #include <stdio.h>
 
 void USER_OPERATION_FOR_DATA_SET(const char* style) { }
@@ -15,6 +16,6 @@ int USER_OPERATION_FOR_SET_RANGE(int stcnt, int step, int item, double min, doub
 int USER_OPERATION_FOR_SET_POST(int step, int item, int intdata, double dbdata, const char* strdata, char* fail)
 {
     fail[0] = 0;
-    if (dbdata < 0) snprintf(fail, 128, "Step %d item %d: %g, a negative value is refused", step + 1, item + 1, dbdata);
+    if (dbdata < 0) snprintf(fail, 128, "Step %d item %d: %g, a negative value is refused", step, step < 0 ? item + 1 : item, dbdata);
     return fail[0] == 0;
 }

@@ -21,6 +21,7 @@ public class SequenceTests
             while (!JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG").Contains("MAIN") && DateTime.Now < deadline) { }
             Assert.True(JSeqCon.JFunction_Send_Event("PM1_PROCESS", "DOOR_OPEN"));
             Assert.Equal("INIT PM1_PROCESS@7;MAIN RECIPE_A=SYS_SUCCESS;EVENT DOOR_OPEN;", JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG"));
+            Assert.Contains("<$F|P5|W1|7|RECIPE_A>", reports);
             Assert.Contains("<$F|P6|W1|7|DOOR_OPEN>", reports);
             Assert.False(new PRIRIVIK().PRIRIVIK_Function_Write("PM1_PROCESS", "JUNK", "", "-1"));
 

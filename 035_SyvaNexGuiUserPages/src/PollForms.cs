@@ -52,6 +52,12 @@ namespace SyvaNex.Gui.UserPages
                 FrmTips.ShowTipsError(this, LanguageHelper.GetString("IO不存在", "No such IO"));
                 return;
             }
+            try { ColorTranslator.FromHtml(m_fields[1].Text.Trim()); }
+            catch
+            {
+                FrmTips.ShowTipsError(this, LanguageHelper.GetString("颜色无效", "No such colour"));
+                return;
+            }
             m_IOName = m_fields[0].Text.Trim();
             m_Color = m_fields[1].Text.Trim();
             m_Description = m_fields[2].Text;

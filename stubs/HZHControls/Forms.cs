@@ -34,6 +34,10 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
         /// <summary>Kept off: under Mono an auto-sized form stops laying out its docked title, content and button panels.</summary>
         public override bool AutoSize { get { return false; } set { } }
 
+        /// <summary>Kept at the designer's size: the font its AutoScaleDimensions measured is not here.</summary>
+        protected override bool ScaleChildren { get { return false; } }
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
+
         protected virtual void DoEnter() { }
 
         protected virtual void DoEsc() { Close(); }
@@ -192,16 +196,14 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
         }
     }
 
-    /// <summary>Like FrmWithOKCancel1 with a second panel (panel2) above the buttons.</summary>
+    /// <summary>Like FrmWithOKCancel1, its button row named panel2.</summary>
     public class FrmWithOKCancel2 : FrmWithOKCancel1
     {
         public Panel panel2;
 
         public FrmWithOKCancel2()
         {
-            panel2 = new Panel { Dock = DockStyle.Bottom, Height = 60, BackColor = Color.White };
-            Controls.Add(panel2);
-            panel2.BringToFront(); btnPanel.SendToBack(); panel3.BringToFront();
+            panel2 = btnPanel;
         }
     }
 

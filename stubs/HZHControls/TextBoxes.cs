@@ -279,7 +279,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
 
         public decimal Num
         {
-            get { return num; }
+            get { decimal d; return decimal.TryParse(txtNum.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? Math.Min(Math.Max(d, minValue), maxValue) : num; }
             set
             {
                 decimal v = Math.Min(Math.Max(value, minValue), maxValue);

@@ -73,7 +73,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public List<KeyValuePair<string, string>> Source
         {
             get { return source; }
-            set { source = value ?? new List<KeyValuePair<string, string>>(); selectedIndex = -1; txtInput.Text = ""; }
+            set { source = value ?? new List<KeyValuePair<string, string>>(); selectedIndex = source.FindIndex(kv => kv.Value == txtInput.Text); if (selectedIndex < 0) txtInput.Text = ""; }
         }
 
         /// <summary>Like a ComboBox, a change from code raises SelectedChangedEvent too (only when the index really changes).</summary>

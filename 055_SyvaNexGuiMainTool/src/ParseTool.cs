@@ -35,17 +35,18 @@ namespace SyvaNex.Gui.MainTool
 
         /// <summary>
         /// Fills d with the colours of a '|' list, keyed "0", "1", ...; an empty list gives the
-        /// default under key "0".
+        /// default list, and a bad entry the default list's entry of its place (or its last).
         /// </summary>
         public static void ParseColor(ref Dictionary<string, Color> d, string list, string def)
         {
             if (d == null)
                 d = new Dictionary<string, Color>();
             d.Clear();
-            string[] items = (list ?? string.Empty).Split('|');
+            string[] defs = (def ?? string.Empty).Split('|');
+            string[] items = (string.IsNullOrWhiteSpace(list) ? def ?? string.Empty : list).Split('|');
             for (int i = 0; i < items.Length; i++)
             {
-                d[i.ToString()] = ParseColor(items[i].Trim(), def);
+                d[i.ToString()] = ParseColor(items[i].Trim(), defs[Math.Min(i, defs.Length - 1)]);
             }
         }
 

@@ -582,10 +582,9 @@ namespace SyvaNex.Gui.UserControls
 
         #region 状态显示
         /// <summary>
-        /// Polled refresh. It returns at once when no value point is bound. When the point reads 0,
-        /// both branches of the check return, so the switch is never pushed off from here and the
-        /// alarm border is not updated on that tick. Only a nonzero read is copied to the switch
-        /// and lets the alarm check run.
+        /// Polled refresh. It returns at once when no value point is bound, and when the point reads 0
+        /// while the switch is already off (the alarm border is then not updated on that tick).
+        /// Otherwise the read is copied to the switch and the alarm check runs.
         /// </summary>
         public override void RefreshTickSub(object state)
         {
@@ -598,7 +597,6 @@ namespace SyvaNex.Gui.UserControls
             if (io_value == 0)
             {
                 if (this.m_SwitchToggle.Value.AsBoolean == false) { return; }
-                else if (this.m_SwitchToggle.Value.AsBoolean == true) { return; }
             }
 
             // Marshals the write onto the UI thread, because this method is called from a timer

@@ -177,7 +177,7 @@ namespace Iocomp.Classes
             set
             {
                 double old = m_value;
-                m_value = Math.Min(value, Max);
+                m_value = value;
                 if (old != m_value && OnChange != null) OnChange(old, m_value);
             }
         }

@@ -93,7 +93,7 @@ namespace Iocomp.Instrumentation.CaptiveTypes
     public class AnimationPart
     {
         public FrameDirection Direction { get; set; }
-        public double Interval { get; set; } = 0.1;
+        public double Interval { get; set; } = 100;
         public bool On { get; set; }
     }
 }

@@ -112,24 +112,30 @@ namespace Iocomp.Instrumentation.Professional
         {
             int cols = Math.Max(1, MatrixSettings.ColCount), rows = Math.Max(1, MatrixSettings.RowCount);
             float w = r.Width / (float)cols, h = r.Height / (float)rows;
-            using (var bmp = new Bitmap(cols, rows))
-            {
-                using (var bg = Graphics.FromImage(bmp))
-                using (var f = new Font(FontFamily.GenericMonospace, rows, GraphicsUnit.Pixel))
+            string text = (Text ?? "").ToUpperInvariant();
+            int top = Math.Max(0, (rows - 5) / 2);
+            for (int y = 0; y < rows; y++)
+                for (int x = 0; x < cols; x++)
                 {
-                    bg.Clear(Color.Black);
-                    bg.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SingleBitPerPixelGridFit;
-                    bg.DrawString(Text ?? "", f, Brushes.White, 0, 0);
+                    bool on = Dot(text, x, y - top);
+                    if (!on && !CellSettings.ShowOffCells) continue;
+                    using (var b = new SolidBrush(on ? CellSettings.ColorOn : CellSettings.ColorOff))
+                        g.FillEllipse(b, r.X + x * w + 1, r.Y + y * h + 1, w - 2, h - 2);
                 }
-                for (int y = 0; y < rows; y++)
-                    for (int x = 0; x < cols; x++)
-                    {
-                        bool on = bmp.GetPixel(x, y).R > 128;
-                        if (!on && !CellSettings.ShowOffCells) continue;
-                        using (var b = new SolidBrush(on ? CellSettings.ColorOn : CellSettings.ColorOff))
-                            g.FillEllipse(b, r.X + x * w + 1, r.Y + y * h + 1, w - 2, h - 2);
-                    }
-            }
+        }
+
+        private const string GlyphChars = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ.-:_/+%()=,?";
+        // Five rows of three dots a character, top first: 4 is the left dot, 2 the middle, 1 the right.
+        private static readonly string[] Glyphs = ("75557 26227 71747 71717 55711 74717 74757 71111 75757 75717 "
+            + "25755 65656 34443 65556 74647 74644 34553 55755 72227 11152 55655 44447 57755 "
+            + "65555 25552 65644 25563 65655 34216 72222 55557 55552 55775 55255 55222 71247 "
+            + "00002 00700 02020 00007 11244 02720 51245 12221 42224 07070 00024 71202").Split(' ');
+
+        /// <summary>Whether glyph dot (x, y) of the text is lit: a character takes three columns and a gap; others are blank.</summary>
+        private static bool Dot(string text, int x, int y)
+        {
+            int k = x / 4 < text.Length ? GlyphChars.IndexOf(text[x / 4]) : -1;
+            return k >= 0 && y >= 0 && y < 5 && x % 4 < 3 && ((Glyphs[k][y] - '0') & (4 >> (x % 4))) != 0;
         }
 
         protected override void OnTextChanged(EventArgs e) { Changed(); base.OnTextChanged(e); }
@@ -169,7 +175,7 @@ namespace Iocomp.Instrumentation.Professional
         {
             m_timer.Tick += (s, e) =>
             {
-                m_timer.Interval = Math.Max(10, (int)(Animation.Interval * 1000));
+                m_timer.Interval = Math.Max(10, (int)Animation.Interval);
                 if (!Animation.On) return;
                 Frame += Animation.Direction == FrameDirection.Forward ? 1 : -1;
                 Invalidate();

@@ -113,7 +113,7 @@ public class ControlsBTests : IDisposable
     {
         GROUP group = Load(page);
         // Not here: inputs without a shown value (Tag, Popup, ImageBox2, the choosers) and Motor, whose frame
-        // steps only after its animation interval (60000/rpm, seconds in the Iocomp stand-in).
+        // steps only after its animation interval (60000/rpm ms, taken up at the stand-in timer's next tick).
         var controls = group.Controls.Cast<Control>().Where(c => !(c is Tag || c is Popup || c is ImageBox2 || c is RecipeFile || c is SubFolder || c is Motor)).ToList();
         var digital = new[] { "PM1.RF_On", "PM1.Heater_On", "PM1.Gas1_Valve", "PM1.Gas2_Valve", "PM1.Iso_Valve", "PM1.Pump", "PM1.Gate_Valve", "PM1.Lift_Pin", "TM1.Robot_Servo", "SYS.Mode_Select", "TM1.Jog_X", "PM1.Wafer_Present" };
         var analog = new[] { "PM1.RF_Power", "PM1.Temperature", "PM1.Pressure", "PM1.Gas1_Flow", "PM1.Gas2_Flow", "CTC.Rb1_Extension", "CTC.Rb1_Rotation", "PM1.Pump_Speed", "PM1.Temperature_SP" };
@@ -142,6 +142,13 @@ public class ControlsBTests : IDisposable
             for (int i = 0; i < analog.Length; i++) SetA(analog[i], oldA[i]);
             SetS("PM1.Step_Name", oldStep); SetS("SYS.Message", oldMessage);
         }
+    }
+
+    [Fact]
+    public void PercentBar_ColoursItsBarsFromTheDefaultList()
+    {
+        var bar = Find<PercentBar>(Load("仪表|Indicators")).Controls.OfType<Iocomp.Instrumentation.Professional.PercentBar>().Single();
+        Assert.Equal(new[] { Color.DodgerBlue, Color.YellowGreen }, bar.Items.Select(i => i.Color));
     }
 
     [Fact]
@@ -179,6 +186,24 @@ public class ControlsBTests : IDisposable
             Assert.True(JSeqCon.JAnalog_Read_Mem(sp) > 400, JSeqCon.JAnalog_Read_Mem(sp).ToString());
         }
         finally { JSeqCon.JAnalog_Write(sp, oldSp); }
+    }
+
+    [Fact]
+    public void SwitchToggle_TurnsOffWhenItsPointGoesTo0()
+    {
+        GROUP group = Load("开关|Switches");
+        var toggle = Find<SwitchToggle>(group).Controls.OfType<Iocomp.Instrumentation.Standard.SwitchToggle>().Single();
+        int old = D("PM1.Lift_Pin");
+        try
+        {
+            SetD("PM1.Lift_Pin", 1);
+            Refresh(group);
+            Assert.True(toggle.Value.AsBoolean);
+            SetD("PM1.Lift_Pin", 0);
+            Refresh(group);
+            Assert.False(toggle.Value.AsBoolean);
+        }
+        finally { SetD("PM1.Lift_Pin", old); }
     }
 
     [Fact]

@@ -7,7 +7,7 @@ namespace SyvaNex.Gui.UserControls
     {
         public PMPanel() : base(
             Row("弹窗页面文件:", "Popup File:", c => c.GetFilePath(), (c, s) => c.SetFilePath(s)),
-            Row("弹窗位置:", "Popup Pos (x,y):", c => c.GetPopupFormPos().X + "," + c.GetPopupFormPos().Y, (c, s) => c.SetPopupFormPos(int.Parse(s.Split(',')[0]), int.Parse(s.Split(',')[1]))),
+            Row("弹窗位置:", "Popup Pos (x,y):", c => c.GetPopupFormPos().X + "," + c.GetPopupFormPos().Y, (c, s) => { string[] p = s.Split(','); int x, y; if (p.Length == 2 && int.TryParse(p[0], out x) && int.TryParse(p[1], out y)) c.SetPopupFormPos(x, y); }),
             Row("显示遮罩:", "Show Mask:", c => c.GetShowMaskEnable().ToString(), (c, s) => c.SetShowMaskEnable(s)),
             Row("显示标题栏:", "Show Title:", c => c.GetShowTitlePanelEnable().ToString(), (c, s) => c.SetShowTitlePanelEnable(s)),
             Row("显示关闭按钮:", "Show Close:", c => c.GetShowCloseBtnEnable().ToString(), (c, s) => c.SetShowCloseBtnEnable(s)),

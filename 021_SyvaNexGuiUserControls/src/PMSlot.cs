@@ -16,8 +16,7 @@ namespace SyvaNex.Gui.UserControls
     public class PMSlot : ControlBase, IControlBase
     {
         public static PMSlotPanel m_PMSlotPanel = null;
-        private string m_moduleID = "0";
-        private string m_moduleName = string.Empty;
+        private string m_moduleID = "PM1";
         private int m_slotCount = 1, m_slotTop = 10, m_slotLeft = 30, m_slotTopOffset = 5, m_slotBottomOffset = 5;
         private int m_slotWidth1 = 120, m_slotWidth2 = 100, m_slotHeight1 = 24, m_slotHeight2 = 10, m_slotThickX = 4, m_slotThickY = 3;
         private int m_pointerInterval = 1, m_pointerPos = 0, m_carrierID = 0, m_showWaferInfo = 0;
@@ -93,13 +92,11 @@ namespace SyvaNex.Gui.UserControls
         #endregion
 
         #region 模块与IO
-        /// <summary>Key "0".."n-1" = PM1..PMn, then the BMs (key - PM count).</summary>
+        /// <summary>The module's name as its panel shows it: PM1..PMn, BM1..BMn.</summary>
         public void SetModuleID(string moduleID)
         {
-            int id;
-            if (!int.TryParse(moduleID, out id) || id < 0)
-                return;
-            m_moduleID = id.ToString();
+            if (moduleID != string.Empty)
+                m_moduleID = moduleID;
         }
 
         public string GetModuleID()
@@ -110,18 +107,15 @@ namespace SyvaNex.Gui.UserControls
         /// <summary>Finds the status, source and carrier ID points of each slot of the chosen module.</summary>
         public void SetIO()
         {
-            int id = int.Parse(m_moduleID);
-            int pmCount = JSeqCon.JSCH_Get_PM_Count();
-            m_moduleName = id < pmCount ? string.Format("PM{0}", id + 1) : string.Format("BM{0}", id - pmCount + 1);
             Address_D_Wafer_Status.Clear();
             Address_D_Wafer_Source.Clear();
             Address_S_Wafer_CarrierID.Clear();
             for (int i = 1; i <= m_slotCount; i++)
             {
                 string suffix = i == 1 ? string.Empty : i.ToString();
-                Address_D_Wafer_Status.Add(JSeqCon.JIO_Find_Point(IO_TYPE.DIGITAL, true, string.Format("CTC.{0}_Wafer_Status{1}", m_moduleName, suffix)));
-                Address_D_Wafer_Source.Add(JSeqCon.JIO_Find_Point(IO_TYPE.DIGITAL, true, string.Format("CTC.{0}_Wafer_Source{1}", m_moduleName, suffix)));
-                Address_S_Wafer_CarrierID.Add(JSeqCon.JIO_Find_Point(IO_TYPE.STRING, true, string.Format("CTC.{0}_Wafer_CarrierID{1}", m_moduleName, suffix)));
+                Address_D_Wafer_Status.Add(JSeqCon.JIO_Find_Point(IO_TYPE.DIGITAL, true, string.Format("CTC.{0}_Wafer_Status{1}", m_moduleID, suffix)));
+                Address_D_Wafer_Source.Add(JSeqCon.JIO_Find_Point(IO_TYPE.DIGITAL, true, string.Format("CTC.{0}_Wafer_Source{1}", m_moduleID, suffix)));
+                Address_S_Wafer_CarrierID.Add(JSeqCon.JIO_Find_Point(IO_TYPE.STRING, true, string.Format("CTC.{0}_Wafer_CarrierID{1}", m_moduleID, suffix)));
             }
             m_status = new int[m_slotCount];
             m_source = new int[m_slotCount];

@@ -15,6 +15,7 @@ namespace SyvaNex.Gui.UserControls
         private Label m_titleLabel = new Label();
         private Button m_closeBtn = new Button();
         private GROUP m_group = new GROUP();
+        private bool m_isShowTitlePanel = true, m_isShowCloseBtn = true;
 
         public event MouseEventHandler ControlMouseRightClickEvent;
 
@@ -42,10 +43,13 @@ namespace SyvaNex.Gui.UserControls
             this.Controls.Add(this.m_titlePanel);
         }
 
-        /// <summary>Closing only hides the window, so its owner can show it again.</summary>
+        /// <summary>
+        /// Closing only hides the window, so its owner can show it again. A modal window is left to
+        /// close: that ends ShowDialog and only hides it, where Mono keeps the loop after a Hide.
+        /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && !this.Modal)
             {
                 e.Cancel = true;
                 this.Hide();
@@ -67,14 +71,14 @@ namespace SyvaNex.Gui.UserControls
 
         public bool IsShowTitlePanel
         {
-            get { return this.m_titlePanel.Visible; }
-            set { this.m_titlePanel.Visible = value; }
+            get { return this.m_isShowTitlePanel; }
+            set { this.m_isShowTitlePanel = this.m_titlePanel.Visible = value; }
         }
 
         public bool IsShowCloseBtn
         {
-            get { return this.m_closeBtn.Visible; }
-            set { this.m_closeBtn.Visible = value; }
+            get { return this.m_isShowCloseBtn; }
+            set { this.m_isShowCloseBtn = this.m_closeBtn.Visible = value; }
         }
 
         /// <summary>path: "file|page name" of the page to show.</summary>

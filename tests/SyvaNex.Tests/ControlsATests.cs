@@ -172,13 +172,13 @@ public class ControlsATests : IDisposable
     }
 
     [Fact]
-    public void PMSlot_ModuleKeysPastThePMsAreTheBMs()
+    public void PMSlot_FindsTheSlotsOfTheModuleNamedAsItsPanelShowsIt()
     {
         var slot = new PMSlot();
-        slot.SetModuleID("2");          // 2 PMs in the shipped config: key 2 = BM1
+        slot.SetModuleID("BM1");
         slot.SetSlotCount("2");
         slot.SetIO();
-        Assert.Contains("moduleID=\"2\"", slot.GetXmlConfigration());
+        Assert.Contains("moduleID=\"BM1\"", slot.GetXmlConfigration());
         var points = (System.Collections.Generic.List<int>)typeof(PMSlot).GetField("Address_D_Wafer_Status", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(slot);
         Assert.Equal(new[] { IOPoint("CTC.BM1_Wafer_Status", IO_TYPE.IO_D), IOPoint("CTC.BM1_Wafer_Status2", IO_TYPE.IO_D) }, points);
     }

@@ -337,7 +337,7 @@ namespace SyvaNex.Gui.UserPages
 			//设置状态
 			SetControl();
 
-			// The queue is shown from the start: the caller's refresh comes only after ShowDialog returns.
+			// The queue is shown from the start: the caller's refresh comes only from its next tick.
 			FreshAlarmQueuedgv();
 			// ShowDialog blocks the caller until the popup is closed.
 			ShowDialog(owner);

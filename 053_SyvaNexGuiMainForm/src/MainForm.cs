@@ -1409,7 +1409,7 @@ namespace SyvaNex.Gui.MainForm
                     }
                     if (JSeqCon.JSystem_Get_User_Level() > 0 && m_GuiAlarmPopup.AlarmPopupEnable && !m_GuiAlarmPopup.GetDisturbMode())
                     {
-                        m_GuiAlarmPopup.ShowForm(this);
+                        BeginInvoke(new Action(delegate { m_GuiAlarmPopup.ShowForm(this); }));
                         ThreadPool.QueueUserWorkItem(m_GuiAlarmPopup.Refresh, m_GuiAlarmManager.m_iRefreshPollTime);
                     }
                     if (m_showingForm is GuiAlarmManager)

@@ -25,6 +25,7 @@ namespace SyvaNex.Gui.MainForm
             Application.SetCompatibleTextRenderingDefault(true);
 
             //<< 添加程序错误处理程序事件
+            Application.ThreadException += Application_ThreadException;
             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
             // Assemblies that normal probing cannot find are looked up in the directory trees
             // returned by GetEnvPaths.

@@ -150,6 +150,52 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
+    public void AlarmPopup_OpenedByTheAlarmTimer_ListsNewAlarmsWhileOpen_AndClosesWhenTheQueueEmpties()
+    {
+        int pm1 = -1, cda = -1;
+        Assert.True(JSeqCon.JAlarm_Find_Point(ref pm1, 5001));
+        Assert.True(JSeqCon.JAlarm_Find_Point(ref cda, 9002));
+        JSeqCon.JSystem_Set_User_Level(9);
+        var form = new SyvaNex.Gui.MainForm.MainForm();
+        form.ReadConfigFile();
+        var popup = SyvaNex.Gui.MainForm.MainForm.m_GuiAlarmPopup;
+        var grid = popup.Controls.OfType<DataGridView>().Single();
+        var timer3 = (Timer)typeof(SyvaNex.Gui.MainForm.MainForm).GetField("m_MainGui_Timer3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        List<string> listed = null;
+        int shownTicks = 0;
+        // Runs inside the popup's modal loop: posts a second alarm, reads the list, then empties the queue.
+        var user = new Timer { Interval = 100 };
+        user.Tick += (s, e) =>
+        {
+            if (!popup.Visible) return;
+            if (++shownTicks == 1) JSeqCon.JAlarm_Post(cda, "");
+            if (shownTicks == 20) { listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value.ToString()).ToList(); JSeqCon.JAlarm_Clear(pm1); JSeqCon.JAlarm_Clear(cda); }
+            if (shownTicks == 40) popup.HideForm();   // not closed by the alarm timer: end the modal loop
+        };
+        try
+        {
+            Assert.NotEqual(IntPtr.Zero, form.Handle);
+            JSeqCon.JAlarm_Post(pm1, "");
+            user.Start();
+            timer3.Interval = 500;
+            timer3.Enabled = true;
+            for (int i = 0; i < 100 && (shownTicks == 0 || popup.Visible); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+
+            Assert.Equal(new[] { "5001", "9002" }, listed);
+            Assert.InRange(shownTicks, 20, 39);
+            Assert.False(popup.Visible);
+        }
+        finally
+        {
+            user.Dispose();
+            timer3.Enabled = false;
+            JSeqCon.JAlarm_Clear(pm1);
+            JSeqCon.JAlarm_Clear(cda);
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void Buzzer_SilencingWritesItsOutputToZero()
     {
         Assert.True(ImgManager.LoadImages("Gui/ImgList.xml"));

@@ -1077,7 +1077,7 @@ namespace SyvaNex.Gui.UserPages
             // and a row whose sixth column contains "PROCESS" is blue.
             if (m_WaferDataGridView.Rows[e.RowIndex].Cells[0].Value.ToString().Contains("METHOD"))
             {
-                e.CellStyle.Font = new Font("微软雅黑", 10f, FontStyle.Bold);
+                e.CellStyle.Font = new Font("微软雅黑", 9f, FontStyle.Bold);
             }
             else
             {

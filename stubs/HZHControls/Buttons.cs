@@ -37,7 +37,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
             lbl.DoubleClick += (s, e) => OnDoubleClick(e);
             lbl.MouseEnter += (s, e) => OnMouseEnter(e);
             lbl.MouseLeave += (s, e) => OnMouseLeave(e);
-            lbl.Click += (s, e) => OnClick(e);
+            lbl.Click += (s, e) => { lbl.Capture = false; OnClick(e); };
         }
 
         private MouseEventArgs Relay(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X + lbl.Left, e.Y + lbl.Top, e.Delta); }

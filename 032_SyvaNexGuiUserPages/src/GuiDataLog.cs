@@ -106,6 +106,9 @@ namespace SyvaNex.Gui.UserPages
         public GuiDataLog()
         {
             InitializeComponent();
+            // A grid that found a scroll bar needed while its tab was hidden shows it only after
+            // another layout, so both grids are laid out again when a tab is shown.
+            m_tabControl.SelectedIndexChanged += (s, e) => { m_ProcessDataGridView.PerformLayout(); m_WaferDataGridView.PerformLayout(); };
 
             // The grid is shown first. The chart and its buttons appear only after a grid cell is
             // clicked.
@@ -503,6 +506,9 @@ namespace SyvaNex.Gui.UserPages
 
             if (SetGridView == true)
             {
+                // The handle is made before binding: under Mono, making it on the tab's first
+                // show rebuilds the generated columns, dropping the widths and row numbers below.
+                IntPtr handle = m_ProcessDataGridView.Handle;
                 m_ProcessDataGridView.DataSource = ccdatatable;
                 if (m_ProcessDataGridView.Rows.Count > 0)
                 {
@@ -1024,6 +1030,9 @@ namespace SyvaNex.Gui.UserPages
                 }
             }
 
+            // The handle is made before binding: under Mono, making it on the tab's first show
+            // rebuilds the generated columns, dropping the widths and row numbers below.
+            IntPtr handle = m_WaferDataGridView.Handle;
             m_WaferDataGridView.DataSource = null;
             m_WaferDataGridView.DataSource = ccdatatable;
             if (m_WaferDataGridView.Rows.Count > 0)
@@ -1071,10 +1080,9 @@ namespace SyvaNex.Gui.UserPages
             if (e.RowIndex == -1 || m_WaferDataGridView.Rows[e.RowIndex].Cells.Count < 6)
                 return;
 
-            // Needs at least six columns; none are styled while there are fewer (Mono's grid drops
-            // and regenerates its generated columns on the first show). Bound empty cells are
-            // DBNull, whose ToString is "". A row whose first column contains "METHOD" is bold,
-            // and a row whose sixth column contains "PROCESS" is blue.
+            // Needs at least six columns; none are styled while there are fewer. Bound empty cells
+            // are DBNull, whose ToString is "". A row whose first column contains "METHOD" is
+            // bold, and a row whose sixth column contains "PROCESS" is blue.
             if (m_WaferDataGridView.Rows[e.RowIndex].Cells[0].Value.ToString().Contains("METHOD"))
             {
                 e.CellStyle.Font = new Font("微软雅黑", 9f, FontStyle.Bold);

@@ -1077,12 +1077,12 @@ namespace SyvaNex.Gui.UserPages
 
         private void m_WaferDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex == -1 || m_WaferDataGridView.Rows[e.RowIndex].Cells.Count < 6)
+            if (e.RowIndex == -1)
                 return;
 
-            // Needs at least six columns; none are styled while there are fewer. Bound empty cells
-            // are DBNull, whose ToString is "". A row whose first column contains "METHOD" is
-            // bold, and a row whose sixth column contains "PROCESS" is blue.
+            // Needs at least six columns. Bound empty cells are DBNull, whose ToString is "". A
+            // row whose first column contains "METHOD" is bold, and a row whose sixth column
+            // contains "PROCESS" is blue.
             if (m_WaferDataGridView.Rows[e.RowIndex].Cells[0].Value.ToString().Contains("METHOD"))
             {
                 e.CellStyle.Font = new Font("微软雅黑", 9f, FontStyle.Bold);

@@ -457,14 +457,14 @@ namespace SyvaNex.Gui.UserControls
             if (colorstr == string.Empty)
             {
                 // Default text colors follow the same key "0"/"1" scheme as the indicator colors.
-                m_indicatorTextColorString = "White|Blak";
-                ParseTool.ParseColor(ref _indicatorTextColorArray, m_indicatorTextColorString, "White|Blak");
+                m_indicatorTextColorString = "White|Black";
+                ParseTool.ParseColor(ref _indicatorTextColorArray, m_indicatorTextColorString, "White|Black");
                 m_Lamp2.Indicator.TextColorInactive = _indicatorTextColorArray["0"];
                 m_Lamp2.Indicator.TextColorActive = _indicatorTextColorArray["1"];
                 return;
             }
             m_indicatorTextColorString = colorstr;
-            ParseTool.ParseColor(ref _indicatorTextColorArray, m_indicatorTextColorString, "White|Blak");
+            ParseTool.ParseColor(ref _indicatorTextColorArray, m_indicatorTextColorString, "White|Black");
             if (_indicatorTextColorArray.ContainsKey("0"))
             {
                 m_Lamp2.Indicator.TextColorInactive = _indicatorTextColorArray["0"];
@@ -481,7 +481,7 @@ namespace SyvaNex.Gui.UserControls
             {
                 return m_indicatorTextColorString;
             }
-            return ParseTool.GetParseColorStr(_indicatorTextColorArray, "White|Blak");
+            return ParseTool.GetParseColorStr(_indicatorTextColorArray, "White|Black");
         }
 
         public void SetBezelColor(string colorstr)

@@ -294,8 +294,9 @@ namespace SyvaNex.Gui.UserPages
         }
 
         /// <summary>
-        /// Rebuilds the item panel and chart series from dataPollItems in list order, which becomes
-        /// the series order used at Start. The new series are empty, so plotted points are dropped.
+        /// Rebuilds the item panel and chart series from dataPollItems in list order, and the list
+        /// the poll thread reads them through in the same order, so a running plot goes on. The
+        /// new series are empty, so plotted points are dropped.
         /// </summary>
         public void UpdateItemPanel(string titleName)
         {
@@ -304,6 +305,7 @@ namespace SyvaNex.Gui.UserPages
             m_chart.Series.Clear();
             m_chart.Legends.Clear();
             List<DataPollItem> PollpointInfo = m_dataPollItemInfo.dataPollItems;
+            m_startingPollItemInfoList = new List<DataPollItem>(PollpointInfo);
             int allYIndex = 0;
             m_chart.ChartAreas[0].AxisY.Minimum = m_dataPollItemInfo.settingInfo.minY;
             m_chart.ChartAreas[0].AxisY.Maximum = m_dataPollItemInfo.settingInfo.maxY;
@@ -457,10 +459,9 @@ namespace SyvaNex.Gui.UserPages
                     DateTime nowtime = DateTime.Now;
                     for (int seriersindex = 0; seriersindex < m_chart.Series.Count; seriersindex++)
                     {
-                        // Series index i is read through m_startingPollItemInfoList[i]. This works
-                        // only because m_StartBtn_Click builds that list in the same order as
-                        // m_chart.Series, so the list must hold at least as many entries as there
-                        // are series.
+                        // Series index i is read through m_startingPollItemInfoList[i].
+                        // m_StartBtn_Click and UpdateItemPanel build that list in the same order
+                        // as m_chart.Series, one entry per series.
                         DataPollItem polliteminfo = m_startingPollItemInfoList[seriersindex];
                         IO_TYPE io_type = (IO_TYPE)(polliteminfo.ItemIoType);
                         switch (io_type)

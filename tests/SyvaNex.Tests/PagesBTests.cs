@@ -231,6 +231,39 @@ public class PagesBTests : IDisposable
     }
 
     [Fact]
+    public void Plotting_InsertAndDeleteWhileRunning_EachCurveFollowsItsOwnPoint()
+    {
+        string[] names = { "PM1.Pressure", "PM1.Temperature", "PM1.Gas2_Flow" };
+        double[] values = { 650, 400, 100 };
+        int[] points = names.Select(n => JSeqCon.JIO_Find_Point(IO_TYPE.ANALOG, n)).ToArray();
+        double[] old = points.Select(p => JSeqCon.JAnalog_Read(p)).ToArray();
+        var page = Show(new GuiPlottingManager(), "Gui/Pages/Plotting.xml");
+        var group = ((Dictionary<string, DataPollCollection>)Get(page, "m_dataPollItems"))["PM1"];
+        var chart = (Chart)Get(group, "m_chart");
+        try
+        {
+            for (int i = 0; i < 3; i++) JSeqCon.JAnalog_Write(points[i], values[i]);
+            Click(group, "m_StartBtn_Click");
+            // What the Set dialog's Insert and Remove raise.
+            group.AddPollItem("PM1.Gas2_Flow");
+            for (int i = 0; i < 60 && chart.Series[2].Points.Count < 2; i++) Pump(100);
+            Assert.Equal(values, chart.Series.Select(s => s.Points.Last().YValues[0]));
+            Call(group, "DeletePollItem", "PM1.Pressure");
+            for (int i = 0; i < 60 && chart.Series[1].Points.Count < 2; i++) Pump(100);
+            Click(group, "m_StopBtn_Click");
+            Assert.Equal(new[] { "PM1.Temperature", "PM1.Gas2_Flow" }, chart.Series.Select(s => s.Name));
+            Assert.Equal(new[] { 400.0, 100.0 }, chart.Series.Select(s => s.Points.Last().YValues[0]));
+        }
+        finally
+        {
+            for (int i = 0; i < 3; i++) JSeqCon.JAnalog_Write(points[i], old[i]);
+            SystemPara.ExitFlag = true;
+            ((Thread)Get(group, "m_freshChartHandle"))?.Join(2000);
+            SystemPara.ExitFlag = false;
+        }
+    }
+
+    [Fact]
     public void SystemLog_ReadsTheDaysLinesWithTheirType()
     {
         string text = "pages-B test " + DateTime.Now.Ticks;

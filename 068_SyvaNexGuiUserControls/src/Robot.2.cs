@@ -190,6 +190,7 @@ namespace SyvaNex.Gui.UserControls
 
             // The timer starts only after every setting is loaded, so no tick sees a
             // half-configured robot.
+            m_settingsLoaded = true;
             m_timer.Enabled = true;
             return xmlElement;           
 		}

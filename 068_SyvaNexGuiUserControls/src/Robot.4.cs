@@ -524,8 +524,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// The timer stops itself when the application is exiting or the control is hidden. Nothing
-        /// here starts it again.
+        /// The timer stops itself when the application is exiting or the control is hidden;
+        /// VisibleChanged starts it again when shown.
         /// </summary>
         private void m_timer_Tick(object sender, EventArgs e)
         {
@@ -547,6 +547,12 @@ namespace SyvaNex.Gui.UserControls
             {
                 ThreadPool.QueueUserWorkItem(new WaitCallback(RefreshDrawParamTickSub));
             }
+        }
+
+        private void Robot_VisibleChanged(object sender, EventArgs e)
+        {
+            if (Visible && m_settingsLoaded)
+                m_timer.Start();
         }
     }
 }

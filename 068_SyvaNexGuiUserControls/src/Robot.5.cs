@@ -21,6 +21,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_timer = new System.Windows.Forms.Timer();
             this.m_timer.Interval = 100;
             this.m_timer.Tick += new EventHandler(this.m_timer_Tick);
+            this.VisibleChanged += new EventHandler(this.Robot_VisibleChanged);
             this.Name = "Robot";
             this.Size = new Size(300, 300);
         }

@@ -466,6 +466,8 @@ namespace SyvaNex.Gui.UserControls
         /// therefore update drawing fields there without extra marshalling.
         /// </summary>
         private System.Windows.Forms.Timer m_timer;
+        /// <summary>Set once SetXmlConfigration has loaded every setting; VisibleChanged starts the timer only then.</summary>
+        private bool m_settingsLoaded = false;
         /// <summary>
         /// Holds the previous text, so it can be compared with m_strRobotFont to see whether the
         /// displayed text has changed.

@@ -293,27 +293,29 @@ namespace SyvaNex.Gui.UserControls
             LinearGradientBrush m_brush;
             // The gradient runs across the chord of whichever joint is larger. Arm 0 shades
             // start-to-sweep and the other arms sweep-to-start, so the arms are lit from opposite
-            // sides.
+            // sides. The robot's point-to-point gradients run between whole pixels: Mono's GDI+
+            // refuses ends that differ by a few thousandths of a pixel on one axis, as some angles
+            // give.
             if (armIndx == 0)
             {
                 if (m_Robot_ShderJoint_Diameter > m_Robot_ElbowJoint_Upper_Diameter)
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ShderJoint_StartPoint[armIndx], m_Robot_ShderJoint_SweepPoint[armIndx], m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ShderJoint_StartPoint[armIndx]), Point.Round(m_Robot_ShderJoint_SweepPoint[armIndx]), m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
                 }
                 else
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ElbowJoint_Upper_StartPoint[armIndx], m_Robot_ElbowJoint_Upper_SweepPoint[armIndx], m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ElbowJoint_Upper_StartPoint[armIndx]), Point.Round(m_Robot_ElbowJoint_Upper_SweepPoint[armIndx]), m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
                 }
             }
             else
             {
                 if (m_Robot_ShderJoint_Diameter > m_Robot_ElbowJoint_Upper_Diameter)
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ShderJoint_SweepPoint[armIndx], m_Robot_ShderJoint_StartPoint[armIndx], m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ShderJoint_SweepPoint[armIndx]), Point.Round(m_Robot_ShderJoint_StartPoint[armIndx]), m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
                 }
                 else
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ElbowJoint_Upper_SweepPoint[armIndx], m_Robot_ElbowJoint_Upper_StartPoint[armIndx], m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ElbowJoint_Upper_SweepPoint[armIndx]), Point.Round(m_Robot_ElbowJoint_Upper_StartPoint[armIndx]), m_Robot_UpperArm_Brush_Color1, m_Robot_UpperArm_Brush_Color2);
                 }
             }
 
@@ -346,22 +348,22 @@ namespace SyvaNex.Gui.UserControls
             {
                 if (m_Robot_ElbowJoint_Lower_Diameter > m_Robot_WristJoint_Lower_Diameter)
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ElbowJoint_Lower_SweepPoint[armIndx], m_Robot_ElbowJoint_Lower_StartPoint[armIndx], m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ElbowJoint_Lower_SweepPoint[armIndx]), Point.Round(m_Robot_ElbowJoint_Lower_StartPoint[armIndx]), m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
                 }
                 else
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_WristJoint_Lower_SweepPoint[armIndx], m_Robot_WristJoint_Lower_StartPoint[armIndx], m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_WristJoint_Lower_SweepPoint[armIndx]), Point.Round(m_Robot_WristJoint_Lower_StartPoint[armIndx]), m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
                 }
             }
             else
             {
                 if (m_Robot_ElbowJoint_Lower_Diameter > m_Robot_WristJoint_Lower_Diameter)
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_ElbowJoint_Lower_StartPoint[armIndx], m_Robot_ElbowJoint_Lower_SweepPoint[armIndx], m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_ElbowJoint_Lower_StartPoint[armIndx]), Point.Round(m_Robot_ElbowJoint_Lower_SweepPoint[armIndx]), m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
                 }
                 else
                 {
-                    m_brush = new LinearGradientBrush(m_Robot_WristJoint_Lower_StartPoint[armIndx], m_Robot_WristJoint_Lower_SweepPoint[armIndx], m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
+                    m_brush = new LinearGradientBrush(Point.Round(m_Robot_WristJoint_Lower_StartPoint[armIndx]), Point.Round(m_Robot_WristJoint_Lower_SweepPoint[armIndx]), m_Robot_LowerArm_Brush_Color1, m_Robot_LowerArm_Brush_Color2);
                 }
             }
 
@@ -387,7 +389,7 @@ namespace SyvaNex.Gui.UserControls
             gpath.CloseAllFigures();
 
             LinearGradientBrush m_brush;
-            m_brush = new LinearGradientBrush(m_Robot_WristJoint_Handle_RBtmPoint[armIndx], m_Robot_WristJoint_Handle_LBtmPoint[armIndx], m_Robot_WristHandle_Brush_Color1, m_Robot_WristHandle_Brush_Color2);
+            m_brush = new LinearGradientBrush(Point.Round(m_Robot_WristJoint_Handle_RBtmPoint[armIndx]), Point.Round(m_Robot_WristJoint_Handle_LBtmPoint[armIndx]), m_Robot_WristHandle_Brush_Color1, m_Robot_WristHandle_Brush_Color2);
 
             grph.FillPath(m_brush, gpath);
             grph.DrawArc(m_Robot_ShderJoint_Pen, m_Robot_WristJoint_Handle_Rect[armIndx], m_Robot_WristJoint_Handle_StartAngle[armIndx], m_Robot_WristJoint_Handle_SweepAngle[armIndx]);
@@ -443,7 +445,7 @@ namespace SyvaNex.Gui.UserControls
                 {
                     // A per-wafer gradient runs corner to corner, from the rotated top-left to the
                     // bottom-right, so its direction follows the robot's rotation.
-                    LinearGradientBrush lgBrush = new LinearGradientBrush(m_Robot_Finger_Material_LTopPoint[armIndx], m_Robot_Finger_Material_RBtmPoint[armIndx], m_Robot_Wafer_Brush_Color1, m_Robot_Wafer_Brush_Color2);
+                    LinearGradientBrush lgBrush = new LinearGradientBrush(Point.Round(m_Robot_Finger_Material_LTopPoint[armIndx]), Point.Round(m_Robot_Finger_Material_RBtmPoint[armIndx]), m_Robot_Wafer_Brush_Color1, m_Robot_Wafer_Brush_Color2);
                     Color[] c = new Color[2];
                     c[1] = glb_static_Wafer_BackColors[m_Robot_Material_Source[armIndx], m_Robot_Material_Status[armIndx]];
                     c[0] = ((LinearGradientBrush)m_fillBrush).LinearColors[0];
@@ -479,7 +481,7 @@ namespace SyvaNex.Gui.UserControls
                 }
                 else if (m_fillBrush is LinearGradientBrush)
                 {
-                    LinearGradientBrush lgBrush = new LinearGradientBrush(m_Robot_Finger_Material_LTopPoint[armIndx], m_Robot_Finger_Material_RBtmPoint[armIndx], m_Robot_Wafer_Brush_Color1, m_Robot_Wafer_Brush_Color2);
+                    LinearGradientBrush lgBrush = new LinearGradientBrush(Point.Round(m_Robot_Finger_Material_LTopPoint[armIndx]), Point.Round(m_Robot_Finger_Material_RBtmPoint[armIndx]), m_Robot_Wafer_Brush_Color1, m_Robot_Wafer_Brush_Color2);
                     Color[] c = new Color[2];
                     c[1] = glb_static_Wafer_BackColors[m_Robot_Material_Source[armIndx], m_Robot_Material_Status[armIndx]];
                     c[0] = ((LinearGradientBrush)m_fillBrush).LinearColors[0];

@@ -12,11 +12,11 @@ namespace SyvaNex.Gui.MainTool
             return JSeqCon.JSystem_Get_Language() == LANGUAGE.CHINESE ? zh : en;
         }
 
-        /// <summary>"中文|English": a text without '|' is shown in both languages.</summary>
+        /// <summary>"English|中文": a text without '|' is shown in both languages.</summary>
         public static string GetString(string zhen)
         {
             string[] parts = (zhen ?? string.Empty).Split('|');
-            return GetString(parts[0], parts.Length > 1 ? parts[1] : parts[0]);
+            return GetString(parts.Length > 1 ? parts[1] : parts[0], parts[0]);
         }
     }
 }

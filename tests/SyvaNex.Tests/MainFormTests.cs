@@ -114,10 +114,10 @@ public class MainFormTests : IDisposable
     {
         JSeqCon.JSystem_Set_Language(LANGUAGE.CHINESE);
         Assert.Equal("报警", LanguageHelper.GetString("报警", "Alarm"));
-        Assert.Equal("主页", LanguageHelper.GetString("主页|Main"));
+        Assert.Equal("主页", LanguageHelper.GetString("Main|主页"));
         JSeqCon.JSystem_Set_Language(LANGUAGE.ENGLISH);
         Assert.Equal("Alarm", LanguageHelper.GetString("报警", "Alarm"));
-        Assert.Equal("Main", LanguageHelper.GetString("主页|Main"));
+        Assert.Equal("Main", LanguageHelper.GetString("Main|主页"));
         Assert.Equal("OK", LanguageHelper.GetString("OK"));
     }
 

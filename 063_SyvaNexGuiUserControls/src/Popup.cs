@@ -79,11 +79,11 @@ namespace SyvaNex.Gui.UserControls
                 string[] strArray = xmlConfigration.GetAttribute("formpos").Split(new char[] { ',' });
                 this.m_popupForm.Location = new Point(Convert.ToInt32(strArray[0]), Convert.ToInt32(strArray[1]));
             }
-            // Errors from the title lookup or the page file are swallowed, so a bad path still
+            // Errors from the page file are swallowed, so a bad path still
             // leaves the control loaded with its other settings.
             try
             {
-                this.m_popupForm.Title = LanguageHelper.GetString(this.GetTitle());
+                this.m_popupForm.Title = this.m_text;
                 this.m_popupForm.SetXmlConfigration(xmlConfigration.GetAttribute("filepath"));
             }
             catch

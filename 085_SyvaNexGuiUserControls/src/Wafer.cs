@@ -714,7 +714,7 @@ namespace SyvaNex.Gui.UserControls
                     }
                     else
                     {
-                        // Being hidden only makes OnPaint draw nothing; Visible is left as it is.
+                        // Being hidden only makes OnPaint draw no wafer; Visible is left as it is.
                         if (!glb_HideFlag)
                         {
                             glb_HideFlag = true;
@@ -1034,7 +1034,10 @@ namespace SyvaNex.Gui.UserControls
 
         protected override void OnPaint(PaintEventArgs pe)
         {
-            // A hidden control draws nothing, not even the selection border.
+            // The parent's background comes first (Mono has no WS_EX_TRANSPARENT to show it), so
+            // a wafer taken away or a page shown before leaves nothing behind.
+            OnPaintBackground(pe);
+            // A hidden control draws nothing else, not even the selection border.
             if (glb_HideFlag)
             {
                 return;

@@ -125,8 +125,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Controls
         public UCListItemExt GetItem(int index) { return index >= 0 && index < items.Count ? items[index] : null; }
         public UCListItemExt GetItem(string id) { return items.FirstOrDefault(i => i.DataSource.ID == id); }
 
-        public void RemoveItem(int index) { Remove(GetItem(index)); }
-        public void RemoveItem(string id) { Remove(GetItem(id)); }
+        public void RemoveItem(string title) { Remove(items.FirstOrDefault(i => i.DataSource.Title == title)); }
 
         private void Remove(UCListItemExt item)
         {

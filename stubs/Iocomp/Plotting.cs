@@ -192,7 +192,7 @@ namespace Iocomp.Instrumentation.Plotting
                 {
                     float ly = area.Y + i * (Font.Height + 2);
                     IocompPaint.Fill(g, Channels[i].Color, new RectangleF(area.Right + 8, ly + Font.Height / 2f - 1, 14, 3));
-                    using (var b = new SolidBrush(ForeColor)) g.DrawString(Channels[i].TitleText, Font, b, area.Right + 26, ly);
+                    using (var b = new SolidBrush(Legends.First(l => l.Visible).Color)) g.DrawString(Channels[i].TitleText, Font, b, area.Right + 26, ly);
                 }
         }
 

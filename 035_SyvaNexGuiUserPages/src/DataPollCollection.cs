@@ -457,12 +457,13 @@ namespace SyvaNex.Gui.UserPages
                 {
                     pollitem_value_list.Clear();
                     DateTime nowtime = DateTime.Now;
-                    for (int seriersindex = 0; seriersindex < m_chart.Series.Count; seriersindex++)
+                    // Series index i is read through passItems[i]. m_StartBtn_Click and
+                    // UpdateItemPanel build that list in the same order as m_chart.Series, one
+                    // entry per series; UpdateItemPanel builds a new one each time.
+                    List<DataPollItem> passItems = m_startingPollItemInfoList;
+                    for (int seriersindex = 0; seriersindex < passItems.Count; seriersindex++)
                     {
-                        // Series index i is read through m_startingPollItemInfoList[i].
-                        // m_StartBtn_Click and UpdateItemPanel build that list in the same order
-                        // as m_chart.Series, one entry per series.
-                        DataPollItem polliteminfo = m_startingPollItemInfoList[seriersindex];
+                        DataPollItem polliteminfo = passItems[seriersindex];
                         IO_TYPE io_type = (IO_TYPE)(polliteminfo.ItemIoType);
                         switch (io_type)
                         {
@@ -494,6 +495,8 @@ namespace SyvaNex.Gui.UserPages
                     // same X timestamp.
                     this.BeginInvoke(new Action(delegate ()
                     {
+                        // Values read before the series were rebuilt are dropped.
+                        if (passItems != m_startingPollItemInfoList) return;
                         Monitor.Enter(m_startingLocker);
                         for (int seriersindex = 0; seriersindex < m_chart.Series.Count; seriersindex++)
                         {

@@ -181,6 +181,7 @@ namespace SyvaNex.Gui.UserControls
 
             tempstr += String.Format(" indicatorColor=\"{0}\"", GetIndicatorColor());
             tempstr += String.Format(" indicatorStyle=\"{0}\"", GetIndicatorStyle());
+            tempstr += String.Format(" headSize=\"{0}\"", GetHeadSize());
             tempstr += String.Format(" Rotation=\"{0}\"", GetRotation());
             tempstr += String.Format(" ClickStyle=\"{0}\"", GetClickStyle());
 

@@ -104,10 +104,10 @@ namespace SyvaNex.Gui.UserControls
             xmlStr += String.Format(" mouthColor=\"{0}\"", this.GetMouthColor());
             xmlStr += String.Format(" maxValue=\"{0}\"", this.GetMaxValue().ToString());
             xmlStr += String.Format(" direction=\"{0}\"", this.GetDirection().ToString());
-            xmlStr += String.Format(" bottleNO=\"{0}\"", this.GetBottleNO());
-            xmlStr += String.Format(" bottleTitle=\"{0}\"", this.GetBottleTitle());
-            // Attribute values are inserted without escaping. A title or number holding a quote or
-            // angle bracket produces XML that will not load back.
+            xmlStr += String.Format(" bottleNO=\"{0}\"", System.Security.SecurityElement.Escape(this.GetBottleNO()));
+            xmlStr += String.Format(" bottleTitle=\"{0}\"", System.Security.SecurityElement.Escape(this.GetBottleTitle()));
+            // The title and number are escaped, so a quote or angle bracket in them still produces
+            // XML that loads back.
             return String.Format("<Bottle {0} {1}/>", base.GetXmlContent(), xmlStr);
         }
 

@@ -257,8 +257,8 @@ namespace SyvaNex.Gui.UserControls
             str += string.Format(" bottleColor=\"{0}\"", this.GetBottleColor());
             str += string.Format(" mouthColor=\"{0}\"", this.GetMouthColor());
             str += string.Format(" direction=\"{0}\"", this.GetDirection().ToString());
-            str += string.Format(" bottleNO=\"{0}\"", this.GetBottleNO());
-            str += string.Format(" bottleTitle=\"{0}\"", this.GetBottleTitle());
+            str += string.Format(" bottleNO=\"{0}\"", System.Security.SecurityElement.Escape(this.GetBottleNO()));
+            str += string.Format(" bottleTitle=\"{0}\"", System.Security.SecurityElement.Escape(this.GetBottleTitle()));
 
             str += string.Format(" S_HH=\"{0}\"", this.GetSignal_HH().ToString());
             str += string.Format(" S_H=\"{0}\"", this.GetSignal_H().ToString());

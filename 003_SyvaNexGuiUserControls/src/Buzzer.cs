@@ -180,6 +180,7 @@ namespace SyvaNex.Gui.UserControls
                         }
 
                         Enabled = true;
+                        m_Buzzer.Enabled = true;
                     }));
                 }
                 else
@@ -191,8 +192,8 @@ namespace SyvaNex.Gui.UserControls
                         BeginInvoke(new System.Action(() =>
                         {
                             m_Buzzer.BtnForeColor = Color.Black;
-                            // Greys out the inner button only; re-enabling on the active branch
-                            // sets this control's Enabled rather than m_Buzzer.Enabled.
+                            // Greys out the inner button only; the active branch re-enables
+                            // m_Buzzer when the output reads non-zero again.
                             m_Buzzer.Enabled = false;
                             Invalidate();
                         }));
@@ -237,6 +238,8 @@ namespace SyvaNex.Gui.UserControls
             m_Buzzer.BtnClick += new System.EventHandler(Buzzer_BtnClick);
 
             m_Buzzer.ResumeLayout(false);
+            Controls.Add(m_Buzzer);
+            ResumeLayout(false);
         }
 
         public void ResetIO()

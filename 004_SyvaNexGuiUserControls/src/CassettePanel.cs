@@ -475,7 +475,14 @@ namespace SyvaNex.Gui.UserControls
 
 		private void m_PointColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
 		{
-			ColorTranslator.FromHtml(this.m_PointColor_ucTxtBox.InputText);
+			try
+			{
+				ColorTranslator.FromHtml(this.m_PointColor_ucTxtBox.InputText);
+			}
+			catch (Exception)
+			{
+				return;
+			}
 			// FromHtml throws on text it cannot read, so a partly typed colour stops the handler
 			// before the widget is updated.
 			this.m_PointColor_ucBtn.FillColor = ColorTranslator.FromHtml(this.m_PointColor_ucTxtBox.InputText);

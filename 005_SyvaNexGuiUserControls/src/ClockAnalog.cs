@@ -155,6 +155,7 @@ namespace SyvaNex.Gui.UserControls
       s += string.Format(" bezelOuterThickness=\"{0}\"", GetBezelOuterThickness());
       s += string.Format(" hourHandSize=\"{0}\"", GetHourHandSize());
       s += string.Format(" minuteHandSize=\"{0}\"", GetMinuteHandSize());
+      s += string.Format(" Rotation=\"{0}\"", GetRotation());
 
       // Produces a single self-closing element, for example <ClockAnalog ... valueIO="AI1" .../>,
       // which SetXmlConfigration reads back.

@@ -252,7 +252,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_ClockColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_ClockColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_ClockColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // FromHtml throws on text it cannot read as a color, which ends the handler before
             // SetClockColor, so the stored value keeps its old first field. Empty text gives
             // Color.Empty and is stored as an empty first field.
@@ -314,7 +321,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_BezelColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_BezelColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_BezelColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // A throw from FromHtml stops the handler before the bezel color is stored. Readable
             // text replaces only field 0.
             m_BezelColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(this.m_BezelColor_ucTxtBox.InputText);
@@ -371,7 +385,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_FaceColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_FaceColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_FaceColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // A throw from FromHtml stops the handler before the face color is stored. Readable
             // text replaces only field 0.
             m_FaceColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(this.m_FaceColor_ucTxtBox.InputText);
@@ -429,7 +450,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_HourHandColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_HourHandColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_HourHandColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // A throw from FromHtml stops the handler before the hour hand color is stored.
             // Readable text replaces only field 0.
             m_HourHandColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(this.m_HourHandColor_ucTxtBox.InputText);
@@ -486,7 +514,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_MinuteHandColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_MinuteHandColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_MinuteHandColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // A throw from FromHtml stops the handler before the minute hand color is stored.
             // Readable text replaces only field 0.
             m_MinuteHandColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(this.m_MinuteHandColor_ucTxtBox.InputText);
@@ -544,7 +579,14 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_SecondHandColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(this.m_SecondHandColor_ucTxtBox.InputText);
+            try
+            {
+                System.Drawing.ColorTranslator.FromHtml(this.m_SecondHandColor_ucTxtBox.InputText);
+            }
+            catch (Exception)
+            {
+                return;
+            }
             // A throw from FromHtml stops the handler before the second hand color is stored.
             // Readable text replaces only field 0.
             m_SecondHandColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(this.m_SecondHandColor_ucTxtBox.InputText);

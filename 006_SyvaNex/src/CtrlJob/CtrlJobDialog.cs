@@ -407,7 +407,7 @@ namespace CtrlJob
 							{
 								if (CtrlJobs[i].JobID == _selectCtrlJobID)
 								{
-									PRJobs = CtrlJobs[i].PRJob_List;
+									PRJobs = CtrlJobs[i].PRJob_List ?? new List<string>();
 									break;
 								}
 							}

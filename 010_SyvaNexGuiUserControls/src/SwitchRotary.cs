@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml;
+using System.Security;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.JLibrary;
 
@@ -84,7 +85,7 @@ namespace SyvaNex.Gui.UserControls
 
         /// <summary>
         /// Writes the same attribute names that SetXmlConfigration reads, so a saved layout can be
-        /// loaded again. Values are inserted without XML escaping.
+        /// loaded again. Item text is XML-escaped; other values are inserted without XML escaping.
         /// </summary>
         public override string GetXmlConfigration()
         {
@@ -94,7 +95,7 @@ namespace SyvaNex.Gui.UserControls
             contentStr += string.Format(" borderMargin=\"{0}\"", GetBorderMargin());
             contentStr += string.Format(" borderStyle=\"{0}\"", GetBorderStyle());
             contentStr += string.Format(" markerColor=\"{0}\"", GetMarkerColor());
-            contentStr += string.Format(" itemTextList=\"{0}\"", GetItemTextList());
+            contentStr += string.Format(" itemTextList=\"{0}\"", SecurityElement.Escape(GetItemTextList()));
             contentStr += string.Format(" pointerColor=\"{0}\"", GetPointerColor());
             contentStr += string.Format(" pointerLength=\"{0}\"", GetPointerLength());
             contentStr += string.Format(" pointerStyle=\"{0}\"", GetPointerStyle());

@@ -501,16 +501,14 @@ namespace SyvaNex.Gui.UserControls
 			// Runs on the refresh timer's thread, not the UI thread. The sampled value is handed
 			// to the gauge through BeginInvoke, so the read happens here and the drawing happens
 			// later on the UI thread.
-			if (Address_ValueIO < 0) return;
-
-			if (Type_ValueIO == IO_TYPE.DIGITAL_INPUT)
+			if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.DIGITAL_INPUT)
 			{
 				int iovalue = 0;
 				JSeqCon.JDigital_Read(Address_ValueIO, ref iovalue);
 
 				this.BeginInvoke(new Action(() => m_SlidingCompass.Value = iovalue));
             }
-			else if (Type_ValueIO == IO_TYPE.ANALOG_INPUT)
+			else if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.ANALOG_INPUT)
 			{
 				double iovalue = 0;
 				JSeqCon.JAnalog_Read(Address_ValueIO, ref iovalue);

@@ -666,7 +666,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ScaleStyle_ucCombox.TextValue = null;
             this.m_ScaleStyle_ucCombox.TriangleColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_ScaleStyle_ucCombox.txtInputColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.m_ScaleStyle_ucCombox.SelectedChangedEvent += new System.EventHandler(this.m_BorderStyle_ucCombox_SelectedChangedEvent);
+            this.m_ScaleStyle_ucCombox.SelectedChangedEvent += new System.EventHandler(this.m_ScaleStyle_ucCombox_SelectedChangedEvent);
             // 
             // m_ScaleTextAlign_Label
             // 

@@ -161,6 +161,10 @@ namespace SyvaNex.Gui.UserControls
         {
             ((SlidingCompass)m_userControl).SetBorderStyle(m_BorderStyle_ucCombox.SelectedIndex.ToString());
         }
+        private void m_ScaleStyle_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
+        {
+            ((SlidingCompass)m_userControl).SetScaleStyle(m_ScaleStyle_ucCombox.SelectedIndex.ToString());
+        }
         private void m_ScaleTextAlign_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
         {
             ((SlidingCompass)m_userControl).SetScaleTextAlign(m_ScaleTextAlign_ucCombox.SelectedIndex.ToString());

@@ -74,6 +74,14 @@ namespace SyvaNex.Gui.UserControls
             m_ScaleColor_ucBtn.FillColor = ParseTool.ParseColor(strPart[0], "Control");
             m_ScaleColor_ucTxtBox.InputText = ParseTool.GetParseColorStr(m_ScaleColor_ucBtn.FillColor);
 
+            strPart = ((SlidingCompass)m_userControl).GetPointerColor().Split('|');
+            m_PointerColor_ucBtn.FillColor = ParseTool.ParseColor(strPart[0], "Yellow");
+            m_PointerColor_ucTxtBox.InputText = ParseTool.GetParseColorStr(m_PointerColor_ucBtn.FillColor);
+
+            strPart = ((SlidingCompass)m_userControl).GetLineColor().Split('|');
+            m_LineColor_ucBtn.FillColor = ParseTool.ParseColor(strPart[0], "Blue");
+            m_LineColor_ucTxtBox.InputText = ParseTool.GetParseColorStr(m_LineColor_ucBtn.FillColor);
+
             System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> scaleStyleBack = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
             scaleStyleBack.Add(new System.Collections.Generic.KeyValuePair<string, string>("0", "Solid"));
             scaleStyleBack.Add(new System.Collections.Generic.KeyValuePair<string, string>("1", "Gradient"));

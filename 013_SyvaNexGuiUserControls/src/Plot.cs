@@ -222,7 +222,7 @@ namespace SyvaNex.Gui.UserControls
             {
                 customerStr += string.Format(" solidColor=\"{0}\"", GetSolidColor());
             }
-            if (GetTraceColor() != "#FF0000" && GetTraceColor() != "Blue")
+            if (GetTraceColor() != "#FF0000" && GetTraceColor() != "Red")
             {
                 customerStr += string.Format(" traceColor=\"{0}\"", GetTraceColor());
             }
@@ -262,9 +262,9 @@ namespace SyvaNex.Gui.UserControls
             {
                 customerStr += string.Format(" backgroundVisible=\"{0}\"", GetBackgroundVisible());
             }
-            // Written only when the toolbar is hidden. Loading treats a missing attribute as
-            // hidden too, because SetShowToolBar shows the toolbar only for "true" or "1".
-            if (!GetShowToolBar())
+            // Written only when the toolbar is shown. Loading treats a missing attribute as
+            // hidden, because SetShowToolBar shows the toolbar only for "true" or "1".
+            if (GetShowToolBar())
             {
                 customerStr += string.Format(" showToolBar=\"{0}\"", GetShowToolBar());
             }
@@ -375,6 +375,10 @@ namespace SyvaNex.Gui.UserControls
                     if (JSeqCon.JIO_Find(ref idx, ref Type_ValueIO, arr[i]))
                     {
                         Address_ValueIO[i] = idx;
+                    }
+                    else
+                    {
+                        Address_ValueIO[i] = -1;
                     }
                 }
 

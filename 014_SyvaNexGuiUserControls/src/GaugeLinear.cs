@@ -89,26 +89,26 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// The attribute names here must match those read in SetXmlConfigration. Values are written
-        /// without XML escaping.
+        /// The attribute names here must match those read in SetXmlConfigration. Text values are
+        /// XML-escaped.
         /// </summary>
         public override string GetXmlConfigration()
         {
             string xmlStr = string.Empty;
 
-            xmlStr += string.Format(" valueIO=\"{0}\"", this.GetValueIO());
-            xmlStr += string.Format(" alarmIO=\"{0}\"", this.GetAlarmIO());
+            xmlStr += string.Format(" valueIO=\"{0}\"", System.Security.SecurityElement.Escape(this.GetValueIO()));
+            xmlStr += string.Format(" alarmIO=\"{0}\"", System.Security.SecurityElement.Escape(this.GetAlarmIO()));
 
             xmlStr += string.Format(" borderMargin=\"{0}\"", this.GetBorderMargin());
             xmlStr += string.Format(" borderStyle=\"{0}\"", this.GetBorderStyle());
 
-            xmlStr += string.Format(" sectionsColor=\"{0}\"", this.GetSectionsColor());
-            xmlStr += string.Format(" sectionsPoint=\"{0}\"", this.GetSectionsPoint());
-            xmlStr += string.Format(" pointerColor=\"{0}\"", this.GetPointerColor());
+            xmlStr += string.Format(" sectionsColor=\"{0}\"", System.Security.SecurityElement.Escape(this.GetSectionsColor()));
+            xmlStr += string.Format(" sectionsPoint=\"{0}\"", System.Security.SecurityElement.Escape(this.GetSectionsPoint()));
+            xmlStr += string.Format(" pointerColor=\"{0}\"", System.Security.SecurityElement.Escape(this.GetPointerColor()));
             xmlStr += string.Format(" Rotation=\"{0}\"", this.GetRotation());
 
             xmlStr += string.Format(" scaleTextAlign=\"{0}\"", this.GetScaleTextAlign());
-            xmlStr += string.Format(" scaleTextUnit=\"{0}\"", this.GetScaleTextUnit());
+            xmlStr += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(this.GetScaleTextUnit()));
 
             xmlStr += string.Format(" Min=\"{0}\"", this.GetMinValue());
             xmlStr += string.Format(" Max=\"{0}\"", this.GetMaxValue());

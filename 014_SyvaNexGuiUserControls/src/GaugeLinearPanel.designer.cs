@@ -683,7 +683,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ScaleTextUnit_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_ScaleTextUnit_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_ScaleTextUnit_ucTxtBox.InputText = "";
-            this.m_ScaleTextUnit_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_ScaleTextUnit_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_ScaleTextUnit_ucTxtBox.IsFocusColor = true;
             this.m_ScaleTextUnit_ucTxtBox.IsRadius = true;
             this.m_ScaleTextUnit_ucTxtBox.IsShowClearBtn = false;

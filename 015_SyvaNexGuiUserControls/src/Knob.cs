@@ -1029,6 +1029,8 @@ namespace SyvaNex.Gui.UserControls
             // Reading the signal and queuing the knob update happen under locker, so a PressSet
             // drag in progress holds polling off until mouse up.
             Monitor.Enter(locker);
+            try
+            {
             if (Type_ValueIO == IO_TYPE.DIGITAL)
             {
                 int io_value = 0;
@@ -1050,7 +1052,11 @@ namespace SyvaNex.Gui.UserControls
                     m_Knob.Value = io_value;
                 }));
             }
-            Monitor.Exit(locker);
+            }
+            finally
+            {
+                Monitor.Exit(locker);
+            }
             //报警显示刷新
             if (Address_D_AlarmIO >= 0)
             {

@@ -52,11 +52,11 @@ namespace SyvaNex.Gui.UserControls
             // Direction is saved as its integer value, matching SetDirection, which only accepts
             // numbers.
             string tempXmlContent = string.Format("IO=\"{0}\" arrowBackColor=\"{1}\" arrowBorderColor=\"{2}\" direction=\"{3}\" arrowText=\"{4}\" clickStyle=\"{5}\"",                
-                GetIOName(),
-                GetArrowBackColor(),
-                GetArrowBorderColor(),
+                System.Security.SecurityElement.Escape(GetIOName()),
+                System.Security.SecurityElement.Escape(GetArrowBackColor()),
+                System.Security.SecurityElement.Escape(GetArrowBorderColor()),
                 ((int)GetDirection()).ToString(),
-                GetArrowText(),
+                System.Security.SecurityElement.Escape(GetArrowText()),
                 GetClickStyle());
             return string.Format(@"<Arrow {0} {1}/>", GetXmlContent(), tempXmlContent);
         }

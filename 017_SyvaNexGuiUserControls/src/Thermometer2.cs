@@ -99,13 +99,12 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
         SetMaxValue(node.GetAttribute("maxValue"));
         SetBulbWidth(node.GetAttribute("bulbWidth"));
         SetTubeWidth(node.GetAttribute("tubeWidth"));
-        // Rotation is read here but GetXmlConfigration never writes it, so a save then load falls
-        // back to the existing rotation.
+        // Rotation is read here and written by GetXmlConfigration, so a save then load keeps it.
         SetRotation(node.GetAttribute("Rotation"));
         return node;
     }
     /// <summary>
-    /// Writes the attributes that SetXmlConfigration reads, apart from Rotation. Min and max are
+    /// Writes the attributes that SetXmlConfigration reads, including Rotation. Min and max are
     /// saved as ints, so fractional scale limits are truncated.
     /// </summary>
     public override string GetXmlConfigration() {
@@ -122,6 +121,7 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
         specProperty += string.Format(" maxValue=\"{0}\"", GetMaxValue());
         specProperty += string.Format(" bulbWidth=\"{0}\"", GetBulbWidth());
         specProperty += string.Format(" tubeWidth=\"{0}\"", GetTubeWidth());
+        specProperty += string.Format(" Rotation=\"{0}\"", GetRotation());
         return string.Format("<Thermometer2 {0}{1}/>", GetXmlContent(), specProperty);
     }
 

@@ -83,6 +83,9 @@ namespace SyvaNex.Gui.UserControls
         {
             m_ValueIO_ucTxtBox.InputText = ((Thermometer2)m_userControl).GetValueIO();
             m_AlarmIO_ucTxtBox.InputText = ((Thermometer2)m_userControl).GetAlarmIO();
+            m_PointerBackColor_ucTxtBox.InputText = ((Thermometer2)m_userControl).GetPointerBackColor().Split('|')[0];
+            m_PointerForeColor_ucTxtBox.InputText = ((Thermometer2)m_userControl).GetPointerForeColor().Split('|')[0];
+            m_ScaleTextUnit_ucTxtBox.InputText = ((Thermometer2)m_userControl).GetScaleTextUnit();
             #region 边样式
             List<KeyValuePair<string, string>> pairs = new List<KeyValuePair<string, string>>();
             pairs.Add(new KeyValuePair<string, string>(0.ToString(), "None"));

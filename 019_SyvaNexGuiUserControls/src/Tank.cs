@@ -49,10 +49,10 @@ namespace SyvaNex.Gui.UserControls
 			InitializeComponent();
 
 			// 컨트롤의 마우스 이벤트를 중계하기 위해 삽입 
-			m_Tank.MouseDown += new MouseEventHandler(base.MouseDownHandler);
+			m_Tank.MouseDown += new MouseEventHandler(this.MouseDownHandler);
 			// The inner gauge covers the whole control and receives the mouse input itself, so its
-			// events are forwarded to the base handlers.
-			m_Tank.MouseUp += new MouseEventHandler(base.MouseUpHandler);
+			// events are forwarded to this control's handlers.
+			m_Tank.MouseUp += new MouseEventHandler(this.MouseUpHandler);
 			m_Tank.MouseMove += new MouseEventHandler(base.MouseMoveHandler);
 			m_Tank.MouseClick += new MouseEventHandler(base.MouseClickHandler);
 			m_Tank.MouseLeave += new EventHandler(base.MouseLeaveHandler);
@@ -700,7 +700,11 @@ namespace SyvaNex.Gui.UserControls
             // RefreshTickSub takes a state object and marshals the body colour change through
             // BeginInvoke, so it is written to run off the UI thread. A value I/O of -1 skips the
             // whole update, and an alarm I/O of -1 skips only the alarm colouring.
-            m_Tank.Value = m_Value;
+            int value = m_Value;
+            BeginInvoke((Action)(() =>
+            {
+                m_Tank.Value = value;
+            }));
             if (Address_D_AlarmIO < 0)
                 return;
 

@@ -61,8 +61,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Enum properties are written by name. On reading back, the style setters accept either a
-        /// name or a number, while SetRotation parses only numbers.
+        /// Enum properties are written by name. On reading back, the style and rotation setters
+        /// accept either a name or a number.
         /// </summary>
         public override string GetXmlConfigration()
         {
@@ -312,10 +312,14 @@ namespace SyvaNex.Gui.UserControls
                 return;
             }
             int rs = 0;
-            // Only numeric text is applied. Any other non-empty text leaves the rotation as it is.
+            // Numeric text or an enum name is applied. Any other non-empty text leaves the rotation as it is.
             if(int.TryParse(directstr,out rs))
             {
                 m_PipeJoint.Rotation = (RotationQuad)rs;
+            }
+            else if(Enum.IsDefined(typeof(RotationQuad), directstr))
+            {
+                m_PipeJoint.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
             }
         }
 

@@ -256,13 +256,31 @@ namespace SyvaNex.Gui.UserControls
                 ((PMSlot)m_userControl).SetSlotColor(slotColor);
             }
         }
+        private static bool TryParseHtmlColor(string text, out Color color)
+        {
+            try
+            {
+                color = System.Drawing.ColorTranslator.FromHtml(text);
+                return true;
+            }
+            catch (Exception)
+            {
+                color = Color.Empty;
+                return false;
+            }
+        }
+
         private void m_SlotColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(m_SlotColor_ucTxtBox.InputText);
+            Color tmpColor;
             // FromHtml throws on text it cannot read, such as a half-typed "#C0". When it does,
-            // the handler stops before the stored string is rewritten, so the PMSlot keeps its
+            // the handler returns before the stored string is rewritten, so the PMSlot keeps its
             // last valid colour.
-            m_SlotColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(m_SlotColor_ucTxtBox.InputText);
+            if (!TryParseHtmlColor(m_SlotColor_ucTxtBox.InputText, out tmpColor))
+            {
+                return;
+            }
+            m_SlotColor_ucBtn.FillColor = tmpColor;
 
             var slotColor = ((PMSlot)m_userControl).GetSlotColor();
             var strArry = slotColor.Split('|');
@@ -314,8 +332,12 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_SlotInColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(m_SlotInColor_ucTxtBox.InputText);
-            m_SlotInColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(m_SlotInColor_ucTxtBox.InputText);
+            Color tmpColor;
+            if (!TryParseHtmlColor(m_SlotInColor_ucTxtBox.InputText, out tmpColor))
+            {
+                return;
+            }
+            m_SlotInColor_ucBtn.FillColor = tmpColor;
 
             var slotInColor = ((PMSlot)m_userControl).GetSlotInColor();
             var strArry = slotInColor.Split('|');
@@ -363,8 +385,12 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_WaferColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(m_WaferColor_ucTxtBox.InputText);
-            m_WaferColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(m_WaferColor_ucTxtBox.InputText);
+            Color tmpColor;
+            if (!TryParseHtmlColor(m_WaferColor_ucTxtBox.InputText, out tmpColor))
+            {
+                return;
+            }
+            m_WaferColor_ucBtn.FillColor = tmpColor;
 
             var waferColor = ((PMSlot)m_userControl).GetWaferColor();
             var strArry = waferColor.Split('|');
@@ -491,8 +517,12 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_PointerFontColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(m_PointerFontColor_ucTxtBox.InputText);
-            m_PointerFontColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(m_PointerFontColor_ucTxtBox.InputText);
+            Color tmpColor;
+            if (!TryParseHtmlColor(m_PointerFontColor_ucTxtBox.InputText, out tmpColor))
+            {
+                return;
+            }
+            m_PointerFontColor_ucBtn.FillColor = tmpColor;
 
             var pointerFontColor = ((PMSlot)m_userControl).GetPointerFontColor();
             var strArry = pointerFontColor.Split('|');
@@ -592,8 +622,12 @@ namespace SyvaNex.Gui.UserControls
         }
         private void m_WaferFontColor_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            System.Drawing.ColorTranslator.FromHtml(m_WaferFontColor_ucTxtBox.InputText);
-            m_WaferFontColor_ucBtn.FillColor = System.Drawing.ColorTranslator.FromHtml(m_WaferFontColor_ucTxtBox.InputText);
+            Color tmpColor;
+            if (!TryParseHtmlColor(m_WaferFontColor_ucTxtBox.InputText, out tmpColor))
+            {
+                return;
+            }
+            m_WaferFontColor_ucBtn.FillColor = tmpColor;
 
             var waferFontColor = ((PMSlot)m_userControl).GetWaferFontColor();
             var strArry = waferFontColor.Split('|');

@@ -159,14 +159,13 @@ namespace SyvaNex.Gui.UserControls
         }
         public string GetXmlConfigration()
         {
-            // Attribute values are inserted unescaped; a title containing a double quote or '<'
-            // produces XML that SetXmlConfigration cannot load.
+            // Title and image attribute values are XML-escaped so SetXmlConfigration can load them.
             string configStr = String.Format
                 ("<BUZZER pos=\"{0},{1}\" size=\"{2},{3}\" IO=\"{4}\" text=\"{5}\" img=\"{6}\"  />"
                 , Location.X, Location.Y
                 , this.Width, this.Height
                 , this.m_ioStr
-                , this.m_title, this._imgsStr);
+                , System.Security.SecurityElement.Escape(this.m_title), System.Security.SecurityElement.Escape(this._imgsStr));
 
             return configStr;
         }

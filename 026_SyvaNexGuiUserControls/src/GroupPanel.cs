@@ -143,9 +143,12 @@ namespace SyvaNex.Gui.UserControls
         private void m_DeletePageBtn_Click(object sender, EventArgs e)
         {
             ((GROUP)m_userControl).DeleteXmlPage(this.m_PageName_ucComBox.txtInput.Text);
-            // Removes the entry by selected index, while the element is told the page by its typed
-            // name.
-            m_PageName_ucComBox.Source.RemoveAt(m_PageName_ucComBox.SelectedIndex);
+            // Removes the entry whose page name matches the name the element is told.
+            int index = m_PageName_ucComBox.Source.FindIndex(p => p.Value == this.m_PageName_ucComBox.txtInput.Text);
+            if (index >= 0)
+            {
+                m_PageName_ucComBox.Source.RemoveAt(index);
+            }
         }
 
         /// <summary>
@@ -163,7 +166,13 @@ namespace SyvaNex.Gui.UserControls
         private void m_FilePath_richTxtBox_DoubleClick(object sender, EventArgs e)
         {
             // Opens the path with the program Windows associates with it.
-            Process.Start(m_FilePath_richTxtBox.Text);
+            try
+            {
+                Process.Start(m_FilePath_richTxtBox.Text);
+            }
+            catch
+            {
+            }
         }
 
         private void m_PageName_ucComBox_SelectedChangedEvent(object sender, EventArgs e)

@@ -304,11 +304,11 @@ namespace SyvaNex.Gui.UserPages
             {
                 DateTime? logDateTime = this.m_StartDateTimePicker.CurrentTime;
                 DateTime? dateTime = this.m_EndDateTimePicker.CurrentTime;
-                // Whole days between the two picker values, with the time of day included. Start
-                // 10-01 08:00 and end 10-03 07:00 give 1, so only 10-01 and 10-02 are read. An end
-                // before the start gives a negative count, the loop never runs, and the grid is
-                // emptied.
-                int totalLogDays = (dateTime - logDateTime).Value.Days;
+                // Whole days between the two picker dates, with the time of day ignored. Start
+                // 10-01 08:00 and end 10-03 07:00 give 2, so 10-01, 10-02 and 10-03 are read. An end
+                // date before the start date gives a negative count, the loop never runs, and the
+                // grid is emptied.
+                int totalLogDays = (dateTime.Value.Date - logDateTime.Value.Date).Days;
                 if (this.m_logDataTable == null)
                 {
                     this.m_logDataTable = new DataTable();

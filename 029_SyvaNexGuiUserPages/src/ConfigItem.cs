@@ -293,7 +293,7 @@ namespace SyvaNex.Gui.UserPages
 
                         if (m_iopointer < 0)
                         {
-                            JSeqCon.JIO_Find_Point(ref m_iopointer, IO_TYPE.JIO_DIGITAL, m_ioname);
+                            JSeqCon.JIO_Find_Point(ref m_iopointer, IO_TYPE.IO_ANALOG, m_ioname);
                         }
                         if (m_iopointer >= 0)
                         {
@@ -388,6 +388,7 @@ namespace SyvaNex.Gui.UserPages
             // Empty text and -999999 are never written. Digital rows write m_dvalue, not the text,
             // so an enum row writes its index. The operation log entry is added only when IsOpLog
             // is true.
+            m_value = ConfigTextValue;
             switch (m_type)
             {
                 case 0:
@@ -507,6 +508,10 @@ namespace SyvaNex.Gui.UserPages
             // This is the text before this tap. The highlight and callback below compare against
             // it only, not against the last written value.
             string returnValue1 = getValue;
+            if (ItemValue.BackColor != Color.Red)
+            {
+                m_value = returnValue1;
+            }
 
             switch (m_type)
             {

@@ -182,13 +182,19 @@ namespace SyvaNex.Gui.UserPages
             try
             {
                 Monitor.Enter(g_static_loadDB_Locker);
+                try
+                {
                 SyvaNex.JLibrary.JPrint.JPrintf(this.Name, string.Format("配置数据库加载开始{0}", DateTime.Now.ToString()));
                 LoadFormXmlFile();
                 SyvaNex.JLibrary.JPrint.JPrintf(this.Name, string.Format("配置数据库加载结束{0}", DateTime.Now.ToString()));
                 // The sleep runs while the lock is held. Another page's load therefore starts at
                 // least one second after this one ends.
                 Thread.Sleep(1000);
-                Monitor.Exit(g_static_loadDB_Locker);
+                }
+                finally
+                {
+                    Monitor.Exit(g_static_loadDB_Locker);
+                }
             }
             catch (Exception ex)
             {
@@ -765,6 +771,8 @@ namespace SyvaNex.Gui.UserPages
 
                     }
                 }
+                if (strbuildChkStr.Length == 0)
+                    continue;
                 strbuildChkStr.Remove(strbuildChkStr.Length - 1, 1);
                 JDB.JDB_Save_Config(strbuildChkStr.ToString(), "CONFIG_TABLE");
                 strbuildChkStr.Clear();
@@ -842,7 +850,7 @@ namespace SyvaNex.Gui.UserPages
             foreach (XmlNode node in rootnodeList)
             {
 
-                if (node.Name == strNodeName)
+                if (node.Name.ToUpper() == strNodeName)
                 {
                     // A new item gets only Name and IOName attributes. On reload its ID therefore
                     // comes from IDhead plus its index, or from group * 1000 + index.
@@ -870,8 +878,8 @@ namespace SyvaNex.Gui.UserPages
                             if (subElement.GetAttribute("IOName") == strIOName)
                             {
                                 // Group keys in memory are the upper-cased element names. This
-                                // lookup needs strNodeName to equal the element name as written in
-                                // the file and also the in-memory key.
+                                // lookup needs strNodeName to equal the upper-cased element name,
+                                // which is also the in-memory key.
                                 ConfigItem configUnit = m_configItems[strNodeName].configItem[strIOName];
                                 Color OldColor = configUnit.ConfigBlackColor;
                                 configUnit.ConfigBlackColor = Color.Orange;
@@ -1701,6 +1709,8 @@ namespace SyvaNex.Gui.UserPages
 
                     }
                 }
+                if (strbuildChkStr.Length == 0)
+                    continue;
                 strbuildChkStr.Remove(strbuildChkStr.Length - 1, 1);
                 JDB.JDB_Save_Config(strbuildChkStr.ToString(), "CONFIG_TABLE");
                 strbuildChkStr.Clear();

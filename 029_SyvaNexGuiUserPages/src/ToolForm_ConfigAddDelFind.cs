@@ -120,6 +120,8 @@ namespace SyvaNex.Gui.UserPages
                 _Item.ConfigItemKind = m_Module_ucTxtBox.txtInput.Text;
             }
 
+            _Item.ConfigItemIoPointer = -1;
+
             if (m_IOName_ucTxtBox.Enabled)
             {
                 _Item.ConfigItemIoName = m_IOName_ucTxtBox.InputText;

@@ -341,6 +341,7 @@ namespace SyvaNex.Gui.UserPages
                             _Row[j] = strArray[j];
                         }
                     }
+                    if ((strGroup != string.Empty) && (j < _Table.Columns.Count)) _Row[j] = strGroup;
                     _Table.Rows.Add(_Row);
                 }
             }

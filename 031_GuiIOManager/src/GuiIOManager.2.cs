@@ -176,7 +176,7 @@ namespace GuiIOManager
                     {
                         JSeqCon.JModule_Name_To_ID(ref curModule);
                     }
-                    ionameqeuryStr = $"{ionameqeuryStr} or ioName like '%{this.m_ioNamelist.CheckedItems[i].ToString().Replace("'", "''")}%'";
+                    ionameqeuryStr = $"{ionameqeuryStr} or ioName like '%{curModule.Replace("'", "''")}%'";
                 }
                 ionameqeuryStr = ionameqeuryStr.Trim();
             }
@@ -236,6 +236,8 @@ namespace GuiIOManager
                 JDB.JDB_Add_OpLog(this.Name, $"Search IO [filter: {qeuryStr}].|查找IO [过滤器: {qeuryStr}].");
                 System.Threading.Monitor.Enter(m_Locker);
             }
+            try
+            {
             // The same filter is applied to all three tables, so every table needs the indriver,
             // outdriver and ioName columns. An empty filter selects every row.
             m_seldigitaldatatable = SystemPara.m_digitaldatatable.Select(qeuryStr);
@@ -253,10 +255,13 @@ namespace GuiIOManager
             // filter changes.
             m_Search_ucBtn.Enabled = false;
             this.RefreshSearchResult();
-
-            if (sender != null || e != null)
+            }
+            finally
             {
-                System.Threading.Monitor.Exit(m_Locker);
+                if (sender != null || e != null)
+                {
+                    System.Threading.Monitor.Exit(m_Locker);
+                }
             }
         }
 

@@ -535,6 +535,9 @@ namespace SyvaNex.Gui.UserPages
         {
             DataTable ccdatatable = Get_ProcessData_Content(PM_Key, ProcessID, false);
 
+            if (nColumnIndx >= ccdatatable.Columns.Count)
+                return;
+
             double Max = -999999.0, Min = 999999.0;
 
             for (int i = 0; i < ccdatatable.Rows.Count; i++)

@@ -334,7 +334,7 @@ namespace SyvaNex.Gui.UserPages
                     m_logDataTable.Rows.Clear();
                 }
 
-                // A reload clears the search text box that m_FindBtn_Click reads.
+                // A reload clears the small numeric text box.
                 m_FindNum_ucTxtBox.InputText = "";
 
                 // The loop covers both end days: start and end on the same day give a span of 0
@@ -393,7 +393,7 @@ namespace SyvaNex.Gui.UserPages
 
         private void m_FindBtn_Click(object sender, EventArgs e)
         {
-            string searchStr = m_FindNum_ucTxtBox.InputText;
+            string searchStr = m_Find_ucTxtBox.InputText;
             string searchLocation = m_ucComBox.txtInput.Text;
 
             // The combo box text may be either the English or the Chinese field name, so both are
@@ -436,10 +436,13 @@ namespace SyvaNex.Gui.UserPages
             for (int i = 0; i <= span.TotalDays; startDate = startDate.AddDays(1), i++)
             {
                 DataTable oneDayTable = JDB.JDB_Get_LotLog(startDate);
+                if (m_logDataTable.Columns.Count == 0)
+                    m_logDataTable = oneDayTable.Clone();
+                if (!oneDayTable.Columns.Contains(searchLocation))
+                    continue;
 
-                // Rows are appended into the existing table, so it must already carry the
-                // day-table columns from an earlier load. searchLocation must match one of those
-                // column names.
+                // Rows are appended into the existing table, which takes the day-table columns
+                // when it has none. Days without a column named searchLocation add no rows.
                 foreach (DataRow row in oneDayTable.Rows)
                 {
                     // Contains is ordinal and case-sensitive; an empty search text matches every

@@ -288,7 +288,7 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         public void Get_OnlineLog( DateTime dt )
         {
-            string sPathFile = JSeqCon.JSystem_Get_History_Path() + "/" + dt.ToString("yyyy/MM/dd") + "/online.log";
+            string sPathFile = JSeqCon.JSystem_Get_History_Path() + "/" + dt.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) + "/online.log";
 
             // With no log file, the viewer keeps whatever text it showed before.
             if ( !File.Exists( sPathFile ) ) return;

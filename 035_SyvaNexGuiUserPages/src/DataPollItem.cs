@@ -154,7 +154,7 @@ namespace SyvaNex.Gui.UserPages
                     {
                         return iteminfo.ItemName.Equals(retString);
                     });
-                    this.m_Color_ucBtn.FillColor = pollInfo.ColorVlaue;
+                    this.ItemColor = pollInfo.ColorVlaue;
                     this.m_DesciptUCTxtBox.InputText = pollInfo.Description;
 
                     // The delegate is optional; it is called with the new name first and the old

@@ -494,13 +494,14 @@ namespace SyvaNex.Gui.UserPages
             PollDataBaseChangeForm _SettingForm = new PollDataBaseChangeForm(cells[0], cells[1], cells[2]);
             if (_SettingForm.ShowDialog(this) == DialogResult.OK)
             {
+                string oldName = cells[0];
                 cells[0] = _SettingForm.m_IOName;
                 cells[1] = _SettingForm.m_Color;
                 cells[2] = _SettingForm.m_Description;
 
-                // The edited name is passed as both the old and the new key, and the colour text
-                // is parsed again into a Color for the store.
-                DataPollSelectDB.UpdateItemFromMap(cells[0], cells[0],
+                // The row's original name is passed as the old key and the edited name as the new
+                // key, and the colour text is parsed again into a Color for the store.
+                DataPollSelectDB.UpdateItemFromMap(oldName, cells[0],
                     ColorTranslator.FromHtml(cells[1]), cells[2]);
                 this.UpdateDataBase(m_dataGridView.SelectedRows[0].Index, cells);
 

@@ -483,9 +483,10 @@ namespace SyvaNex.Gui.UserPages
             // Only process-module rows carry run interlocks. Any other row type is ignored without
             // clearing the selection.
             MODULE module = Get_GridView_Module(m_RUNINTLKS_GridView, e.RowIndex);
-            // This handler also reads the list box's selected item without a null check, so it
-            // relies on a cassette having been picked first.
+            // This handler also reads the list box's selected item, so with no cassette selected
+            // the click is ignored.
             if (module.Module_Type != 3) return;
+            if (m_RUNINTLKS_ListBox.SelectItem == null) return;
             switch (e.ColumnIndex)
             {
                 case 0:

@@ -119,9 +119,8 @@ namespace SyvaNex.Gui.UserPages
                     GridViewInit(ref m_TM_Inf_GridView);
                     m_TM_Inf_GridView.Columns.Clear();
 
-                    // This grid gets 17 columns, and only label branches whose index is below
-                    // Columns.Count are reached.
-                    for (int i = 0; i < 17; i++)
+                    // This grid gets 19 columns, matching label indices 0 to 18 below.
+                    for (int i = 0; i < 19; i++)
                     {
                         m_TM_Inf_GridView.Columns.Add(new DataGridViewTextBoxColumn());
 

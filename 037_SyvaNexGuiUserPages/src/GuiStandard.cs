@@ -203,7 +203,7 @@ namespace SyvaNex.Gui.UserPages
                 settings = new XmlReaderSettings();
                 settings.IgnoreComments = true;//忽略文档里面的注释
                 reader = XmlReader.Create(m_strSkinFile, settings);
-                xdSkinFile.Load(style.ToString());
+                xdSkinFile.Load(reader);
                 root = xdSkinFile.SelectSingleNode("root");
                 if (root == null)
                 {

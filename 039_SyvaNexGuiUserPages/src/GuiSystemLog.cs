@@ -321,10 +321,10 @@ namespace SyvaNex.Gui.UserPages
             {
                 DateTime currentDt = m_StartDateTimePicker.CurrentTime;
                 DataTable dataTable;
-                // The day count is the span truncated to whole days, and the loop includes both
-                // ends. For example, a start of 29 Oct 08:00 and an end of 31 Oct 08:00 give
-                // TotalDays 2, so 29, 30 and 31 Oct are read.
-                TimeSpan tspan = m_EndDateTimePicker.CurrentTime - m_StartDateTimePicker.CurrentTime;
+                // The day count is the number of days between the two calendar dates, and the loop
+                // includes both ends. For example, a start of 29 Oct 08:00 and an end of 31 Oct 08:00
+                // give TotalDays 2, so 29, 30 and 31 Oct are read.
+                TimeSpan tspan = m_EndDateTimePicker.CurrentTime.Date - m_StartDateTimePicker.CurrentTime.Date;
                 if (m_logDataTable == null)
                 {
                     m_logDataTable = new DataTable();
@@ -431,7 +431,7 @@ namespace SyvaNex.Gui.UserPages
             }
             DateTime currentDt = m_StartDateTimePicker.CurrentTime;
             DataTable dataTable;
-            TimeSpan tspan = m_EndDateTimePicker.CurrentTime - m_StartDateTimePicker.CurrentTime;
+            TimeSpan tspan = m_EndDateTimePicker.CurrentTime.Date - m_StartDateTimePicker.CurrentTime.Date;
             if (m_logDataTable == null)
             {
                 m_logDataTable = new DataTable();

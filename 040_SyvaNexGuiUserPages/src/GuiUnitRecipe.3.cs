@@ -299,7 +299,7 @@ namespace SyvaNex.Gui.UserPages
                 MemoryStream mstream = new MemoryStream();
                 // The XmlTextWriter is closed in the finally block. On any exception the method
                 // returns an empty string.
-                xtw = new XmlTextWriter(mstream, Encoding.Default);//实例化XmlTextWriter类
+                xtw = new XmlTextWriter(mstream, new UTF8Encoding(false));//实例化XmlTextWriter类
                 dt.WriteXml(xtw); //将DATATABLE 写入XML文件
                 int count = (int)mstream.Length; //mstream是XMLWite缓存里的数据  
                 byte[] arr = new byte[count];
@@ -425,13 +425,13 @@ namespace SyvaNex.Gui.UserPages
                 writer.WriteStartElement("unrecipe");
 
                 writer.WriteAttributeString("recipename", recipename);
+                string[] stepmarray = stepm_format.Split(';');
+                total_setp_num = stepmarray.Count();
                 writer.WriteAttributeString("stepnum", total_setp_num.ToString());
                 //step data
                 writer.WriteStartElement("step0");
                 string[] steparray0 = step0_format.Split(';');
-                string[] stepmarray = stepm_format.Split(';');
                 total_have = steparray0.Count();
-                total_setp_num = stepmarray.Count();
                 index = 0;
                 while (index < total_have)
                 {

@@ -367,7 +367,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 for (int j = 0; j < m_unitConfigInfo[m_iCurrUnitIndex].recipestepm.Length; j++)
                 {
-                    m_datagridviewm_Change((m_iFixedColumns), j + m_iFixedRows, m_unitStatus[m_iCurrUnitIndex].defaultbufferm[j], false,  m_unitStatus[m_iCurrUnitIndex].defaultbufferm[j]);
+                    m_datagridviewm_Change((m_iFixedColumns + i), j + m_iFixedRows, m_unitStatus[m_iCurrUnitIndex].defaultbufferm[j], false,  m_unitStatus[m_iCurrUnitIndex].defaultbufferm[j]);
                 }
             }
 

@@ -201,6 +201,7 @@ namespace SyvaNex.Gui.UserPages
             // Every data row needs a fresh cell in the new column before values are written into
             // it.
             m_currDataGridViewm.Columns.Insert(col);
+            m_currDataGridViewm[0, col] = new MyCell("");
             for (int i = m_iFixedRows; i < m_currDataGridViewm.RowsCount; i++)
             {
                 m_currDataGridViewm[i, col] = new MyCell("");

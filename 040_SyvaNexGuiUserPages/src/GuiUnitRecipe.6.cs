@@ -218,7 +218,7 @@ namespace SyvaNex.Gui.UserPages
                 // values in this column.
                 for (int x = m_iFixedRows; x < m_currDataGridViewm.Rows.Count; x++)
                 {
-                    if (m_unitConfigInfo[m_iCurrUnitIndex].dllcontrol.Check_Operation_For_Draw(col, row) != 0)
+                    if (m_unitConfigInfo[m_iCurrUnitIndex].dllcontrol.Check_Operation_For_Draw(col, x) != 0)
                     {
                         m_currDataGridViewm[x, col].View.ForeColor = Color.FromArgb(66, 66, 66);
                     }

@@ -188,7 +188,19 @@ namespace SyvaNex.Gui.UserPages
             string strRcpName = Path.GetFileNameWithoutExtension(ofd.FileName);
 			// The content is parsed only to reject malformed JSON: Parse throws on bad input
 			// before anything is written. The raw text is what gets stored.
-			JObject jsonObject = JObject.Parse(strFile);
+			JObject jsonObject = null;
+			try
+			{
+				jsonObject = JObject.Parse(strFile);
+			}
+			catch (Newtonsoft.Json.JsonReaderException)
+			{
+				this.ThreadInvokerControl(() =>
+				{
+					FrmTips.ShowTipsError(null, LanguageHelper.GetString("文件格式无效, 配方导入失败!", "File Format Error , Recipe Import fail!"), true);
+				});
+				return;
+			}
 			//检查文件的规范性
 			if (strRcpName == string.Empty)
 			{

@@ -100,9 +100,12 @@ namespace SyvaNex.Gui.UserPages
             // outlined.
             lstErrorControl.Clear();
             verificationComponent1.Verification();
+            bool pwdMismatch = m_PassWordUCTxtBox.InputText != m_ConfirmUCTxtBox.InputText;
+            if (pwdMismatch) { lstErrorControl.Add(m_ConfirmUCTxtBox); }
             // Repaint children too, so the overlay draws the outlines for the controls that just
             // failed.
             this.Invalidate(true);
+            if (pwdMismatch) { return; }
             JDB.LoginUser_Item item = new JDB.LoginUser_Item();
             item.UserName = m_UserUCTxtBox.InputText;
             item.Password = m_PassWordUCTxtBox.InputText;

@@ -151,6 +151,7 @@ public class PagesBTests : IDisposable
             {
                 ((UCTextBoxEx)Get(f, "m_UserUCTxtBox")).InputText = name;
                 ((UCTextBoxEx)Get(f, "m_PassWordUCTxtBox")).InputText = "pw1";
+                ((UCTextBoxEx)Get(f, "m_ConfirmUCTxtBox")).InputText = "pw1";
                 ((UCCombox)Get(f, "m_GroupUCComBox")).txtInput.Text = "ADMIN";
             });
             Click(page, "m_AddUserucBtn_Click");

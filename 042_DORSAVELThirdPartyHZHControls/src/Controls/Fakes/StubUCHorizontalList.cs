@@ -17,6 +17,19 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         private bool ___callBase;
         
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
         /// <summary>Gets or sets the behavior of the stub.</summary>
         public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
         {

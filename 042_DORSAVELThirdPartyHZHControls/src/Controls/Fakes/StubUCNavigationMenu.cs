@@ -22,6 +22,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         
         private bool ___callBase;
 
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
         /// <summary>Sets the stub of UCNavigationMenu.WndProc(ref System.Windows.Forms.Message m)</summary>
         protected override void WndProc(ref Message m)
         {
@@ -51,8 +58,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                     base.WndProc(ref m);
                     return;
                 }
-                // Here the behavior must be non-null, or the call throws.
-                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                // An unset behavior falls back to the current default behavior.
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior ?? StubBehaviors.Current;
                 instanceBehavior.ValueAtEnterAndReturn<StubUCNavigationMenu, Message>(this, "WndProc.m", ref m);
                 instanceBehavior.VoidResult<StubUCNavigationMenu>(this, "WndProc");
                 return;

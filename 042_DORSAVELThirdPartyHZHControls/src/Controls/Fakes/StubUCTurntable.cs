@@ -64,8 +64,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 base.WndProc(ref m);
                 return;
             }
-            // No null check here, so this path expects InstanceBehavior to have been set.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            // Falls back to the ambient stub behavior when InstanceBehavior has not been set.
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior ?? global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.Current;
             // Only reached when no replacement delegate is set and base handling is off; the
             // behavior sees the message by reference, so it may change m for the caller.
             behavior.ValueAtEnterAndReturn<StubUCTurntable, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);

@@ -559,6 +559,7 @@ namespace SyvaNex.Gui.UserControls
         /// <param name="e"></param>
         private void HWindowControl_HInitWindow(object sender, EventArgs e)
         {
+            hWindow = hWindowControl1.HalconWindow;
         }
         /// <summary>
         /// 鼠标按下
@@ -637,6 +638,7 @@ namespace SyvaNex.Gui.UserControls
         /// <param name="e"></param>
         private void HWindowControl_HMouseWheel(object sender, HMouseEventArgs e)
         {
+            if (!currentImage.IsInitialized()) return;
             HTuple varZoomFactor;
             if (e.Delta > 0)
             {
@@ -837,9 +839,7 @@ namespace SyvaNex.Gui.UserControls
 
         private void 保存图像ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string savePath = @"D:\JK2025\test\exe\HalconTest\example_image2.jpg";
-            currentImage.WriteImage("jpg", 0, savePath);
-            hWindow.DispImage(currentImage);
+            SaveImage(currentImage);
         }
 
         private void 恢复ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -890,8 +890,7 @@ namespace SyvaNex.Gui.UserControls
             HTuple len2 = rectangle2.Length2;
             Modelregion.GenRectangle2(row, col, phi, len1, len2);
             HImage image1 = currentImage.ReduceDomain(Modelregion);
-            string savePath = @"D:\JK2025\test\exe\HalconTest\example_image3.jpg";
-            image1.WriteImage("jpg", 0, savePath);
+            SaveImage(image1);
             Modelregion.DispObj(hWindow);
             drawingObject.ClearDrawingObject();
         }
@@ -932,8 +931,11 @@ namespace SyvaNex.Gui.UserControls
             double[] resultRowDD = resultRow.DArr;
             hWindow.SetLineWidth(2);
             hWindow.SetColor("green");
-            hWindow.DispLine(resultRowDD[0], resultRowDD[1], resultRowDD[2],
-            resultRowDD[3]);
+            if (resultRowDD.Length >= 4)
+            {
+                hWindow.DispLine(resultRowDD[0], resultRowDD[1], resultRowDD[2],
+                resultRowDD[3]);
+            }
             hWindow.SetColor("blue");
             hWindow.DispXld(xldCont);
             hWindow.SetColor("yellow");

@@ -58,6 +58,8 @@ namespace HalconDotNet
         internal int Channels = 3;
         internal HRegion Domain;
 
+        public bool IsInitialized() { return Bitmap != null; }
+
         public void ReadImage(HTuple fileName)
         {
             string path = fileName.S;

@@ -82,6 +82,7 @@ namespace SyvaNex.Gui.UserControls
             // The stored value is used directly as a list position, so the border style list must
             // stay in numeric order. For example, a stored "7" selects the eighth entry, "Sunken".
             this.m_BorderStyle_ucCombox.SelectedIndex = Convert.ToInt32(((ImageBox2)m_userControl).GetBorderStyle());
+            this.m_BorderMargin_ucTxtBox.Num = Convert.ToDecimal(((ImageBox2)m_userControl).GetBorderMargin());
 
             List<KeyValuePair<string, string>> List_ClickStyle = new List<KeyValuePair<string, string>>();
             List_ClickStyle.Add(new KeyValuePair<string, string>(0.ToString(), "EnumBox"));

@@ -309,11 +309,7 @@ public class ImageDisplay : ControlBase, IControlBase
 
     public override void RefreshTickSub(object state)
     {
-        if (Address_ValueIO < 0)
-        {
-            return;
-        }
-        if (Type_ValueIO == IO_TYPE.Q)
+        if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.Q)
         {
             int iovalue = 0;
             BeginInvoke(new Action(delegate

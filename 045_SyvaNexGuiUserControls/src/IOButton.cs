@@ -110,10 +110,9 @@ namespace SyvaNex.Gui.UserControls
                                 confirm_mlstr = this.m_io_ConfirmStr.Split(new char[] { ':' })[1] + "|CANCEL";
                                 JTouchBox.Message_Box(this, string.Empty, string.Format("Are You Sure to [ {0} ] ?", this.m_io_ConfirmStr), confirm_mlstr, ref result, true);
                                 {
-                                    // The bound counts the CANCEL entry as well. Only a result
-                                    // below the total number of choices writes, so this test alone
-                                    // does not keep CANCEL from writing.
-                                    if (result >= 0 && result < confirm_mlstr.Split(new char[] { '|' }).Count<string>())
+                                    // The last entry is CANCEL, so only a result below the number
+                                    // of real choices writes.
+                                    if (result >= 0 && result < confirm_mlstr.Split(new char[] { '|' }).Count<string>() - 1)
                                     {
                                         // Everything after the first space of io_para is replaced,
                                         // so repeated clicks never pile up old choice indexes.
@@ -132,7 +131,7 @@ namespace SyvaNex.Gui.UserControls
                                 // which has the same number of entries.
                                 JTouchBox.Message_Box(this, string.Empty, string.Format("确定执行 [ {0} ] 吗?", this.m_io_ConfirmStr), this.m_io_ConfirmStr.Split(new char[] { ':' })[1] + "|取消", ref result, true);
                                 {
-                                    if (result >= 0 && result < confirm_mlstr.Split(new char[] { '|' }).Count<string>())
+                                    if (result >= 0 && result < confirm_mlstr.Split(new char[] { '|' }).Count<string>() - 1)
                                     {
                                         m_ioNode.io_para = m_ioNode.io_para.Split(' ')[0];
                                         m_ioNode.io_para = m_ioNode.io_para + " " + result.ToString();

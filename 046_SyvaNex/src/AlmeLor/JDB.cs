@@ -34,7 +34,7 @@ namespace SyvaNex.JLibrary
         /// A trailing "_N" after "YA" marks a one-byte C++ bool return. It is read here as byte,
         /// where nonzero means success, so that it is not marshalled as the four-byte Win32 BOOL.
         /// </summary>
-        [DllImport("J:/SyvaNex/x64/Library/JDB.dll", EntryPoint = "?JDB_Set_Path@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Set_Path@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Set_Path_x64(IntPtr Path);
         /// <summary>
         /// The path is absolute, so this DLL must exist at that location on the target machine. A
@@ -42,7 +42,7 @@ namespace SyvaNex.JLibrary
         /// declaration. On x86 the caller pops the arguments, and a mismatch unbalances the stack.
         /// On x64 the setting is ignored.
         /// </summary>
-        [DllImport(@"J:/SyvaNex/x86/Library/JDB.dll", EntryPoint = "?JDB_Set_Path@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Set_Path@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Set_Path_x86(IntPtr Path);
         #endregion
 
@@ -315,11 +315,13 @@ namespace SyvaNex.JLibrary
         /// Add 레시피 더하기
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_New_ClusterRecipe@SyvaNex@@YA_NAEAUClusterRecipe_ItemPtr@1@@Z", CallingConvention = CallingConvention.Cdecl)]
+        [return: MarshalAs(UnmanagedType.I1)]
         private static extern bool _dll_JDB_New_ClusterRecipe_x64(ref ClusterRecipe_ItemPtr Recipe_Ptr);
         /// <summary>
         /// The struct is passed by reference and read in place by the native side.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_New_ClusterRecipe@SyvaNex@@YA_NAAUClusterRecipe_ItemPtr@1@@Z", CallingConvention = CallingConvention.Cdecl)]
+        [return: MarshalAs(UnmanagedType.I1)]
         private static extern bool _dll_JDB_New_ClusterRecipe_x86(ref ClusterRecipe_ItemPtr Recipe_Ptr);
 
         /// <summary>
@@ -545,12 +547,12 @@ namespace SyvaNex.JLibrary
         /// <summary>
         /// Config Table 핸들 연결
         /// </summary> 
-        [DllImport("J:/SyvaNex/x64/Library/JDB.dll", EntryPoint = "?JDB_Connect_Config@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Connect_Config@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Connect_Config_x64();
         /// <summary>
         /// Opens the native handle used by the Config calls. The matching Disconnect releases it.
         /// </summary>
-        [DllImport("J:/SyvaNex/x86/Library/JDB.dll", EntryPoint = "?JDB_Connect_Config@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Connect_Config@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Connect_Config_x86();
 
         /// <summary>
@@ -597,7 +599,7 @@ namespace SyvaNex.JLibrary
         /// Returns a native array of Config_ItemPtr plus its count. The array is released with
         /// Free_Config_List and that same count.
         /// </summary>
-        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_Config_List@SyvaNex@@YA_NAAPAUConfig_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_Config_List@SyvaNex@@YA_NAAPAUConfig_ItemPtr@1@AAHPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Get_Config_List_x86(ref IntPtr Config_List, ref int Item_Count, string Table_Name);
 
         /// <summary>
@@ -932,14 +934,14 @@ namespace SyvaNex.JLibrary
         /// AlarmLog Table 검색하여 내용 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_AlarmLog@SyvaNex@@YA_NPEBDAEAPEAUAlarmLog_ItemPtr@1@AEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_AlarmLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_AlarmLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
         /// <summary>
         /// Table_Name selects the table. The list and count are outputs that must be freed with
         /// Free_AlarmLog.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_AlarmLog@SyvaNex@@YA_NPBDAAPAUAlarmLog_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_AlarmLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_AlarmLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
 
         /// <summary>
@@ -1028,13 +1030,13 @@ namespace SyvaNex.JLibrary
         /// OpLog Table List Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_OpLog_Name_List@SyvaNex@@YA_NAEAPEAPEADAEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_OpLog_Name_List_x64(ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_OpLog_Name_List_x64(ref IntPtr Table_Name_List, ref int Item_Count);
         /// <summary>
         /// Returns the OpLog table names as a char* array that must be freed with
         /// Free_OpLog_Name_List.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_OpLog_Name_List@SyvaNex@@YA_NAAPAPADAAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_OpLog_Name_List_x86(ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_OpLog_Name_List_x86(ref IntPtr Table_Name_List, ref int Item_Count);
 
         /// <summary>
         /// OpLog Table List Load 리스트 해제
@@ -1051,13 +1053,13 @@ namespace SyvaNex.JLibrary
         /// OpLog Table 검색하여 내용 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_OpLog@SyvaNex@@YA_NPEBDAEAPEAUOpLog_ItemPtr@1@AEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_OpLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_OpLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
         /// <summary>
         /// The list and count are outputs that must be freed with Free_OpLog.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_OpLog@SyvaNex@@YA_NPBDAAPAUOpLog_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_OpLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_OpLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
 
         /// <summary>
@@ -1142,12 +1144,12 @@ namespace SyvaNex.JLibrary
         /// Key Table 리스트 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_DataLog_Name_List@SyvaNex@@YA_NPEBDAEAPEAPEADAEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_DataLog_Name_List_x64(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_DataLog_Name_List_x64(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
         /// <summary>
         /// Lists the tables under one key as a char* array.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_DataLog_Name_List@SyvaNex@@YA_NPBDAAPAPADAAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_DataLog_Name_List_x86(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_DataLog_Name_List_x86(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
 
         /// <summary>
         /// Key Table 리스트 Load 리스트 해제
@@ -1164,13 +1166,13 @@ namespace SyvaNex.JLibrary
         /// Key Table 검색하여 내용 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_DataLog@SyvaNex@@YA_NPEBD0AEAPEAUDataLog_ItemPtr@1@AEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_DataLog_x64(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_DataLog_x64(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
         /// <summary>
         /// Both the key and the table name select the rows. The result must be freed with
         /// Free_DataLog.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_DataLog@SyvaNex@@YA_NPBD0AAPAUDataLog_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_DataLog_x86(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_DataLog_x86(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
         /// <summary>
         /// Key Table 리스트 해제
@@ -1304,12 +1306,12 @@ namespace SyvaNex.JLibrary
         /// ProcessLog Table 리스트 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_ProcessLog_Name_List@SyvaNex@@YA_NPEBDAEAPEAPEADAEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_ProcessLog_Name_List_x64(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_ProcessLog_Name_List_x64(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
         /// <summary>
         /// Lists the table names under the key as a char* array.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_ProcessLog_Name_List@SyvaNex@@YA_NPBDAAPAPADAAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_ProcessLog_Name_List_x86(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_ProcessLog_Name_List_x86(IntPtr Key_Name, ref IntPtr Table_Name_List, ref int Item_Count);
 
         /// <summary>
         /// ProcessLog Table 리스트 Load 리스트 해제
@@ -1326,12 +1328,12 @@ namespace SyvaNex.JLibrary
         /// ProcessLog Table 검색하여 내용 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_ProcessLog@SyvaNex@@YA_NPEBD0AEAPEAUProcessLog_ItemPtr@1@AEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_ProcessLog_x64(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_ProcessLog_x64(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
         /// <summary>
         /// The list and count are outputs that must be freed with Free_ProcessLog.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_ProcessLog@SyvaNex@@YA_NPBD0AAPAUProcessLog_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_ProcessLog_x86(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_ProcessLog_x86(IntPtr Key_Name, IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
         /// <summary>
         /// ProcessLog Table 리스트 해제
@@ -1451,12 +1453,12 @@ namespace SyvaNex.JLibrary
         /// LotLog Table List Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_LotLog_Name_List@SyvaNex@@YA_NAEAPEAPEADAEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_LotLog_Name_List_x64(ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_LotLog_Name_List_x64(ref IntPtr Table_Name_List, ref int Item_Count);
         /// <summary>
         /// Returns the LotLog table names as a char* array.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_LotLog_Name_List@SyvaNex@@YA_NAAPAPADAAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_LotLog_Name_List_x86(ref IntPtr Table_Name_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_LotLog_Name_List_x86(ref IntPtr Table_Name_List, ref int Item_Count);
 
         /// <summary>
         /// LotLog Table List Load 리스트 해제
@@ -1473,12 +1475,12 @@ namespace SyvaNex.JLibrary
         /// LotLog Table 검색하여 내용 Load
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_LotLog@SyvaNex@@YA_NPEBDAEAPEAULotLog_ItemPtr@1@AEAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_LotLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_LotLog_x64(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
         /// <summary>
         /// The list must be freed with Free_LotLog and the returned count.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_LotLog@SyvaNex@@YA_NPBDAAPAULotLog_ItemPtr@1@AAH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JDB_Get_LotLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
+        private static extern byte _dll_JDB_Get_LotLog_x86(IntPtr Table_Name, ref IntPtr log_Item_List, ref int Item_Count);
 
         /// <summary>
         /// LotLog Table 리스트 해제
@@ -1537,7 +1539,7 @@ namespace SyvaNex.JLibrary
         /// Returns a single GridData item. It must be released with Free_GridData, and Table_Name
         /// is an ANSI string copy such as GRIDDATA_TABLE_NAME.
         /// </summary>
-        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_GridData@SyvaNex@@YA_NPBDAAPAUGridData_ItemPtr@@0@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_GridData@SyvaNex@@YA_NPBDAAPAUGridData_ItemPtr@1@0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Get_GridData_x86(IntPtr Key_Name, ref IntPtr GridData_Ptr, string Table_Name);
 
         /// <summary>
@@ -1560,7 +1562,7 @@ namespace SyvaNex.JLibrary
         /// The struct is passed by reference and read in place, and the table is named by an ANSI
         /// string.
         /// </summary>
-        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Set_GridData@SyvaNex@@YA_NAAUGridData_ItemPtr@@PBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Set_GridData@SyvaNex@@YA_NAAUGridData_ItemPtr@1@PBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_JDB_Set_GridData_x86(ref GridData_ItemPtr Data_ItemPtr, string Table_Name);
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace SyvaNex.JLibrary
         /// <summary>
         /// Hash function. Hash is necessary for operating the key.
         /// </summary>
-        public override Int32 GetHashCode()          { return base.GetHashCode(); }
+        public override Int32 GetHashCode()          { unchecked { return ((_J * 397 ^ _I) * 397 ^ _Z) * 397 ^ _W; } }
         /// ***************************************************************************
         #endregion 
     }

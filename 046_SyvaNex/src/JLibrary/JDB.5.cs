@@ -544,8 +544,8 @@ namespace SyvaNex.JLibrary
                 Marshal.FreeHGlobal(p1);
                 Marshal.FreeHGlobal(p2);
 
-                IntPtr vp = IntPtr.Zero;
-                Marshal.StructureToPtr(litemPtr, vp, true);
+                IntPtr vp = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ProcessLog_ItemPtr)));
+                Marshal.StructureToPtr(litemPtr, vp, false);
 
                 JDB_Free_ProcessLog(ref vp, 1);
             }

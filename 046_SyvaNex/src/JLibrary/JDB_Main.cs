@@ -39,7 +39,7 @@ namespace SyvaNex.JLibrary
                         foreach (DataRow dr in data.Rows)
                         {
                             foreach (var s in dr.ItemArray)
-                                sw.Write(string.Format("'{0}',", s));
+                                sw.Write(string.Format("\"{0}\",", Convert.ToString(s).Replace("\"", "\"\"")));
                             sw.Write(sw.NewLine);
                         }
                     }

@@ -34,6 +34,24 @@ namespace SyvaNex.JLibrary.JLibrary
         [DllImport("J:/SyvaNex/Library/x86/JImage.dll", EntryPoint = "?JImage_FreeIntPtr@SyvaNex@@YA_NPAPAD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern bool _dll_Free_Bytes_IntPtr_x86(IntPtr imageData);
 
+        /// <summary>
+        /// The free export takes the address of the buffer pointer, so the pointer is placed in a
+        /// temporary native slot whose address is passed.
+        /// </summary>
+        private static void FreeNativeBuffer(IntPtr imageData)
+        {
+            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+            try
+            {
+                Marshal.WriteIntPtr(slot, imageData);
+                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(slot) : _dll_Free_Bytes_IntPtr_x86(slot);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(slot);
+            }
+        }
+
         
         /// <summary>
         /// 写入共享内存函数
@@ -92,9 +110,9 @@ namespace SyvaNex.JLibrary.JLibrary
                 byte[] bufferData = new byte[tempDataSize];
                 Marshal.Copy(tempImageData, bufferData, 0, tempDataSize);
                 // Free the native buffer only after Marshal.Copy has finished. The copy above is
-                // all that remains usable once it is freed. The discard assignment only picks the
+                // all that remains usable once it is freed. The helper only picks the
                 // bitness-matched export and ignores whether the free succeeded.
-                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(tempImageData) : _dll_Free_Bytes_IntPtr_x86(tempImageData);
+                FreeNativeBuffer(tempImageData);
 
                 width = BitConverter.ToInt32(bufferData, 0);
                 height = BitConverter.ToInt32(bufferData, 4);
@@ -132,7 +150,7 @@ namespace SyvaNex.JLibrary.JLibrary
                 Marshal.Copy(tempImageData, readBuffer, 0, tempDataSize);
                 // The native buffer is released before any WPF decoding runs, so a throw in the
                 // conversion below cannot leak it.
-                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(tempImageData) : _dll_Free_Bytes_IntPtr_x86(tempImageData);
+                FreeNativeBuffer(tempImageData);
 
                  // The grayscale image is encoded to BMP, decoded back as a BitmapImage, and then
                  // copied into a WriteableBitmap, so the caller gets a bitmap it can modify.
@@ -240,7 +258,7 @@ namespace SyvaNex.JLibrary.JLibrary
                 source.DpiX,
                 source.DpiY,
                 source.Format,
-                null);
+                source.Palette);
 
             if (source.IsDownloading)
                 throw new InvalidOperationException("图像尚未加载完成");

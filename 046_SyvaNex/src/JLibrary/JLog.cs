@@ -7,7 +7,7 @@ namespace SyvaNex.JLibrary
     {
         [DllImport("J:/SyvaNex/Library/x64/JStr.dll", EntryPoint = "?JLogSetPath@SyvaNex@@YAXPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern void _dll_JLogSetPath_x64(string loggerPath);
-        [DllImport("J:/SyvaNex/Library/x86/JStr.dll", EntryPoint = "?JLogSetPath@SyvaNex@@YAXPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JStr.dll", EntryPoint = "?JLogSetPath@SyvaNex@@YAXPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern void _dll_JLogSetPath_x86(string loggerPath);
         /// <summary>
         /// Passes the log folder path to the native logger. Exceptions, such as a missing native

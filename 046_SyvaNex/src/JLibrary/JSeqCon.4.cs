@@ -828,10 +828,9 @@ namespace SyvaNex.JLibrary
                 {
                     ret = _dll_JModule_Name_To_ID_x86(IO_NameByte) == 1;
                 }
-                // The whole 64-byte buffer is decoded, so the result keeps any trailing '\0'
-                // characters after the converted text. For example, a 5-byte result comes back as
-                // a string of length 64.
-                IO_Name = System.Text.Encoding.Default.GetString(IO_NameByte);
+                // The 64-byte buffer is decoded and cut at the first '\0', so only the converted
+                // text is kept.
+                IO_Name = System.Text.Encoding.Default.GetString(IO_NameByte).Split('\0')[0];
             }
             catch(Exception e)
             {
@@ -869,9 +868,8 @@ namespace SyvaNex.JLibrary
                 {
                     ret = _dll_JModule_ID_To_Name_x86(IO_NameByte) == 1;
                 }
-                // Decodes all 64 bytes, so trailing '\0' padding stays in IO_Name. Callers that
-                // compare strings need to trim it.
-                IO_Name = System.Text.Encoding.Default.GetString(IO_NameByte);
+                // Decodes the 64 bytes and cuts at the first '\0', so no padding stays in IO_Name.
+                IO_Name = System.Text.Encoding.Default.GetString(IO_NameByte).Split('\0')[0];
             }
             catch(Exception e)
             {

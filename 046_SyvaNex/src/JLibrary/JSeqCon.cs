@@ -200,6 +200,7 @@ namespace SyvaNex.JLibrary
             // 1024 bytes are allocated for the engine to write an ANSI string into. The native
             // side must stay within this size and null-terminate the text.
             IntPtr list_ptr = Marshal.AllocHGlobal(1024);
+            Marshal.WriteByte(list_ptr, 0);
             bool success = false;
             try
             {
@@ -212,7 +213,7 @@ namespace SyvaNex.JLibrary
                     success = (_dll_JAlarm_Get_Append_x86(Alarm_Point, Language, list_ptr) == 1);
                 }
                 // The buffer is read even when the native call reports failure, so on failure
-                // Alarm_Append holds whatever the buffer contained.
+                // Alarm_Append holds whatever the buffer contained, which starts out empty.
                 Alarm_Append = Marshal.PtrToStringAnsi(list_ptr);
             }
             catch (Exception ex)
@@ -710,6 +711,7 @@ namespace SyvaNex.JLibrary
             // Like the append buffer, this is a fixed 1024 bytes that the engine fills with a
             // null-terminated ANSI string.
             IntPtr list_ptr = Marshal.AllocHGlobal(1024);
+            Marshal.WriteByte(list_ptr, 0);
             bool success = false;
             try
             {
@@ -722,7 +724,7 @@ namespace SyvaNex.JLibrary
                     success = (_dll_JAlarm_Get_Text_x86(Alarm_Point, Language, list_ptr) == 1);
                 }
                 // This is read regardless of success, so on failure the text reflects the
-                // uninitialised buffer contents.
+                // buffer contents, which start out empty.
                 Alarm_Text = Marshal.PtrToStringAnsi(list_ptr);
             }
             catch (Exception ex)

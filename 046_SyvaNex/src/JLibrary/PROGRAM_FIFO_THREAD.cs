@@ -218,6 +218,11 @@ public class PROGRAM_FIFO_THREAD : JThread
 
             readcount = pipeserver.Read(rcv_data, 0, READ_MAX_COUNT);
             read_data = Encoding.Default.GetString(rcv_data, 0, readcount);
+            if (read_data.IndexOf('<') < 0)
+            {
+                pipeserver.Disconnect();
+                continue;
+            }
             read_data = read_data.Split('<')[1];
             read_data = read_data.Split('>')[0];
 

@@ -76,8 +76,8 @@ namespace SyvaNex.Gui.UserControls
         public override XmlElement SetXmlConfigration(string xmlStr, string nodeStr)
         {
             XmlElement NodeElement = base.SetXmlConfigration(xmlStr, nodeStr);
-            // The alarm IO is written by GetXmlConfigration but not read back here.
             SetValueIO(NodeElement.GetAttribute("valueIO"));
+            SetAlarmIO(NodeElement.GetAttribute("alarmIO"));
             SetHighlight(NodeElement.GetAttribute("highlight"));
             SetLampBorder(NodeElement.GetAttribute("lampBorder"));
             SetLampColor(NodeElement.GetAttribute("lampColor"));

@@ -114,6 +114,8 @@ namespace SyvaNex.Gui.UserControls
             // outside that range cannot be shown or entered.
             m_BlinkerRate_ucTxtBox.Num = (decimal)((Lamp2)m_userControl).GetBlinkerRate();
 
+            m_BlinkerValue_ucTxtBox.Num = (decimal)((Lamp2)m_userControl).GetBlinkerValue();
+
             m_BorderMargin_ucTxtBox.Num = (decimal)((Lamp2)m_userControl).GetBorderMargin();
 
             m_BezelThickness_ucTxtBox.Num = (decimal)((Lamp2)m_userControl).GetBezelThickness();
@@ -283,6 +285,11 @@ namespace SyvaNex.Gui.UserControls
         private void m_BorderMargin_ucTxtBox_NumChanged(object sender, EventArgs e)
         {
             ((Lamp2)m_userControl).SetBorderMargin( m_BorderMargin_ucTxtBox.Num.ToString());
+        }
+
+        private void m_BezelThickness_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Lamp2)m_userControl).SetBezelThickness(m_BezelThickness_ucTxtBox.Num.ToString());
         }
 
         #region IndicatorColor
@@ -1493,7 +1500,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_BezelThickness_ucTxtBox.RectWidth = 1;
             this.m_BezelThickness_ucTxtBox.Size = new System.Drawing.Size(182, 24);
             this.m_BezelThickness_ucTxtBox.TabIndex = 81;
-            this.m_BezelThickness_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_BezelThickness_ucTxtBox.NumChanged += new System.EventHandler(this.m_BezelThickness_ucTxtBox_NumChanged);
             // 
             // m_BlinkerValue_Label
             // 

@@ -130,20 +130,20 @@ namespace SyvaNex.Gui.UserControls
         {
             // These attribute names must stay identical to those read in SetXmlConfigration.
             string specialStr = string.Format(@"valueIO=""{0}"" iostyle=""{1}"" comfirm=""{2}"" linewidth=""{3}"" lednum=""{4}""", 
-                m_ioStr, m_io_StyleStr, m_io_ConfirmStr, m_io_LineWidth ,m_io_LedNum);
+                System.Security.SecurityElement.Escape(m_ioStr), System.Security.SecurityElement.Escape(m_io_StyleStr), System.Security.SecurityElement.Escape(m_io_ConfirmStr), m_io_LineWidth ,m_io_LedNum);
 
             // The offset is written only when one was given, so an unscaled LED saves no offset
             // attribute.
             if (m_io_Offset._offsetStr != "")
             {
-                specialStr += string.Format(@" offset=""{0}""", m_io_Offset._offsetStr);
+                specialStr += string.Format(@" offset=""{0}""", System.Security.SecurityElement.Escape(m_io_Offset._offsetStr));
             }
 
             // A negative address means no alarm point, so the attribute is omitted. On load an
             // empty attribute maps back to -1.
             if (Address_D_AlarmIO >= 0)
             {
-                specialStr += string.Format(@" alarmIO=""{0}""", GetAlarmIO());
+                specialStr += string.Format(@" alarmIO=""{0}""", System.Security.SecurityElement.Escape(GetAlarmIO()));
             }
 
             return string.Format(@"<LED {0} {1}/>", GetXmlContent(), specialStr);
@@ -732,16 +732,17 @@ namespace SyvaNex.Gui.UserControls
             {
                 // Each character takes one digit, including '.' and '-'. When the text is at least
                 // as long as the digit count, only its leftmost characters are shown.
-                int textcount = m_text.Count();
+                string text = m_text;
+                int textcount = text.Count();
                 if (textcount >= base.Controls.Count)
                 {
                     // Digit updates are posted through BeginInvoke so that the child controls are
                     // changed on the UI thread.
                     base.BeginInvoke(new Action(() =>
                     {
-                        for (int ledIndex = 0; ledIndex < base.Controls.Count; ledIndex++)
+                        for (int ledIndex = 0; ledIndex < base.Controls.Count && ledIndex < text.Length; ledIndex++)
                         {
-                            ((UCLEDNum)base.Controls[ledIndex]).Value = m_text[ledIndex];
+                            ((UCLEDNum)base.Controls[ledIndex]).Value = text[ledIndex];
                         }
                     }));
                 }
@@ -751,13 +752,14 @@ namespace SyvaNex.Gui.UserControls
                     // "12.5" on 5 digits becomes ' ', '1', '2', '.', '5'.
                     base.BeginInvoke(new Action(() =>
                     {
-                        for (int ledIndex = 0; ledIndex < this.Controls.Count - textcount; ledIndex++)
+                        int controlCount = this.Controls.Count;
+                        for (int ledIndex = 0; ledIndex < controlCount - textcount; ledIndex++)
                         {
                             ((UCLEDNum)this.Controls[ledIndex]).Value = ' ';
                         }
-                        for (int ledIndex = this.Controls.Count - textcount; ledIndex < this.Controls.Count; ledIndex++)
+                        for (int ledIndex = Math.Max(0, controlCount - textcount); ledIndex < controlCount; ledIndex++)
                         {
-                            ((UCLEDNum)this.Controls[ledIndex]).Value = m_text[ledIndex - this.Controls.Count + textcount];
+                            ((UCLEDNum)this.Controls[ledIndex]).Value = text[ledIndex - controlCount + textcount];
                         }
                     }));
                 }
@@ -807,7 +809,7 @@ namespace SyvaNex.Gui.UserControls
 
             // The alarm point is read only on this path, which is reached when the displayed value
             // did not change.
-            if (Address_D_AlarmIO > 0)
+            if (Address_D_AlarmIO >= 0)
             {
                 if (m_io_AlarmValue != JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO))
                 {

@@ -132,6 +132,7 @@ namespace SyvaNex.Gui.UserControls
             str += $" showSign=\"{GetShowSign()}\"";
             str += $" showOffSegments=\"{GetShowOffSegments()}\"";
             str += $" Precision=\"{GetPrecision()}\"";
+            str += $" Rotation=\"{(int)GetRotation()}\"";
             return $"<LED2 {base.GetXmlContent()}{str}/>";
         }
 

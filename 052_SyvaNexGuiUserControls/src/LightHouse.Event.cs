@@ -56,6 +56,11 @@ namespace SyvaNex.Gui.UserControls
             }
             else if (e.Button == MouseButtons.Left)
             {
+                if (Location.X != m_mouseDownX - m_mouseDownOffsetX || Location.Y != m_mouseDownY - m_mouseDownOffsetY
+                    || Width != m_oldWidth || Height != m_oldHeight)
+                {
+                    return;
+                }
                 int nl_select = 0;
                 if (MainTool.JTouchBox.Message_Box(this, "确认", "确定重载信号灯页面数据??? ( EVENT : RELOAD_SIGNALTOWER )", "确定|取消", ref nl_select, true))
                 {

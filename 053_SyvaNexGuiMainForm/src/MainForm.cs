@@ -1166,6 +1166,10 @@ namespace SyvaNex.Gui.MainForm
                 {
                     bottomButton.Enabled = true;
                 }
+                else
+                {
+                    bottomButton.Enabled = false;
+                }
                 bottomButton._isClicked = false;
             }
             m_LastBottomClick = 0;
@@ -1906,7 +1910,7 @@ namespace SyvaNex.Gui.MainForm
                     m_bbutton[j]._isClicked = false;
                 }
             }
-            if (m_rbutton[bottomButton.index - 1].Length > m_LastRightClick[bottomButton.index - 1])
+            if (m_rbutton[bottomButton.index - 1].Length > m_LastRightClick[bottomButton.index - 1] && m_rbutton[bottomButton.index - 1][m_LastRightClick[bottomButton.index - 1]].Enabled)
             {
                 m_rbutton[bottomButton.index - 1][m_LastRightClick[bottomButton.index - 1]].Focus();
                 buttonRight_Click(m_rbutton[bottomButton.index - 1][m_LastRightClick[bottomButton.index - 1]], null);

@@ -66,8 +66,8 @@ namespace SyvaNex.Gui.MainForm
 
                 //<< 人机界面主框体
                 JPrint.JPrint_Yellow("GUI_MAINFORM", string.Format("解析开始:{0}", DateTime.Now.ToString()));
-                // MAIN_GUI must be assigned here, because the catch and finally blocks and the
-                // crash handler all read MainForm.MAIN_GUI.Name.
+                // MAIN_GUI must be assigned here, because the finally block and the crash handler
+                // read MainForm.MAIN_GUI.Name.
                 MainForm.MAIN_GUI = new MainForm();
                 //<< 读取界面配置文件
                 MainForm.MAIN_GUI.ReadConfigFile();
@@ -91,8 +91,9 @@ namespace SyvaNex.Gui.MainForm
             }
             catch (Exception ex)
             {
-                JSeqCon.DorsaVel_Err_Log(MainForm.MAIN_GUI.Name, ex.ToString());
-                JSeqCon.DorsaVel_Err_Log(MainForm.MAIN_GUI.Name, ex.StackTrace);
+                string errSource = MainForm.MAIN_GUI != null ? MainForm.MAIN_GUI.Name : "GUI_MAINFORM";
+                JSeqCon.DorsaVel_Err_Log(errSource, ex.ToString());
+                JSeqCon.DorsaVel_Err_Log(errSource, ex.StackTrace);
 
                 MessageBox.Show(ex.ToString(), "程序异常提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);

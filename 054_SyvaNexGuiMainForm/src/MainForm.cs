@@ -220,7 +220,7 @@ namespace SyvaNex.Gui.MainForm
                 string usr = string.Empty;
                 grp = JSeqCon.JSystem_Get_Group_Name();
                 usr = JSeqCon.JSystem_Get_User_Name();
-                JSeqCon.JSystem_Set_User_Level(9);
+                JSeqCon.JSystem_Set_User_Level(0);
                 string _grp = grp.Trim();
                 usr = usr.Trim();
                 if (_grp == string.Empty)
@@ -877,6 +877,8 @@ namespace SyvaNex.Gui.MainForm
         /// </summary>
         public void logout()
         {
+            JSeqCon.JSystem_Set_User_Level(0);
+            JSeqCon.JSystem_Set_User_Name(string.Empty);
             m_User_ucBtnImg.BtnText = LanguageHelper.GetString("用户: ", "USER: ");
             m_Group_ucBtnImg.BtnText = LanguageHelper.GetString("组: ", "GROUP: ");            
             bottomButtonDisable();
@@ -945,7 +947,8 @@ namespace SyvaNex.Gui.MainForm
             }
             if (m_rbutton.Length != 0)
             {
-                foreach (RightButton rightButton in m_rbutton[0])
+                foreach (RightButton[] rightGroup in m_rbutton)
+                foreach (RightButton rightButton in rightGroup)
                 {
                     rightButton.Enabled = false;
                     rightButton._isClicked = false;
@@ -1658,6 +1661,7 @@ namespace SyvaNex.Gui.MainForm
         /// <param name="e"></param>
         private void ShowTaskBar_Click(object sender, EventArgs e)
         {
+            Win32Utility.ShowWindow(Win32Utility.FindWindow("Shell_TrayWnd", null), 1u);
             int data1 = int.Parse(SystemSetUpConfig.m_topSetupConfig._strSize.Split('*')[0]);
             int data2 = int.Parse(SystemSetUpConfig.m_topSetupConfig._strSize.Split('*')[1]);
             if (data1 > Screen.PrimaryScreen.Bounds.Width)
@@ -1793,6 +1797,10 @@ namespace SyvaNex.Gui.MainForm
                 i = e.Node.Parent.Index;
                 j = e.Node.Index;
             }            
+            if (!m_bbutton[i].Enabled || m_rbutton[i][j].userlevel > JSeqCon.JSystem_Get_User_Level())
+            {
+                return;
+            }
             string name = e.Node.Text.Trim();
             Title = SystemSetUpConfig.m_topSetupConfig._strTitle + " [ " + name + " ]";
             ShowLeftForm(m_functionForms[i][j]);

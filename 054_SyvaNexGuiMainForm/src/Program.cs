@@ -106,7 +106,7 @@ namespace SyvaNex.Gui.MainForm
                 string strGroup = string.Empty;
                 strGroup = JSeqCon.JSystem_Get_Group_Name();
                 strUser = JSeqCon.JSystem_Get_User_Name();
-                JDB.JDB_Add_OpLog(MainForm.MAIN_GUI.Name, string.Format("Exit MainForm[{0}/{1}].|退出人机界面[{0}/{1}].", strGroup, strUser));
+                JDB.JDB_Add_OpLog(MainForm.MAIN_GUI != null ? MainForm.MAIN_GUI.Name : typeof(MainForm).Name, string.Format("Exit MainForm[{0}/{1}].|退出人机界面[{0}/{1}].", strGroup, strUser));
 
                 JSeqCon.JSeqCon_Release();
             }

@@ -591,6 +591,7 @@ namespace SyvaNex.Gui.MainTool
 
             // The pressed border is 4 pixels thick. AfterClickStyle puts back the thickness passed
             // in to it.
+            oldBorderThickness = m_borderThickness;
             m_borderThickness = 4;
             Invalidate();
         }
@@ -1875,9 +1876,8 @@ namespace SyvaNex.Gui.MainTool
                 }
                 else
                 {
-                    // This throws if m_fontColorArray is empty. It relies on SetFontColor having
-                    // filled it with at least the default colour.
-                    foreColor = m_fontColorArray.Last().Value;
+                    // When m_fontColorArray is empty, the same default as SetFontColor is used.
+                    foreColor = m_fontColorArray.Count > 0 ? m_fontColorArray.Last().Value : Color.Black;
                 }
                 SolidBrush drawColor;
                 // When the control is not clickable and the font-colour gradient is enabled, the

@@ -30,7 +30,8 @@ namespace SyvaNex.Gui.MainTool
         private IONode _ionode = new IONode(-1, IO_STYLE.read, "", IO_TYPE.analog);
 
         /// <summary>
-        /// An IO node always returns true; it only refreshes m_Value, which its parent compares.
+        /// An IO node refreshes m_Value, which its parent compares. A digital IO node returns
+        /// whether its value is positive; other IO nodes always return true.
         /// Any exception, such as a failed double.Parse or a missing child, makes the node "true"
         /// and returns true.
         /// </summary>
@@ -56,7 +57,7 @@ namespace SyvaNex.Gui.MainTool
                                 break;
                             case IO_TYPE.digital:
                                 m_Value = SyvaNex.JLibrary.JSeqCon.JDigital_Read(_ionode.io_point).ToString();
-                                break;
+                                return (double.Parse(m_Value) > 0);
                             case IO_TYPE.str:
                                 m_Value = JSeqCon.JString_Read(_ionode.io_point);
                                 break;

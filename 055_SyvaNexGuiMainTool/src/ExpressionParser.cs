@@ -358,7 +358,7 @@ namespace SyvaNex.Gui.MainTool
                 {
                     // A trial comparison, so a rejected operator ends the conversion with null
                     // before anything is pushed.
-                    try { comparePriority(opStack.Peek(), exArray[i]); }
+                    try { if (opStack.Count != 0) comparePriority(opStack.Peek(), exArray[i]); }
                     catch (ArgumentException)
                     {
                         return null;
@@ -567,7 +567,7 @@ namespace SyvaNex.Gui.MainTool
                 }
             }
             // Any final value other than "0" means the condition holds.
-            return !result.Pop().word.Equals("0");
+            return !word2String(result.Pop()).Equals("0");
         }
         /////////////////////////////////////////////////////   EXPRESSION END
         public string Expression

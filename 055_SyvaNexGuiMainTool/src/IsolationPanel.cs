@@ -66,10 +66,10 @@ namespace SyvaNex.Gui.MainTool
                 DisableLayeredForControl(control);
 
                 // 如果是容器控件，创建IsolationPanel并禁用分层窗口
-                if (control.Controls.Count > 0)
+                if (control.Controls.Count > 0 && (control is Panel || control is GroupBox))
                 {
-                    // The check uses the child count, so any control that has children is wrapped,
-                    // not only panels.
+                    // Only panels and group boxes that have children are wrapped; composite controls
+                    // keep their own internal children.
                     ApplyToContainer(control);
                 }
             }

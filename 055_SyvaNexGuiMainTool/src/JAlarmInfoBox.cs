@@ -157,10 +157,12 @@ namespace SyvaNex.Gui.MainTool
                         // Each picture is put in the view by way of the system clipboard, so
                         // whatever the user had copied is lost every time the notes are loaded.
                         Clipboard.Clear();
-                        Bitmap pic = new Bitmap(s[1]);
-                        m_Filetxt_RichBox.Select(m_Filetxt_RichBox.TextLength - 1, 0);
-                        Clipboard.SetImage(pic);
-                        m_Filetxt_RichBox.Paste();
+                        using (Bitmap pic = new Bitmap(s[1]))
+                        {
+                            m_Filetxt_RichBox.Select(System.Math.Max(0, m_Filetxt_RichBox.TextLength - 1), 0);
+                            Clipboard.SetImage(pic);
+                            m_Filetxt_RichBox.Paste();
+                        }
                     }
                 }
                 else if (line.Contains("TITLE$"))
@@ -210,18 +212,18 @@ namespace SyvaNex.Gui.MainTool
                     m_Append_RichBox.Copy();
                     Image img = Clipboard.GetImage(); // 获取剪切板上的图片
                     // The number in the file name is the 1-based character position, shown with at
-                    // least two digits, so the 5th character gives "_05". Later entries can reuse
-                    // a position and write over an older picture, which the earlier LINK$ line
-                    // still points to.
-                    string path = @"Z:\database\AlarmDescription\" + AlarmName + "_" + string.Format("{0:D2}", (i + 1)) + ".bmp";
+                    // least two digits, so the 5th character gives "_05", followed by the time of
+                    // sending, so later entries using the same position do not write over an older
+                    // picture.
+                    string path = @"Z:\database\AlarmDescription\" + AlarmName + "_" + string.Format("{0:D2}", (i + 1)) + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".bmp";
                     if (img != null)
                     {
                         img.Save(path, System.Drawing.Imaging.ImageFormat.Bmp);//保存文件
                         img.Dispose();//释放由Image使用的所有资源 
+                        // A LINK$ line is written only when the clipboard gave an image, and its
+                        // path is then read back by Read_File.
+                        sb.AppendLine("LINK$" + path);
                     }
-                    // A LINK$ line is written even if the clipboard gave no image, and its path is
-                    // then read back by Read_File.
-                    sb.AppendLine("LINK$" + path);
                 }
                 else
                 {

@@ -343,12 +343,14 @@ namespace SyvaNex.Gui.MainTool
             // The button text is parsed back, so the scroll bar position follows the chosen limit.
             // In mode 1 the cast drops the fraction, for example "12.75" sets the bar to 12.
             this.IOValue.InputText = m_MaxBtn.BtnText;
+            if (this.mode == 1 && double.Parse(this.IOValue.InputText) > this.amax) this.IOValue.InputText = this.amax.ToString("R");
             this.ValueBar.Value = (int)double.Parse(this.IOValue.InputText);
         }
 
         private void buttonMin_Click(object sender, EventArgs e)
         {
             IOValue.InputText = m_MinBtn.BtnText;
+            if (this.mode == 1 && double.Parse(this.IOValue.InputText) < this.amin) IOValue.InputText = this.amin.ToString("R");
             this.ValueBar.Value = (int)double.Parse(this.IOValue.InputText);
         }
 

@@ -84,6 +84,7 @@ namespace SyvaNex.Gui.MainTool
             _BarCodeTimer.Elapsed += new System.Timers.ElapsedEventHandler(BarCode_Timer_Eclipse);
             /// 条码计时器时间控制
             _BarCodeTimer.Interval = 250;
+            _BarCodeTimer.SynchronizingObject = this;
             // Each key press restarts the 250 ms one-shot timer, so the scan is checked once, 250
             // ms after the last character. With AutoReset left true it would fire repeatedly on
             // the last string.
@@ -141,8 +142,8 @@ namespace SyvaNex.Gui.MainTool
         /// </summary>
 		private void BarCode_Timer_Eclipse(object sender, ElapsedEventArgs e)
         {
-            // Runs on a thread-pool thread, since System.Timers.Timer has no SynchronizingObject
-            // here, while it touches the list control and the selection fields.
+            // Runs on the UI thread, since the timer's SynchronizingObject is this form, so it
+            // can touch the list control and the selection fields.
             bool result = false;
             /// 从输入的条码中查找启动方法
             for (int i = 0; i < m_EnumListBox.ItemCount; i++)

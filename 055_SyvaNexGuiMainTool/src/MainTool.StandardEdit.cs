@@ -897,6 +897,7 @@ namespace SyvaNex.Gui.MainTool
                 }
                 // The preset is written into the first field of the stored colour. The other '|'
                 // fields are kept.
+                if (!(g_Ctrl is IControlBase)) return;
                 string cs = ((IControlBase)g_Ctrl).GetBackColor();
                 string[] s = cs.Split('|');
                 s[0] = m_BackColor_ucTxtBox.InputText;
@@ -940,6 +941,7 @@ namespace SyvaNex.Gui.MainTool
                     m_BorderColor_ucBtn.FillColor = ColorTranslator.FromHtml(m_BorderColor_ucTxtBox.InputText);
                     bordercolor_middleclick_count = 0;
                 }
+                if (!(g_Ctrl is IControlBase)) return;
                 string cs = ((IControlBase)g_Ctrl).GetBorderColor();
                 string[] s = cs.Split('|');
                 s[0] = m_BorderColor_ucTxtBox.InputText;

@@ -41,13 +41,22 @@ namespace SyvaNex.Gui.MainTool
 
         [DllImport("kernel32.dll", EntryPoint = "FreeLibrary")]
         public static extern bool FreeLibrary(int hModule);
+
+        [DllImport("kernel32.dll", EntryPoint = "LoadLibrary")]
+        private static extern IntPtr LoadLibraryHandle([MarshalAs(UnmanagedType.LPStr)] string lpLibFileName);
+
+        [DllImport("kernel32.dll", EntryPoint = "GetProcAddress")]
+        private static extern IntPtr GetProcAddress(IntPtr hModule, [MarshalAs(UnmanagedType.LPStr)] string lpProcName);
         #endregion
         private int m_dllhandler;
+
+        private IntPtr m_module;
 
         public RecipeCheckControl(string path)
         {
             // The library is loaded once per instance and is not released within this class.
-            m_dllhandler = LoadLibrary(path);
+            m_module = LoadLibraryHandle(path);
+            m_dllhandler = m_module == IntPtr.Zero ? 0 : 1;
         }
 
         public void Check_Operation_For_Data_Init(string sty)
@@ -55,7 +64,7 @@ namespace SyvaNex.Gui.MainTool
             if (m_dllhandler == 0) return;
             // The export name differs from the delegate name: it binds to
             // USER_OPERATION_FOR_DATA_SET.
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_DATA_SET");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_DATA_SET");
             USER_OPERATION_FOR_DATA_Init in_func = (USER_OPERATION_FOR_DATA_Init)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_DATA_Init));
 
             // Converts the text to ANSI; the native side gets a pointer that is valid only during
@@ -68,7 +77,7 @@ namespace SyvaNex.Gui.MainTool
         public void Check_Operation_For_Newstep(int stepindex)
         {
             if (m_dllhandler == 0) return;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_AFTER_NEW");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_AFTER_NEW");
             USER_OPERATION_FOR_NEWSTEP in_func = (USER_OPERATION_FOR_NEWSTEP)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_NEWSTEP));
 
             in_func(stepindex);
@@ -77,7 +86,7 @@ namespace SyvaNex.Gui.MainTool
         public void Check_Operation_For_Cutstep(int stepindex)
         {
             if (m_dllhandler == 0) return;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_CUTSTEP");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_CUTSTEP");
             USER_OPERATION_FOR_CUTSTEP in_func = (USER_OPERATION_FOR_CUTSTEP)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_CUTSTEP));
 
             in_func(stepindex);
@@ -90,7 +99,7 @@ namespace SyvaNex.Gui.MainTool
         public int Check_Operation_For_Draw(int stepindex, int itemindex)
         {
             if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_DRAW");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_DRAW");
             USER_OPERATION_FOR_DRAW in_func = (USER_OPERATION_FOR_DRAW)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_DRAW));
 
             return in_func(stepindex, itemindex);
@@ -99,7 +108,7 @@ namespace SyvaNex.Gui.MainTool
         public int Check_Operation_For_Set_Pre(int stepindex, int itemindex, ref string failmessage)
         {
             if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_PRE");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_PRE");
             USER_OPERATION_FOR_SET_PRE in_func = (USER_OPERATION_FOR_SET_PRE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_PRE));
 
             // The native function must write a null-terminated ANSI message within these 128
@@ -115,7 +124,7 @@ namespace SyvaNex.Gui.MainTool
         public int Check_Operation_For_Set_Post(int stepindex, int itemindex, int intdata, double dbdata, string strdata, ref string failmessage)
         {
             if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_POST");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_POST");
             USER_OPERATION_FOR_SET_POST in_func = (USER_OPERATION_FOR_SET_POST)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_POST));
 
             IntPtr ptr = Marshal.StringToHGlobalAnsi(strdata.ToString());
@@ -132,7 +141,7 @@ namespace SyvaNex.Gui.MainTool
         public int Check_Operation_For_Before_Save(ref string errstr)
         {
             if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_BEFORE_SAVE");
+            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_BEFORE_SAVE");
             USER_OPERATION_FOR_BEFORE_SAVE in_func = (USER_OPERATION_FOR_BEFORE_SAVE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_BEFORE_SAVE));
 
             // The same 128-byte contract applies to the error text.
@@ -149,7 +158,7 @@ namespace SyvaNex.Gui.MainTool
     public int Check_Operation_For_Set_Range(int stcnt, int stepindex, int itemindex, double min, double max, int dev)
     {
         if (m_dllhandler == 0) return 1;
-        IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_RANGE");
+        IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_RANGE");
         USER_OPERATION_FOR_SET_RANGE in_func = (USER_OPERATION_FOR_SET_RANGE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_RANGE));
 
         return in_func(stcnt, stepindex, itemindex, min, max, dev);

@@ -1,13 +1,14 @@
 /* Stand-in for kernel32.dll's LoadLibrary/GetProcAddress/FreeLibrary, as 055 RecipeCheckControl calls
-   them, on this machine's loader (dlopen/dlsym/dlclose). The module handle crosses as a 32-bit int, so
-   it is an index into a table. A bare Windows name (Rule.dll) that dlopen cannot find is libRule.so
-   beside this file. */
+   them, on this machine's loader (dlopen/dlsym/dlclose). The module handle is an index into a table,
+   pointer-sized as RecipeCheckControl passes it (its FreeLibrary takes an int). A bare Windows name
+   (Rule.dll) that dlopen cannot find is libRule.so beside this file. */
 #include "standin.h"
+#include <stdint.h>
 
 #define MAX_LIB 64
 static void* libs[MAX_LIB];
 
-int LoadLibrary(const char* name)
+intptr_t LoadLibrary(const char* name)
 {
     char path[1100];
     Dl_info info;
@@ -24,7 +25,7 @@ int LoadLibrary(const char* name)
     return 0;
 }
 
-void* GetProcAddress(int lib, const char* name) { return lib > 0 && lib <= MAX_LIB && libs[lib - 1] ? dlsym(libs[lib - 1], name) : NULL; }
+void* GetProcAddress(intptr_t lib, const char* name) { return lib > 0 && lib <= MAX_LIB && libs[lib - 1] ? dlsym(libs[lib - 1], name) : NULL; }
 
 int FreeLibrary(int lib)
 {

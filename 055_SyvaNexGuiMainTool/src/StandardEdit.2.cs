@@ -43,16 +43,19 @@ namespace SyvaNex.Gui.MainTool
                     fontcolor_middleclick_count = 0;
                 }
 
-                // 返回字体颜色值
-                var str = ((IControlBase)g_Ctrl).GetFontColor();
-                // Font colour is stored as a '|'-separated string whose first field is the colour.
-                // Only that field is replaced, so any later fields the control returned are
-                // written back unchanged.
-                string[] temparg = str.Split('|');
-                temparg[0] = m_FontColor_ucTxtBox.InputText;
-                str = string.Join("|", temparg);
-                ((IControlBase)g_Ctrl).SetFontColor(str);
-                ((IControlBase)g_Ctrl).Invalidate();
+                if (g_Ctrl is IControlBase)
+                {
+                    // 返回字体颜色值
+                    var str = ((IControlBase)g_Ctrl).GetFontColor();
+                    // Font colour is stored as a '|'-separated string whose first field is the colour.
+                    // Only that field is replaced, so any later fields the control returned are
+                    // written back unchanged.
+                    string[] temparg = str.Split('|');
+                    temparg[0] = m_FontColor_ucTxtBox.InputText;
+                    str = string.Join("|", temparg);
+                    ((IControlBase)g_Ctrl).SetFontColor(str);
+                    ((IControlBase)g_Ctrl).Invalidate();
+                }
             }
         }
         /// <summary>
@@ -609,8 +612,8 @@ namespace SyvaNex.Gui.MainTool
                 gs_ToolForm_FontIconList = new ToolForm_FontIconList();
             }
 
-            // This casts g_Ctrl to ControlBase without a type check, unlike the other handlers.
-            if(DialogResult.OK == gs_ToolForm_FontIconList.ShowDialog(((ControlBase)g_Ctrl).GetFontIcon(),this))
+            // The picker is shown only when g_Ctrl is a ControlBase, like the other handlers.
+            if(g_Ctrl is ControlBase && DialogResult.OK == gs_ToolForm_FontIconList.ShowDialog(((ControlBase)g_Ctrl).GetFontIcon(),this))
             {
                 m_FontIconList_ucBtn.BtnText = gs_ToolForm_FontIconList.FontIconResult();
                 ((ControlBase)g_Ctrl).SetFontIcon(gs_ToolForm_FontIconList.FontIconResult());

@@ -184,8 +184,13 @@ namespace SyvaNex.Gui.MainTool
             // Text before the first '=' is kept as is, and every '<' after it becomes "&lt;". The
             // settings are therefore expected to be one element whose attribute values may contain
             // '<'.
-            string firsttext = doc.Substring(0, m_xmltxt.Text.IndexOf('='));
-            string endtext = doc.Substring(m_xmltxt.Text.IndexOf('='), doc.Length - doc.IndexOf('='));
+            int eqindex = doc.IndexOf('=');
+            if (eqindex < 0)
+            {
+                eqindex = doc.Length;
+            }
+            string firsttext = doc.Substring(0, eqindex);
+            string endtext = doc.Substring(eqindex, doc.Length - eqindex);
             endtext = endtext.Replace("<", "&lt;");
 
             doc = firsttext + endtext;

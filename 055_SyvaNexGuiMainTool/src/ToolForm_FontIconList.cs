@@ -14,6 +14,7 @@ namespace SyvaNex.Gui.MainTool
         public string m_fontIconResult = "";
         private object m_userControl;
         private UCTextBoxEx m_ucTxtBox;
+        private object m_colorCellOldValue;
         public static FrmSelectImage gs_FontIconListDlg;
 
         private System.ComponentModel.IContainer components = null;
@@ -107,7 +108,8 @@ namespace SyvaNex.Gui.MainTool
                     // An empty colour string reaches this line from the add button. Back and fore
                     // colours are set to the same value, so the cell shows a colour swatch instead
                     // of its text.
-                    Color ioColor = System.Drawing.ColorTranslator.FromHtml(ioValues[2]);
+                    Color ioColor = System.Drawing.Color.Empty;
+                    try { ioColor = System.Drawing.ColorTranslator.FromHtml(ioValues[2]); } catch { }
                     m_dataGridView.Rows[rowIndx].Cells[2].Style.BackColor = ioColor;
                     m_dataGridView.Rows[rowIndx].Cells[2].Style.SelectionBackColor = ioColor;
                     m_dataGridView.Rows[rowIndx].Cells[2].Style.ForeColor = ioColor;
@@ -220,6 +222,11 @@ namespace SyvaNex.Gui.MainTool
             }
         }
 
+        private void DataGridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == 2) { m_colorCellOldValue = m_dataGridView.Rows[e.RowIndex].Cells[2].Value; }
+        }
+
         private void DataGridView_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
@@ -227,12 +234,20 @@ namespace SyvaNex.Gui.MainTool
             if (e.ColumnIndex == 2)
             {   // 颜色
                 // Reads the edited text and skips the update when ColorTranslator cannot parse it,
-                // so the cell keeps its previous styling.
+                // so the cell keeps its previous styling; CellEndEdit puts back its value.
                 string colorName = m_dataGridView.CurrentCell.EditedFormattedValue.ToString();
                 try { System.Drawing.ColorTranslator.FromHtml(colorName); } catch { return; }
                 string[] ioValues = new[] { "", "", colorName, "" };
                 DataGridView_Update(e.RowIndex, ioValues);
             }
+        }
+
+        private void DataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            // Runs once the edited text is stored in the cell (Mono stores it after CellValidated):
+            // text that ColorTranslator cannot parse is replaced by the value from before the edit.
+            if (e.RowIndex < 0 || e.ColumnIndex != 2) return;
+            try { System.Drawing.ColorTranslator.FromHtml(Convert.ToString(m_dataGridView.Rows[e.RowIndex].Cells[2].Value)); } catch { m_dataGridView.Rows[e.RowIndex].Cells[2].Value = m_colorCellOldValue; }
         }
         #endregion UI
 
@@ -378,6 +393,8 @@ namespace SyvaNex.Gui.MainTool
             this.m_dataGridView.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DataGridView_CellMouseDoubleClick);
             this.m_dataGridView.CellMouseDown += new DataGridViewCellMouseEventHandler(this.DataGridView_CellMouseDown);
             this.m_dataGridView.CellValidated += new DataGridViewCellEventHandler(this.DataGridView_CellValidated);
+            this.m_dataGridView.CellValidating += new DataGridViewCellValidatingEventHandler(this.DataGridView_CellValidating);
+            this.m_dataGridView.CellEndEdit += new DataGridViewCellEventHandler(this.DataGridView_CellEndEdit);
             // 
             // m_Add_ucBtn
             // 

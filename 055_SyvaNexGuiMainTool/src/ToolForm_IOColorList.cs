@@ -92,6 +92,7 @@ namespace SyvaNex.Gui.MainTool
                 this.m_dataGridView.Rows[rowIndx].Cells[1].Style.ForeColor = setColor;
                 this.m_dataGridView.Rows[rowIndx].Cells[1].Style.SelectionForeColor = setColor;
             }
+            this.m_dataGridView.Rows[rowIndx].Cells[2].Tag = ioValues[2];
             // Only the ARGB column is editable. The item and swatch columns change only through
             // these updates.
             this.m_dataGridView.Rows[rowIndx].Cells[1].ReadOnly = true;
@@ -245,6 +246,21 @@ namespace SyvaNex.Gui.MainTool
             catch { }
         }
 
+        private void DataGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            // Runs once the edited text is stored in the cell (Mono stores it after CellValidated):
+            // text that ColorTranslator cannot parse is replaced by the last colour the row showed.
+            if (e.RowIndex < 0 || e.ColumnIndex != 2) { return; }
+            try
+            {
+                ColorTranslator.FromHtml(Convert.ToString(this.m_dataGridView.Rows[e.RowIndex].Cells[2].Value));
+            }
+            catch
+            {
+                this.m_dataGridView.Rows[e.RowIndex].Cells[2].Value = this.m_dataGridView.Rows[e.RowIndex].Cells[2].Tag;
+            }
+        }
+
         protected override void DoEnter()
         {
             var tempList = new System.Collections.Generic.List<string>();
@@ -286,8 +302,9 @@ namespace SyvaNex.Gui.MainTool
         private void m_Delete_ucBtn_BtnClick(object sender, EventArgs e)
         {
             // With MultiSelect off and full-row selection, CurrentRow is the single selected row.
-            // Nothing is removed when no row is current.
+            // Nothing is removed when no row is current or only one row remains.
             if (this.m_dataGridView.CurrentRow == null) { return; }
+            if (this.m_dataGridView.Rows.Count <= 1) { return; }
 
             var selRow = this.m_dataGridView.CurrentRow.Index;
             if (selRow < 0) { return; }
@@ -373,6 +390,7 @@ namespace SyvaNex.Gui.MainTool
             this.m_dataGridView.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DataGridView_CellMouseDoubleClick);
             this.m_dataGridView.CellMouseDown += new DataGridViewCellMouseEventHandler(this.DataGridView_CellMouseDown);
             this.m_dataGridView.CellValidated += new DataGridViewCellEventHandler(this.DataGridView_CellValidated);
+            this.m_dataGridView.CellEndEdit += new DataGridViewCellEventHandler(this.DataGridView_CellEndEdit);
             // 
             // IOName
             // 

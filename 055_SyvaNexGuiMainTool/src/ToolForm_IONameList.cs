@@ -294,7 +294,7 @@ namespace SyvaNex.Gui.MainTool
 
             List<object> dataList = new List<object>();
 
-            for (int i = 0; i < m_selStringDataTable.Count(); i++)
+            for (int i = 0; m_selStringDataTable != null && i < m_selStringDataTable.Count(); i++)
             {
                 ucDataGridIO model = new ucDataGridIO()
                 {
@@ -515,10 +515,10 @@ namespace SyvaNex.Gui.MainTool
                 }
                 else
                 {
-                    // "like" is given no % or * wildcards, so this is an exact name match apart
-                    // from case, not a substring search; quotes are doubled for the same reason as
+                    // "like" is given % wildcards at both ends, so this is a substring search
+                    // apart from case; quotes are doubled for the same reason as
                     // the driver filter.
-                    queryCondition = string.Format("ioName like '{0}'", m_IONameUCTxtBox.InputText.Replace("'", "''"));
+                    queryCondition = string.Format("ioName like '%{0}%'", m_IONameUCTxtBox.InputText.Replace("'", "''"));
 
                     if (SystemPara.m_digitaldatatable != null)
                     {

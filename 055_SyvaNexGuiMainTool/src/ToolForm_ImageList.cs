@@ -46,10 +46,17 @@ namespace SyvaNex.Gui.MainTool
 			// DoubleBuffered is protected on DataGridView, so it is set through reflection to cut
 			// flicker while sixty-pixel thumbnails redraw.
 			this.m_dataGridView.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(this.m_dataGridView, true, null);
-			// Twenty fixed image columns; a row whose set has more than twenty entries has more
-			// values than columns, and Rows.Add or the tooltip loop below would go past the last
-			// cell.
-			for (int i = 0; i < 20; i++)
+			// At least twenty image columns, widened to the largest set so that Rows.Add and the
+			// tooltip loop below always have a cell for every entry.
+			int columnCount = 20;
+			foreach (string groupKey in ImgManager._resource.Keys)
+			{
+				if (ImgManager._resource[groupKey].Count > columnCount)
+				{
+					columnCount = ImgManager._resource[groupKey].Count;
+				}
+			}
+			for (int i = 0; i < columnCount; i++)
 			{
 				System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
 				dataGridViewImageColumn.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;

@@ -99,6 +99,7 @@ namespace SyvaNex.Gui.MainTool
                 if (SrcCss > 0)
                 {
                     ucBtnExt_WaferSize.BtnText = Wafer_Size[SrcCss-1,0].ToString();
+                    WaferSize = Wafer_Size[SrcCss-1,0];
                 }
             }
             else
@@ -163,6 +164,7 @@ namespace SyvaNex.Gui.MainTool
                 if (SrcCss > 0)
                 {
                     ucBtnExt_WaferSize.BtnText = Wafer_Size[SrcCss-1,0].ToString();
+                    WaferSize = Wafer_Size[SrcCss-1,0];
                 }
             }
         }
@@ -181,7 +183,7 @@ namespace SyvaNex.Gui.MainTool
             // preview: "<cmd> Depth
             // Finger/SrcCss/Tms/Wafer/LastType/LastSide/Ch_Type/Ch_Side/WaferSize[ SWITCH]".
             // Example with the defaults and unchecked Switch: "<cmd> 1
-            // A/1/1/1/-1/-1/<Ch_Type>/<Ch_Side>/8". A change to the field order or separators has
+            // A/1/1/1/-1/-1/<Ch_Type>/<Ch_Side>/<WaferSize>". A change to the field order or separators has
             // to be made in both places.
             string Command = "";
             Command += Cur_Module_Command;
@@ -435,6 +437,10 @@ namespace SyvaNex.Gui.MainTool
             List<string> item_list = new List<string>();
             // Wafer_Type[n] gives the number of valid size columns in row n of Wafer_Size, which
             // has 3 columns.
+            if (SrcCss < 1)
+            {
+                return;
+            }
             for (int i=0; i<Wafer_Type[SrcCss-1]; i++)
             {
                 item_list.Add(Wafer_Size[SrcCss - 1,i].ToString());
@@ -445,7 +451,7 @@ namespace SyvaNex.Gui.MainTool
             if (JTouchBox.Enum_Box(this, label_Tms.Text, item_list.ToArray(), ref selindex, true))
             {
                 ucBtnExt_WaferSize.BtnText = item_list[selindex];
-                // WaferSize takes the size value itself, not the index. Its default of 8 stays
+                // WaferSize takes the size value itself, not the index. Its initial value stays
                 // until a size is picked here.
                 WaferSize = Wafer_Size[SrcCss - 1, selindex];
             }

@@ -281,6 +281,7 @@ namespace SyvaNex.Gui.MainTool
             this.m_BackGround_ucTxtBox.RegexPattern = "";
             this.m_BackGround_ucTxtBox.Size = new Size(0x165, 30);
             this.m_BackGround_ucTxtBox.TabIndex = 2;
+            this.m_BackGround_ucTxtBox.txtInputTextChanged += new EventHandler(this.m_BackGroundTxtBox_TextChanged);
             this.m_Logo_ucTxtBox.Anchor = AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top;
             this.m_Logo_ucTxtBox.BackColor = Color.Transparent;
             this.m_Logo_ucTxtBox.ConerRadius = 5;
@@ -315,6 +316,7 @@ namespace SyvaNex.Gui.MainTool
             this.m_Logo_ucTxtBox.RegexPattern = "";
             this.m_Logo_ucTxtBox.Size = new Size(0x165, 30);
             this.m_Logo_ucTxtBox.TabIndex = 3;
+            this.m_Logo_ucTxtBox.txtInputTextChanged += new EventHandler(this.m_LogoTxtBox_TextChanged);
             this.m_ClientName_ucTxtBox.Anchor = AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top;
             this.m_ClientName_ucTxtBox.BackColor = Color.Transparent;
             this.m_ClientName_ucTxtBox.ConerRadius = 5;
@@ -349,6 +351,7 @@ namespace SyvaNex.Gui.MainTool
             this.m_ClientName_ucTxtBox.RegexPattern = "";
             this.m_ClientName_ucTxtBox.Size = new Size(0x165, 30);
             this.m_ClientName_ucTxtBox.TabIndex = 4;
+            this.m_ClientName_ucTxtBox.txtInputTextChanged += new EventHandler(this.m_ClientNameTxtBox_TextChanged);
             this.m_Size_ucComBox.Anchor = AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top;
             this.m_Size_ucComBox.BackColor = Color.Transparent;
             this.m_Size_ucComBox.BackColorExt = Color.FromArgb(240, 240, 240);
@@ -665,6 +668,30 @@ namespace SyvaNex.Gui.MainTool
             catch
             {
             }
+        }
+
+        private void m_BackGroundTxtBox_TextChanged(object sender, EventArgs e)
+        {
+            // The main window loads the image by this name at OK and at start, so only a name
+            // that the image list holds is stored; partly typed text keeps the last one.
+            if (ImgManager.GetImage(this.m_BackGround_ucTxtBox.InputText) != null)
+            {
+                SystemSetUpConfig.m_topSetupConfig._strBackGround = this.m_BackGround_ucTxtBox.InputText;
+            }
+        }
+
+        private void m_LogoTxtBox_TextChanged(object sender, EventArgs e)
+        {
+            // Same rule as the background box.
+            if (ImgManager.GetImage(this.m_Logo_ucTxtBox.InputText) != null)
+            {
+                SystemSetUpConfig.m_topSetupConfig._strLogo = this.m_Logo_ucTxtBox.InputText;
+            }
+        }
+
+        private void m_ClientNameTxtBox_TextChanged(object sender, EventArgs e)
+        {
+            SystemSetUpConfig.m_topSetupConfig._strClientName = this.m_ClientName_ucTxtBox.InputText;
         }
 
         private void m_CurrentPageCheckBox_CheckedChanged(object sender, EventArgs e)

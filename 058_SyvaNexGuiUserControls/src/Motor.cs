@@ -102,7 +102,7 @@ namespace SyvaNex.Gui.UserControls
             SetShowLeft(root.GetAttribute("showLeft"));
             SetShowRight(root.GetAttribute("showRight"));
             SetShowTop(root.GetAttribute("showTop"));
-            SetPortStyle(root.GetAttribute("portStyle"));
+            SetPortStyle(root.GetAttribute("PortStyle"));
             SetRotation(root.GetAttribute("Rotation"));
             return root;
         }
@@ -131,6 +131,7 @@ namespace SyvaNex.Gui.UserControls
             xmlStr += string.Format(" showRight=\"{0}\"", GetShowRight());
             xmlStr += string.Format(" showTop=\"{0}\"", GetShowTop());
             xmlStr += string.Format(" PortStyle=\"{0}\"", GetPortStyle());
+            xmlStr += string.Format(" Rotation=\"{0}\"", GetRotation());
             #endregion
             // The base content comes first, and each attribute string starts with a space, so the
             // pieces join into a single element.
@@ -268,10 +269,12 @@ namespace SyvaNex.Gui.UserControls
                 switch (directionstr)
                 {
                     case "Forward":
+                    case "FORWARD":
                         this.m_Motor.Animation.Direction = Iocomp.Types.FrameDirection.FORWARD;
        
                         break;
                     case "Reverse":
+                    case "REVERSE":
                         this.m_Motor.Animation.Direction = Iocomp.Types.FrameDirection.REVERSE;
       
                         break;
@@ -371,36 +374,46 @@ namespace SyvaNex.Gui.UserControls
                 switch (borderstylestr)
                 {
                     case "None":
+                    case "NONE":
                         this.m_Motor.Border.Style = BorderStyleControl.NONE;
                         break;
                     case "Bump":
+                    case "BUMP":
                         this.m_Motor.Border.Style = BorderStyleControl.BUMP;
                         break;
                     case "Etched":
+                    case "ETCHED":
                         this.m_Motor.Border.Style = BorderStyleControl.ETCHED;
                         break;
                     case "Flat":
+                    case "FLAT":
                         this.m_Motor.Border.Style = BorderStyleControl.FLAT;
                         break;
                     case "Raised":
+                    case "RAISED":
                         this.m_Motor.Border.Style = BorderStyleControl.RAISED;
                         break;
                     case "RaisedInner":
+                    case "RAISED_INNER":
                         this.m_Motor.Border.Style = BorderStyleControl.RAISED_INNER;
                         break;
                     case "RaisedOuter":
                         this.m_Motor.Border.Style = BorderStyleControl.RAISED;
                         break;
                     case "Sunken":
+                    case "SUNKEN":
                         this.m_Motor.Border.Style = BorderStyleControl.SUNKEN;
                         break;
                     case "SunkenInner":
+                    case "SUNKEN_INNER":
                         this.m_Motor.Border.Style = BorderStyleControl.SUNKEN_INNER;
                         break;
                     case "SunkenOuter":
+                    case "SUNKEN_OUTER":
                         this.m_Motor.Border.Style = BorderStyleControl.SUNKEN_OUTER;
                         break;
                     case "RoundedSides":
+                    case "ROUNDED_SIDES":
                         this.m_Motor.Border.Style = BorderStyleControl.ROUNDED_SIDES;
                         break;
                 }
@@ -473,9 +486,11 @@ namespace SyvaNex.Gui.UserControls
                 switch (stylestr)
                 {
                     case "Feet":
+                    case "FEET":
                         this.m_Motor.Base.Style = MotorBaseStyle.FEET;
                         break;
                     case "Trapezoid":
+                    case "TRAPEZOID":
 
                         this.m_Motor.Base.Style = MotorBaseStyle.TRAPEZOID;
                         break;
@@ -695,9 +710,11 @@ namespace SyvaNex.Gui.UserControls
                 switch (stylestr)
                 {
                     case "Flat":
+                    case "FLAT":
                         this.m_Motor.Port.Style = MotorPortStyle.FLAT;
                         break;
                     case "Gradient":
+                    case "GRADIENT":
                         this.m_Motor.Port.Style = MotorPortStyle.GRADIENT;
                         break;
                 }

@@ -595,6 +595,7 @@ namespace SyvaNex.Gui.UserControls
                     iovalue = 0;
                 }
             }
+            Boolean alarmOn = Address_D_AlarmIO >= 0 && JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO) == 1;
             if (iovalue == 0)
             {
                 if (m_Pipe2.Animation.On == true)
@@ -604,7 +605,7 @@ namespace SyvaNex.Gui.UserControls
                         m_Pipe2.Animation.On = false;
                     }));
                 }
-                if (m_Pipe2.Tube.Color != _tubeColorArray["0"])
+                if (alarmOn == false && m_Pipe2.Tube.Color != _tubeColorArray["0"])
                 {
                     this.BeginInvoke(new Action(() =>
                     {
@@ -624,7 +625,7 @@ namespace SyvaNex.Gui.UserControls
                 // A non-zero value picks the tube colour stored under its own number as the key,
                 // e.g. value 2 uses _tubeColorArray["2"]. A value with no entry keeps the current
                 // colour while the animation still turns on.
-                if (_tubeColorArray.ContainsKey(iovalue.ToString()) == true && m_Pipe2.Tube.Color != _tubeColorArray[iovalue.ToString()])
+                if (alarmOn == false && _tubeColorArray.ContainsKey(iovalue.ToString()) == true && m_Pipe2.Tube.Color != _tubeColorArray[iovalue.ToString()])
                 {
                     this.BeginInvoke(new Action(() =>
                     {
@@ -644,7 +645,7 @@ namespace SyvaNex.Gui.UserControls
 
             // Only an alarm value of exactly 1 counts as alarm; any other value, including 2, is
             // treated as clear.
-            if (JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO) == 1)
+            if (alarmOn == true)
             {
                 if (m_Pipe2.Tube.Color != Color.Red)
                 {

@@ -241,13 +241,13 @@ namespace SyvaNex.Gui.UserControls
                 JLibrary.JSeqCon.JDigital_Read(this.Address_ValueIO, ref value);
                 // A digital input gives 0 or 1, so against the default MaxValue of 100 the level
                 // only moves between empty and 1%.
-                this.m_ucPond.Value = value;
+                this.BeginInvoke(new Action(() => { this.m_ucPond.Value = value; }));
             }
             else if (this.Type_ValueIO == JLibrary.IO_TYPE.TYPE_IO_AI)
             {
                 double value = 0;
                 JLibrary.JSeqCon.JAnalog_Read(this.Address_ValueIO, ref value);
-                this.m_ucPond.Value = (decimal)value;
+                this.BeginInvoke(new Action(() => { this.m_ucPond.Value = (decimal)value; }));
             }
             if (this.Address_D_AlarmIO >= 0)
             {

@@ -96,7 +96,7 @@ namespace SyvaNex.Gui.UserControls
             using (StringFormat S1 = new StringFormat())
             {
                 S1.Alignment = StringAlignment.Far;
-                S1.LineAlignment = StringAlignment.Far;
+                S1.LineAlignment = StringAlignment.Near;
                 g.DrawString(string.Format("{0}%", Convert.ToString(mm_Param.MaxValue)), F, S, this.Width, 0, S1);
             }
         }

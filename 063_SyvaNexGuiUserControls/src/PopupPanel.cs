@@ -144,7 +144,10 @@ namespace SyvaNex.Gui.UserControls
         {
             ((Popup)m_userControl).DeleteXmlPage(m_PageName_ucComBox.txtInput.Text);
 
-            m_PageName_ucComBox.Source.RemoveAt(m_PageName_ucComBox.SelectedIndex);
+            if (m_PageName_ucComBox.SelectedIndex >= 0)
+            {
+                m_PageName_ucComBox.Source.RemoveAt(m_PageName_ucComBox.SelectedIndex);
+            }
         }
 
         /// <summary>
@@ -167,7 +170,10 @@ namespace SyvaNex.Gui.UserControls
         private void m_FilePath_richTxtBox_DoubleClick(object sender, EventArgs e)
         {
             // This opens the file with the application the shell associates with it.
-            Process.Start(m_FilePath_richTxtBox.Text);
+            if (File.Exists(m_FilePath_richTxtBox.Text))
+            {
+                Process.Start(m_FilePath_richTxtBox.Text);
+            }
         }
     }
 }

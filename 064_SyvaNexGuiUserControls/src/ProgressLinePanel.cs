@@ -69,7 +69,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_IOName_ucTxtBox.InputText = ((ProgressLine)m_userControl).GetValueIO();
             // The designer limits this box to 0..1920, so a larger stored maximum may not show as
             // stored.
+            this.m_MaxValue_ucTxtBox.NumChanged -= this.m_MaxValue_ucTxtBox_NumChanged;
             this.m_MaxValue_ucTxtBox.Num = (decimal)((ProgressLine)m_userControl).GetMaxValue();
+            this.m_MaxValue_ucTxtBox.NumChanged += this.m_MaxValue_ucTxtBox_NumChanged;
             // Keys are the numeric type values as strings; the second string is the text shown in
             // the list.
             var dict = new List<KeyValuePair<string, string>>();

@@ -162,6 +162,7 @@ namespace SyvaNex.Gui.UserControls
 			SetBackyardAngle(xmlElement.GetAttribute("backyard"));
 			SetFingerStyle(xmlElement.GetAttribute("fingerStyle"));
 			SetFingerCount(xmlElement.GetAttribute("fingerCount"));
+			SetCarrierID(xmlElement.GetAttribute("carrierid"));
 			SetWaferStyle(xmlElement.GetAttribute("waferStyle"));
 			SetFingerMaterial(xmlElement.GetAttribute("fingerMaterial"));
 			SetRobotZoom(xmlElement.GetAttribute("zoom"));

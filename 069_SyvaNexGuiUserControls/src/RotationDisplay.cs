@@ -156,6 +156,8 @@ namespace SyvaNex.Gui.UserControls
             if (Address_ValueIO >= 0)
             {
                 string temp = string.Empty;
+                if (Type_ValueIO == IO_TYPE.ANALOG)
+                    return JSeqCon.JAnalog_Get_Name(Address_ValueIO);
                 return JSeqCon.JDigital_Get_Name(Address_ValueIO);
             }
             return string.Empty;

@@ -409,6 +409,7 @@ namespace SyvaNex.Gui.UserControls
                     case "BarIndicatorLight":
                         m_Slider.Pointer.Style = PointerStyleSlider.BarIndicatorLight;
                         break;
+                    case "Indicator":
                     case "Pointer":
                         m_Slider.Pointer.Style = PointerStyleSlider.Indicator;
                         break;

@@ -96,6 +96,10 @@ namespace SyvaNex.Gui.UserControls
             this.m_PointerColor_ucBtn.FillColor = MainTool.ParseTool.ParseColor(tempPointerColor[0], "Control");
             this.m_PointerColor_ucTxtBox.InputText = MainTool.ParseTool.GetParseColorStr(this.m_PointerColor_ucBtn.FillColor);
 
+            string[] tempTrackColor = ((Slider)this.m_userControl).GetTrackColor().Split('|');
+            this.m_TrackColor_ucBtn.FillColor = MainTool.ParseTool.ParseColor(tempTrackColor[0], "White");
+            this.m_TrackColor_ucTxtBox.InputText = MainTool.ParseTool.GetParseColorStr(this.m_TrackColor_ucBtn.FillColor);
+
             this.m_MinValue_ucTxtBox.Num = ((Slider)this.m_userControl).GetMinValue();
             this.m_MaxValue_ucTxtBox.Num = ((Slider)this.m_userControl).GetMaxValue();
 

@@ -101,11 +101,11 @@ namespace SyvaNex.Gui.UserControls
             SetMaxValue(xe.GetAttribute("Max"));
 
             m_SpectrumDisplay.LoadingEnd();
-            m_SpectrumDisplay[0].Value = 30;
-            m_SpectrumDisplay[1].Value = 20;
-            m_SpectrumDisplay[2].Value = 40;
-            m_SpectrumDisplay[3].Value = 25;
-            m_SpectrumDisplay[4].Value = 70;
+            if (GetBarsCount() > 0) m_SpectrumDisplay[0].Value = 30;
+            if (GetBarsCount() > 1) m_SpectrumDisplay[1].Value = 20;
+            if (GetBarsCount() > 2) m_SpectrumDisplay[2].Value = 40;
+            if (GetBarsCount() > 3) m_SpectrumDisplay[3].Value = 25;
+            if (GetBarsCount() > 4) m_SpectrumDisplay[4].Value = 70;
             return xe;
         }
 

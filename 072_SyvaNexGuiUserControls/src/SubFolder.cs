@@ -107,6 +107,7 @@ namespace SyvaNex.Gui.UserControls
             }
             else
             {
+                m_ioStr = "";
                 Address_S_Ctrl = -1;
                 m_isClickable = false;
             }
@@ -165,6 +166,7 @@ namespace SyvaNex.Gui.UserControls
             string[] subdirectories = Directory.GetDirectories(BasePath_str);
             foreach (string subdirectory in subdirectories)
             {
+                m_PathList.Add(subdirectory.Replace(m_BasePath, "").TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
                 GetSubdirectories(subdirectory);
             }
         }

@@ -208,6 +208,7 @@ namespace SyvaNex.Gui.UserControls
 			{
 				valueiostr = valueiostr.Trim();
 				Address_D_ValueIO = JSeqCon.JIO_Find_Point(IO_TYPE.DIGITAL, valueiostr);
+				m_ucSwitch.Cursor = Cursors.Hand;
 				m_isClickable = true;
 				return;
 			}

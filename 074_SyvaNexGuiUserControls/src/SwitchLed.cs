@@ -317,7 +317,7 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Binding a point always makes the control clickable, even if it was read-only before. The
+        /// Binding a point makes the control clickable unless it is in read-only mode. The
         /// name is not checked here, so an unknown name gives whatever address JIO_Find_Point
         /// returns.
         /// </summary>
@@ -331,7 +331,7 @@ namespace SyvaNex.Gui.UserControls
 
                 this.Address_D_ValueIO = JSeqCon.JIO_Find_Point(IO_TYPE.D_DIGITAL, valueiostr);
 
-                this.m_isClickable = true;
+                this.m_isClickable = !this.m_bReadOnly;
             }
             else
             {
@@ -724,8 +724,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Read-only turns off clicks and gives the default cursor. Clearing it always makes the
-        /// control clickable again, even with no value point bound.
+        /// Read-only turns off clicks and gives the default cursor. Clearing it makes the
+        /// control clickable again only when a value point is bound.
         /// </summary>
         public void SetReadOnly(string readOnlyStr)
         {
@@ -741,7 +741,7 @@ namespace SyvaNex.Gui.UserControls
             {
                 this.m_bReadOnly = false;
 
-                this.m_isClickable = true;
+                this.m_isClickable = (this.Address_D_ValueIO >= 0);
 
                 m_SwitchLed.Cursor = Cursors.Hand;
             }

@@ -257,8 +257,8 @@ namespace SyvaNex.Gui.UserControls
         }
         /// <summary>
         /// An empty string unbinds the signal, stops clicks and resets the cursor. Any non-empty
-        /// name makes the control clickable whatever JIO_Find_Point returns, so calling this after
-        /// SetReadOnly turns clicking back on.
+        /// name makes the control clickable whatever JIO_Find_Point returns, unless it is
+        /// read-only.
         /// </summary>
         public void SetValueIO(string valueiostr)
         {
@@ -268,7 +268,7 @@ namespace SyvaNex.Gui.UserControls
                 // The name is trimmed before lookup, so surrounding spaces in saved XML still
                 // match the signal.
                 Address_D_ValueIO = JSeqCon.JIO_Find_Point(IO_TYPE.X00_Digital_Input, valueiostr);
-                m_isClickable = true;
+                m_isClickable = !m_bReadOnly;
             }
             else
             {

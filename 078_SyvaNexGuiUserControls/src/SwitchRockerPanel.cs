@@ -267,6 +267,16 @@ namespace SyvaNex.Gui.UserControls
             ((SwitchRocker)this.m_userControl).SetBorderMargin(this.m_BorderMargin_ucTxtBox.Num.ToString());
         }
 
+        private void m_OutlineThickness_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((SwitchRocker)this.m_userControl).SetOutlineThickness(this.m_OutlineThickness_ucTxtBox.Num.ToString());
+        }
+
+        private void m_BevelMargin_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((SwitchRocker)this.m_userControl).SetBevelMargin(this.m_BevelMargin_ucTxtBox.Num.ToString());
+        }
+
         private void m_SwitchColor_ucBtn_BtnClick(object sender, EventArgs e)
         {
             ToolForm_IOColorList Form = new ToolForm_IOColorList();
@@ -1054,7 +1064,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_OutlineThickness_ucTxtBox.RectWidth = 1;
             this.m_OutlineThickness_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_OutlineThickness_ucTxtBox.TabIndex = 81;
-            this.m_OutlineThickness_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_OutlineThickness_ucTxtBox.NumChanged += new System.EventHandler(this.m_OutlineThickness_ucTxtBox_NumChanged);
             // 
             // ucSplitLine_H3
             // 
@@ -1102,7 +1112,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_BevelMargin_ucTxtBox.RectWidth = 1;
             this.m_BevelMargin_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_BevelMargin_ucTxtBox.TabIndex = 81;
-            this.m_BevelMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_BevelMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_BevelMargin_ucTxtBox_NumChanged);
             // 
             // m_BevelStyle_Label
             // 

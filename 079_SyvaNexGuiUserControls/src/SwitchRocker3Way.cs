@@ -500,7 +500,10 @@ namespace SyvaNex.Gui.UserControls
         /// </summary>
         private void m_SwitchRocker3Way_ValueChanged(object sender, Iocomp.Classes.ValueDoubleEventArgs e)
         {
-            JSeqCon.JDigital_Write(Address_D_ValueIO, e.ValueNew.ToInt());
+            if (Address_D_ValueIO >= 0)
+            {
+                JSeqCon.JDigital_Write(Address_D_ValueIO, e.ValueNew.ToInt());
+            }
         }
     }
 }

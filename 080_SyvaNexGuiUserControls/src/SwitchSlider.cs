@@ -102,7 +102,7 @@ namespace SyvaNex.Gui.UserControls
             ex += string.Format(" borderStyle=\"{0}\"", GetBorderStyle());
 
             ex += string.Format(" markerColor=\"{0}\"", GetMarkerColor());
-            ex += string.Format(" markerTextList=\"{0}\"", GetMarkerTextList());
+            ex += string.Format(" markerTextList=\"{0}\"", System.Security.SecurityElement.Escape(GetMarkerTextList()));
             ex += string.Format(" markerStyle=\"{0}\"", GetMarkerStyle());
 
             ex += string.Format(" pointerColor=\"{0}\"", GetPointerColor());

@@ -134,12 +134,13 @@ namespace SyvaNex.ProcessMonitorWithLogging
                 // text.
                 foreach (var pid in processes)
                 {
+                    bool written = false;
                     try
                     {
                         using (var process = Process.GetProcessById(pid))
                         {
-                            // A skipped or failed process adds no value and no comma, so every
-                            // later value in that row shifts one column left against the header.
+                            // A skipped or failed process gets an empty value, so every later
+                            // value in that row stays under its own header.
                             if (process.HasExited)
                             {
                                 RemoveCounter(pid);
@@ -153,6 +154,7 @@ namespace SyvaNex.ProcessMonitorWithLogging
                             _cpuLogData += ",";
                             _memoryLogData += memoryUsage;
                             _memoryLogData += ",";
+                            written = true;
 
                             totalCpu += cpuUsage;
                             totalMem.WorkingSetMB += memoryUsage;
@@ -162,7 +164,15 @@ namespace SyvaNex.ProcessMonitorWithLogging
                     }
                     catch (Exception ex)
                     {
-                        Log($"进程 {pid} 监控失败: {ex.Message}", isError: false, logType: LogType.Error);
+                        Log($"进程 {pid} 监控失败: {ex.Message}", isError: true, logType: LogType.Error);
+                    }
+                    finally
+                    {
+                        if (!written)
+                        {
+                            _cpuLogData += ",";
+                            _memoryLogData += ",";
+                        }
                     }
                 }
 

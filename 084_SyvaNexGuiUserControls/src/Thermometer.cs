@@ -99,8 +99,8 @@ namespace SyvaNex.Gui.UserControls
             int __userResult = 1;
 
             // With no confirm text, the write goes out at once and skips the language-dependent
-            // dialog below. This call uses m_ioNode before the null check that follows it.
-            if (m_io_ConfirmStr == "")
+            // dialog below. It runs only when m_ioNode was found.
+            if (m_io_ConfirmStr == "" && m_ioNode != null)
             {
                 string __resultStr = string.Empty;
                 JSeqCon2.JIO_Write(this, m_ioNode.io_point, m_ioNode.io_type, m_ioNode.io_name, ref __resultStr);
@@ -944,9 +944,9 @@ namespace SyvaNex.Gui.UserControls
 
                 // On an unchanged reading, the only other reason to redraw is a change on the
                 // alarm point. If the alarm bit is the same, or no alarm point is set, the method
-                // returns before touching the gauge. The test is "> 0", not ">= 0", so an alarm
-                // point found at address 0 is never read here.
-                if (Address_D_analogAlarmIO > 0 && m_io_AlarmValue != JSeqCon.JDigital_Read_Mem(Address_D_analogAlarmIO))
+                // returns before touching the gauge. An alarm point found at address 0 is read
+                // like any other.
+                if (Address_D_analogAlarmIO >= 0 && m_io_AlarmValue != JSeqCon.JDigital_Read_Mem(Address_D_analogAlarmIO))
                 {
                     m_io_AlarmValue = JSeqCon.JDigital_Read_Mem(Address_D_analogAlarmIO);
                 }
@@ -960,9 +960,13 @@ namespace SyvaNex.Gui.UserControls
             //刷新显示
             if (m_text.Length > 0 && m_title.Length > 0)
             {//只有标题和文字都不等于0时才刷新显示
-                // m_text is parsed back to a number here. Every path that sets m_text feeds this
-                // parse, so a reading that is not numeric throws at this line.
-                m_ucThermometer.Value = (decimal)Double.Parse(m_text);
+                // m_text is parsed back to a number here, on the timer thread. Every path that
+                // sets m_text feeds this parse, so a reading that is not numeric throws at this
+                // line. The gauge itself is set on its UI thread.
+                decimal __value = (decimal)Double.Parse(m_text);
+                this.BeginInvoke(new Action(() =>
+                {
+                m_ucThermometer.Value = __value;
 
                 // An alarm value of 1 paints both the text and the mercury red. Any other value
                 // restores the configured font colour and mercury colour, each written only when
@@ -993,6 +997,7 @@ namespace SyvaNex.Gui.UserControls
                         m_ucThermometer.MercuryColor = __mercurycolor;
                     }
                 }
+                }));
             }
             #endregion
         }

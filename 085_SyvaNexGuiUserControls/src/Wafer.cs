@@ -940,9 +940,12 @@ namespace SyvaNex.Gui.UserControls
             }
             // The colours are also stored in Robot's static tables, keyed by source slot and
             // status.
-            Robot.glb_static_Wafer_BackColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = fColor;
-            Robot.glb_static_Wafer_BorderColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = borderColor;
-            Robot.glb_static_Wafer_FontColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = fontColor;
+            if (glb_Wafer_Source_List[0] >= 0 && glb_Wafer_Status_List[0] >= 0)
+            {
+                Robot.glb_static_Wafer_BackColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = fColor;
+                Robot.glb_static_Wafer_BorderColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = borderColor;
+                Robot.glb_static_Wafer_FontColors[glb_Wafer_Source_List[0], glb_Wafer_Status_List[0]] = fontColor;
+            }
         }
 
         /// <summary>
@@ -1004,7 +1007,7 @@ namespace SyvaNex.Gui.UserControls
             }
             for (int index = 0; index < glb_Wafer_Color_List.Count; index++)
             {
-                if (nColorValue == glb_Wafer_Color_List[index] && glb_Wafer_Status_List[index] > 0)
+                if (nColorValue == (m_colorMode == 0 ? glb_Wafer_Color_List[index] : glb_Wafer_Result_List[index]) && glb_Wafer_Status_List[index] > 0)
                 {
                     string textstr;
                     if (m_carrierID)

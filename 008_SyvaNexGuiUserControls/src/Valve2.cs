@@ -674,10 +674,11 @@ namespace SyvaNex.Gui.UserControls
     public void SetRotation(string directstr)
     {
       int result = 0;
-      // Unparseable text leaves the rotation unchanged; names are not accepted here, only numeric
-      // values.
+      // Numeric text or an enum name is applied; any other text leaves the rotation unchanged.
       if (int.TryParse(directstr, out result))
         m_Valve2.Rotation = (RotationQuad)result;
+      else if (Enum.IsDefined(typeof(RotationQuad), directstr))
+        m_Valve2.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
     }
 
     /// <summary>

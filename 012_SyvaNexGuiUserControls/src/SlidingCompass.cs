@@ -114,7 +114,7 @@ namespace SyvaNex.Gui.UserControls
 			str += string.Format(" scaleStyle=\"{0}\"", GetScaleStyle());
 			str += string.Format(" Rotation=\"{0}\"", GetRotation());
 			str += string.Format(" scaleTextAlign=\"{0}\"", GetScaleTextAlign());
-			str += string.Format(" scaleTextUnit=\"{0}\"", GetScaleTextUnit());
+			str += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(GetScaleTextUnit()));
 
 			str += string.Format(" Min=\"{0}\"", GetMinValue());
 			str += string.Format(" Max=\"{0}\"", GetMaxValue());

@@ -286,7 +286,7 @@ namespace SyvaNex.Gui.UserControls
             xmlStr += string.Format(" pointerSize=\"{0}\"", GetPointerSize());
 
             xmlStr += string.Format(" scaleTextAlign=\"{0}\"", GetScaleTextAlign());
-            xmlStr += string.Format(" scaleTextUnit=\"{0}\"", GetScaleTextUnit());
+            xmlStr += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(GetScaleTextUnit()));
             xmlStr += string.Format(" minValue=\"{0}\"", GetMinValue());
             xmlStr += string.Format(" maxValue=\"{0}\"", GetMaxValue());
 

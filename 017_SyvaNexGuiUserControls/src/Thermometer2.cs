@@ -116,7 +116,7 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
         specProperty += string.Format(" pointerBackColor=\"{0}\"", GetPointerBackColor());
         specProperty += string.Format(" pointerForeColor=\"{0}\"", GetPointerForeColor());
         specProperty += string.Format(" scaleTextAlign=\"{0}\"", GetScaleTextAlign());
-        specProperty += string.Format(" scaleTextUnit=\"{0}\"", GetScaleTextUnit());
+        specProperty += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(GetScaleTextUnit()));
         specProperty += string.Format(" minValue=\"{0}\"", GetMinValue());
         specProperty += string.Format(" maxValue=\"{0}\"", GetMaxValue());
         specProperty += string.Format(" bulbWidth=\"{0}\"", GetBulbWidth());

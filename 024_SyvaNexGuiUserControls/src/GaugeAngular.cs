@@ -147,7 +147,7 @@ namespace SyvaNex.Gui.UserControls
             configration += string.Format(" hubSize=\"{0}\"", this.GetHubSize());
             configration += string.Format(" Rotation=\"{0}\"", this.GetRotation());
             configration += string.Format(" scaleTextAlign=\"{0}\"", this.GetScaleTextAlign());
-            configration += string.Format(" scaleTextUnit=\"{0}\"", this.GetScaleTextUnit());
+            configration += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(this.GetScaleTextUnit()));
             // Min and Max are written as whole numbers. GetMinValue and GetMaxValue truncate any
             // fraction held by the scale.
             configration += string.Format(" Min=\"{0}\"", this.GetMinValue());

@@ -105,7 +105,7 @@ namespace SyvaNex.Gui.UserControls
             attrstr += string.Format(" tubeWidth=\"{0}\"", GetTubeWidth());
             attrstr += string.Format(" Rotation=\"{0}\"", GetRotation());
             attrstr += string.Format(" scaleTextAlign=\"{0}\"", GetScaleTextAlign());
-            attrstr += string.Format(" scaleTextUnit=\"{0}\"", GetScaleTextUnit());
+            attrstr += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(GetScaleTextUnit()));
             attrstr += string.Format(" Min=\"{0}\"", GetMinValue());
             attrstr += string.Format(" Max=\"{0}\"", GetMaxValue());
 

@@ -248,11 +248,11 @@ namespace SyvaNex.Gui.UserControls
             }
             if (GetTitleX() != "")
             {
-                customerStr += string.Format(" titleX=\"{0}\"", GetTitleX());
+                customerStr += string.Format(" titleX=\"{0}\"", System.Security.SecurityElement.Escape(GetTitleX()));
             }
             if (GetTitleY() != "")
             {
-                customerStr += string.Format(" titleY=\"{0}\"", GetTitleY());
+                customerStr += string.Format(" titleY=\"{0}\"", System.Security.SecurityElement.Escape(GetTitleY()));
             }
             if (GetBackgroundStyle() != Iocomp.Types.PlotBrushStyle.GradientVertical)
             {

@@ -36,16 +36,24 @@ public class ControlsATests : IDisposable
         Directory.SetCurrentDirectory(cwd);
     }
 
-    GROUP Load(string page)
+    GROUP Load(string page, string file = PageFile)
     {
         var group = new GROUP { Dock = DockStyle.Fill };
-        group.LoadXmlPage(PageFile + "|" + page);
+        group.LoadXmlPage(file + "|" + page);
         host.Controls.Add(group);
         host.Show();
         return group;
     }
 
     static T Find<T>(GROUP group) where T : Control { return group.Controls.OfType<T>().First(); }
+
+    /// <summary>A copy of the page file in the temp folder, for tests that save the page.</summary>
+    static string CopyOfPageFile()
+    {
+        string copy = Path.Combine(Path.GetTempPath(), "ControlsA-" + Guid.NewGuid().ToString("N") + ".xml");
+        File.Copy(PageFile, copy);
+        return copy;
+    }
 
     /// <summary>One refresh tick as the page's timer gives it (PM acts on every third), then the UI work it posted.</summary>
     static void Refresh(GROUP group)
@@ -204,6 +212,27 @@ public class ControlsATests : IDisposable
         ((ControlBase)arrow).SetPropertyPanel();
         Assert.Equal("PM1.Iso_Valve", ((Arrow2)arrow).GetValueIO());
         panel.Hide();
+    }
+
+    /// <summary>Texts with quotes, brackets or an ampersand come back the same after the page is saved (as the page editor saves it) and loaded again.</summary>
+    [Fact]
+    public void SavedPage_KeepsTextsWithQuotesAndBrackets()
+    {
+        string copy = CopyOfPageFile();
+        try
+        {
+            GROUP group = Load(Main, copy);
+            Find<Bottle>(group).SetBottleTitle("12\" <Si> & SiO2");
+            Find<Arrow>(group).SetArrowText("\"Heater\" <1>");
+            Find<GaugeLinear>(group).SetScaleTextUnit("\"");
+            group.GetXmlConfigration();
+
+            GROUP saved = Load(Main, copy);
+            Assert.Equal("12\" <Si> & SiO2", Find<Bottle>(saved).GetBottleTitle());
+            Assert.Equal("\"Heater\" <1>", Find<Arrow>(saved).GetArrowText());
+            Assert.Equal("\"", Find<GaugeLinear>(saved).GetScaleTextUnit());
+        }
+        finally { File.Delete(copy); }
     }
 
     [Fact]

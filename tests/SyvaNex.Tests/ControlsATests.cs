@@ -235,6 +235,33 @@ public class ControlsATests : IDisposable
         finally { File.Delete(copy); }
     }
 
+    /// <summary>Rotations, the arrow's head size and a shown plot toolbar come back the same after the page is saved and loaded again.</summary>
+    [Fact]
+    public void SavedPage_KeepsRotationsHeadSizeAndToolBar()
+    {
+        string copy = CopyOfPageFile();
+        try
+        {
+            GROUP group = Load(Main, copy);
+            Find<PipeJoint>(group).SetRotation("1");
+            Find<Valve2>(group).SetRotation("1");
+            Find<ClockAnalog>(group).SetRotation("3");
+            Find<Thermometer2>(group).SetRotation("1");
+            Find<Arrow2>(group).SetHeadSize("35");
+            Find<Plot>(group).SetShowToolBar("true");
+            group.GetXmlConfigration();
+
+            GROUP saved = Load(Main, copy);
+            Assert.Equal(Iocomp.Types.RotationQuad.X090, Find<PipeJoint>(saved).GetRotation());
+            Assert.Equal(Iocomp.Types.RotationQuad.X090, Find<Valve2>(saved).GetRotation());
+            Assert.Equal(Iocomp.Types.RotationQuad.X270, Find<ClockAnalog>(saved).GetRotation());
+            Assert.Equal(Iocomp.Types.RotationQuad.X090, Find<Thermometer2>(saved).GetRotation());
+            Assert.Equal(35, Find<Arrow2>(saved).GetHeadSize());
+            Assert.True(Find<Plot>(saved).GetShowToolBar());
+        }
+        finally { File.Delete(copy); }
+    }
+
     [Fact]
     public void CtrlJob_ClickOpensTheJobList_EmptyWithoutAHost()
     {

@@ -262,6 +262,25 @@ public class ControlsATests : IDisposable
         finally { File.Delete(copy); }
     }
 
+    /// <summary>A colour typed by hand into the property panel is taken once the text reads as a colour; the letters before it change nothing.</summary>
+    [Fact]
+    public void PropertyPanel_ColourTypedByHand_IsTakenWhenWhole()
+    {
+        GROUP group = Load(Main);
+        object clock = Find<ClockAnalog>(group);
+        PropertyPanel panel = ((IControlBase)clock).GetPropertyPanel();
+        panel.ShowProperty(ref clock);
+        var box = (UCTextBoxEx)typeof(ClockAnalogPanel).GetField("m_ClockColor_ucTxtBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+        foreach (string typed in new[] { "B", "Bl", "Blu" })
+        {
+            box.InputText = typed;
+            Assert.Equal("Black", ((ClockAnalog)clock).GetClockColor());
+        }
+        box.InputText = "Blue";
+        Assert.Equal("Blue", ((ClockAnalog)clock).GetClockColor());
+        panel.Hide();
+    }
+
     [Fact]
     public void CtrlJob_ClickOpensTheJobList_EmptyWithoutAHost()
     {

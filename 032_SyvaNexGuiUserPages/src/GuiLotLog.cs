@@ -323,7 +323,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 DateTime startDate = m_StartDateTimePicker.CurrentTime;
                 DataTable oneDayTable;
-                TimeSpan span = m_EndDateTimePicker.CurrentTime - m_StartDateTimePicker.CurrentTime;
+                TimeSpan span = m_EndDateTimePicker.CurrentTime.Date - m_StartDateTimePicker.CurrentTime.Date;
 
                 if (m_logDataTable == null)
                 {
@@ -337,10 +337,10 @@ namespace SyvaNex.Gui.UserPages
                 // A reload clears the small numeric text box.
                 m_FindNum_ucTxtBox.InputText = "";
 
-                // The loop covers both end days: start and end on the same day give a span of 0
-                // and one pass, and the 1st to the 3rd at the same time gives 2 and three passes.
-                // An end before the start gives a negative count and no pass, leaving the table
-                // empty.
+                // The span is taken between the calendar dates, so the loop covers both end days
+                // whatever the times: start and end on the same day give a span of 0 and one pass,
+                // and the 1st 20:00 to the 3rd 07:00 gives 2 and three passes. An end date before
+                // the start date gives a negative count and no pass, leaving the table empty.
                 for (int i = 0; i <= (int)span.TotalDays; startDate = startDate.AddDays(1), i++)
                 {
                     oneDayTable = JDB.JDB_Get_LotLog(startDate);
@@ -420,7 +420,7 @@ namespace SyvaNex.Gui.UserPages
                 searchLocation = "User";
 
             DateTime startDate = m_StartDateTimePicker.CurrentTime;
-            TimeSpan span = m_EndDateTimePicker.CurrentTime - m_StartDateTimePicker.CurrentTime;
+            TimeSpan span = m_EndDateTimePicker.CurrentTime.Date - m_StartDateTimePicker.CurrentTime.Date;
 
             if (m_logDataTable == null)
             {
@@ -431,8 +431,7 @@ namespace SyvaNex.Gui.UserPages
                 m_logDataTable.Rows.Clear();
             }
 
-            // This compares against the fractional day count, unlike FreshLog. A span of -0.5 days
-            // loads one day there but none here.
+            // The span is whole calendar days, as in FreshLog, so the same days are read.
             for (int i = 0; i <= span.TotalDays; startDate = startDate.AddDays(1), i++)
             {
                 DataTable oneDayTable = JDB.JDB_Get_LotLog(startDate);

@@ -268,7 +268,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 DateTime dateStart = m_StartDateTimePicker.CurrentTime;
                 DateTime dateEnd = m_EndDateTimePicker.CurrentTime;
-                TimeSpan dateMinus = dateEnd - dateStart;
+                TimeSpan dateMinus = dateEnd.Date - dateStart.Date;
 
                 if (m_logDataTable == null)
                 {
@@ -284,9 +284,9 @@ namespace SyvaNex.Gui.UserPages
                 // The find-count box is cleared before every reload.
                 m_FindNum_ucTxtBox.InputText = "";
 
-                // The loop runs (int)TotalDays + 1 times, and the fraction is truncated. Start and
-                // end on the same day query one day. An end less than a day before the start still
-                // queries the start day once. An end two days before the start queries nothing.
+                // The span is taken between the calendar dates, so the loop reads every day from
+                // the start date to the end date whatever the times. Start and end on the same day
+                // query one day. An end date before the start date queries nothing.
                 for (int i = 0; i <= (int)dateMinus.TotalDays; i++, dateStart = dateStart.AddDays(1))
                 {
                     DataTable dtrow = JDB.JDB_Get_OpLog(dateStart);
@@ -387,7 +387,7 @@ namespace SyvaNex.Gui.UserPages
             //时间范围
             DateTime dateStart = m_StartDateTimePicker.CurrentTime;
             DateTime dateEnd = m_EndDateTimePicker.CurrentTime;
-            TimeSpan dateMinus = dateEnd - dateStart;
+            TimeSpan dateMinus = dateEnd.Date - dateStart.Date;
 
             if (m_logDataTable == null)
             {

@@ -256,8 +256,9 @@ namespace SyvaNex.Gui.UserPages
                 return;
             int newValue = 0;
             int oldValue = -1;
-            // The list selection is assumed here. This runs only after the list click has filled
-            // the grid.
+            // The robot comes from the list selection; with no robot selected the click is
+            // ignored.
+            if (m_GETPUTINTLKS_ListBox.SelectItem == null) return;
             int TM_Pos = int.Parse(m_GETPUTINTLKS_ListBox.SelectItem.DataSource.ID);
             switch (e.ColumnIndex)
             {

@@ -44,6 +44,8 @@ namespace SyvaNex.Gui.UserPages
             int nBackUp = 0;
             // The selected list item's ID is the transfer-group number passed first to every group
             // getter and setter. A non-integer ID makes int.Parse throw before anything is read.
+            // With no item selected the click is ignored.
+            if (m_GETPUTGROUP_ListBox.SelectItem == null) return;
             int nMenuTabCtrlSel = int.Parse(m_GETPUTGROUP_ListBox.SelectItem.DataSource.ID);
 
             switch (e.ColumnIndex)

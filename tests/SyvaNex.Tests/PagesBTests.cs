@@ -171,6 +171,39 @@ public class PagesBTests : IDisposable
     }
 
     [Fact]
+    public void UserManager_AMistypedConfirmationKeepsTheDialogOpenAndSavesNoUser()
+    {
+        string name = "pm" + DateTime.Now.Ticks % 1000000;
+        string user = JSeqCon.JSystem_Get_User_Name();
+        int level = JSeqCon.JSystem_Get_User_Level();
+        bool stayedOpen = false;
+        var page = Show(new GuiUserManager());
+        try
+        {
+            JSeqCon.JSystem_Set_User_Level(9);
+            Answer("ToolForm_InfoEditUser", f =>
+            {
+                ((UCTextBoxEx)Get(f, "m_UserUCTxtBox")).InputText = name;
+                ((UCTextBoxEx)Get(f, "m_PassWordUCTxtBox")).InputText = "pw1";
+                ((UCTextBoxEx)Get(f, "m_ConfirmUCTxtBox")).InputText = "pw2";
+                ((UCCombox)Get(f, "m_GroupUCComBox")).txtInput.Text = "ADMIN";
+                var close = new System.Windows.Forms.Timer { Interval = 50 };
+                close.Tick += (s, e) => { close.Stop(); if (f.Visible) { stayedOpen = true; f.Close(); } };
+                close.Start();
+            });
+            Click(page, "m_AddUserucBtn_Click");
+            Assert.True(stayedOpen);
+            Assert.False(ToolForm_Login.Login(name, "pw1"));
+        }
+        finally
+        {
+            JDB.JDB_Delete_LoginUser(ref name);
+            JSeqCon.JSystem_Set_User_Name(user);
+            JSeqCon.JSystem_Set_User_Level(level);
+        }
+    }
+
+    [Fact]
     public void Scheduler_SaveKeepsTheState_ReloadBringsItBack()
     {
         int old = JSeqCon.JSCH_Get_PM_Pick_Priority(0);

@@ -125,6 +125,28 @@ public class PagesATests : IDisposable
     }
 
     [Fact]
+    public void AlarmLog_ReloadFromAnEveningToTheNextMorningReadsBothDays()
+    {
+        var a = Alarm("1", "0", ""); var b = Alarm("2", "0", "");
+        b.PostTime = "2001/02/04 06:00:02";
+        JDB.JDB_Add_AlarmLog(Table, ref a); JDB.JDB_Add_AlarmLog("2001/02/04", ref b);
+        try
+        {
+            var page = Show(new GuiAlarmLog());
+            ((UCDatePickerExt)Get(page, "m_StartDateTimePicker")).CurrentTime = Day.AddHours(20);
+            ((UCDatePickerExt)Get(page, "m_EndDateTimePicker")).CurrentTime = Day.AddDays(1).AddHours(7);
+            Click(page, "m_ReloadBtn_Click");
+            var grid = (UCDataGridView)Get(page, "m_ucDataGridView");
+            Assert.Equal(new[] { "PM1_Alarm_1", "PM1_Alarm_2" }, grid.Rows.Select(r => r.GetCellText(0)).OrderBy(n => n));
+        }
+        finally
+        {
+            var t = JDB.JDB_Get_AlarmLog(Day); JDB.JDB_Delete_AlarmLog(ref t);
+            t = JDB.JDB_Get_AlarmLog(Day.AddDays(1)); JDB.JDB_Delete_AlarmLog(ref t);
+        }
+    }
+
+    [Fact]
     public void OperateLog_DayShowsTheOperationsAndFindFiltersByText()
     {
         var op = new JDB.OpLog_Item { UserName = "admin", GroupName = "ADMIN", PageModule = "GuiConfig", LogTime = Table + " 09:00:00", LogText = "Saved config|保存配置" };

@@ -70,9 +70,9 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 base.WndProc(ref m);
                 return;
             }
-            // Reached only when no delegate is assigned and ___callBase is false; InstanceBehavior
-            // must then be non-null, or this line throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            // Reached only when no delegate is assigned and ___callBase is false; an unset
+            // InstanceBehavior falls back to the current default behavior.
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior ?? Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.Current;
             // The behavior may rewrite m before WndProc returns, since it is passed by reference.
             behavior.ValueAtEnterAndReturn<StubUCHorizontalList, Message>(this, "WndProc.m", ref m);
             behavior.VoidResult(this, "WndProc");

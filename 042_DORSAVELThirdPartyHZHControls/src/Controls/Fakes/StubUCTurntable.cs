@@ -22,6 +22,21 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         private bool ___callBase;
         
         /// <summary>
+        ///获取或设置一个值，该值指示是否应调用基方法而不是回退行为
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>
         ///获取或设置Stubs的行为，包括返回值和输入参数值
         ///未在Stub上设置委托。
         /// </summary>

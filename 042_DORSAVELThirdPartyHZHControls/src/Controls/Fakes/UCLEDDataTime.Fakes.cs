@@ -12,8 +12,13 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
         /// <summary>Sets the stub of UCLEDDataTime.WndProc(ref Message m)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> WndProcMessageRef;
         
-        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         private bool ___callBase;
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
         
         /// <summary>Gets or sets the instance behavior.</summary>
         /// <returns>The instance behavior.</returns>
@@ -47,8 +52,8 @@ namespace DORSAVEL.ThirdParty.HZHControls.Controls.Fakes
                 return;
             }
             // Neither a delegate nor base-calling is configured, so the call goes to
-            // InstanceBehavior; a null behavior here would throw on the next line.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            // InstanceBehavior; an unset behavior falls back to the current default behavior.
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior ?? Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.Current;
             // Lets the behavior inspect or replace the message by reference before the void result
             // is reported.
             behavior.ValueAtEnterAndReturn<StubUCLEDDataTime, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);

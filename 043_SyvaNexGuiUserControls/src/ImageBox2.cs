@@ -588,6 +588,7 @@ namespace SyvaNex.Gui.UserControls
         /// <param name="e"></param>
         private void HWindowControl_HMouseMove(object sender, HMouseEventArgs e)
         {
+            if (!currentImage.IsInitialized()) return;
             if (isDragging)
             {
                 HTuple Row;

@@ -259,10 +259,10 @@ namespace SyvaNex.Gui.UserControls
         public override string GetXmlConfigration()
         {
             string ioStr = string.Format("IO=\"{0}\" iostyle=\"{1}\" para=\"{2}\" confirm=\"{3}\"",
-                                            this.m_ioStr, this.m_io_StyleStr, this.m_io_ParaStr, this.m_io_ConfirmStr);
+                                            System.Security.SecurityElement.Escape(this.m_ioStr), System.Security.SecurityElement.Escape(this.m_io_StyleStr), System.Security.SecurityElement.Escape(this.m_io_ParaStr), System.Security.SecurityElement.Escape(this.m_io_ConfirmStr));
             if (this.m_io_Offset._offsetStr != "")
             {
-                ioStr += string.Format(" offset=\"{0}\"", this.m_io_Offset._offsetStr);
+                ioStr += string.Format(" offset=\"{0}\"", System.Security.SecurityElement.Escape(this.m_io_Offset._offsetStr));
             }
             // The alarm point is saved by name, looked up from its resolved address, not as the
             // string that was given.

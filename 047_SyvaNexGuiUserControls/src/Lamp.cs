@@ -398,62 +398,63 @@ namespace SyvaNex.Gui.UserControls
         /// <param name="state"></param>
         public override void RefreshTickSub(Object state)
         {
-            // Without a value IO, nothing is refreshed, including the alarm color.
-            if (Address_D_ValueIO < 0) return;
-            int io_value = 0;
-            JSeqCon.JDigital_Read(Address_D_ValueIO, ref io_value);
-
-            // The IO value is read on the polling thread, and only the control changes are
-            // marshalled to the UI thread; BeginInvoke does not wait, so the alarm handling below
-            // runs before this delegate does.
-            BeginInvoke(new Action(delegate
+            // Without a value IO only the alarm color below is refreshed.
+            if (Address_D_ValueIO >= 0)
             {
-                // Any positive reading lights the lamp; zero or negative turns it off. For
-                // example, a reading of 3 lights it, and it blinks only when blinking is enabled
-                // and the blink value is also 3.
-                if (io_value > 0)
-                    m_Lamp.SignalValue = 1;
-                else
-                    m_Lamp.SignalValue = 0;
-                if (m_Lamp.SignalValue == 0)
+                int io_value = 0;
+                JSeqCon.JDigital_Read(Address_D_ValueIO, ref io_value);
+
+                // The IO value is read on the polling thread, and only the control changes are
+                // marshalled to the UI thread; BeginInvoke does not wait, so the alarm handling below
+                // runs before this delegate does.
+                BeginInvoke(new Action(delegate
                 {
-                    // Each branch writes TwinkleSpeed only when it differs, so an unchanged state
-                    // does not touch the control on every tick.
+                    // Any positive reading lights the lamp; zero or negative turns it off. For
+                    // example, a reading of 3 lights it, and it blinks only when blinking is enabled
+                    // and the blink value is also 3.
+                    if (io_value > 0)
+                        m_Lamp.SignalValue = 1;
+                    else
+                        m_Lamp.SignalValue = 0;
+                    if (m_Lamp.SignalValue == 0)
+                    {
+                        // Each branch writes TwinkleSpeed only when it differs, so an unchanged state
+                        // does not touch the control on every tick.
+                        if (m_Lamp.TwinkleSpeed != 0)
+                        {
+                            m_Lamp.TwinkleSpeed = 0;
+                        }
+                        return;
+                    }
+                    if (!m_BlinkerEnabled)
+                    {
+                        if (m_Lamp.TwinkleSpeed != 0)
+                        {
+                            m_Lamp.TwinkleSpeed = 0;
+                        }
+                        return;
+                    }
+                    // The raw reading, not the 0/1 signal value, is compared with the blink value, so
+                    // a blink value of 0 or below never blinks because those readings are handled as
+                    // off above.
+                    if (io_value == m_BlinkerValue)
+                    {
+                        if (m_Lamp.TwinkleSpeed != m_BlinkerRate)
+                        {
+                            m_Lamp.TwinkleSpeed = m_BlinkerRate;
+                        }
+                        return;
+                    }
                     if (m_Lamp.TwinkleSpeed != 0)
                     {
                         m_Lamp.TwinkleSpeed = 0;
                     }
                     return;
-                }
-                if (!m_BlinkerEnabled)
-                {
-                    if (m_Lamp.TwinkleSpeed != 0)
-                    {
-                        m_Lamp.TwinkleSpeed = 0;
-                    }
-                    return;
-                }
-                // The raw reading, not the 0/1 signal value, is compared with the blink value, so
-                // a blink value of 0 or below never blinks because those readings are handled as
-                // off above.
-                if (io_value == m_BlinkerValue)
-                {
-                    if (m_Lamp.TwinkleSpeed != m_BlinkerRate)
-                    {
-                        m_Lamp.TwinkleSpeed = m_BlinkerRate;
-                    }
-                    return;
-                }
-                if (m_Lamp.TwinkleSpeed != 0)
-                {
-                    m_Lamp.TwinkleSpeed = 0;
-                }
-                return;
-            }));
+                }));
+            }
 
             // The alarm check runs on the polling thread right after the value update is queued,
-            // so it is skipped entirely when no value IO is set, even if an alarm IO is
-            // configured.
+            // also when no value IO is set.
             if (Address_D_AlarmIO < 0) return;
             // A memory value of exactly 1 paints the lamp's first color red; any other value
             // restores the configured "0" color. Only index 0 is changed, so other color entries

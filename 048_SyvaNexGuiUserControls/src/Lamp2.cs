@@ -616,64 +616,74 @@ namespace SyvaNex.Gui.UserControls
 
         public override void RefreshTickSub(object state)
         {
-            #region 端口状态
-            if (Address_D_ValueIO < 0) { return; }
-            int ioRealvalue = 0;
-            bool asbool = m_Lamp2.Value.AsBoolean;
-            JSeqCon.JDigital_Read(Address_D_ValueIO, ref ioRealvalue);
-            #endregion
-
-            #region 端口值
-            // Marshals the UI update onto the control's thread, because this tick runs on a timer
-            // or worker thread. ioRealvalue and asbool are captured first, so the lambda uses the
-            // values read on this tick.
-            this.BeginInvoke(new Action(() =>
+            // Without a value point only the alarm below is refreshed.
+            if (Address_D_ValueIO >= 0)
             {
-                if (_indicatorColorArray.ContainsKey(ioRealvalue.ToString()))
-                {
-                    m_Lamp2.Indicator.ColorActive = _indicatorColorArray[ioRealvalue.ToString()];
-                }
+                #region 端口状态
+                int ioRealvalue = 0;
+                bool asbool = m_Lamp2.Value.AsBoolean;
+                JSeqCon.JDigital_Read(Address_D_ValueIO, ref ioRealvalue);
+                #endregion
 
-                // The lamp is always driven active first. The branches below only switch it off
-                // when exactly one indicator color is configured, in which case the value acts as
-                // on/off.
-                m_Lamp2.Value.AsBoolean = true;
-
-                // With one color entry, any reading above zero means on and zero or below means
-                // off. With two or more entries, such as "#007F00|Lime" giving keys "0" and "1",
-                // the lamp stays active. The reading then picks the active color, so a reading of
-                // 0 shows the "0" color rather than going dark.
-                if (_indicatorColorArray.Count() == 1)
-                {
-                    if (ioRealvalue > 0)
-                    {
-                        m_Lamp2.Value.AsBoolean = true;
-                    }
-                    else
-                    {
-                        m_Lamp2.Value.AsBoolean = false;
-                    }
-                }
-                else
+                #region 端口值
+                // Marshals the UI update onto the control's thread, because this tick runs on a timer
+                // or worker thread. ioRealvalue and asbool are captured first, so the lambda uses the
+                // values read on this tick.
+                this.BeginInvoke(new Action(() =>
                 {
                     if (_indicatorColorArray.ContainsKey(ioRealvalue.ToString()))
                     {
                         m_Lamp2.Indicator.ColorActive = _indicatorColorArray[ioRealvalue.ToString()];
                     }
-                    m_Lamp2.Value.AsBoolean = true;
-                }
 
-                if (m_BlinkerEnabled == true)
-                {
-                    // Blinking compares the raw reading with m_BlinkerValue, which defaults to 1.
-                    // For example, blinkerValue 0 makes the lamp blink while the point is off.
-                    if (ioRealvalue == m_BlinkerValue)
+                    // The lamp is always driven active first. The branches below only switch it off
+                    // when exactly one indicator color is configured, in which case the value acts as
+                    // on/off.
+                    m_Lamp2.Value.AsBoolean = true;
+
+                    // With one color entry, any reading above zero means on and zero or below means
+                    // off. With two or more entries, such as "#007F00|Lime" giving keys "0" and "1",
+                    // the lamp stays active. The reading then picks the active color, so a reading of
+                    // 0 shows the "0" color rather than going dark.
+                    if (_indicatorColorArray.Count() == 1)
                     {
-                        // Blinker state is written only on a change, so the Led's blink timer
-                        // isn't restarted every tick.
-                        if (m_Lamp2.BlinkerEnabled != true)
+                        if (ioRealvalue > 0)
                         {
-                            m_Lamp2.BlinkerEnabled = true;
+                            m_Lamp2.Value.AsBoolean = true;
+                        }
+                        else
+                        {
+                            m_Lamp2.Value.AsBoolean = false;
+                        }
+                    }
+                    else
+                    {
+                        if (_indicatorColorArray.ContainsKey(ioRealvalue.ToString()))
+                        {
+                            m_Lamp2.Indicator.ColorActive = _indicatorColorArray[ioRealvalue.ToString()];
+                        }
+                        m_Lamp2.Value.AsBoolean = true;
+                    }
+
+                    if (m_BlinkerEnabled == true)
+                    {
+                        // Blinking compares the raw reading with m_BlinkerValue, which defaults to 1.
+                        // For example, blinkerValue 0 makes the lamp blink while the point is off.
+                        if (ioRealvalue == m_BlinkerValue)
+                        {
+                            // Blinker state is written only on a change, so the Led's blink timer
+                            // isn't restarted every tick.
+                            if (m_Lamp2.BlinkerEnabled != true)
+                            {
+                                m_Lamp2.BlinkerEnabled = true;
+                            }
+                        }
+                        else
+                        {
+                            if (m_Lamp2.BlinkerEnabled != false)
+                            {
+                                m_Lamp2.BlinkerEnabled = false;
+                            }
                         }
                     }
                     else
@@ -683,28 +693,19 @@ namespace SyvaNex.Gui.UserControls
                             m_Lamp2.BlinkerEnabled = false;
                         }
                     }
-                }
-                else
-                {
-                    if (m_Lamp2.BlinkerEnabled != false)
-                    {
-                        m_Lamp2.BlinkerEnabled = false;
-                    }
-                }
 
-                // A repaint is forced only when the on/off state changed during this tick.
-                // Color-only changes are left to the Led's own invalidation.
-                if (asbool != m_Lamp2.Value.AsBoolean)
-                {
-                    m_Lamp2.Refresh();
-                }
-            }));
-            #endregion
+                    // A repaint is forced only when the on/off state changed during this tick.
+                    // Color-only changes are left to the Led's own invalidation.
+                    if (asbool != m_Lamp2.Value.AsBoolean)
+                    {
+                        m_Lamp2.Refresh();
+                    }
+                }));
+                #endregion
+            }
 
             #region 报警状态
-            // The alarm check runs only after the value section. When the value point is unset,
-            // the early return above also skips alarm handling, so a lamp with only an alarm point
-            // never turns its rim red.
+            // The alarm check runs after the value section, also when the value point is unset.
             if (Address_D_AlarmIO < 0) { return; }
             if (1 == JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO))
             {

@@ -557,18 +557,12 @@ namespace SyvaNex.Gui.UserControls
 
         /// <summary>
         /// Runs off the UI thread, so every control update is marshalled with BeginInvoke. When no
-        /// value signal is bound it returns at once, so the alarm border is never checked either,
-        /// even with an alarm signal set.
+        /// value signal is bound only the alarm border is checked.
         /// </summary>
         public override void RefreshTickSub(object state)
         {
             #region value
-            if (Address_ValueIO < 0)
-            {
-                return;               
-            }
-
-            if (Type_ValueIO == IO_TYPE.DIGITAL)
+            if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.DIGITAL)
             {
                 int io_value = 0;
                 JSeqCon.JDigital_Read(Address_ValueIO, ref io_value);
@@ -580,7 +574,7 @@ namespace SyvaNex.Gui.UserControls
                     m_LcdMatrix.Text = io_value.ToString();
                 }));
             }
-            else if (Type_ValueIO == IO_TYPE.ANALOG)
+            else if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.ANALOG)
             {
                 double io_value = 0;
                 JSeqCon.JAnalog_Read(Address_ValueIO, ref io_value);
@@ -590,7 +584,7 @@ namespace SyvaNex.Gui.UserControls
                     m_LcdMatrix.Text = io_value.ToString();
                 }));
             }
-            else if (Type_ValueIO == IO_TYPE.STRING)
+            else if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.STRING)
             {
                 string io_value = string.Empty;
                 JSeqCon.JString_Read(Address_ValueIO, ref io_value);

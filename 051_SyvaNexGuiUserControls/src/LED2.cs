@@ -597,23 +597,19 @@ namespace SyvaNex.Gui.UserControls
         /// <summary>
         /// Runs off the UI thread on each refresh tick. Every change to the inner display is posted
         /// with BeginInvoke, and the read value is captured by the lambda. With no value I/O bound
-        /// (address below zero), the alarm check is skipped as well.
+        /// (address below zero), only the alarm is checked.
         /// </summary>
         public override void RefreshTickSub(object state)
         {
-            if (Address_ValueIO < 0)
-            {
-                return;
-            }
             // Only AO and DO point types are shown. A point of any other type leaves the displayed
             // value unchanged, though the alarm is still checked.
-            if (Type_ValueIO == IO_TYPE.AO)
+            if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.AO)
             {
                 double value = 0.0;
                 JSeqCon.JAnalog_Read(Address_ValueIO, ref value);
                 BeginInvoke((Action)(() => m_LED2.Value = value));
             }
-            else if (Type_ValueIO == IO_TYPE.DO)
+            else if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.DO)
             {
                 int value = 0;
                 JSeqCon.JDigital_Read(Address_ValueIO, ref value);

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using DORSAVEL.ThirdParty.HZHControls.Controls.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -30,6 +31,22 @@ namespace SyvaNex.Tests
                 stub.InstanceBehavior = StubBehaviors.NotImplemented;
                 Assert.Throws<NotImplementedException>(() => keypad.ValidateChildren(ValidationConstraints.Visible));
                 stub.InstanceBehavior = null;
+            }
+        }
+
+        [Fact]
+        public void ControlStubTakesAWindowMessageWithoutADelegate_AndItsCallBaseCanBeSet()
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            using (var turntable = new StubUCTurntable())
+            using (var menu = new StubUCNavigationMenu())
+            using (var list = new StubUCHorizontalList())
+            using (var clock = new StubUCLEDDataTime())
+            {
+                foreach (Control stub in new Control[] { turntable, menu, list, clock })
+                    wndProc.Invoke(stub, new object[] { Message.Create(IntPtr.Zero, 0, IntPtr.Zero, IntPtr.Zero) });
+                turntable.CallBase = menu.CallBase = list.CallBase = clock.CallBase = true;
+                Assert.True(turntable.CallBase && menu.CallBase && list.CallBase && clock.CallBase);
             }
         }
     }

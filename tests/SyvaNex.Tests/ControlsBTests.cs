@@ -189,6 +189,36 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
+    public void IOButton_ConfirmChoiceWritesItsIndex_CancelWritesNothing()
+    {
+        GROUP group = Load("开关|Switches");
+        IOButton button = Find<IOButton>(group);
+        button.SetIO("PM1.Gate_Valve", "Gate:Close", "D|EVENT2", "", "");
+        int old = D("PM1.Gate_Valve");
+        try
+        {
+            foreach (bool ok in new[] { false, true })
+            {
+                SetD("PM1.Gate_Valve", ok ? 1 : 0);
+                // The confirm box lists Close and a cancel button: Enter picks Close (index 0, written as 0), Esc cancels.
+                answer?.Dispose();
+                var timer = answer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (box == null) return;
+                    timer.Stop();
+                    box.GetType().GetMethod(ok ? "DoEnter" : "DoEsc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
+                };
+                timer.Start();
+                Click(button, new Point(button.Width / 2, button.Height / 2));
+                Assert.Equal(0, D("PM1.Gate_Valve"));
+            }
+        }
+        finally { SetD("PM1.Gate_Valve", old); }
+    }
+
+    [Fact]
     public void SwitchToggle_TurnsOffWhenItsPointGoesTo0()
     {
         GROUP group = Load("开关|Switches");

@@ -1224,6 +1224,7 @@ namespace SyvaNex.JLibrary
             // The digital string value gets only 64 bytes, a much tighter limit than the 1024-byte
             // alarm text buffers.
             IntPtr list_ptr = Marshal.AllocHGlobal(64);
+            Marshal.WriteByte(list_ptr, 0);
             bool success = false;
             try
             {
@@ -1338,6 +1339,7 @@ namespace SyvaNex.JLibrary
             // This is a 64-byte buffer for one enum entry's text. The native return value is not
             // checked, so the result is whatever text the buffer holds.
             IntPtr list_ptr = Marshal.AllocHGlobal(64);
+            Marshal.WriteByte(list_ptr, 0);
             string enum_Value = string.Empty;
             try
             {

@@ -18,6 +18,7 @@ namespace SyvaNex.JLibrary
             // out. The finally block frees it on every path, including the early return in the
             // catch.
             IntPtr Enum_S_Data2 = Marshal.AllocHGlobal(64);
+            Marshal.WriteByte(Enum_S_Data2, 0);
             string Result = string.Empty;
 
             try
@@ -1018,6 +1019,7 @@ namespace SyvaNex.JLibrary
             // freed in finally, so the string must be copied out before the method leaves the try
             // block.
             IntPtr StrData = Marshal.AllocHGlobal(64);
+            Marshal.WriteByte(StrData, 0);
             Boolean Result = false;
 
             try

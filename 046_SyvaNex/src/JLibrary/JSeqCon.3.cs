@@ -321,6 +321,7 @@ namespace SyvaNex.JLibrary
             // The native read writes into this fixed 1024-byte buffer, so a value plus its
             // terminator must fit in that size.
             var pStr = Marshal.AllocHGlobal(1024);
+            Marshal.WriteByte(pStr, 0);
             bool nRet = false;
             try
             {
@@ -371,6 +372,7 @@ namespace SyvaNex.JLibrary
         {
             // Same 1024-byte limit as JString_Read. The value and its terminator must fit.
             var pStr = Marshal.AllocHGlobal(1024);
+            Marshal.WriteByte(pStr, 0);
             bool nRet = false;
 
             try

@@ -62,7 +62,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/DorsaVel.dll", EntryPoint = "?DorsaVel_Get_Navigation_Full_Path@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_DorsaVel_Get_Navigation_Full_Path_x64();
-        [DllImport("J:/SyvaNex/Library/x86/DorsaVel.dll", EntryPoint = "?DorsaVel_Get_Navigation_Full_Path@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/DorsaVel.dll", EntryPoint = "?DorsaVel_Get_Navigation_Full_Path@SyvaNex@@YAPBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_DorsaVel_Get_Navigation_Full_Path_x86();
         /// <summary>
         /// Returns the navigation path as an ANSI string read from a native pointer. If the native
@@ -231,7 +231,7 @@ namespace SyvaNex.JLibrary
         /// </summary>
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_SEND_EVENT@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_SEND_EVENT_x64(string Evt_Param);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_SEND_EVENT@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_SEND_EVENT@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_SEND_EVENT_x86(string Evt_Param);
         /// <summary>
         /// Sends an event string to the host. The format of Evt_Param is defined by the native side
@@ -251,7 +251,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Create_x64(string Lot_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Create_x86(string Lot_Recipe);
         /// <summary>
         /// The recipe and ECID reports below forward their strings unchanged and return true only
@@ -271,7 +271,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Edit_x64(string Lot_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Edit_x86(string Lot_Recipe);
         public static bool JFA_Report_Recipe_Lot_Edit(string Lot_Recipe)
         {
@@ -287,7 +287,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Delete_x64(string Lot_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Lot_Delete_x86(string Lot_Recipe);
         public static bool JFA_Report_Recipe_Lot_Delete(string Lot_Recipe)
         {
@@ -303,7 +303,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Create_x64(string Cluster_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Create_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Create(string Cluster_Recipe)
         {
@@ -319,7 +319,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Edit_x64(string Cluster_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Edit_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Edit(string Cluster_Recipe)
         {
@@ -335,7 +335,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Delete_x64(string Cluster_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_Cluster_Delete_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Delete(string Cluster_Recipe)
         {
@@ -351,7 +351,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Create@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Create_x64(string PM_Name, string PM_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Create@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Create@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Create_x86(string PM_Name, string PM_Recipe);
         /// <summary>
         /// The PM reports take two strings, passed to the native side in the order PM_Name, then
@@ -371,7 +371,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Delete@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Delete_x64(string PM_Name, string PM_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Delete@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Delete@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Delete_x86(string PM_Name, string PM_Recipe);
         public static bool JFA_Report_Recipe_PM_Delete(string PM_Name, string PM_Recipe)
         {
@@ -387,7 +387,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Edit@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Edit_x64(string PM_Name, string PM_Recipe);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Edit@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Edit@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_Recipe_PM_Edit_x86(string PM_Name, string PM_Recipe);
         public static bool JFA_Report_Recipe_PM_Edit(string PM_Name, string PM_Recipe)
         {
@@ -403,7 +403,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Create_x64(string ItemCollect);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Create_x86(string ItemCollect);
         /// <summary>
         /// Reports an ECID creation. ItemCollect is passed through unchanged.
@@ -422,7 +422,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Edit_x64(string ItemCollect);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Edit_x86(string ItemCollect);
         public static bool JFA_Report_ECID_Edit(string ItemCollect)
         {
@@ -438,7 +438,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Delete_x64(string ItemCollect);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Report_ECID_Delete_x86(string ItemCollect);
         public static bool JFA_Report_ECID_Delete(string ItemCollect)
         {
@@ -476,7 +476,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Get_Remote_IP@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_JFA_Get_Remote_IP_x64();
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Get_Remote_IP@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Get_Remote_IP@SyvaNex@@YAPBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_JFA_Get_Remote_IP_x86();
         /// <summary>
         /// Reads the remote IP as native ANSI text. It behaves like the navigation path read: a
@@ -508,7 +508,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Get_Local_IP@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_JFA_Get_Local_IP_x64();
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Get_Local_IP@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Get_Local_IP@SyvaNex@@YAPBDXZ", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr _dll_JFA_Get_Local_IP_x86();
         /// <summary>
         /// Reads the local IP the same way as the remote IP: a copy of the text, or an empty string
@@ -994,7 +994,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Remote_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Set_Remote_IP_x64(string Remote_IP);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Remote_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Remote_IP@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Set_Remote_IP_x86(string Remote_IP);
         public static bool JFA_Set_Remote_IP(string Remote_IP)
         {
@@ -1011,7 +1011,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Local_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Set_Local_IP_x64(string Remote_IP);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Local_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Local_IP@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JFA_Set_Local_IP_x86(string Remote_IP);
         /// <summary>
         /// Sets the local IP. The parameter is named Remote_IP, but the value goes to the
@@ -1034,7 +1034,7 @@ namespace SyvaNex.JLibrary
         #region PRIRIVIK
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Write@SyvaNex@@YA_NPEBD000H0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_PRIRIVIK_Engine_Write_x64(string Head, string Pos, string Type, int Point, string Param);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Write@SyvaNex@@YA_NPEBD000H0@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Write@SyvaNex@@YA_NPBD000H0@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_PRIRIVIK_Engine_Write_x86(string Head, string Pos, string Type, int Point, string Param);
         /// <summary>
         /// Writes one record to the native FIFO engine. Head, Pos, Type and Param are marshalled as
@@ -1054,7 +1054,7 @@ namespace SyvaNex.JLibrary
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPEBD000HPAPEAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_PRIRIVIK_Engine_Read_x64(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
-        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPEBD000HPAPEAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPBD000HPAPAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_PRIRIVIK_Engine_Read_x86(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
         /// <summary>
         /// Reads from the native FIFO engine using the same key fields as the write. Read_Max_Count

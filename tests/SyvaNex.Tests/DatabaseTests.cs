@@ -219,4 +219,19 @@ public class DatabaseTests : IDisposable
         Assert.True(JDB_Outdate_LotLog(new DateTime(2024, 3, 5)));
         Assert.False(JDB_Find_ProcessLog(key, "2024/03/06"));
     }
+
+    [Fact]
+    public void LastProcessLog_IsTheLatestRecord()
+    {
+        string key = "PM1(ETCH)", table = "2024/03/05";
+        foreach (string id in new[] { "1", "2" })
+        {
+            var process = new ProcessLog_Item { LotID = "LOT1", Source = "W1", Slot = id, PM_Recipe = "ETCH", ProcessID = id, Status = "RUNNING", StartTime = "10:00:0" + id };
+            Assert.True(JDB_Add_ProcessLog(key, table, ref process));
+        }
+        var last = new ProcessLog_Item();
+        Assert.True(JDB_Get_Last_ProcessLog(key, table, ref last));
+        Assert.Equal("2", last.ProcessID);
+        Assert.Equal("10:00:02", last.StartTime);
+    }
 }

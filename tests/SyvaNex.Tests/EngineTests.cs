@@ -106,4 +106,14 @@ public class EngineTests : IDisposable
         Assert.Equal(0, JSeqCon.JSCH_Get_Wafer_Flow_Counter(0, 3));
         Assert.Equal("", JSeqCon.JSCH_Get_PM_Module_Name(JSeqCon.JSCH_Get_PM_Count()));
     }
+
+    [Fact]
+    public void Module_NameAndID_ConvertBothWays()
+    {
+        string module = "ChamberA";
+        Assert.True(JSeqCon.JModule_Name_To_ID(ref module));
+        Assert.Equal("PM1", module);
+        Assert.True(JSeqCon.JModule_ID_To_Name(ref module));
+        Assert.Equal("ChamberA", module);
+    }
 }

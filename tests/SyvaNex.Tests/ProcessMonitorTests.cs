@@ -15,6 +15,7 @@ namespace SyvaNex.Tests
         private readonly string _oldDir = Environment.CurrentDirectory;
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "pm-" + Guid.NewGuid().ToString("N"));
         private Process _startup;
+        private Thread _monitor;
 
         public ProcessMonitorTests()
         {
@@ -24,11 +25,12 @@ namespace SyvaNex.Tests
 
         public void Dispose()
         {
-            if (_startup != null) { foreach (var p in Process.GetProcessesByName("Startup")) p.Kill(); }
+            if (_monitor != null) { _monitor.Abort(); _monitor.Join(5000); }   // its loop never ends, and Program's state is static
+            if (_startup != null && !_startup.HasExited) _startup.Kill();
             Environment.CurrentDirectory = _oldDir;
         }
 
-        private static Thread RunMonitor()
+        private Thread RunMonitor()
         {
             var main = Type.GetType("SyvaNex.ProcessMonitorWithLogging.Program, SyvaNex.ProcessMonitorWithLogging")
                 .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
@@ -41,7 +43,7 @@ namespace SyvaNex.Tests
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            return thread;
+            return _monitor = thread;
         }
 
         private string LogFolder => Path.Combine(_dir, "D:\\JK监测");
@@ -69,6 +71,29 @@ namespace SyvaNex.Tests
             Assert.Equal(4, memRow.Length);
             Assert.True(double.Parse(memRow[1]) > 0);                                    // private working set of Startup
             Assert.Equal(double.Parse(memRow[1]) + double.Parse(memRow[2]), double.Parse(memRow[3]), 6);
+        }
+
+        [Fact]
+        public void AChildThatExitsLeavesAnEmptyValueUnderItsHeader()
+        {
+            string exe = Path.Combine(_dir, "Startup");
+            File.Copy("/bin/bash", exe);
+            _startup = Process.Start(new ProcessStartInfo(exe, "-c \"sleep 3 & sleep 60 & wait\"") { UseShellExecute = false });
+            Thread.Sleep(500);
+
+            RunMonitor();
+            string mem = null;
+            for (int i = 0; i < 40 && (mem == null || !File.ReadAllLines(mem).Skip(1).Any(l => l.Contains(",,")) || !File.Exists(Path.Combine(LogFolder, "Error.log"))); i++)
+            {
+                Thread.Sleep(500);
+                mem = Directory.Exists(LogFolder) ? Directory.GetFiles(LogFolder, "*.csv").FirstOrDefault(f => !Path.GetFileName(f).Contains("CPU")) : null;
+            }
+
+            var memLines = File.ReadAllLines(mem);
+            Assert.Equal("采样时间,Startup,sleep,sleep,合计(MB)", memLines[0]);
+            Assert.All(memLines.Skip(1), l => Assert.Equal(5, l.Split(',').Length));
+            Assert.Contains(memLines, l => l.Split(',').Count(v => v == "") == 1);
+            Assert.Contains("监控失败", File.ReadAllText(Path.Combine(LogFolder, "Error.log")));
         }
 
         [Fact]

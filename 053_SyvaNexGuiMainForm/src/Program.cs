@@ -66,8 +66,8 @@ namespace SyvaNex.Gui.MainForm
 
                 //<< 人机界面主框体
                 JPrint.JPrint_Yellow("GUI_MAINFORM", string.Format("解析开始:{0}", DateTime.Now.ToString()));
-                // MAIN_GUI must be assigned here, because the finally block and the crash handler
-                // read MainForm.MAIN_GUI.Name.
+                // MAIN_GUI must be assigned here, because the crash handler closes
+                // MainForm.MAIN_GUI.
                 MainForm.MAIN_GUI = new MainForm();
                 //<< 读取界面配置文件
                 MainForm.MAIN_GUI.ReadConfigFile();
@@ -105,7 +105,7 @@ namespace SyvaNex.Gui.MainForm
                 usergroup1 = JSeqCon.JSystem_Get_Group_Name();
                 username1 = JSeqCon.JSystem_Get_User_Name();
 
-                JDB.JDB_Add_OpLog(MainForm.MAIN_GUI.Name, string.Format("Exit MainForm[{0}/{1}].|退出人机界面[{0}/{1}].", usergroup1, username1));
+                JDB.JDB_Add_OpLog(MainForm.MAIN_GUI != null ? MainForm.MAIN_GUI.Name : typeof(MainForm).Name, string.Format("Exit MainForm[{0}/{1}].|退出人机界面[{0}/{1}].", usergroup1, username1));
                 // Runs on both normal exit and failure, after the exit log entry, to release the
                 // JSeqCon service started above.
                 JSeqCon.JSeqCon_Release();

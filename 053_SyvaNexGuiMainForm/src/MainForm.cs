@@ -1148,6 +1148,7 @@ namespace SyvaNex.Gui.MainForm
         {
             if (JSeqCon.JSystem_Get_User_Level() > 3)
             {
+                ToolForm_Login.Logout();
                 logout();
             }
         }

@@ -1941,6 +1941,7 @@ namespace SyvaNex.Gui.MainForm
 
         private void ShowTaskBar_Click(object sender, EventArgs e)
         {
+            Win32Utility.ShowWindow(Win32Utility.FindWindow("Shell_TrayWnd", null), 1u);
             int num = int.Parse(SystemSetUpConfig.m_topSetupConfig._strSize.Split('*')[0]);
             int num2 = int.Parse(SystemSetUpConfig.m_topSetupConfig._strSize.Split('*')[1]);
             if (num > Screen.PrimaryScreen.Bounds.Width)

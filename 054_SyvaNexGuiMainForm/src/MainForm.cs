@@ -909,6 +909,10 @@ namespace SyvaNex.Gui.MainForm
                 {
                     bottomButton.Enabled = true;
                 }
+                else
+                {
+                    bottomButton.Enabled = false;
+                }
                 bottomButton._isClicked = false;
             }
             m_LastBottomClick = 0;
@@ -1618,7 +1622,7 @@ namespace SyvaNex.Gui.MainForm
                 }
             }
             #endregion
-            if (m_rbutton[button.index - 1].Length > m_LastRightClick[button.index - 1])
+            if (m_rbutton[button.index - 1].Length > m_LastRightClick[button.index - 1] && m_rbutton[button.index - 1][m_LastRightClick[button.index - 1]].Enabled)
             {
                 m_rbutton[button.index - 1][m_LastRightClick[button.index - 1]].Focus();
                 buttonRight_Click(m_rbutton[button.index - 1][m_LastRightClick[button.index - 1]], null);

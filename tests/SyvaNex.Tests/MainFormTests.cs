@@ -73,6 +73,35 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
+    public void Login_ALowerLevelUserAfterAdmin_LosesTheHigherButtons_AndAutoLogoutClearsTheUser()
+    {
+        var form = new SyvaNex.Gui.MainForm.MainForm();
+        form.ReadConfigFile();
+        var bottom = (Control[])typeof(SyvaNex.Gui.MainForm.MainForm).GetField("m_bbutton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        try
+        {
+            Assert.True(ToolForm_Login.Login("admin", "admin"));
+            form.login();
+            Assert.True(bottom[1].Enabled);                   // Setup: userlevel 5
+            JSeqCon.JSystem_Set_User_Level(1);                // a level-1 user logs in over the admin
+            form.login();
+            Assert.True(bottom[0].Enabled);
+            Assert.False(bottom[1].Enabled);
+
+            Assert.True(ToolForm_Login.Login("admin", "admin"));
+            form.login();
+            form.Autologout();
+            Assert.Equal(0, JSeqCon.JSystem_Get_User_Level());
+            Assert.Equal(string.Empty, JSeqCon.JSystem_Get_User_Name());
+            Assert.False(bottom[1].Enabled);
+        }
+        finally
+        {
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void Navigate_PageAndControlsAreFoundByName_AndTheGroupShowsThePage()
     {
         Assert.IsType<GuiStandard>(ControlHelper.FindUserPage("guistandard"));

@@ -167,6 +167,29 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void AnalogBox_MaxButton_GivesTheMaximum_WhenItsShownTextRoundsUp()
+    {
+        Exception clickError = null;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            MethodInfo Method(string name) => box.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            try { Method("buttonMax_Click").Invoke(box, new object[] { null, EventArgs.Empty }); }
+            catch (TargetInvocationException ex) { clickError = ex.InnerException; }
+            Method("DoEnter").Invoke(box, null);
+            if (box.Visible) Method("DoEsc").Invoke(box, null);
+        };
+        timer.Start();
+        double value = 5;
+        bool changed = JTouchBox.Analog_Box(null, "value", 0, 12.96, 1, ref value);   // the Max button shows "13.0"
+        Assert.Null(clickError);
+        Assert.True(changed);
+        Assert.Equal(12.96, value);
+    }
+
+    [Fact]
     public void IOColorList_ListsTheColours_AndReturnsTheEditedList()
     {
         int rows = 0;

@@ -272,6 +272,16 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void Condition_ABareDigitalIoInAnAnd_CountsByItsValue()
+    {
+        var redAndYellow = new Condition("SYS.Tower_Red && SYS.Tower_Yellow==1");
+        JSeqCon.JDigital_Write(yellow, 1);
+        Assert.False(redAndYellow.ConditionCalculate());
+        JSeqCon.JDigital_Write(red, 1);
+        Assert.True(redAndYellow.ConditionCalculate());
+    }
+
+    [Fact]
     public void RecipeCreateDetail_ShowsNameCreatorAndTime_OfTheListedRecipe()
     {
         var item = new JDB.PM_Recipe_Item { Name = "detail_test", Module = "PM1", Group = "ADMIN", User = "admin", Time = "2026/01/02 03:04:05", Content = "{}" };

@@ -140,6 +140,26 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void SetupTopPanel_KeepsTheTypedClientName_AndOnlyALogoOfTheImageList()
+    {
+        using (var main = new SyvaNex.Gui.MainForm.MainForm())
+            main.ReadConfigFile();
+        string client = SystemSetUpConfig.m_topSetupConfig._strClientName, logo = SystemSetUpConfig.m_topSetupConfig._strLogo;
+        using (var form = new ToolForm_SetupTopPanel())
+        {
+            form.Show();                                  // Load fills the boxes from the config
+            Func<string, SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx> box = name =>
+                (SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx)typeof(ToolForm_SetupTopPanel).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            box("m_ClientName_ucTxtBox").InputText = "ACME";
+            box("m_Logo_ucTxtBox").InputText = "LOGOX";   // a typo: the image list has no such name
+            form.Close();
+        }
+        Assert.Equal("ACME", SystemSetUpConfig.m_topSetupConfig._strClientName);
+        Assert.Equal(logo, SystemSetUpConfig.m_topSetupConfig._strLogo);
+        SystemSetUpConfig.m_topSetupConfig._strClientName = client;
+    }
+
+    [Fact]
     public void DigitalBox_RefusesAnOutOfRangeNumber_AndReturnsAValidOne()
     {
         string afterRefused = null;
@@ -214,6 +234,7 @@ public class EditorTests : IDisposable
         Assert.Equal("Gray", text.InputText);
     }
 
+
     static System.Collections.Generic.IEnumerable<Control> All(Control c)
     {
         return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -233,6 +254,7 @@ public class EditorTests : IDisposable
         }
         JSeqCon.JSCH_Set_RbtAni_MoveY(0, before);
     }
+
 
     [Fact]
     public void ShowCondition_HidesTheControl_UntilTheIoExpressionHolds()

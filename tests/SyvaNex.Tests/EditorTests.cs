@@ -234,6 +234,32 @@ public class EditorTests : IDisposable
         Assert.Equal("Gray", text.InputText);
     }
 
+    [Fact]
+    public void IOColorList_DeleteLeavesTheLastRow_SoOkStillReturnsAColour()
+    {
+        Exception error = null;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            var grid = All(box).OfType<DataGridView>().First();
+            for (int i = 0; i < 2; i++)                   // the delete button on each row
+            {
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                box.GetType().GetMethod("m_Delete_ucBtn_BtnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { null, EventArgs.Empty });
+            }
+            try { box.GetType().GetMethod("DoEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null); }
+            catch (TargetInvocationException ex) { error = ex.InnerException; box.Close(); }
+        };
+        timer.Start();
+        object arrow = new Arrow();
+        var text = new SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCTextBoxEx();
+        var list = new ToolForm_IOColorList();
+        list.ShowDialog(ref arrow, (IONode)null, "Gray|Lime", ref text, null);
+        Assert.Null(error);
+        Assert.Equal("Lime", list.ColorResult());
+    }
 
     static System.Collections.Generic.IEnumerable<Control> All(Control c)
     {

@@ -281,6 +281,19 @@ public class EditorTests : IDisposable
         JSeqCon.JSCH_Set_RbtAni_MoveY(0, before);
     }
 
+    [Fact]
+    public void SchedulerInf_CommandCarriesTheWaferSizeItsButtonShows()
+    {
+        using (var form = new ToolForm_SchedulerInf(MODULE_TYPE.PM, 0, "PROCESS"))
+        {
+            Func<string, object> field = name => typeof(ToolForm_SchedulerInf).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            // The preview is built as DoEnter builds the command it sends.
+            typeof(ToolForm_SchedulerInf).GetMethod("m_timer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            string shown = ((SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBtnExt)field("ucBtnExt_WaferSize")).BtnText;
+            Assert.Equal("12", shown);                    // CM1 holds 12-inch wafers (JSeqCon.cfg)
+            Assert.EndsWith("/" + shown, ((Label)field("label_SendCommand")).Text);
+        }
+    }
 
     [Fact]
     public void ShowCondition_HidesTheControl_UntilTheIoExpressionHolds()

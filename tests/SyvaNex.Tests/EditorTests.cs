@@ -235,7 +235,7 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
-    public void IOColorList_DeleteLeavesTheLastRow_SoOkStillReturnsAColour()
+    public void IOColorList_PutsBackTextThatIsNoColour_AndDeleteLeavesTheLastRow()
     {
         Exception error = null;
         var timer = new Timer { Interval = 200 };
@@ -244,6 +244,9 @@ public class EditorTests : IDisposable
             timer.Stop();
             Form box = Application.OpenForms.Cast<Form>().Last();
             var grid = All(box).OfType<DataGridView>().First();
+            grid.CurrentCell = grid.Rows[1].Cells[2];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "#00FF0G";         // a typo; moving on below leaves the cell
             for (int i = 0; i < 2; i++)                   // the delete button on each row
             {
                 grid.CurrentCell = grid.Rows[0].Cells[0];

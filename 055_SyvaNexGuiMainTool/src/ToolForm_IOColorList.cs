@@ -84,9 +84,10 @@ namespace SyvaNex.Gui.MainTool
             }
             else
             {
-                // FromHtml throws on text it cannot parse. Callers either pass known-good values
-                // or wrap the call in a try, as CellValidated does.
-                System.Drawing.Color setColor = ColorTranslator.FromHtml(ioValues[2]);
+                // FromHtml throws on text it cannot parse, such as a list saved after a typo; the
+                // swatch is then left empty.
+                System.Drawing.Color setColor = System.Drawing.Color.Empty;
+                try { setColor = ColorTranslator.FromHtml(ioValues[2]); } catch { }
                 this.m_dataGridView.Rows[rowIndx].Cells[1].Style.BackColor = setColor;
                 this.m_dataGridView.Rows[rowIndx].Cells[1].Style.SelectionBackColor = setColor;
                 this.m_dataGridView.Rows[rowIndx].Cells[1].Style.ForeColor = setColor;

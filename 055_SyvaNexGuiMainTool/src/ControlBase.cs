@@ -714,7 +714,7 @@ namespace SyvaNex.Gui.MainTool
             //对于一些控件只有配置要求的才开始配置(默认设置不进行设置)
             if (GetTitle() != "")
             {
-                str += string.Format(" text=\"{0}\"", GetTitle());
+                str += string.Format(" text=\"{0}\"", System.Security.SecurityElement.Escape(GetTitle()));
             }
             if (GetBackImg() != "")
             {

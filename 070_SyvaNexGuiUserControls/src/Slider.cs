@@ -191,6 +191,8 @@ namespace SyvaNex.Gui.UserControls
         {
             if (Address_ValueIO >= 0)
             {
+                if (Type_ValueIO == IO_TYPE.ANALOG)
+                    return JSeqCon.JAnalog_Get_Name(Address_ValueIO);
                 return ((JSeqCon.JDigital_Get_Name(Address_ValueIO)));
             }
             else

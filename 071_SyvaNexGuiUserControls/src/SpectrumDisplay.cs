@@ -252,6 +252,8 @@ namespace SyvaNex.Gui.UserControls
             }
 
             string valueiostr = string.Empty;
+            if (Type_ValueIO[0] == IO_TYPE.ANALOG)
+                return JSeqCon.JAnalog_Get_Name(Address_ValueIO[0]);
             return JSeqCon.JDigital_Get_Name(Address_ValueIO[0]);
         }
 

@@ -227,12 +227,13 @@ namespace SyvaNex.Gui.UserControls
         public void SetValueIO(string valueiostr)
         {
             // An empty name unbinds the signal and turns clicking off; a non-empty name turns
-            // clicking on even when the lookup finds no point, which leaves the address negative.
+            // clicking on unless read-only, even when the lookup finds no point, which leaves the
+            // address negative.
             if (valueiostr != "")
             {
                 valueiostr = valueiostr.Trim();
                 this.Address_D_ValueIO = JSeqCon.JIO_Find_Point(IO_TYPE.Digital, valueiostr);
-                m_isClickable = true;
+                m_isClickable = !m_bReadOnly;
             }
             else
             {
@@ -473,7 +474,7 @@ namespace SyvaNex.Gui.UserControls
         public void SetReadOnly(string readOnlyStr)
         {
             // Read-only turns clicking off together with the hand cursor; leaving read-only turns
-            // both back on even when no value signal is bound.
+            // the hand cursor back on, and clicking only when a value signal is bound.
             if (readOnlyStr.ToLower() == "true" || readOnlyStr == "1")
             {
                 m_bReadOnly = true;
@@ -483,7 +484,7 @@ namespace SyvaNex.Gui.UserControls
             else
             {
                 m_bReadOnly = false;
-                m_isClickable = true;
+                m_isClickable = (Address_D_ValueIO >= 0);
                 m_SwitchLever.Cursor = Cursors.Hand;
             }  
         }

@@ -68,8 +68,8 @@ namespace SyvaNex.Gui.UserControls
         #region ---------- ControlBase EventHandler ----------
 
         /// <summary>
-        /// Clicks are ignored unless a value point was bound by SetValueIO, or SetReadOnly enabled
-        /// clicking. PressSet is handled in the down and up handlers instead of here.
+        /// Clicks are ignored unless a value point was bound by SetValueIO and the panel is not
+        /// read-only. PressSet is handled in the down and up handlers instead of here.
         /// </summary>
         protected override void OnMouseClickCallBack(object sender, MouseEventArgs e)
         {
@@ -318,7 +318,7 @@ namespace SyvaNex.Gui.UserControls
 
         /// <summary>
         /// An empty name unbinds the value point and disables clicking. Any other name enables
-        /// clicking, even if the lookup fails and returns a negative address.
+        /// clicking unless read-only, even if the lookup fails and returns a negative address.
         /// </summary>
         public void SetValueIO(string valueiostr)
         {
@@ -334,7 +334,7 @@ namespace SyvaNex.Gui.UserControls
             // than treated as unbound.
             valueiostr = valueiostr.Trim();
             this.Address_D_ValueIO = JSeqCon.JIO_Find_Point(IO_TYPE.INPUT_BIT, valueiostr);
-            m_isClickable = true;
+            m_isClickable = !m_bReadOnly;
         }
         public string GetValueIO()
         {
@@ -738,8 +738,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// This overrides the clickability set by SetValueIO, so calling it with false makes the
-        /// panel clickable even with no value point bound. A null string throws.
+        /// This overrides the clickability set by SetValueIO; calling it with false makes the
+        /// panel clickable again only when a value point is bound. A null string throws.
         /// </summary>
         public void SetReadOnly(string readOnlyStr)
         {
@@ -752,7 +752,7 @@ namespace SyvaNex.Gui.UserControls
             else 
             {
                 m_bReadOnly = false;
-                m_isClickable = true;
+                m_isClickable = (Address_D_ValueIO >= 0);
                 m_SwitchPanel.Cursor = Cursors.Hand;
             }
         }

@@ -21,8 +21,7 @@ namespace SyvaNex.Gui.UserControls
         public static SwitchRockerPanel m_SwitchRockerPanel;
         #region 基本变量
         /// <summary>
-        /// -1 means unbound. The click paths still use this address even when clicks were enabled
-        /// by SetReadOnly without a bound signal.
+        /// -1 means unbound. SetReadOnly enables clicks only when a signal is bound.
         /// </summary>
         int Address_D_ValueIO = -1;                         //值存储地址
         int Address_D_AlarmIO = -1;                         //报警
@@ -678,7 +677,7 @@ namespace SyvaNex.Gui.UserControls
         }
         /// <summary>
         /// Read-only also clears clickability and the hand cursor. A value of false turns clicking
-        /// back on even if no value signal is bound.
+        /// back on only when a value signal is bound.
         /// </summary>
         public void SetReadOnly(string readOnlyStr)
         {
@@ -691,7 +690,7 @@ namespace SyvaNex.Gui.UserControls
             else
             {
                 m_bReadOnly = false;
-                m_isClickable = true;
+                m_isClickable = (Address_D_ValueIO >= 0);
                 m_SwitchRocker.Cursor = Cursors.Hand;
 
             }

@@ -113,7 +113,7 @@ namespace SyvaNex.Gui.UserControls
             xmlContent += string.Format(" trackStyle=\"{0}\"", GetTrackStyle());
             xmlContent += string.Format(" Rotation=\"{0}\"", GetRotation());
             xmlContent += string.Format(" scaleTextAlign=\"{0}\"", GetScaleTextAlign());
-            xmlContent += string.Format(" scaleTextUnit=\"{0}\"", GetScaleTextUnit());
+            xmlContent += string.Format(" scaleTextUnit=\"{0}\"", System.Security.SecurityElement.Escape(GetScaleTextUnit()));
             xmlContent += string.Format(" Min=\"{0}\"", GetMinValue());
             xmlContent += string.Format(" Max=\"{0}\"", GetMaxValue());
             // The attributes common to all controls come first, from GetXmlContent, followed by

@@ -253,9 +253,9 @@ namespace SyvaNex.Gui.UserControls
             buff += String.Format(" panelBackColor=\"{0}\"", GetPanelBackColor());
             buff += String.Format(" drawOutline=\"{0}\"", GetDrawOutline());
             buff += String.Format(" positionCount=\"{0}\"", GetPositionCount());
-            buff += String.Format(" positionText1=\"{0}\"", GetPositionText1());
-            buff += String.Format(" positionText2=\"{0}\"", GetPositionText2());
-            buff += String.Format(" positionText3=\"{0}\"", GetPositionText3());
+            buff += String.Format(" positionText1=\"{0}\"", System.Security.SecurityElement.Escape(GetPositionText1()));
+            buff += String.Format(" positionText2=\"{0}\"", System.Security.SecurityElement.Escape(GetPositionText2()));
+            buff += String.Format(" positionText3=\"{0}\"", System.Security.SecurityElement.Escape(GetPositionText3()));
 
             buff += String.Format(" pointerBackColor=\"{0}\"", GetPointerBackColor());
             buff += String.Format(" pointerEdgeColor=\"{0}\"", GetPointerEdgeColor());

@@ -189,7 +189,7 @@ namespace SyvaNex.Gui.UserControls
             // "comfirm". The offset and the analog alarm are written only when they are set, so an
             // empty offset string is left out.
             string __extraPara = string.Format("IO=\"{0}\" iostyle=\"{1}\" comfirm=\"{2}\" glassTubeColor=\"{3}\" mercuryColor=\"{4}\" unit=\"{5}\" minmax=\"{6}\" splitCount=\"{7}\"",
-                                                m_ioStr, m_io_StyleStr, m_io_ConfirmStr, GetGlassTubeColor(), GetMercuryColor(), GetUnit(), GetMinMaxValue(), GetSplitCount().ToString());
+                                                m_ioStr, m_io_StyleStr, System.Security.SecurityElement.Escape(m_io_ConfirmStr), GetGlassTubeColor(), GetMercuryColor(), System.Security.SecurityElement.Escape(GetUnit()), GetMinMaxValue(), GetSplitCount().ToString());
             if (m_io_Offset._offsetStr != "")
             {
                 __extraPara += string.Format(" offset=\"{0}\"", m_io_Offset._offsetStr);

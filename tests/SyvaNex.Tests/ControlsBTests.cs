@@ -219,6 +219,27 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
+    public void SwitchLed_StaysReadOnlyWhenAPointIsBound()
+    {
+        GROUP group = Load("开关|Switches");
+        SwitchLed led = Find<SwitchLed>(group);
+        int old = D("PM1.Gas2_Valve");
+        try
+        {
+            SetD("PM1.Gas2_Valve", 0);
+            led.SetReadOnly("True");
+            led.SetValueIO("PM1.Gas2_Valve");
+            Click(led, new Point(led.Width / 2, led.Height / 4));
+            Assert.Equal(0, D("PM1.Gas2_Valve"));
+
+            led.SetReadOnly("False");
+            Click(led, new Point(led.Width / 2, led.Height / 4));
+            Assert.Equal(1, D("PM1.Gas2_Valve"));
+        }
+        finally { SetD("PM1.Gas2_Valve", old); }
+    }
+
+    [Fact]
     public void SwitchToggle_TurnsOffWhenItsPointGoesTo0()
     {
         GROUP group = Load("开关|Switches");

@@ -338,6 +338,20 @@ public class ControlsBTests : IDisposable
     }
 
     [Fact]
+    public void EveryControl_SavesTheValuePointItWasGiven()
+    {
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
+        {
+            GROUP group = Load((string)page.Attribute("Name"));
+            var given = page.Elements().Select(e => (string)e.Attribute("valueIO")).ToList();
+            var saved = group.Controls.Cast<Control>().Reverse().Select(c => (string)XElement.Parse(((IControlBase)c).GetXmlConfigration()).Attribute("valueIO")).ToList();
+            var wrong = given.Select((v, i) => v != null && saved[i] != v ? page.Elements().ElementAt(i).Name.LocalName + ":" + saved[i] : null).Where(s => s != null);
+            Assert.True(!wrong.Any(), string.Join(",", wrong));
+            host.Controls.Remove(group);
+        }
+    }
+
+    [Fact]
     public void Popup_ClickOpensItsPageInAWindow()
     {
         GROUP group = Load("开关|Switches");

@@ -128,7 +128,8 @@ public class ControlsBTests : IDisposable
             if (tag != null) Assert.Equal(present, tag.Visible);
             var before = controls.Select(Shot).ToList();
             for (int i = 0; i < digital.Length; i++) SetD(digital[i], digital[i] == "TM1.Jog_X" ? (oldD[i] == 80 ? 20 : 80) : oldD[i] == 0 ? 1 : 0);
-            for (int i = 0; i < analog.Length; i++) SetA(analog[i], analog[i] == "PM1.Pump_Speed" ? (oldA[i] == 0 ? 3000 : 0) : oldA[i] == 45 ? 10 : 45);
+            // RotationDisplay turns by the value modulo 360 a tick: 3000 (120°) would show the first picture again every third tick.
+            for (int i = 0; i < analog.Length; i++) SetA(analog[i], analog[i] == "PM1.Pump_Speed" ? (oldA[i] == 0 ? 3001 : 0) : oldA[i] == 45 ? 10 : 45);
             SetS("PM1.Step_Name", "ETCH STEP 2");
             SetS("SYS.Message", "Chamber vented");
             Refresh(group);

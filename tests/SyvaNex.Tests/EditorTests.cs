@@ -9,7 +9,7 @@ using SyvaNex.Gui.UserControls;
 using SyvaNex.JLibrary;
 using Xunit;
 
-// The page editor's jobs (issue 9) through MainTool's own classes: a GuiStandard page held by a
+// The page editor's jobs through MainTool's own classes: a GuiStandard page held by a
 // GROUP, the frame setup's navigation XML, a touch box and the show/control conditions. Pages are
 // written to a temporary file; engine points changed are put back.
 public class EditorTests : IDisposable

@@ -47,21 +47,21 @@ namespace SyvaNex.Gui.UserControls
             m_ValueIO_ucTxtBox.InputText = ((SlidingCompass)m_userControl).GetValueIO();
             m_AlarmIO_ucTxtBox.InputText = ((SlidingCompass)m_userControl).GetAlarmIO();
 
-            System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> borderStyiteknm = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string,string>>();
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("0", "None"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("1", "Bump"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("2", "Etched"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("3", "Flat"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("4", "Raised"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("5", "RaisedInner"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("6", "RaisedOuter"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("7", "Sunken"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("8", "SunkenInner"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("9", "SunkenOuter"));
-            borderStyiteknm.Add(new System.Collections.Generic.KeyValuePair<string, string>("10", "RoundedSides"));
+            System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> borderStyleList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string,string>>();
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("0", "None"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("1", "Bump"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("2", "Etched"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("3", "Flat"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("4", "Raised"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("5", "RaisedInner"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("6", "RaisedOuter"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("7", "Sunken"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("8", "SunkenInner"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("9", "SunkenOuter"));
+            borderStyleList.Add(new System.Collections.Generic.KeyValuePair<string, string>("10", "RoundedSides"));
             // Source must be set before SelectedIndex, because the index refers to items in the
             // new list.
-            m_BorderStyle_ucCombox.Source = borderStyiteknm;
+            m_BorderStyle_ucCombox.Source = borderStyleList;
             // The stored border style is used as a list index, so the items must stay in 0..10
             // order. A non-numeric value makes Convert.ToInt32 throw.
             m_BorderStyle_ucCombox.SelectedIndex = Convert.ToInt32(((SlidingCompass)m_userControl).GetBorderStyle());

@@ -154,13 +154,13 @@ namespace SyvaNex.Gui.UserPages
                     {
                         return iteminfo.ItemName.Equals(retString);
                     });
-                    this.ItemColor = pollInfo.ColorVlaue;
+                    this.ItemColor = pollInfo.ColorValue;
                     this.m_DesciptUCTxtBox.InputText = pollInfo.Description;
 
                     // The delegate is optional; it is called with the new name first and the old
                     // name second.
                     if (this.itemUpdateDeal != null)
-                        this.itemUpdateDeal(retString, oldItemName, pollInfo.ColorVlaue, pollInfo.Description);
+                        this.itemUpdateDeal(retString, oldItemName, pollInfo.ColorValue, pollInfo.Description);
                 }
             }
             #endregion

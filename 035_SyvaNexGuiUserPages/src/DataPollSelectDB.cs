@@ -18,15 +18,15 @@ namespace SyvaNex.Gui.UserPages
         /// 增加数据到map
         /// </summary>
         /// <param name="ItemName"></param>
-        /// <param name="ColorVlaue"></param>
+        /// <param name="ColorValue"></param>
         /// <param name="Description"></param>
-        public static void AddItemMap(string ItemName, string ColorVlaue, string Description)
+        public static void AddItemMap(string ItemName, string ColorValue, string Description)
         {
             PollItemInfo pollitem = new PollItemInfo();
             pollitem.ItemName = ItemName;
             // The colour string is parsed before the duplicate check, so an unparsable string
             // throws even when the name already exists.
-            pollitem.ColorVlaue = System.Drawing.ColorTranslator.FromHtml(ColorVlaue);
+            pollitem.ColorValue = System.Drawing.ColorTranslator.FromHtml(ColorValue);
             pollitem.Description = Description;
 
             // A duplicate name is ignored and the first entry is kept.
@@ -65,7 +65,7 @@ namespace SyvaNex.Gui.UserPages
             if (m_selectItem.ContainsKey(ItemName))
             {
                 PollItemInfo pollitem = m_selectItem[ItemName];
-                itemColor = pollitem.ColorVlaue;
+                itemColor = pollitem.ColorValue;
                 itemDescription = pollitem.Description;
             }
         }
@@ -89,7 +89,7 @@ namespace SyvaNex.Gui.UserPages
                     m_selectItem = m_selectItem.ToDictionary(k => k.Key == oldItemName ? newItemName : k.Key,
                                                                         k => k.Value);
                 }
-                pollitem.ColorVlaue = newItemColor;
+                pollitem.ColorValue = newItemColor;
                 pollitem.ItemName = newItemName;
                 pollitem.Description = newItemDescription;
                 // The entry is stored under the new name after its fields are set.

@@ -252,7 +252,7 @@ namespace SyvaNex.Gui.UserPages
                     var xmlNode3 = (XmlElement)xmlDocument.CreateElement("item");
                     xmlNode3.SetAttribute("IOName", pollItemInfo.ItemName);
                     xmlNode3.SetAttribute("Color",
-                        ColorTranslator.ToHtml(pollItemInfo.ColorVlaue));
+                        ColorTranslator.ToHtml(pollItemInfo.ColorValue));
                     xmlNode3.SetAttribute("Description", pollItemInfo.Description);
                     xmlNode2.AppendChild(xmlNode3);
                 }

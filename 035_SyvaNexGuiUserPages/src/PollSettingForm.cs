@@ -211,19 +211,19 @@ namespace SyvaNex.Gui.UserPages
                 // Alpha 0 is shown as the name "Transparent", fully opaque colours go through
                 // ColorTranslator.ToHtml (a known name or #RRGGBB), and anything in between is
                 // written as #AARRGGBB. For example, A=128, R=255, G=0, B=0 gives "#80FF0000".
-                if (iteminfo.ColorVlaue.A == 0)
+                if (iteminfo.ColorValue.A == 0)
                 {
                     colorValue = "Transparent";
                 }
-                else if (iteminfo.ColorVlaue.A == 255)
+                else if (iteminfo.ColorValue.A == 255)
                 {
-                    colorValue = ColorTranslator.ToHtml(iteminfo.ColorVlaue);
+                    colorValue = ColorTranslator.ToHtml(iteminfo.ColorValue);
                 }
                 else
                 {
                     colorValue = string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}",
-                        iteminfo.ColorVlaue.A, iteminfo.ColorVlaue.R,
-                        iteminfo.ColorVlaue.G, iteminfo.ColorVlaue.B);
+                        iteminfo.ColorValue.A, iteminfo.ColorValue.R,
+                        iteminfo.ColorValue.G, iteminfo.ColorValue.B);
                 }
 
                 string[] items = { iteminfo.ItemName, colorValue, iteminfo.Description };

@@ -639,7 +639,7 @@ namespace SyvaNex.Gui.UserPages
 
             int nValue = 0;
             int nBackUp = 0;
-            double dVlaue = 0;
+            double dValue = 0;
             double dBackUp = 0;
 
             MODULE module = Get_GridView_Module(this.m_Monitor2_GridView, e.RowIndex);
@@ -855,14 +855,14 @@ namespace SyvaNex.Gui.UserPages
                     switch (module.Module_Type)
                     {
                         case 3:  // Chamber
-                            dVlaue = JSeqCon.JSCH_Get_PM_Process_Start_Time(module.Module_Side);
+                            dValue = JSeqCon.JSCH_Get_PM_Process_Start_Time(module.Module_Side);
                             break;
                         default:
                             ((DataGridView)sender).ClearSelection();
                             return;
                     }
 
-                    dBackUp = dVlaue;
+                    dBackUp = dValue;
                     // Accepts 0 through 9999999999999. A cancelled box leaves both the stored time
                     // and the cell untouched.
                     if (JTouchBox.Analog_Box(this,
@@ -870,24 +870,24 @@ namespace SyvaNex.Gui.UserPages
                         0,
                         9999999999999,
                         2,
-                        ref dVlaue,
+                        ref dValue,
                         true))
                     {
                         // Exact double comparison: re-entering the same number neither recolours
                         // the cell nor calls the setter.
-                        if (dBackUp != dVlaue)
+                        if (dBackUp != dValue)
                         {
                             dGridCell.Style.BackColor = System.Drawing.Color.Red;
                             switch (module.Module_Type)
                             {
                                 case 3:  // Chamber
-                                    JSeqCon.JSCH_Set_PM_Process_Start_Time(module.Module_Side, dVlaue);
+                                    JSeqCon.JSCH_Set_PM_Process_Start_Time(module.Module_Side, dValue);
                                     break;
                             }
                         }
                         // The cell text is formatted with the current culture, so 12.5 may show as
                         // "12,5" on a system that uses a decimal comma.
-                        strValueEng = dVlaue.ToString();
+                        strValueEng = dValue.ToString();
 
                         this.CellSet(
                             ref dGridCell,
@@ -899,34 +899,34 @@ namespace SyvaNex.Gui.UserPages
                     switch (module.Module_Type)
                     {
                         case 3:  // Chamber
-                            dVlaue = JSeqCon.JSCH_Get_PM_Process_End_Time(module.Module_Side);
+                            dValue = JSeqCon.JSCH_Get_PM_Process_End_Time(module.Module_Side);
                             break;
                         default:
                             ((DataGridView)sender).ClearSelection();
                             return;
                     }
 
-                    dBackUp = dVlaue;
+                    dBackUp = dValue;
                     if (JTouchBox.Analog_Box(this,
                         string.Empty,
                         0,
                         9999999999999,
                         2,
-                        ref dVlaue,
+                        ref dValue,
                         true))
                     {
-                        if (dBackUp != dVlaue)
+                        if (dBackUp != dValue)
                         {
                             dGridCell.Style.BackColor = System.Drawing.Color.Red;
                             switch (module.Module_Type)
                             {
                                 case 3:  // Chamber
-                                    JSeqCon.JSCH_Set_PM_Process_End_Time(module.Module_Side, dVlaue);
+                                    JSeqCon.JSCH_Set_PM_Process_End_Time(module.Module_Side, dValue);
                                     break;
                             }
                         }
 
-                        strValueEng = dVlaue.ToString();
+                        strValueEng = dValue.ToString();
 
                         this.CellSet(
                             ref dGridCell,
@@ -937,34 +937,34 @@ namespace SyvaNex.Gui.UserPages
                     switch (module.Module_Type)
                     {
                         case 3:  // Chamber
-                            dVlaue = JSeqCon.JSCH_Get_PM_Process_Remain_Time(module.Module_Side);
+                            dValue = JSeqCon.JSCH_Get_PM_Process_Remain_Time(module.Module_Side);
                             break;
                         default:
                             ((DataGridView)sender).ClearSelection();
                             return;
                     }
 
-                    dBackUp = dVlaue;
+                    dBackUp = dValue;
                     if (JTouchBox.Analog_Box(this,
                         string.Empty,
                         0,
                         9999999999999,
                         2,
-                        ref dVlaue,
+                        ref dValue,
                         true))
                     {
-                        if (dBackUp != dVlaue)
+                        if (dBackUp != dValue)
                         {
                             dGridCell.Style.BackColor = System.Drawing.Color.Red;
                             switch (module.Module_Type)
                             {
                                 case 3:  // Chamber
-                                    JSeqCon.JSCH_Set_PM_Process_Remain_Time(module.Module_Side, dVlaue);
+                                    JSeqCon.JSCH_Set_PM_Process_Remain_Time(module.Module_Side, dValue);
                                     break;
                             }
                         }
 
-                        strValueEng = dVlaue.ToString();
+                        strValueEng = dValue.ToString();
 
                         this.CellSet(
                             ref dGridCell,

@@ -115,7 +115,7 @@ internal class JPollItemBox : FrmWithOKCancel1
         {
             ListString.SelectedIndex = 0;
             lblDescription.Text = m_pollItemInfo[ListString.Text].Description;
-            lblColor.BackColor = m_pollItemInfo[ListString.Text].ColorVlaue;
+            lblColor.BackColor = m_pollItemInfo[ListString.Text].ColorValue;
         }
     }
 
@@ -126,7 +126,7 @@ internal class JPollItemBox : FrmWithOKCancel1
         if (m_pollItemInfo.ContainsKey(ListString.Text))
         {
             lblDescription.Text = m_pollItemInfo[ListString.Text].Description;
-            lblColor.BackColor = m_pollItemInfo[ListString.Text].ColorVlaue;
+            lblColor.BackColor = m_pollItemInfo[ListString.Text].ColorValue;
         }
     }
 
@@ -365,6 +365,6 @@ internal class JPollItemBox : FrmWithOKCancel1
 public class PollItemInfo
 {
     public string ItemName;
-    public Color ColorVlaue;
+    public Color ColorValue;
     public string Description;
 }

@@ -186,22 +186,22 @@ namespace SyvaNex.Gui.UserControls
                 // digit, bar i (i > 0) swaps that digit for i+1, so "AI1" gives "AI1", "AI2",
                 // "AI3". If it is not a digit, i+1 is appended, so "Temp" gives "Temp", "Temp2",
                 // "Temp3". Only one character is swapped: "AI10" gives "AI10", "AI12", "AI13".
-                string valueiostryink = valueiostr.Substring(valueiostr.Length - 1, 1);  //value_name最后1位
-                string valueiostrnoyin = valueiostr.Substring(0, valueiostr.Length - 1); //value_name不包含最后1位
-                bool yinEnable = false;
-                int yintemp = 0;
-                if (int.TryParse(valueiostryink, out yintemp))
+                string lastChar = valueiostr.Substring(valueiostr.Length - 1, 1);  //value_name最后1位
+                string nameWithoutLastChar = valueiostr.Substring(0, valueiostr.Length - 1); //value_name不包含最后1位
+                bool endsWithDigit = false;
+                int lastDigit = 0;
+                if (int.TryParse(lastChar, out lastDigit))
                 {
-                    yinEnable = true;
+                    endsWithDigit = true;
                 }
 
                 for (int i = 0; i < barscount; i++)
                 {
-                    if (yinEnable)
+                    if (endsWithDigit)
                     {
                         if (i > 0)
                         {
-                            value_name = valueiostrnoyin + (i + 1).ToString();
+                            value_name = nameWithoutLastChar + (i + 1).ToString();
                         }
                         else
                         {

@@ -1098,7 +1098,7 @@ namespace SyvaNex.JLibrary
         /// them from worker threads needs to serialise access.
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, IOMap> IO_Dictionary = new System.Collections.Generic.Dictionary<string, IOMap>();
-        public static System.Collections.Generic.Dictionary<string, int> Alarm_ID_Dictionay = new System.Collections.Generic.Dictionary<string, int>();
+        public static System.Collections.Generic.Dictionary<string, int> Alarm_ID_Dictionary = new System.Collections.Generic.Dictionary<string, int>();
 
         /// <summary>
         /// Lock object for the IO dictionary. Any access to IO_Dictionary that may run on more than

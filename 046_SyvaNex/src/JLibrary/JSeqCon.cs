@@ -539,9 +539,9 @@ namespace SyvaNex.JLibrary
             // Alarm IDs are cached as their decimal text, so ID 42 is stored under "42". This is
             // the same key form used by the other ID-based lookups.
             string key = string.Format("{0}", Alarm_ID);
-            if (Alarm_ID_Dictionay.ContainsKey(key))
+            if (Alarm_ID_Dictionary.ContainsKey(key))
             {
-                int point = Alarm_ID_Dictionay[key];
+                int point = Alarm_ID_Dictionary[key];
                 JAlarm_Get_Recovery_Result(point, Alarm_Recovery_Result);
             }
             else
@@ -551,7 +551,7 @@ namespace SyvaNex.JLibrary
                 {
                     // Only successful lookups are cached. A found point is reused from then on,
                     // without asking the engine again.
-                    Alarm_ID_Dictionay.Add(key, point);
+                    Alarm_ID_Dictionary.Add(key, point);
                     JAlarm_Get_Recovery_Result(point, Alarm_Recovery_Result);
                 }
                 else
@@ -606,9 +606,9 @@ namespace SyvaNex.JLibrary
         public static void JAlarmID_Get_Recovery_Result(int Alarm_ID, ref List<ALARM_STYLE> Item_List)
         {
             string key = string.Format("{0}", Alarm_ID);
-            if (Alarm_ID_Dictionay.ContainsKey(key))
+            if (Alarm_ID_Dictionary.ContainsKey(key))
             {
-                int point = Alarm_ID_Dictionay[key];
+                int point = Alarm_ID_Dictionary[key];
                 JAlarm_Get_Recovery_Result(point, ref Item_List);
             }
             else
@@ -616,7 +616,7 @@ namespace SyvaNex.JLibrary
                 int point = 0;
                 if (JAlarm_Find_Point(ref point, Alarm_ID))
                 {
-                    Alarm_ID_Dictionay.Add(key, point);
+                    Alarm_ID_Dictionary.Add(key, point);
                     JAlarm_Get_Recovery_Result(point, ref Item_List);
                 }
                 else
@@ -749,15 +749,15 @@ namespace SyvaNex.JLibrary
             string key = string.Format("{0}", Alarm_ID);
             // -1 marks "no point yet". It is only replaced by a cached or engine-found value.
             int point = -1;
-            if (Alarm_ID_Dictionay.ContainsKey(key))
+            if (Alarm_ID_Dictionary.ContainsKey(key))
             {
-                point = Alarm_ID_Dictionay[key];
+                point = Alarm_ID_Dictionary[key];
             }
             else
             {
                 if (JAlarm_Find_Point(ref point, Alarm_ID))
                 {
-                    Alarm_ID_Dictionay.Add(key, point);
+                    Alarm_ID_Dictionary.Add(key, point);
                 }
                 else
                 {
@@ -788,19 +788,19 @@ namespace SyvaNex.JLibrary
         public static bool JAlarmID_Get_Text_All(string Module_Name, int Alarm_Little_ID, ref string Alarm_Text_All)
         {
             // The cache key is "module|littleID", for example "Load|3". It shares
-            // Alarm_ID_Dictionay with the plain-ID keys, for example "3". Because of the '|', the
+            // Alarm_ID_Dictionary with the plain-ID keys, for example "3". Because of the '|', the
             // two key forms cannot collide unless a module name is empty.
             string key = string.Format("{0}|{1}", Module_Name, Alarm_Little_ID);
             int point = -1;
-            if (Alarm_ID_Dictionay.ContainsKey(key))
+            if (Alarm_ID_Dictionary.ContainsKey(key))
             {
-                point = Alarm_ID_Dictionay[key];
+                point = Alarm_ID_Dictionary[key];
             }
             else
             {
                 if (JAlarm_Find_Point(ref point, Module_Name, Alarm_Little_ID))
                 {
-                    Alarm_ID_Dictionay.Add(key, point);
+                    Alarm_ID_Dictionary.Add(key, point);
                 }
                 else
                 {

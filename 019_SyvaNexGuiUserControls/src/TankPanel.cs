@@ -126,7 +126,7 @@ namespace SyvaNex.Gui.UserControls
                 string Name = string.Empty;
                 AutoCompleteStringCollection autoComplete = new AutoCompleteStringCollection();
                 // Offers every digital signal name, indexed from 0 to count - 1.
-                for (int i = 0; i < (int)JSeqCon.JSystem_Get_Digital_Count(); i++)
+                for (int i = 0; i < JSeqCon.JSystem_Get_Digital_Count(); i++)
                 {
                     Name = JSeqCon.JDigital_Get_Name(i);
                     autoComplete.Add(Name);
@@ -147,7 +147,7 @@ namespace SyvaNex.Gui.UserControls
                 //变量名称
                 string Name = string.Empty;
                 AutoCompleteStringCollection autoComplete = new AutoCompleteStringCollection();
-                for (int i = 0; i < (int)JSeqCon.JSystem_Get_Digital_Count(); i++)
+                for (int i = 0; i < JSeqCon.JSystem_Get_Digital_Count(); i++)
                 {
                     Name = JSeqCon.JDigital_Get_Name(i);
                     autoComplete.Add(Name);

@@ -533,7 +533,7 @@ namespace SyvaNex.Gui.UserPages
             JTouchBox.Message_Box(this, string.Empty,
                 LanguageHelper.GetString(
                     "确定要删除 " + this.m_dataGridView.SelectedRows[0].Cells[0].EditedFormattedValue.ToString() + " 吗？",
-                    "Are You sure to Delete " + this.m_dataGridView.SelectedRows[0].Cells[0].EditedFormattedValue.ToString().ToString() + "?"),
+                    "Are You sure to Delete " + this.m_dataGridView.SelectedRows[0].Cells[0].EditedFormattedValue.ToString() + "?"),
                 LanguageHelper.GetString(
                     "确认|取消",
                     "OK|CANCEL"),

@@ -253,8 +253,7 @@ namespace SyvaNex.Gui.UserControls
         {
             if (Address_D_ValueIO >= 0)
             {
-                string strdispaddress = JSeqCon.JDigital_Get_Name(Address_D_ValueIO);
-                return strdispaddress;
+                return JSeqCon.JDigital_Get_Name(Address_D_ValueIO);
             }
             return string.Empty;
         }

@@ -249,8 +249,7 @@ namespace SyvaNex.JLibrary
                 }
                 // The string is copied from memory the engine owns and is not freed here. A zero
                 // pointer gives null, not an empty string.
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -277,8 +276,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JAlarm_Get_Code_Position_x86(Alarm_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -443,8 +441,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JAlarm_Get_Name_x86(Alarm_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -471,8 +468,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JAlarm_Get_Post_Time_x86(Alarm_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -835,8 +831,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JAlarm_Get_Description_x86(Alarm_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -1038,8 +1033,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JDigital_Get_Annotation_x86(IO_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -1087,8 +1081,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JDigital_Get_Append_x86(IO_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -1156,8 +1149,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JDigital_Get_Tag_Name_x86(IO_Point, Tag_Index));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {
@@ -1184,8 +1176,7 @@ namespace SyvaNex.JLibrary
                 {
                     charptr = (_dll_JDigital_Get_Tag_Type_x86(IO_Point));
                 }
-                string data = Marshal.PtrToStringAnsi(charptr);
-                return data;
+                return Marshal.PtrToStringAnsi(charptr);
             }
             catch (Exception ex)
             {

@@ -5,7 +5,7 @@
    names another), opened at first use; a new file is seeded from the stand-ins' JDB_Seed.sql (one
    login group and user). A log "table" named by its date (yyyy/MM/dd, as the wrappers ask) is the
    rows of the log's SQL table that carry that TableName.
-   Records cross to C# in the layouts of 046 JLibrary/JDB_Records.cs; every list or get allocates
+   Records cross to C# in the layouts of SyvaNex.JLibrary/JDB_Records.cs; every list or get allocates
    what the wrapper reads, and the matching Free call releases it. Returns follow C#: 1 or 0. */
 #include "standin.h"
 #include <sqlite3.h>

@@ -280,7 +280,7 @@ namespace SyvaNex.Gui.UserPages
                     for (int i = 0; i < m_CM_NUMBER; i++)
                     {
                         strModuleID = "JOB" + (i + 1).ToString();
-                        strModuleName = SyvaNex.JLibrary.JSeqCon.JSCH_Get_Module_Name(0, i);
+                        strModuleName = SyvaNex.JLibrary.JSeqCon.JSCH_Get_Module_Name(EModuleType.ECM, i);
                         m_JobSignal_GridView.Rows.Add(new DataGridViewRow());
                         m_JobSignal_GridView.Rows[i].HeaderCell.Value = strModuleID + "[" + strModuleName + "]";
                         m_JobSignal_GridView.Rows[i].MinimumHeight = 30;

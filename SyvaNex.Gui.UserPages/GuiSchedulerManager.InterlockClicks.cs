@@ -36,7 +36,7 @@ namespace SyvaNex.Gui.UserPages
                 // of the previous one.
                 m_INCHINTLKS_GridView.Rows.Clear();
                 m_INCHINTLKS_GridView.RowHeadersWidth = 200;
-                if (selectModule.Module_Type == 3)
+                if (selectModule.Module_Type == EModuleType.EPM)
                 {
                     for (int i = 0; i < JSeqCon.JSCH_Get_PM_Slot_Count(selectModule.Module_Side); i++)
                     {
@@ -48,7 +48,7 @@ namespace SyvaNex.Gui.UserPages
                         m_INCHINTLKS_GridView.Rows[i].Cells[0].Value = Get_Wafer_Size_String(JSeqCon.JSCH_Get_PM_Slot_Inch(selectModule.Module_Side, i));
                     }
                 }
-                else if (selectModule.Module_Type == 1)
+                else if (selectModule.Module_Type == EModuleType.EBM)
                 {
                     for (int i = 0; i < JSeqCon.JSCH_Get_BM_Slot_Count(selectModule.Module_Side); i++)
                     {
@@ -58,7 +58,7 @@ namespace SyvaNex.Gui.UserPages
                         m_INCHINTLKS_GridView.Rows[i].Cells[0].Value = Get_Wafer_Size_String(JSeqCon.JSCH_Get_BM_Slot_Inch(selectModule.Module_Side, i));
                     }
                 }
-                else if (selectModule.Module_Type == 2)
+                else if (selectModule.Module_Type == EModuleType.ETM)
                 {
                     // Two-byte buffer whose second byte stays 0, so each row gets a single letter
                     // from the index.
@@ -110,7 +110,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 case (int)eColumns.eInch:
                     {
-                        if (selectModule.Module_Type == 3)
+                        if (selectModule.Module_Type == EModuleType.EPM)
                         {
                             // The row is checked against the live slot count, because that count
                             // may have changed since the grid was built.
@@ -137,7 +137,7 @@ namespace SyvaNex.Gui.UserPages
                                 CellSet(ref Insert_Cell, Valus);
                             }
                         }
-                        else if (selectModule.Module_Type == 1)
+                        else if (selectModule.Module_Type == EModuleType.EBM)
                         {
                             if (e.RowIndex >= JSeqCon.JSCH_Get_BM_Slot_Count(selectModule.Module_Side))
                                 return;
@@ -154,7 +154,7 @@ namespace SyvaNex.Gui.UserPages
                                 CellSet(ref Insert_Cell, Valus);
                             }
                         }
-                        else if (selectModule.Module_Type == 2)
+                        else if (selectModule.Module_Type == EModuleType.ETM)
                         {
                             if (e.RowIndex >= JSeqCon.JSCH_Get_TM_Finger_Count(selectModule.Module_Side))
                                 return;

@@ -134,7 +134,7 @@ namespace SyvaNex.Gui.UserPages
                         // for PM, 2 for TM, 1 for BM. These are the same codes as the Module_Type
                         // switches below. The second argument is the zero-based index within that
                         // type.
-                        ModuleName = JSeqCon.JSCH_Get_Module_Name(0, i);
+                        ModuleName = JSeqCon.JSCH_Get_Module_Name(EModuleType.ECM, i);
                         m_MODULE_GridView.Rows.Add(new DataGridViewRow());
                         // The header text has the form "CM1[name]" with a one-based number. Row i
                         // already exists because it was added just above, so indexing by i is
@@ -145,7 +145,7 @@ namespace SyvaNex.Gui.UserPages
                     for (int i = m_CM_NUMBER; i < m_CM_NUMBER + m_PM_NUMBER; i++)
                     {
                         ModuleID = "PM" + ((i - m_CM_NUMBER + 1).ToString());
-                        ModuleName = JSeqCon.JSCH_Get_Module_Name(3, i - m_CM_NUMBER);
+                        ModuleName = JSeqCon.JSCH_Get_Module_Name(EModuleType.EPM, i - m_CM_NUMBER);
                         m_MODULE_GridView.Rows.Add(new DataGridViewRow());
                         m_MODULE_GridView.Rows[i].HeaderCell.Value = ModuleID + "[" + ModuleName + "]";
                         m_MODULE_GridView.Rows[i].MinimumHeight = 30;
@@ -153,7 +153,7 @@ namespace SyvaNex.Gui.UserPages
                     for (int i = m_CM_NUMBER + m_PM_NUMBER; i < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; i++)
                     {
                         ModuleID = "TM" + ((i - (m_CM_NUMBER + m_PM_NUMBER) + 1).ToString());
-                        ModuleName = JSeqCon.JSCH_Get_Module_Name(2, i - (m_CM_NUMBER + m_PM_NUMBER));
+                        ModuleName = JSeqCon.JSCH_Get_Module_Name(EModuleType.ETM, i - (m_CM_NUMBER + m_PM_NUMBER));
                         m_MODULE_GridView.Rows.Add(new DataGridViewRow());
                         m_MODULE_GridView.Rows[i].HeaderCell.Value = ModuleID + "[" + ModuleName + "]";
                         m_MODULE_GridView.Rows[i].MinimumHeight = 30;
@@ -161,7 +161,7 @@ namespace SyvaNex.Gui.UserPages
                     for (int i = m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; i < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER + m_BM_NUMBER; i++)
                     {
                         ModuleID = "BM" + ((i - (m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER) + 1).ToString());
-                        ModuleName = JSeqCon.JSCH_Get_Module_Name(1, i - (m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER));
+                        ModuleName = JSeqCon.JSCH_Get_Module_Name(EModuleType.EBM, i - (m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER));
                         m_MODULE_GridView.Rows.Add(new DataGridViewRow());
                         m_MODULE_GridView.Rows[i].HeaderCell.Value = ModuleID + "[" + ModuleName + "]";
                         m_MODULE_GridView.Rows[i].MinimumHeight = 30;

@@ -38,10 +38,10 @@ namespace SyvaNex.Gui.UserPages
                 case 0:// 禁用，允许
                     // The enable flag is turned into a list index. 0 is disabled and 1 is enabled,
                     // matching the order of the "DIABLE|ENABLE" items.
-                    if (module.Module_Type == 0) { if (!JSeqCon.JSCH_Get_CM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
-                    else if (module.Module_Type == 3) { if (!JSeqCon.JSCH_Get_PM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
-                    else if (module.Module_Type == 2) { if (!JSeqCon.JSCH_Get_TM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
-                    else if (module.Module_Type == 1) { if (!JSeqCon.JSCH_Get_BM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
+                    if (module.Module_Type == EModuleType.ECM) { if (!JSeqCon.JSCH_Get_CM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
+                    else if (module.Module_Type == EModuleType.EPM) { if (!JSeqCon.JSCH_Get_PM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
+                    else if (module.Module_Type == EModuleType.ETM) { if (!JSeqCon.JSCH_Get_TM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
+                    else if (module.Module_Type == EModuleType.EBM) { if (!JSeqCon.JSCH_Get_BM_Enable(module.Module_Side)) arrayValue = 0; else arrayValue = 1; }
 
                     // The value read before the dialog is kept so the cell is only marked red and
                     // written back on a real change.
@@ -52,19 +52,19 @@ namespace SyvaNex.Gui.UserPages
                         {
                             // A red background marks a cell the operator changed.
                             cell.Style.BackColor = Color.Red;
-                            if (module.Module_Type == 0) { if (arrayValue == 0) JSeqCon.JSCH_Set_CM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_CM_Enable(module.Module_Side, true); }
-                            else if (module.Module_Type == 3) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Enable(module.Module_Side, true); }
-                            else if (module.Module_Type == 2) { if (arrayValue == 0) JSeqCon.JSCH_Set_TM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_TM_Enable(module.Module_Side, true); }
-                            else if (module.Module_Type == 1) { if (arrayValue == 0) JSeqCon.JSCH_Set_BM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_BM_Enable(module.Module_Side, true); }
+                            if (module.Module_Type == EModuleType.ECM) { if (arrayValue == 0) JSeqCon.JSCH_Set_CM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_CM_Enable(module.Module_Side, true); }
+                            else if (module.Module_Type == EModuleType.EPM) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Enable(module.Module_Side, true); }
+                            else if (module.Module_Type == EModuleType.ETM) { if (arrayValue == 0) JSeqCon.JSCH_Set_TM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_TM_Enable(module.Module_Side, true); }
+                            else if (module.Module_Type == EModuleType.EBM) { if (arrayValue == 0) JSeqCon.JSCH_Set_BM_Enable(module.Module_Side, false); else JSeqCon.JSCH_Set_BM_Enable(module.Module_Side, true); }
                         }
                         CellSet(ref cell, showString);
                     }
                     break;
                 case 1:
-                    if (module.Module_Type == 0) { arrayValue = JSeqCon.JSCH_Get_CM_Place_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 3) { arrayValue = JSeqCon.JSCH_Get_PM_Place_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 2) { arrayValue = JSeqCon.JSCH_Get_TM_Place_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 1) { arrayValue = JSeqCon.JSCH_Get_BM_Place_Priority(module.Module_Side); }
+                    if (module.Module_Type == EModuleType.ECM) { arrayValue = JSeqCon.JSCH_Get_CM_Place_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EPM) { arrayValue = JSeqCon.JSCH_Get_PM_Place_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.ETM) { arrayValue = JSeqCon.JSCH_Get_TM_Place_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EBM) { arrayValue = JSeqCon.JSCH_Get_BM_Place_Priority(module.Module_Side); }
 
                     Old_Value = arrayValue;
                     // Priorities are limited to 0 through 9999 by the dialog. The setter only runs
@@ -74,20 +74,20 @@ namespace SyvaNex.Gui.UserPages
                         if (Old_Value != arrayValue)
                         {
                             cell.Style.BackColor = Color.Red;
-                            if (module.Module_Type == 0) { JSeqCon.JSCH_Set_CM_Place_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 3) { JSeqCon.JSCH_Set_PM_Place_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 2) { JSeqCon.JSCH_Set_TM_Place_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 1) { JSeqCon.JSCH_Set_BM_Place_Priority(module.Module_Side, arrayValue); }
+                            if (module.Module_Type == EModuleType.ECM) { JSeqCon.JSCH_Set_CM_Place_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EPM) { JSeqCon.JSCH_Set_PM_Place_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.ETM) { JSeqCon.JSCH_Set_TM_Place_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EBM) { JSeqCon.JSCH_Set_BM_Place_Priority(module.Module_Side, arrayValue); }
                         }
                         showString = arrayValue.ToString();
                         CellSet(ref cell, showString);
                     }
                     break;
                 case 2:
-                    if (module.Module_Type == 0) { arrayValue = JSeqCon.JSCH_Get_CM_Pick_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 3) { arrayValue = JSeqCon.JSCH_Get_PM_Pick_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 2) { arrayValue = JSeqCon.JSCH_Get_TM_Pick_Priority(module.Module_Side); }
-                    else if (module.Module_Type == 1) { arrayValue = JSeqCon.JSCH_Get_BM_Pick_Priority(module.Module_Side); }
+                    if (module.Module_Type == EModuleType.ECM) { arrayValue = JSeqCon.JSCH_Get_CM_Pick_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EPM) { arrayValue = JSeqCon.JSCH_Get_PM_Pick_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.ETM) { arrayValue = JSeqCon.JSCH_Get_TM_Pick_Priority(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EBM) { arrayValue = JSeqCon.JSCH_Get_BM_Pick_Priority(module.Module_Side); }
 
                     Old_Value = arrayValue;
                     if (JTouchBox.Digital_Box(this, string.Empty, 0, 9999, ref arrayValue, true))
@@ -95,10 +95,10 @@ namespace SyvaNex.Gui.UserPages
                         if (Old_Value != arrayValue)
                         {
                             cell.Style.BackColor = Color.Red;
-                            if (module.Module_Type == 0) { JSeqCon.JSCH_Set_CM_Pick_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 3) { JSeqCon.JSCH_Set_PM_Pick_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 2) { JSeqCon.JSCH_Set_TM_Pick_Priority(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 1) { JSeqCon.JSCH_Set_BM_Pick_Priority(module.Module_Side, arrayValue); }
+                            if (module.Module_Type == EModuleType.ECM) { JSeqCon.JSCH_Set_CM_Pick_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EPM) { JSeqCon.JSCH_Set_PM_Pick_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.ETM) { JSeqCon.JSCH_Set_TM_Pick_Priority(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EBM) { JSeqCon.JSCH_Set_BM_Pick_Priority(module.Module_Side, arrayValue); }
                         }
                         showString = arrayValue.ToString();
                         CellSet(ref cell, showString);
@@ -106,10 +106,10 @@ namespace SyvaNex.Gui.UserPages
                     break;
                 case 3:
                     // For a TM row this column holds the finger count, not a slot count.
-                    if (module.Module_Type == 0) { arrayValue = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side); }
-                    else if (module.Module_Type == 3) { arrayValue = JSeqCon.JSCH_Get_PM_Slot_Count(module.Module_Side); }
-                    else if (module.Module_Type == 2) { arrayValue = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side); }
-                    else if (module.Module_Type == 1) { arrayValue = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side); }
+                    if (module.Module_Type == EModuleType.ECM) { arrayValue = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EPM) { arrayValue = JSeqCon.JSCH_Get_PM_Slot_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.ETM) { arrayValue = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EBM) { arrayValue = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side); }
 
                     Old_Value = arrayValue;
                     if (JTouchBox.Digital_Box(this, string.Empty, 0, 9999, ref arrayValue, true))
@@ -117,10 +117,10 @@ namespace SyvaNex.Gui.UserPages
                         if (Old_Value != arrayValue)
                         {
                             cell.Style.BackColor = Color.Red;
-                            if (module.Module_Type == 0) { JSeqCon.JSCH_Set_CM_Slot_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 3) { JSeqCon.JSCH_Set_PM_Slot_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 2) { JSeqCon.JSCH_Set_TM_Finger_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 1) { JSeqCon.JSCH_Set_BM_Slot_Count(module.Module_Side, arrayValue); }
+                            if (module.Module_Type == EModuleType.ECM) { JSeqCon.JSCH_Set_CM_Slot_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EPM) { JSeqCon.JSCH_Set_PM_Slot_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.ETM) { JSeqCon.JSCH_Set_TM_Finger_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EBM) { JSeqCon.JSCH_Set_BM_Slot_Count(module.Module_Side, arrayValue); }
                         }
                         showString = arrayValue.ToString();
                         CellSet(ref cell, showString);
@@ -129,10 +129,10 @@ namespace SyvaNex.Gui.UserPages
                 case 4:
                     // For PM rows this column edits the process wafer count. For CM, TM and BM it
                     // reads and writes the same values as column 3.
-                    if (module.Module_Type == 0) { arrayValue = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side); }
-                    else if (module.Module_Type == 3) { arrayValue = JSeqCon.JSCH_Get_PM_Process_Wafer_Count(module.Module_Side); }
-                    else if (module.Module_Type == 2) { arrayValue = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side); }
-                    else if (module.Module_Type == 1) { arrayValue = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side); }
+                    if (module.Module_Type == EModuleType.ECM) { arrayValue = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EPM) { arrayValue = JSeqCon.JSCH_Get_PM_Process_Wafer_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.ETM) { arrayValue = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side); }
+                    else if (module.Module_Type == EModuleType.EBM) { arrayValue = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side); }
 
                     Old_Value = arrayValue;
                     if (JTouchBox.Digital_Box(this, string.Empty, 0, 9999, ref arrayValue, true))
@@ -140,10 +140,10 @@ namespace SyvaNex.Gui.UserPages
                         if (Old_Value != arrayValue)
                         {
                             cell.Style.BackColor = Color.Red;
-                            if (module.Module_Type == 0) { JSeqCon.JSCH_Set_CM_Slot_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 3) { JSeqCon.JSCH_Set_PM_Process_Wafer_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 2) { JSeqCon.JSCH_Set_TM_Finger_Count(module.Module_Side, arrayValue); }
-                            else if (module.Module_Type == 1) { JSeqCon.JSCH_Set_BM_Slot_Count(module.Module_Side, arrayValue); }
+                            if (module.Module_Type == EModuleType.ECM) { JSeqCon.JSCH_Set_CM_Slot_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EPM) { JSeqCon.JSCH_Set_PM_Process_Wafer_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.ETM) { JSeqCon.JSCH_Set_TM_Finger_Count(module.Module_Side, arrayValue); }
+                            else if (module.Module_Type == EModuleType.EBM) { JSeqCon.JSCH_Set_BM_Slot_Count(module.Module_Side, arrayValue); }
                         }
                         showString = arrayValue.ToString();
                         CellSet(ref cell, showString);
@@ -152,7 +152,7 @@ namespace SyvaNex.Gui.UserPages
                 case 5:
                     // Columns 5 to 7 only apply to process modules. Clicks on other module types
                     // open no dialog.
-                    if (module.Module_Type == 3)
+                    if (module.Module_Type == EModuleType.EPM)
                     {
                         // The list index is 0 for off and 1 for on, matching the "OFF|ON" order.
                         if (!JSeqCon.JSCH_Get_PM_Wafer_Clear_Clean(module.Module_Side)) arrayValue = 0; else arrayValue = 1;
@@ -162,14 +162,14 @@ namespace SyvaNex.Gui.UserPages
                             if (Old_Value != arrayValue)
                             {
                                 cell.Style.BackColor = Color.Red;
-                                if (module.Module_Type == 3) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Wafer_Clear_Clean(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Wafer_Clear_Clean(module.Module_Side, true); }
+                                if (module.Module_Type == EModuleType.EPM) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Wafer_Clear_Clean(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Wafer_Clear_Clean(module.Module_Side, true); }
                             }
                             CellSet(ref cell, showString);
                         }
                     }
                     break;
                 case 6:
-                    if (module.Module_Type == 3)
+                    if (module.Module_Type == EModuleType.EPM)
                     {
                         if (!JSeqCon.JSCH_Get_PM_Skip_Process(module.Module_Side)) arrayValue = 0; else arrayValue = 1;
                         Old_Value = arrayValue;
@@ -178,14 +178,14 @@ namespace SyvaNex.Gui.UserPages
                             if (Old_Value != arrayValue)
                             {
                                 cell.Style.BackColor = Color.Red;
-                                if (module.Module_Type == 3) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Skip_Process(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Skip_Process(module.Module_Side, true); }
+                                if (module.Module_Type == EModuleType.EPM) { if (arrayValue == 0) JSeqCon.JSCH_Set_PM_Skip_Process(module.Module_Side, false); else JSeqCon.JSCH_Set_PM_Skip_Process(module.Module_Side, true); }
                             }
                             CellSet(ref cell, showString);
                         }
                     }
                     break;
                 case 7:
-                    if (module.Module_Type == 3)
+                    if (module.Module_Type == EModuleType.EPM)
                     {
                         analogValue = JSeqCon.JSCH_Get_PM_Process_Timer(module.Module_Side);
                         Old_analogValue = analogValue;
@@ -198,7 +198,7 @@ namespace SyvaNex.Gui.UserPages
                             if (Old_analogValue != analogValue)
                             {
                                 cell.Style.BackColor = Color.Red;
-                                if (module.Module_Type == 3) { JSeqCon.JSCH_Set_PM_Process_Timer(module.Module_Side, analogValue); }
+                                if (module.Module_Type == EModuleType.EPM) { JSeqCon.JSCH_Set_PM_Process_Timer(module.Module_Side, analogValue); }
                             }
                             // The cell shows the double's default string, not a fixed two-decimal
                             // format.

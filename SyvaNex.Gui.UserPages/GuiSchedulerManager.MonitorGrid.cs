@@ -91,9 +91,7 @@ namespace SyvaNex.Gui.UserPages
                         // this order. With two CMs and three PMs, rows 0-1 are CM1-CM2 and rows
                         // 2-4 are PM1-PM3.
                         strName = "CM" + (i + 1).ToString();
-                        // The CM name is looked up with a literal 0 as the module type, while the
-                        // other loops pass the EModuleType member.
-                        strModule = JSeqCon.JSCH_Get_Module_Name(0, i);
+                        strModule = JSeqCon.JSCH_Get_Module_Name(EModuleType.ECM, i);
 
                         m_Monitor2_GridView.Rows.Add(new DataGridViewRow());
                         m_Monitor2_GridView.Rows[i].HeaderCell.Value = strName + "[" + strModule + "]";

@@ -63,7 +63,7 @@ namespace SyvaNex.Gui.UserPages
                         // The label is 1-based: i = 0 gives "CM1". The name comes from the
                         // scheduler with module type 0 for this grid.
                         moduleInfoStr = "CM" + (i + 1).ToString();
-                        moduleName = JJS.JSCH_Get_Module_Name(0, i);
+                        moduleName = JJS.JSCH_Get_Module_Name(EModuleType.ECM, i);
                         m_CM_Inf_GridView.Rows.Add(new DataGridViewRow());                        
                         m_CM_Inf_GridView.Rows[i].HeaderCell.Value = moduleInfoStr + "[" + moduleName + "]";
                         m_CM_Inf_GridView.Rows[i].MinimumHeight = 30;
@@ -138,7 +138,7 @@ namespace SyvaNex.Gui.UserPages
                     {
                         moduleInfoStr = "TM" + (i + 1).ToString();
                         // The TM grid queries module names with type 2.
-                        moduleName = JJS.JSCH_Get_Module_Name(2, i);
+                        moduleName = JJS.JSCH_Get_Module_Name(EModuleType.ETM, i);
                         m_TM_Inf_GridView.Rows.Add(new DataGridViewRow());
                         m_TM_Inf_GridView.Rows[i].HeaderCell.Value = moduleInfoStr + "[" + moduleName + "]";
                         m_TM_Inf_GridView.Rows[i].MinimumHeight = 30;
@@ -221,7 +221,7 @@ namespace SyvaNex.Gui.UserPages
                     {
                         moduleInfoStr = "PM" + (i + 1).ToString();
                         // The PM grid queries module names with type 3.
-                        moduleName = JJS.JSCH_Get_Module_Name(3, i);
+                        moduleName = JJS.JSCH_Get_Module_Name(EModuleType.EPM, i);
                         m_PM_Inf_GridView.Rows.Add(new DataGridViewRow());
                         m_PM_Inf_GridView.Rows[i].HeaderCell.Value = moduleInfoStr + "[" + moduleName + "]";
                         m_PM_Inf_GridView.Rows[i].MinimumHeight = 30;
@@ -289,7 +289,7 @@ namespace SyvaNex.Gui.UserPages
                         moduleInfoStr = "BM" + (i + 1).ToString();
                         // The BM grid queries module names with type 1, even though this grid is
                         // handled last.
-                        moduleName = JJS.JSCH_Get_Module_Name(1, i);
+                        moduleName = JJS.JSCH_Get_Module_Name(EModuleType.EBM, i);
                         m_BM_Inf_GridView.Rows.Add(new DataGridViewRow());
                         m_BM_Inf_GridView.Rows[i].HeaderCell.Value = moduleInfoStr + "[" + moduleName + "]";
                         m_BM_Inf_GridView.Rows[i].MinimumHeight = 30;

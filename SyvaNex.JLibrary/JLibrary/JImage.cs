@@ -30,27 +30,9 @@ namespace SyvaNex.JLibrary.JLibrary
         /// through this export, not through Marshal.FreeHGlobal.
         /// </summary>
         [DllImport("J:/SyvaNex/Library/x64/JImage.dll", EntryPoint = "?JImage_FreeIntPtr@SyvaNex@@YA_NPAPAD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern bool _dll_Free_Bytes_IntPtr_x64(IntPtr imageData);
+        private static extern bool _dll_Free_Bytes_IntPtr_x64(ref IntPtr imageData);
         [DllImport("J:/SyvaNex/Library/x86/JImage.dll", EntryPoint = "?JImage_FreeIntPtr@SyvaNex@@YA_NPAPAD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern bool _dll_Free_Bytes_IntPtr_x86(IntPtr imageData);
-
-        /// <summary>
-        /// The free export takes the address of the buffer pointer, so the pointer is placed in a
-        /// temporary native slot whose address is passed.
-        /// </summary>
-        private static void FreeNativeBuffer(IntPtr imageData)
-        {
-            IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
-            try
-            {
-                Marshal.WriteIntPtr(slot, imageData);
-                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(slot) : _dll_Free_Bytes_IntPtr_x86(slot);
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(slot);
-            }
-        }
+        private static extern bool _dll_Free_Bytes_IntPtr_x86(ref IntPtr imageData);
 
         
         /// <summary>
@@ -110,9 +92,9 @@ namespace SyvaNex.JLibrary.JLibrary
                 byte[] bufferData = new byte[tempDataSize];
                 Marshal.Copy(tempImageData, bufferData, 0, tempDataSize);
                 // Free the native buffer only after Marshal.Copy has finished. The copy above is
-                // all that remains usable once it is freed. The helper only picks the
+                // all that remains usable once it is freed. The discard assignment only picks the
                 // bitness-matched export and ignores whether the free succeeded.
-                FreeNativeBuffer(tempImageData);
+                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(ref tempImageData) : _dll_Free_Bytes_IntPtr_x86(ref tempImageData);
 
                 width = BitConverter.ToInt32(bufferData, 0);
                 height = BitConverter.ToInt32(bufferData, 4);
@@ -150,7 +132,7 @@ namespace SyvaNex.JLibrary.JLibrary
                 Marshal.Copy(tempImageData, readBuffer, 0, tempDataSize);
                 // The native buffer is released before any WPF decoding runs, so a throw in the
                 // conversion below cannot leak it.
-                FreeNativeBuffer(tempImageData);
+                _ = Environment.Is64BitProcess ? _dll_Free_Bytes_IntPtr_x64(ref tempImageData) : _dll_Free_Bytes_IntPtr_x86(ref tempImageData);
 
                  // The grayscale image is encoded to BMP, decoded back as a BitmapImage, and then
                  // copied into a WriteableBitmap, so the caller gets a bitmap it can modify.

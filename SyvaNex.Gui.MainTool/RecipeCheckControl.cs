@@ -34,37 +34,28 @@ namespace SyvaNex.Gui.MainTool
         /// LoadLibrary returns 0 on failure. That value is the flag every method below tests.
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "LoadLibrary")]
-        public static extern int LoadLibrary([MarshalAs(UnmanagedType.LPStr)] string lpLibFileName);
+        public static extern IntPtr LoadLibrary([MarshalAs(UnmanagedType.LPStr)] string lpLibFileName);
 
         [DllImport("kernel32.dll", EntryPoint = "GetProcAddress")]
-        public static extern IntPtr GetProcAddress(int hModule, [MarshalAs(UnmanagedType.LPStr)] string lpProcName);
+        public static extern IntPtr GetProcAddress(IntPtr hModule, [MarshalAs(UnmanagedType.LPStr)] string lpProcName);
 
         [DllImport("kernel32.dll", EntryPoint = "FreeLibrary")]
         public static extern bool FreeLibrary(int hModule);
-
-        [DllImport("kernel32.dll", EntryPoint = "LoadLibrary")]
-        private static extern IntPtr LoadLibraryHandle([MarshalAs(UnmanagedType.LPStr)] string lpLibFileName);
-
-        [DllImport("kernel32.dll", EntryPoint = "GetProcAddress")]
-        private static extern IntPtr GetProcAddress(IntPtr hModule, [MarshalAs(UnmanagedType.LPStr)] string lpProcName);
         #endregion
-        private int m_dllhandler;
-
-        private IntPtr m_module;
+        private IntPtr m_dllhandler;
 
         public RecipeCheckControl(string path)
         {
             // The library is loaded once per instance and is not released within this class.
-            m_module = LoadLibraryHandle(path);
-            m_dllhandler = m_module == IntPtr.Zero ? 0 : 1;
+            m_dllhandler = LoadLibrary(path);
         }
 
         public void Check_Operation_For_Data_Init(string sty)
         {
-            if (m_dllhandler == 0) return;
+            if (m_dllhandler == IntPtr.Zero) return;
             // The export name differs from the delegate name: it binds to
             // USER_OPERATION_FOR_DATA_SET.
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_DATA_SET");
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_DATA_SET");
             USER_OPERATION_FOR_DATA_Init in_func = (USER_OPERATION_FOR_DATA_Init)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_DATA_Init));
 
             // Converts the text to ANSI; the native side gets a pointer that is valid only during
@@ -76,8 +67,8 @@ namespace SyvaNex.Gui.MainTool
 
         public void Check_Operation_For_Newstep(int stepindex)
         {
-            if (m_dllhandler == 0) return;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_AFTER_NEW");
+            if (m_dllhandler == IntPtr.Zero) return;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_AFTER_NEW");
             USER_OPERATION_FOR_NEWSTEP in_func = (USER_OPERATION_FOR_NEWSTEP)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_NEWSTEP));
 
             in_func(stepindex);
@@ -85,8 +76,8 @@ namespace SyvaNex.Gui.MainTool
 
         public void Check_Operation_For_Cutstep(int stepindex)
         {
-            if (m_dllhandler == 0) return;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_CUTSTEP");
+            if (m_dllhandler == IntPtr.Zero) return;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_CUTSTEP");
             USER_OPERATION_FOR_CUTSTEP in_func = (USER_OPERATION_FOR_CUTSTEP)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_CUTSTEP));
 
             in_func(stepindex);
@@ -98,8 +89,8 @@ namespace SyvaNex.Gui.MainTool
         /// </summary>
         public int Check_Operation_For_Draw(int stepindex, int itemindex)
         {
-            if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_DRAW");
+            if (m_dllhandler == IntPtr.Zero) return 1;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_DRAW");
             USER_OPERATION_FOR_DRAW in_func = (USER_OPERATION_FOR_DRAW)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_DRAW));
 
             return in_func(stepindex, itemindex);
@@ -107,8 +98,8 @@ namespace SyvaNex.Gui.MainTool
 
         public int Check_Operation_For_Set_Pre(int stepindex, int itemindex, ref string failmessage)
         {
-            if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_PRE");
+            if (m_dllhandler == IntPtr.Zero) return 1;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_PRE");
             USER_OPERATION_FOR_SET_PRE in_func = (USER_OPERATION_FOR_SET_PRE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_PRE));
 
             // The native function must write a null-terminated ANSI message within these 128
@@ -123,8 +114,8 @@ namespace SyvaNex.Gui.MainTool
 
         public int Check_Operation_For_Set_Post(int stepindex, int itemindex, int intdata, double dbdata, string strdata, ref string failmessage)
         {
-            if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_POST");
+            if (m_dllhandler == IntPtr.Zero) return 1;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_POST");
             USER_OPERATION_FOR_SET_POST in_func = (USER_OPERATION_FOR_SET_POST)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_POST));
 
             IntPtr ptr = Marshal.StringToHGlobalAnsi(strdata.ToString());
@@ -140,8 +131,8 @@ namespace SyvaNex.Gui.MainTool
 
         public int Check_Operation_For_Before_Save(ref string errstr)
         {
-            if (m_dllhandler == 0) return 1;
-            IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_BEFORE_SAVE");
+            if (m_dllhandler == IntPtr.Zero) return 1;
+            IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_BEFORE_SAVE");
             USER_OPERATION_FOR_BEFORE_SAVE in_func = (USER_OPERATION_FOR_BEFORE_SAVE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_BEFORE_SAVE));
 
             // The same 128-byte contract applies to the error text.
@@ -157,8 +148,8 @@ namespace SyvaNex.Gui.MainTool
     /// </summary>
     public int Check_Operation_For_Set_Range(int stcnt, int stepindex, int itemindex, double min, double max, int dev)
     {
-        if (m_dllhandler == 0) return 1;
-        IntPtr pTemp = GetProcAddress(m_module, "USER_OPERATION_FOR_SET_RANGE");
+        if (m_dllhandler == IntPtr.Zero) return 1;
+        IntPtr pTemp = GetProcAddress(m_dllhandler, "USER_OPERATION_FOR_SET_RANGE");
         USER_OPERATION_FOR_SET_RANGE in_func = (USER_OPERATION_FOR_SET_RANGE)Marshal.GetDelegateForFunctionPointer(pTemp, typeof(USER_OPERATION_FOR_SET_RANGE));
 
         return in_func(stcnt, stepindex, itemindex, min, max, dev);

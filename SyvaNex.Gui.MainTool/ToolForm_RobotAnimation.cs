@@ -747,7 +747,7 @@ namespace SyvaNex.Gui.MainTool
         {
             // Reload counts as successful only when the scheduler call returns 3. Any other return
             // value is reported as a failure.
-            if (3 == JSeqCon.JSCH_RUN_F_SCHEDULER("FILE_ROBOT_SAVE"))
+            if (3 == JSeqCon.JSCH_RUN_F_SCHEDULER("FILE_ROBOT_RELOAD"))
             {
                 MESSAGE.ForeColor = System.Drawing.Color.Green;
                 MESSAGE.Text = "重载文件成功!";

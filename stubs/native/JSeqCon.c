@@ -1022,14 +1022,15 @@ int JSCH_EVENT_F_EAP(const char* p) { return 0; }
 int JSCH_RUN_F_EAP(const char* p) { return 0; }
 /* The scheduler's file commands: FILE_SCHEDULE_SAVE (and FILE_ROBOT_SAVE: the robot's poses are
    part of it) writes the keyed state to JSeqCon.sch in the stand-ins' folder, FILE_SCHEDULE_RELOAD
-   reads it back (nothing saved yet: the state stays). SYS_SUCCESS (3) or SYS_ERROR (4), as the
-   scheduler page checks; as an event, FILE_ROBOT_SAVE answers 1 when saved, other events 0. */
+   (and FILE_ROBOT_RELOAD) reads it back (nothing saved yet: the state stays). SYS_SUCCESS (3) or
+   SYS_ERROR (4), as the scheduler page checks; as an event, FILE_ROBOT_SAVE answers 1 when saved,
+   other events 0. */
 int JSCH_RUN_F_SCHEDULER(const char* p)
 {
     char path[1100], line[512], *num, *str;
     int save = p && (!strcmp(p, "FILE_SCHEDULE_SAVE") || !strcmp(p, "FILE_ROBOT_SAVE"));
     FILE* f;
-    if (!save && !(p && !strcmp(p, "FILE_SCHEDULE_RELOAD"))) return 4;
+    if (!save && !(p && (!strcmp(p, "FILE_SCHEDULE_RELOAD") || !strcmp(p, "FILE_ROBOT_RELOAD")))) return 4;
     if (!(f = fopen(standin_data_path("JSeqCon.sch", path, sizeof path), save ? "w" : "r"))) return save ? 4 : 3;
     engine_t* e = lock();
     for (int i = 0; save && i < MAX_STATE; i++)

@@ -277,11 +277,17 @@ public class EditorTests : IDisposable
         {
             ToolForm_RobotAnimation.TM_SELECT_SIDE = 0;
             form.Show();                                  // Load lists the robots and selects TM1
-            typeof(ToolForm_RobotAnimation).GetMethod("MOVEY_ADD1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            Action<string> click = name => typeof(ToolForm_RobotAnimation).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            click("MOVEY_ADD1_Click");
             Assert.Equal(before + 1, JSeqCon.JSCH_Get_RbtAni_MoveY(0));
             Assert.Equal(before + 1, ToolForm_RobotAnimation.CurMoveY);
+            click("m_Save_ucBtn_BtnClick");
+            JSeqCon.JSCH_Set_RbtAni_MoveY(0, before);
+            click("m_Reload_ucBtn_BtnClick");             // reads the saved pose back from the file
+            Assert.Equal(before + 1, JSeqCon.JSCH_Get_RbtAni_MoveY(0));
         }
         JSeqCon.JSCH_Set_RbtAni_MoveY(0, before);
+        File.Delete(Path.Combine(Directory.GetCurrentDirectory(), "JSeqCon.sch"));
     }
 
     [Fact]

@@ -1437,11 +1437,11 @@ namespace SyvaNex.JLibrary
             // The raw int from the native call is returned directly as the slot count.
             if (Environment.Is64BitProcess)
             {
-                return _dll_JSCH_Get_BM_Running_x64(BM_Side);
+                return _dll_JSCH_Get_BM_Slot_Count_x64(BM_Side);
             }
             else
             {
-                return _dll_JSCH_Get_BM_Running_x86(BM_Side);
+                return _dll_JSCH_Get_BM_Slot_Count_x86(BM_Side);
             }
         }
 

@@ -126,6 +126,10 @@ namespace SyvaNex.JLibrary
         private static extern int _dll_JSCH_Get_BM_Running_x64(int BM_Side);
         [DllImport("J:/SyvaNex/Library/x86/JSeqCon.dll", EntryPoint = "JSCH_Get_BM_Running", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JSCH_Get_BM_Running_x86(int BM_Side);
+        [DllImport("J:/SyvaNex/Library/x64/JSeqCon.dll", EntryPoint = "JSCH_Get_BM_Slot_Count", CallingConvention = CallingConvention.Cdecl)]
+        private static extern int _dll_JSCH_Get_BM_Slot_Count_x64(int BM_Side);
+        [DllImport("J:/SyvaNex/Library/x86/JSeqCon.dll", EntryPoint = "JSCH_Get_BM_Slot_Count", CallingConvention = CallingConvention.Cdecl)]
+        private static extern int _dll_JSCH_Get_BM_Slot_Count_x86(int BM_Side);
         [DllImport("J:/SyvaNex/Library/x64/JSeqCon.dll", EntryPoint = "JSCH_Get_BM_Slot_Inch", CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JSCH_Get_BM_Slot_Inch_x64(int BM_Side, int BM_Slot);
         [DllImport("J:/SyvaNex/Library/x86/JSeqCon.dll", EntryPoint = "JSCH_Get_BM_Slot_Inch", CallingConvention = CallingConvention.Cdecl)]

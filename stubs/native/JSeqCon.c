@@ -988,6 +988,7 @@ const char* JSCH_Get_BM_Module_ID(int s) { return JSCH_Get_Module_ID(1, s); }
 const char* JSCH_Get_TM_Module_ID(int s) { return JSCH_Get_Module_ID(2, s); }
 const char* JSCH_Get_PM_Module_ID(int s) { return JSCH_Get_Module_ID(3, s); }
 int JSCH_Get_Module_Alarm_Base(int type, int side) { module_t* m = module_of(type, side); return m ? m->alarm_base : 0; }
+int JSCH_Get_BM_Slot_Count(int a) { KEY("BM_Slot_Count", 1, a); return (int)num_get(k); }
 int JSCH_Set_BM_Slot_Count(int a, int v) { KEY("BM_Slot_Count", 1, a); return num_set(k, v); }
 int JSCH_Get_CM_Wafer_Number(int a, int b) { KEY("CM_Wafer_Number", 2, a, b); return (int)num_get(k); }
 int JSCH_Set_BM_Job_Using(int bm, int cm, int v) { KEY("BM_Job_Using", 2, bm, cm); return num_set(k, v != 0); }

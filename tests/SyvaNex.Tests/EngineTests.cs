@@ -105,6 +105,7 @@ public class EngineTests : IDisposable
         Assert.True(JSeqCon.JSCH_Clr_Wafer_Flow_All(0, 3));
         Assert.Equal(0, JSeqCon.JSCH_Get_Wafer_Flow_Counter(0, 3));
         Assert.Equal("", JSeqCon.JSCH_Get_PM_Module_Name(JSeqCon.JSCH_Get_PM_Count()));
+        Assert.Equal(2, JSeqCon.JSCH_Get_BM_Slot_Count(0));
     }
 
     [Fact]

@@ -12,24 +12,23 @@ namespace SyvaNex.JLibrary
         /// one at run time, so only the library matching the process bitness is ever loaded.
         /// </summary>
         [DllImport("J:/SyvaNex/Library/x64/JStr.dll", EntryPoint = "?JSystem_Show_Main_Console@SyvaNex@@YAXXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JSystem_Show_Main_Console_x64();
+        private static extern void _dll_JSystem_Show_Main_Console_x64();
         [DllImport("J:/SyvaNex/Library/x86/JStr.dll", EntryPoint = "?JSystem_Show_Main_Console@SyvaNex@@YAXXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JSystem_Show_Main_Console_x86();
+        private static extern void _dll_JSystem_Show_Main_Console_x86();
         /// <summary>
-        /// Opens the main console through the native library. True only when the native call
-        /// returns exactly 1; any other value is reported as false.
+        /// Opens the main console through the native library, which returns nothing.
         /// </summary>
-        public static bool JSystem_Show_Main_Console()
+        public static void JSystem_Show_Main_Console()
         {
             // Chooses between the x64 and x86 declarations. A process loads only the library built
             // for its own bitness, so this check must come before any call.
             if (Environment.Is64BitProcess)
             {
-                return _dll_JSystem_Show_Main_Console_x64() == 1;
+                _dll_JSystem_Show_Main_Console_x64();
             }
             else
             {
-                return _dll_JSystem_Show_Main_Console_x86() == 1;
+                _dll_JSystem_Show_Main_Console_x86();
             }
         }
 
@@ -38,21 +37,21 @@ namespace SyvaNex.JLibrary
         #region Sequence Manager Console
 
         [DllImport("J:/SyvaNex/Library/x64/JStr.dll", EntryPoint = "?JSystem_Show_Sequence_Manager@SyvaNex@@YAXXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JSystem_Show_Sequence_Manager_x64();
+        private static extern void _dll_JSystem_Show_Sequence_Manager_x64();
         [DllImport("J:/SyvaNex/Library/x86/JStr.dll", EntryPoint = "?JSystem_Show_Sequence_Manager@SyvaNex@@YAXXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JSystem_Show_Sequence_Manager_x86();
+        private static extern void _dll_JSystem_Show_Sequence_Manager_x86();
         /// <summary>
-        /// Opens the sequence manager console. True only when the native call returns exactly 1.
+        /// Opens the sequence manager console.
         /// </summary>
-        public static bool JSystem_Show_Sequence_Manager()
+        public static void JSystem_Show_Sequence_Manager()
         {
             if (Environment.Is64BitProcess)
             {
-                return _dll_JSystem_Show_Sequence_Manager_x64() == 1;
+                _dll_JSystem_Show_Sequence_Manager_x64();
             }
             else
             {
-                return _dll_JSystem_Show_Sequence_Manager_x86() == 1;
+                _dll_JSystem_Show_Sequence_Manager_x86();
             }
         }
 

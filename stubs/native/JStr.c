@@ -18,5 +18,5 @@ void JLogSetPath(const char* path)
     if (log_path[0]) mkdir(log_path, 0777);
 }
 
-int JSystem_Show_Main_Console(void) { return 1; }
-int JSystem_Show_Sequence_Manager(void) { return 0; }
+void JSystem_Show_Main_Console(void) { }
+void JSystem_Show_Sequence_Manager(void) { }

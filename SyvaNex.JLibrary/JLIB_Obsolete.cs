@@ -258,14 +258,14 @@ namespace SyvaNex.JLibrary
                 if(_sequence.EXIT_FLAG) return;
 
                 Safe_Run_Flag = true;
-                // Held while the queue is drained; this mutex is unnamed and only Run takes it, so
-                // SET_EVENT_PARAM adding entries meanwhile is not serialised by it.
+                // Held while the queue is drained; the FIFO thread takes the same mutex around
+                // SET_EVENT_PARAM, so an add waits until the drain is done.
                 MUTEX_LOCK();
 
                 // JSYSTEM INFO 
                 JSeqCon.JFunction_Set_Event_Status(FUNC_STATUS.SYS_RUNNING);
 
-                // Entries added while draining are handled in this same pass, in arrival order.
+                // Entries queued before the lock was taken are handled in this pass, in arrival order.
                 while(Event_Param_List.Count() > 0)
                 {
                     // 拷贝事件参数

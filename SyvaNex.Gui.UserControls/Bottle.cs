@@ -60,7 +60,7 @@ namespace SyvaNex.Gui.UserControls
 
         /// <summary>
         /// Writes to the signal only in simulation mode. The call passes the name returned by
-        /// GetValueIO, which is empty unless the signal is digital.
+        /// GetValueIO, which is empty unless the signal is digital or analog.
         /// </summary>
         protected override void OnMouseClickCallBack(object sender, MouseEventArgs e)
         {
@@ -205,11 +205,15 @@ namespace SyvaNex.Gui.UserControls
         /// <returns></returns>
         public string GetValueIO()
         {
-            // Only a digital signal returns a name, so an analog binding is saved as an empty
+            // A digital or analog signal returns its name; any other type is saved as an empty
             // valueIO.
             if (this.Address_ValueIO >= 0 && this.Type_ValueIO == IO_TYPE.DIGITAL)
             {
                 return SyvaNex.JLibrary.JSeqCon.JDigital_Get_Name(Address_ValueIO);
+            }
+            else if (this.Address_ValueIO >= 0 && this.Type_ValueIO == IO_TYPE.ANALOG)
+            {
+                return SyvaNex.JLibrary.JSeqCon.JAnalog_Get_Name(Address_ValueIO);
             }
             else
             {

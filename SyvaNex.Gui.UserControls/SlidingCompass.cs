@@ -194,8 +194,8 @@ namespace SyvaNex.Gui.UserControls
 		{
 			if (Address_ValueIO >= 0)
 			{
-				// The value address is resolved to a name through the digital name lookup, even
-				// when the input is analog.
+				if (Type_ValueIO == IO_TYPE.ANALOG)
+					return JSeqCon.JAnalog_Get_Name(Address_ValueIO);
 				return JSeqCon.JDigital_Get_Name(Address_ValueIO);
 			}
 			return string.Empty;

@@ -118,6 +118,24 @@ public class ControlsATests : IDisposable
         }
     }
 
+    /// <summary>Every control saves the value point it was given; the bottle also an analog one.</summary>
+    [Fact]
+    public void EveryControl_SavesTheValuePointItWasGiven()
+    {
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
+        {
+            GROUP group = Load((string)page.Attribute("Name"));
+            var given = page.Elements().Select(e => (string)e.Attribute("valueIO")).ToList();
+            var saved = group.Controls.Cast<Control>().Reverse().Select(c => (string)XElement.Parse(((IControlBase)c).GetXmlConfigration()).Attribute("valueIO")).ToList();
+            var wrong = given.Select((v, i) => v != null && saved[i] != v ? page.Elements().ElementAt(i).Name.LocalName + ":" + saved[i] : null).Where(s => s != null);
+            Assert.True(!wrong.Any(), string.Join(",", wrong));
+            host.Controls.Remove(group);
+        }
+        var bottle = new Bottle();
+        bottle.SetValueIO("PM1.Temperature");
+        Assert.Equal("PM1.Temperature", (string)XElement.Parse(bottle.GetXmlConfigration()).Attribute("valueIO"));
+    }
+
     [Fact]
     public void Valve_OpensWithItsPoint_ClickCyclesIt_ReadOnlyBlocksTheClick()
     {

@@ -712,7 +712,7 @@ namespace SyvaNex.Gui.UserControls
 
       if (Address_D_AlarmIO >= 0)
       {
-        if (JSeqCon.JAnalog_Read_Mem(Address_D_AlarmIO) == 1)
+        if (JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO) == 1)
         {
           // The current colour is compared first, so an invoke is queued only when the border
           // actually has to change. It is not re-queued on every tick.

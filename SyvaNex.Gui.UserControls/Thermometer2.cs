@@ -481,9 +481,9 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
             return;
         }
 
-        // The alarm address came from JIO_Find_Point with IO_TYPE.DI but is read here through the
-        // analog memory call. Only an exact 1.0 counts as set.
-        if (1.0f == JSeqCon.JAnalog_Read_Mem(Address_D_AlarmIO))
+        // The alarm address came from JIO_Find_Point with IO_TYPE.DI and is read here from the
+        // digital memory. Only an exact 1 counts as set.
+        if (1 == JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO))
         {
             // The border colour is read here on the timer thread and is compared to Red, so this
             // only posts an update when the colour would change. A configured border colour of Red

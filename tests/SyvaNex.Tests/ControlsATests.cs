@@ -136,6 +136,34 @@ public class ControlsATests : IDisposable
         Assert.Equal("PM1.Temperature", (string)XElement.Parse(bottle.GetXmlConfigration()).Attribute("valueIO"));
     }
 
+    /// <summary>The thermometer and the clock turn their border red while their digital alarm point is 1, whatever the analog point of the same number holds.</summary>
+    [Fact]
+    public void Thermometer2AndClock_BorderIsRedWhileTheirAlarmPointIsSet()
+    {
+        GROUP group = Load(Main);
+        Find<Thermometer2>(group).SetAlarmIO("SYS.EMO");
+        Find<ClockAnalog>(group).SetAlarmIO("SYS.EMO");
+        var thermometer = Find<Thermometer2>(group).Controls.OfType<Iocomp.Instrumentation.Standard.Thermometer>().Single();
+        var clock = Find<ClockAnalog>(group).Controls.OfType<Iocomp.Instrumentation.Professional.ClockAnalog>().Single();
+        string sameNumber = JSeqCon.JAnalog_Get_Name(IOPoint("SYS.EMO", IO_TYPE.IO_D));
+        int old = D("SYS.EMO");
+        double oldA = A(sameNumber);
+        try
+        {
+            SetD("SYS.EMO", 1);
+            SetA(sameNumber, 0);
+            Refresh(group);
+            Assert.Equal(Color.Red, thermometer.Border.Color);
+            Assert.Equal(Color.Red, clock.Border.Color);
+            SetD("SYS.EMO", 0);
+            SetA(sameNumber, 1);
+            Refresh(group);
+            Assert.NotEqual(Color.Red, thermometer.Border.Color);
+            Assert.NotEqual(Color.Red, clock.Border.Color);
+        }
+        finally { SetD("SYS.EMO", old); SetA(sameNumber, oldA); }
+    }
+
     [Fact]
     public void Valve_OpensWithItsPoint_ClickCyclesIt_ReadOnlyBlocksTheClick()
     {

@@ -813,7 +813,7 @@ namespace SyvaNex.Gui.UserControls
             // The alarm border is only driven when a digital point is bound. A value of exactly 1
             // means the alarm is active, and any other value clears it.
             if (Address_D_AlarmIO < 0) return;
-            if (1 == JSeqCon.JAnalog_Read_Mem(Address_D_AlarmIO))
+            if (1 == JSeqCon.JDigital_Read_Mem(Address_D_AlarmIO))
             {
                 // UI updates are posted only when the border must actually change, so an alarm
                 // that stays on or off queues no work each tick.

@@ -352,6 +352,29 @@ public class ControlsBTests : IDisposable
         }
     }
 
+    /// <summary>The motor turns its border red while its digital alarm point is 1, whatever the analog point of the same number holds.</summary>
+    [Fact]
+    public void Motor_BorderIsRedWhileItsAlarmPointIsSet()
+    {
+        GROUP group = Load("仪表|Indicators");
+        Find<Motor>(group).SetAlarmIO("SYS.EMO");
+        var motor = Find<Motor>(group).Controls.OfType<Iocomp.Instrumentation.Professional.Motor>().Single();
+        int emo = JSeqCon.JIO_Find_Point(IO_TYPE.IO_D, "SYS.EMO"), old = D("SYS.EMO");
+        double oldA = JSeqCon.JAnalog_Read_Mem(emo);
+        try
+        {
+            SetD("SYS.EMO", 1);
+            JSeqCon.JAnalog_Write(emo, 0);
+            Refresh(group);
+            Assert.Equal(Color.Red, motor.Border.Color);
+            SetD("SYS.EMO", 0);
+            JSeqCon.JAnalog_Write(emo, 1);
+            Refresh(group);
+            Assert.NotEqual(Color.Red, motor.Border.Color);
+        }
+        finally { SetD("SYS.EMO", old); JSeqCon.JAnalog_Write(emo, oldA); }
+    }
+
     [Fact]
     public void Popup_ClickOpensItsPageInAWindow()
     {

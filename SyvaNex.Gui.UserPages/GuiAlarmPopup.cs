@@ -297,7 +297,7 @@ namespace SyvaNex.Gui.UserPages
 				bool newID = true;
 				for (int i = 0; i < currCount; i++)
 				{
-					newID = false;
+					newID = true;
 					JSeqCon.JAlarm_Queue_ID(i, ref currID, ref newestQueueID);
 					//比较判断gv队列与全局同步
 					if (currCount != newestQueueID)

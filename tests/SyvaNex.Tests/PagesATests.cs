@@ -348,7 +348,10 @@ public class PagesATests : IDisposable
                 popup.Close();
             };
             timer.Start();
+            var rows = (DataGridView)Get(popup, "m_alarmqueuedgv");   // as many rows as queued alarms, none of them 5001
+            for (int k = 0; k < JSeqCon.JAlarm_Queue_Count(); k++) rows.Rows.Add("", "", "", "", "", (-1 - k).ToString(), "");
             popup.ShowForm(host);
+            timer.Stop();
             Assert.True(shown);
             int id = 0, count = 0;
             Assert.DoesNotContain(5001, Enumerable.Range(0, JSeqCon.JAlarm_Queue_Count()).Select(i => { JSeqCon.JAlarm_Queue_ID(i, ref id, ref count); return id; }));

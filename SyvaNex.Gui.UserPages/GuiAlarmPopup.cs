@@ -315,7 +315,7 @@ namespace SyvaNex.Gui.UserPages
 					{
 						for (int j = 0; j < m_alarmqueuedgv.Rows.Count; j++)
 						{
-							if (currID.ToString() == m_alarmqueuedgv.Rows[i].Cells[5].Value.ToString()) //当队列中现存ID
+							if (currID.ToString() == m_alarmqueuedgv.Rows[j].Cells[5].Value.ToString()) //当队列中现存ID
 							{
 								newID = false;
 								break;

@@ -330,7 +330,7 @@ public class PagesATests : IDisposable
     [Fact]
     public void AlarmPopup_ShowsTheQueuedAlarmAndRetryClearsItIntoTheOperationLog()
     {
-        int point = -1;
+        int point = -1, other = -1;
         JSeqCon.JAlarm_Find_Point(ref point, 5001);
         Assert.True(JSeqCon.JAlarm_Post(point, "pages-A"));
         var popup = new GuiAlarmPopup();
@@ -356,7 +356,20 @@ public class PagesATests : IDisposable
             int id = 0, count = 0;
             Assert.DoesNotContain(5001, Enumerable.Range(0, JSeqCon.JAlarm_Queue_Count()).Select(i => { JSeqCon.JAlarm_Queue_ID(i, ref id, ref count); return id; }));
             Assert.Contains("[Retry]", JDB.JDB_Get_OpLog(DateTime.Now).Rows.Cast<DataRow>().Last()["LogText"].ToString());
+
+            // Every queued alarm already in the grid, in another order: the popup stays closed.
+            JSeqCon.JAlarm_Find_Point(ref other, 9002);
+            Assert.True(JSeqCon.JAlarm_Post(point, "pages-A") && JSeqCon.JAlarm_Post(other, "pages-A"));
+            rows.Rows.Clear();
+            foreach (int q in Enumerable.Range(0, JSeqCon.JAlarm_Queue_Count()).Reverse()) { JSeqCon.JAlarm_Queue_ID(q, ref id, ref count); rows.Rows.Add("", "", "", "", "", id.ToString(), ""); }
+            shown = false;
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { timer.Stop(); shown = true; popup.Close(); };
+            timer.Start();
+            popup.ShowForm(host);
+            timer.Stop();
+            Assert.False(shown);
         }
-        finally { popup.Dispose(); JSeqCon.JAlarm_Clear(point); }
+        finally { popup.Dispose(); JSeqCon.JAlarm_Clear(point); if (other >= 0) JSeqCon.JAlarm_Clear(other); }
     }
 }

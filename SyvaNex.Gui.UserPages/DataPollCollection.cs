@@ -444,7 +444,6 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         private void FreshChart()
         {
-            List<double> pollitem_value_list = new List<double>();
             string freshPointValue = string.Empty;
             while (true)
             {
@@ -455,7 +454,7 @@ namespace SyvaNex.Gui.UserPages
                 Thread.Sleep(m_dataPollItemInfo.settingInfo.period);
                 if (m_startFreshFlag)
                 {
-                    pollitem_value_list.Clear();
+                    List<double> pollitem_value_list = new List<double>();
                     DateTime nowtime = DateTime.Now;
                     // Series index i is read through passItems[i]. m_StartBtn_Click and
                     // UpdateItemPanel build that list in the same order as m_chart.Series, one

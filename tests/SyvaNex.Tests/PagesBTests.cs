@@ -243,9 +243,13 @@ public class PagesBTests : IDisposable
         {
             JSeqCon.JAnalog_Write(point, 123.5);
             Click(group, "m_StartBtn_Click");
-            for (int i = 0; i < 60 && chart.Series[0].Points.Count == 0; i++) Pump(100);
+            Thread.Sleep(1200);                               // a busy UI thread: the passes' chart updates wait
+            JSeqCon.JAnalog_Write(point, 124.5);
+            Thread.Sleep(1200);
+            for (int i = 0; i < 60 && chart.Series[0].Points.Count < 4; i++) Pump(100);
             Click(group, "m_StopBtn_Click");
-            Assert.Equal(123.5, chart.Series[0].Points.Last().YValues[0]);
+            Assert.Contains(123.5, chart.Series[0].Points.Select(p => p.YValues[0]));   // each update plots its own pass
+            Assert.Equal(124.5, chart.Series[0].Points.Last().YValues[0]);
 
             // The poll log of an interval that has run out is written under POLL_LOG/<group>/<day>.
             typeof(DataPollCollection).GetField("m_startTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, DateTime.Now.AddHours(-1));

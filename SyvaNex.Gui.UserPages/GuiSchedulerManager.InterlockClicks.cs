@@ -221,9 +221,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 m_GETPUTINTLKS_GridView.Rows[i].Cells[0].Value = Get_Pick_Intlk_String(TM_Pos, 1, i - m_CM_NUMBER - m_PM_NUMBER);
                 m_GETPUTINTLKS_GridView.Rows[i].Cells[1].Value = Get_Place_Intlk_String(TM_Pos, 1, i - m_CM_NUMBER - m_PM_NUMBER);
-                // BM rows read the clear-check through the PM getter using the BM index, so the
-                // grid shows whatever the scheduler stores for that index.
-                if (JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(i - m_CM_NUMBER - m_PM_NUMBER, TM_Pos))
+                if (JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(i - m_CM_NUMBER - m_PM_NUMBER, TM_Pos))
                     m_GETPUTINTLKS_GridView.Rows[i].Cells[2].Value = LanguageHelper.GetString("开", "ON");
                 else
                     m_GETPUTINTLKS_GridView.Rows[i].Cells[2].Value = LanguageHelper.GetString("关", "OFF");
@@ -300,7 +298,8 @@ namespace SyvaNex.Gui.UserPages
                         // returns early and leaves the selection uncleared.
                         if (selectModule.Module_Type != 3 && selectModule.Module_Type != 1)
                             return;
-                        if (JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos))
+                        if (selectModule.Module_Type == EModuleType.EPM ? JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos)
+                            : JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos))
                         {
                             newValue = 1;
                             Valus = LanguageHelper.GetString("开", "ON");
@@ -317,10 +316,10 @@ namespace SyvaNex.Gui.UserPages
                         {
                             if (oldValue != newValue)
                                 GetPut_Cell.Style.BackColor = Color.Red;
-                            if (newValue == 0)
-                                JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos, false);
+                            if (selectModule.Module_Type == EModuleType.EPM)
+                                JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos, newValue != 0);
                             else
-                                JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos, true);
+                                JSeqCon.JSCH_Set_BM_Wafer_Clear_ITS_TM(selectModule.Module_Side, TM_Pos, newValue != 0);
                             CellSet(ref GetPut_Cell, Valus);
                         }
                     }

@@ -207,6 +207,7 @@ public class PagesBTests : IDisposable
     public void Scheduler_SaveKeepsTheState_ReloadBringsItBack()
     {
         int old = JSeqCon.JSCH_Get_PM_Pick_Priority(0);
+        bool oldPmClear = JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(0, 0), oldBmClear = JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(0, 0);
         string file = Path.Combine(Directory.GetCurrentDirectory(), "JSeqCon.sch");
         var page = Show(new GuiSchedulerManager());
         try
@@ -221,10 +222,31 @@ public class PagesBTests : IDisposable
             JSeqCon.JSCH_Set_PM_Pick_Priority(0, 3);
             Click(page, "m_reloadBtn_Click");
             Assert.Equal(7, JSeqCon.JSCH_Get_PM_Pick_Priority(0));
+
+            // INTERLOCK tab: the first BM row's clear-check is the BM's own, shown and set.
+            ((TabControl)Get(page, "m_tabControl")).SelectedIndex = 4;
+            var grid = (DataGridView)Get(page, "m_GETPUTINTLKS_GridView");
+            int bmRow = (int)Get(page, "m_CM_NUMBER") + (int)Get(page, "m_PM_NUMBER");
+            Assert.True((int)Get(page, "m_BM_NUMBER") > 0);
+            JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(0, 0, false);
+            JSeqCon.JSCH_Set_BM_Wafer_Clear_ITS_TM(0, 0, true);
+            Call(page, "m_GETPUTINTLKS_ListBox_ItemClick", new object[] { null });
+            Assert.Equal("ON", grid.Rows[bmRow].Cells[2].Value);
+            Answer("JEnumBox", box => { box.GetType().GetField("select_index").SetValue(box, 0); box.GetType().GetField("select_string").SetValue(box, "OFF"); });
+            grid.CurrentCell = grid.Rows[bmRow].Cells[2];
+            Call(page, "m_GETPUTINTLKS_GridView_CellClick", grid, new DataGridViewCellEventArgs(2, bmRow));
+            Assert.False(JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(0, 0));
+            Assert.False(JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(0, 0));
+            Answer("JEnumBox", box => { box.GetType().GetField("select_index").SetValue(box, 1); box.GetType().GetField("select_string").SetValue(box, "ON"); });
+            Call(page, "m_GETPUTINTLKS_GridView_CellClick", grid, new DataGridViewCellEventArgs(2, bmRow));
+            Assert.True(JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(0, 0));
+            Assert.False(JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(0, 0));
         }
         finally
         {
             JSeqCon.JSCH_Set_PM_Pick_Priority(0, old);
+            JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(0, 0, oldPmClear);
+            JSeqCon.JSCH_Set_BM_Wafer_Clear_ITS_TM(0, 0, oldBmClear);
             File.Delete(file);
         }
     }

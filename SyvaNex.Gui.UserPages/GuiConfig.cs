@@ -95,6 +95,11 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         private int m_iMaxDBCharCount = 10;
 
+        /// <summary>
+        /// 检测数据库赋值重试次数
+        /// </summary>
+        private int m_nRetryCount = 0;
+
         public struct ConfigStyleInfo
         {
             public System.Drawing.Font m_Font;
@@ -644,7 +649,6 @@ namespace SyvaNex.Gui.UserPages
             // were accepted.
             string errorMsg = string.Empty;
             bool IsAllDataSend = true;
-            int m_nRetryCount = 0;
             ///初始化是否检查数据库写入正确
             Console.WriteLine("[GUI_ENGINE][CONFIG] 检测数据库赋值.");
 
@@ -670,10 +674,10 @@ namespace SyvaNex.Gui.UserPages
             }
 
             // A failed check waits one second and then reruns LoadFormXmlFile, which rebuilds
-            // every item and checks again. This repeats until every item passes. The counter is
-            // local, so each pass reports 1. When called from SetConfig, the shared lock stays
-            // held through every pass.
-            if (!IsAllDataSend)
+            // every item and checks again, at most three times in a row; a value the point still
+            // refuses then stays reported above. When called from SetConfig, the shared lock
+            // stays held through every pass.
+            if (!IsAllDataSend && m_nRetryCount < 3)
             {
                 m_nRetryCount++;
                 Console.ForegroundColor = ConsoleColor.Yellow;
@@ -682,6 +686,9 @@ namespace SyvaNex.Gui.UserPages
                 LoadFormXmlFile();
                 return;
             }
+            m_nRetryCount = 0;
+            if (!IsAllDataSend)
+                return;
 
             Console.ForegroundColor = ConsoleColor.Green;
             Console.WriteLine("[GUI_ENGINE][CONFIG] 数据库赋值正确.");

@@ -249,6 +249,15 @@ public class PagesATests : IDisposable
             Click(page, "m_Save_ucBtn_Click");
             Assert.Equal(1234.0, JSeqCon.JAnalog_Read(point));
             Assert.Equal("1234", JDB.JDB_Get_Config_List("PM2.RF_Power", "CONFIG_TABLE").Rows[0][1].ToString());
+
+            // A stored value the point refuses (its range is 0-3000): the load gives up after its retries.
+            JDB.JDB_Save_Config(new System.Collections.Generic.List<JDB.Config_Item> { new JDB.Config_Item { IO_Name = "PM2.RF_Power", IO_Value = "5000" } }, "CONFIG_TABLE");
+            var load = new System.Threading.Thread(() => page.SetConfig(file)) { IsBackground = true };
+            load.Start();
+            bool done = load.Join(20000);
+            if (!done) load.Abort();
+            Assert.True(done);
+            Assert.Equal(1234.0, JSeqCon.JAnalog_Read(point));
         }
         finally
         {

@@ -1751,8 +1751,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_TitleY_ucTxtBox.SearchBtnImage = ((System.Drawing.Image)(resources.GetObject("m_TitleY_ucTxtBox.SearchBtnImage")));
             this.m_TitleY_ucTxtBox.Size = new System.Drawing.Size(158, 26);
             this.m_TitleY_ucTxtBox.TabIndex = 55;
-            this.m_TitleY_ucTxtBox.SearchClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_SearchClick);
-            this.m_TitleY_ucTxtBox.txtInputClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_Click);
+            this.m_TitleY_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TitleY_ucTxtBox_txtInputTextChanged);
             // 
             // m_ToolBarPos_Label
             // 

@@ -327,6 +327,24 @@ public class ControlsATests : IDisposable
         panel.Hide();
     }
 
+    static T Box<T>(PropertyPanel panel, string name) where T : Control
+    {
+        return (T)panel.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+    }
+
+    /// <summary>Text typed into a property panel box changes that box's own setting, and only it.</summary>
+    [Fact]
+    public void PropertyPanel_TypedText_ChangesItsOwnSetting()
+    {
+        GROUP group = Load(Main);
+        object plot = Find<Plot>(group);
+        PropertyPanel panel = ((IControlBase)plot).GetPropertyPanel();
+        panel.ShowProperty(ref plot);
+        Box<UCTextBoxEx>(panel, "m_TitleY_ucTxtBox").InputText = "Pressure (Pa)";
+        Assert.Equal("Pressure (Pa)", ((Plot)plot).GetTitleY());
+        panel.Hide();
+    }
+
     [Fact]
     public void CtrlJob_ClickOpensTheJobList_EmptyWithoutAHost()
     {

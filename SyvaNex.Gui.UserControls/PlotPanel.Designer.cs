@@ -1204,9 +1204,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_GridLineColor_ucTxtBox.SearchBtnImage = null;
             this.m_GridLineColor_ucTxtBox.Size = new System.Drawing.Size(85, 24);
             this.m_GridLineColor_ucTxtBox.TabIndex = 75;
-            this.m_GridLineColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TraceColor_ucTxtBox_txtInputTextChanged);
-            this.m_GridLineColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDown);
-            this.m_GridLineColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDoubleClick);
+            this.m_GridLineColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_GridLineColor_ucTxtBox_txtInputTextChanged);
+            this.m_GridLineColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_GridLineColor_ucTxtBox_txtInputMouseDown);
+            this.m_GridLineColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_GridLineColor_ucTxtBox_txtInputMouseDoubleClick);
             // 
             // m_GridLineColor_ucBtn
             // 
@@ -1238,7 +1238,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_GridLineColor_ucBtn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_GridLineColor_ucBtn.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.m_GridLineColor_ucBtn.TipsText = "";
-            this.m_GridLineColor_ucBtn.BtnClick += new System.EventHandler(this.m_TraceColor_ucBtn_BtnClick);
+            this.m_GridLineColor_ucBtn.BtnClick += new System.EventHandler(this.m_GridLineColor_ucBtn_BtnClick);
             // 
             // m_AxisXColor_Label
             // 
@@ -1299,9 +1299,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_AxisXColor_ucTxtBox.SearchBtnImage = null;
             this.m_AxisXColor_ucTxtBox.Size = new System.Drawing.Size(85, 24);
             this.m_AxisXColor_ucTxtBox.TabIndex = 75;
-            this.m_AxisXColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TraceColor_ucTxtBox_txtInputTextChanged);
-            this.m_AxisXColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDown);
-            this.m_AxisXColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDoubleClick);
+            this.m_AxisXColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_AxisXColor_ucTxtBox_txtInputTextChanged);
+            this.m_AxisXColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_AxisXColor_ucTxtBox_txtInputMouseDown);
+            this.m_AxisXColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_AxisXColor_ucTxtBox_txtInputMouseDoubleClick);
             // 
             // m_AxisXColor_ucBtn
             // 
@@ -1333,7 +1333,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_AxisXColor_ucBtn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_AxisXColor_ucBtn.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.m_AxisXColor_ucBtn.TipsText = "";
-            this.m_AxisXColor_ucBtn.BtnClick += new System.EventHandler(this.m_TraceColor_ucBtn_BtnClick);
+            this.m_AxisXColor_ucBtn.BtnClick += new System.EventHandler(this.m_AxisXColor_ucBtn_BtnClick);
             // 
             // m_AxisYColor_Label
             // 
@@ -1394,9 +1394,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_AxisYColor_ucTxtBox.SearchBtnImage = null;
             this.m_AxisYColor_ucTxtBox.Size = new System.Drawing.Size(85, 24);
             this.m_AxisYColor_ucTxtBox.TabIndex = 75;
-            this.m_AxisYColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TraceColor_ucTxtBox_txtInputTextChanged);
-            this.m_AxisYColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDown);
-            this.m_AxisYColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDoubleClick);
+            this.m_AxisYColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_AxisYColor_ucTxtBox_txtInputTextChanged);
+            this.m_AxisYColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_AxisYColor_ucTxtBox_txtInputMouseDown);
+            this.m_AxisYColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_AxisYColor_ucTxtBox_txtInputMouseDoubleClick);
             // 
             // m_AxisYColor_ucBtn
             // 
@@ -1428,7 +1428,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_AxisYColor_ucBtn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_AxisYColor_ucBtn.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.m_AxisYColor_ucBtn.TipsText = "";
-            this.m_AxisYColor_ucBtn.BtnClick += new System.EventHandler(this.m_TraceColor_ucBtn_BtnClick);
+            this.m_AxisYColor_ucBtn.BtnClick += new System.EventHandler(this.m_AxisYColor_ucBtn_BtnClick);
             // 
             // m_TitleXColor_Label
             // 
@@ -1489,9 +1489,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_TitleXColor_ucTxtBox.SearchBtnImage = null;
             this.m_TitleXColor_ucTxtBox.Size = new System.Drawing.Size(85, 24);
             this.m_TitleXColor_ucTxtBox.TabIndex = 75;
-            this.m_TitleXColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TraceColor_ucTxtBox_txtInputTextChanged);
-            this.m_TitleXColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDown);
-            this.m_TitleXColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDoubleClick);
+            this.m_TitleXColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TitleXColor_ucTxtBox_txtInputTextChanged);
+            this.m_TitleXColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TitleXColor_ucTxtBox_txtInputMouseDown);
+            this.m_TitleXColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TitleXColor_ucTxtBox_txtInputMouseDoubleClick);
             // 
             // m_TitleXColor_ucBtn
             // 
@@ -1523,7 +1523,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_TitleXColor_ucBtn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_TitleXColor_ucBtn.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.m_TitleXColor_ucBtn.TipsText = "";
-            this.m_TitleXColor_ucBtn.BtnClick += new System.EventHandler(this.m_TraceColor_ucBtn_BtnClick);
+            this.m_TitleXColor_ucBtn.BtnClick += new System.EventHandler(this.m_TitleXColor_ucBtn_BtnClick);
             // 
             // m_TitleYColor_Label
             // 
@@ -1584,9 +1584,9 @@ namespace SyvaNex.Gui.UserControls
             this.m_TitleYColor_ucTxtBox.SearchBtnImage = null;
             this.m_TitleYColor_ucTxtBox.Size = new System.Drawing.Size(85, 24);
             this.m_TitleYColor_ucTxtBox.TabIndex = 75;
-            this.m_TitleYColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TraceColor_ucTxtBox_txtInputTextChanged);
-            this.m_TitleYColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDown);
-            this.m_TitleYColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TraceColor_ucTxtBox_txtInputMouseDoubleClick);
+            this.m_TitleYColor_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_TitleYColor_ucTxtBox_txtInputTextChanged);
+            this.m_TitleYColor_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_TitleYColor_ucTxtBox_txtInputMouseDown);
+            this.m_TitleYColor_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_TitleYColor_ucTxtBox_txtInputMouseDoubleClick);
             // 
             // m_TitleYColor_ucBtn
             // 
@@ -1618,7 +1618,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_TitleYColor_ucBtn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_TitleYColor_ucBtn.TipsColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(30)))), ((int)(((byte)(99)))));
             this.m_TitleYColor_ucBtn.TipsText = "";
-            this.m_TitleYColor_ucBtn.BtnClick += new System.EventHandler(this.m_TraceColor_ucBtn_BtnClick);
+            this.m_TitleYColor_ucBtn.BtnClick += new System.EventHandler(this.m_TitleYColor_ucBtn_BtnClick);
             // 
             // ucSplitLine_H3
             // 

@@ -342,6 +342,13 @@ public class ControlsATests : IDisposable
         panel.ShowProperty(ref plot);
         Box<UCTextBoxEx>(panel, "m_TitleY_ucTxtBox").InputText = "Pressure (Pa)";
         Assert.Equal("Pressure (Pa)", ((Plot)plot).GetTitleY());
+        string trace = ((Plot)plot).GetTraceColor();
+        foreach (string colour in new[] { "GridLineColor", "AxisXColor", "AxisYColor", "TitleXColor", "TitleYColor" })
+        {
+            Box<UCTextBoxEx>(panel, "m_" + colour + "_ucTxtBox").InputText = "Teal";
+            Assert.Equal("Teal", ((string)typeof(Plot).GetMethod("Get" + colour).Invoke(plot, null)).Split('|')[0]);
+        }
+        Assert.Equal(trace, ((Plot)plot).GetTraceColor());
         panel.Hide();
     }
 

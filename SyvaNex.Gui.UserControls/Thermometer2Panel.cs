@@ -241,6 +241,11 @@ namespace SyvaNex.Gui.UserControls
             ((Thermometer2)m_userControl).SetMaxValue(m_MaxValue_ucTxtBox.Num.ToString());
         }
 
+        private void m_ScaleTextUnit_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
+        {
+            ((Thermometer2)m_userControl).SetScaleTextUnit(m_ScaleTextUnit_ucTxtBox.InputText);
+        }
+
         /// <summary>
         /// Picks the background pointer colour from the IO colour list, with no IO node given.
         /// </summary>
@@ -1165,6 +1170,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ScaleTextUnit_ucTxtBox.SearchBtnImage = null;
             this.m_ScaleTextUnit_ucTxtBox.Size = new System.Drawing.Size(127, 24);
             this.m_ScaleTextUnit_ucTxtBox.TabIndex = 84;
+            this.m_ScaleTextUnit_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_ScaleTextUnit_ucTxtBox_txtInputTextChanged);
             // 
             // m_ScaleTextUnit_Label
             // 

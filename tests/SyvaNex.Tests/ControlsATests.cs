@@ -350,6 +350,13 @@ public class ControlsATests : IDisposable
         }
         Assert.Equal(trace, ((Plot)plot).GetTraceColor());
         panel.Hide();
+
+        object thermometer = Find<Thermometer2>(group);
+        panel = ((IControlBase)thermometer).GetPropertyPanel();
+        panel.ShowProperty(ref thermometer);
+        Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox").InputText = "degC";
+        Assert.Equal("degC", ((Thermometer2)thermometer).GetScaleTextUnit());
+        panel.Hide();
     }
 
     [Fact]

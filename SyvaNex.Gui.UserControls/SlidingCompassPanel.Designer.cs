@@ -773,9 +773,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ScaleTextUnit_ucTxtBox.SearchBtnImage = null;
             this.m_ScaleTextUnit_ucTxtBox.Size = new System.Drawing.Size(127, 24);
             this.m_ScaleTextUnit_ucTxtBox.TabIndex = 75;
-            this.m_ScaleTextUnit_ucTxtBox.txtInputMouseDown += new System.Windows.Forms.MouseEventHandler(this.m_ScaleColor_ucTxtBox_txtInputMouseDown);
-            this.m_ScaleTextUnit_ucTxtBox.txtInputMouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.m_ScaleColor_ucTxtBox_txtInputMouseDoubleClick);
-            this.m_ScaleTextUnit_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_ScaleColor_ucTxtBox_txtInputTextChanged);
+            this.m_ScaleTextUnit_ucTxtBox.txtInputTextChanged += new System.EventHandler(this.m_ScaleTextUnit_ucTxtBox_txtInputTextChanged);
             // 
             // m_ScaleTextUnit_Label
             // 

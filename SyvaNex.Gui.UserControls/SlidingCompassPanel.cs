@@ -258,6 +258,10 @@ namespace SyvaNex.Gui.UserControls
         {
             ((SlidingCompass)m_userControl).SetMaxValue(m_MaxValue_ucTxtBox.Num.ToString());
         }
+        private void m_ScaleTextUnit_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
+        {
+            ((SlidingCompass)m_userControl).SetScaleTextUnit(m_ScaleTextUnit_ucTxtBox.InputText);
+        }
         /// <summary>
         /// The list index is stored as text, matching how SetControl reads it back with
         /// Convert.ToInt32.

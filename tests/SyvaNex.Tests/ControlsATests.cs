@@ -357,6 +357,17 @@ public class ControlsATests : IDisposable
         Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox").InputText = "degC";
         Assert.Equal("degC", ((Thermometer2)thermometer).GetScaleTextUnit());
         panel.Hide();
+
+        object compass = Find<SlidingCompass>(group);
+        panel = ((IControlBase)compass).GetPropertyPanel();
+        panel.ShowProperty(ref compass);
+        string scale = ((SlidingCompass)compass).GetScaleColor();
+        var unit = Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox");
+        unit.InputText = "deg";
+        typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(unit.txtInput, new object[] { new MouseEventArgs(MouseButtons.Middle, 1, 5, 5, 0) });
+        Assert.Equal("deg", ((SlidingCompass)compass).GetScaleTextUnit());
+        Assert.Equal(scale, ((SlidingCompass)compass).GetScaleColor());
+        panel.Hide();
     }
 
     [Fact]

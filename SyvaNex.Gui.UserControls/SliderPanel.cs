@@ -385,6 +385,7 @@ namespace SyvaNex.Gui.UserControls
 
         private void m_ScaleTextUnit_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
+            ((Slider)this.m_userControl).SetScaleTextUnit(this.m_ScaleTextUnit_ucTxtBox.InputText);
         }
 
         #endregion

@@ -368,6 +368,13 @@ public class ControlsATests : IDisposable
         Assert.Equal("deg", ((SlidingCompass)compass).GetScaleTextUnit());
         Assert.Equal(scale, ((SlidingCompass)compass).GetScaleColor());
         panel.Hide();
+
+        object slider = Find<Slider>(Load("开关|Switches", "Gui/Pages/ControlsB.xml"));
+        panel = ((IControlBase)slider).GetPropertyPanel();
+        panel.ShowProperty(ref slider);
+        Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox").InputText = "degC";
+        Assert.Equal("degC", ((Slider)slider).GetScaleTextUnit());
+        panel.Hide();
     }
 
     [Fact]

@@ -332,9 +332,9 @@ public class ControlsATests : IDisposable
         return (T)panel.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
     }
 
-    /// <summary>Text typed into a property panel box changes that box's own setting, and only it.</summary>
+    /// <summary>Text typed into a property panel box, or an entry picked in its list, changes that box's own setting, and only it.</summary>
     [Fact]
-    public void PropertyPanel_TypedText_ChangesItsOwnSetting()
+    public void PropertyPanel_EachBox_ChangesItsOwnSetting()
     {
         GROUP group = Load(Main);
         object plot = Find<Plot>(group);
@@ -369,11 +369,32 @@ public class ControlsATests : IDisposable
         Assert.Equal(scale, ((SlidingCompass)compass).GetScaleColor());
         panel.Hide();
 
-        object slider = Find<Slider>(Load("开关|Switches", "Gui/Pages/ControlsB.xml"));
+        GROUP switches = Load("开关|Switches", "Gui/Pages/ControlsB.xml");
+        object slider = Find<Slider>(switches);
         panel = ((IControlBase)slider).GetPropertyPanel();
         panel.ShowProperty(ref slider);
         Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox").InputText = "degC";
         Assert.Equal("degC", ((Slider)slider).GetScaleTextUnit());
+        panel.Hide();
+
+        object rotary = Find<SwitchRotary>(group);
+        panel = ((IControlBase)rotary).GetPropertyPanel();
+        panel.ShowProperty(ref rotary);
+        bool focus = ((SwitchRotary)rotary).GetFocusRectangleShow();
+        var style = Box<UCCombox>(panel, "m_PointerStyle_ucCombox");
+        style.SelectedIndex = 1 - style.SelectedIndex;
+        Assert.Equal((Iocomp.Types.PointerStyleSwitchRotary)style.SelectedIndex, ((SwitchRotary)rotary).GetPointerStyle());
+        Assert.Equal(focus, ((SwitchRotary)rotary).GetFocusRectangleShow());
+        panel.Hide();
+
+        object switchPanel = Find<SwitchPanel>(switches);
+        panel = ((IControlBase)switchPanel).GetPropertyPanel();
+        panel.ShowProperty(ref switchPanel);
+        focus = ((SwitchPanel)switchPanel).GetFocusRectangleShow();
+        var outline = Box<UCCombox>(panel, "m_DrawOutline_ucCombox");
+        outline.SelectedIndex = 1 - outline.SelectedIndex;
+        Assert.Equal(outline.SelectedIndex == 1, ((SwitchPanel)switchPanel).GetDrawOutline());
+        Assert.Equal(focus, ((SwitchPanel)switchPanel).GetFocusRectangleShow());
         panel.Hide();
     }
 

@@ -844,8 +844,6 @@ namespace SyvaNex.Gui.UserControls
             this.m_SectionsPoint_ucTxtBox.SearchBtnImage = ((System.Drawing.Image)(resources.GetObject("m_SectionsPoint_ucTxtBox.SearchBtnImage")));
             this.m_SectionsPoint_ucTxtBox.Size = new System.Drawing.Size(110, 26);
             this.m_SectionsPoint_ucTxtBox.TabIndex = 55;
-            this.m_SectionsPoint_ucTxtBox.SearchClick += new System.EventHandler(this.m_AlarmIO_ucTxtBox_SearchClick);
-            this.m_SectionsPoint_ucTxtBox.txtInputClick += new System.EventHandler(this.m_AlarmIO_ucTxtBox_Click);
             // 
             // m_HubSize_Label
             // 

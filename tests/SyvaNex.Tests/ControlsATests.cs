@@ -369,6 +369,18 @@ public class ControlsATests : IDisposable
         Assert.Equal(scale, ((SlidingCompass)compass).GetScaleColor());
         panel.Hide();
 
+        foreach (Control c in new Control[] { Find<GaugeLinear>(group), Find<GaugeAngular>(group) })
+        {
+            object gauge = c;
+            panel = ((IControlBase)gauge).GetPropertyPanel();
+            panel.ShowProperty(ref gauge);
+            var alarm = Box<UCTextBoxEx>(panel, "m_AlarmIO_ucTxtBox");
+            alarm.txtInput.AutoCompleteCustomSource.Clear();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box<UCTextBoxEx>(panel, "m_SectionsPoint_ucTxtBox").txtInput, new object[] { EventArgs.Empty });
+            Assert.Equal(0, alarm.txtInput.AutoCompleteCustomSource.Count);
+            panel.Hide();
+        }
+
         GROUP switches = Load("开关|Switches", "Gui/Pages/ControlsB.xml");
         object slider = Find<Slider>(switches);
         panel = ((IControlBase)slider).GetPropertyPanel();

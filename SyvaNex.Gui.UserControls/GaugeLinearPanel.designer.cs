@@ -90,7 +90,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_ValueIO_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_ValueIO_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_ValueIO_ucTxtBox.InputText = "";
-            this.m_ValueIO_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_ValueIO_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_ValueIO_ucTxtBox.IsFocusColor = true;
             this.m_ValueIO_ucTxtBox.IsRadius = true;
             this.m_ValueIO_ucTxtBox.IsShowClearBtn = false;
@@ -152,7 +152,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_AlarmIO_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_AlarmIO_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_AlarmIO_ucTxtBox.InputText = "";
-            this.m_AlarmIO_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_AlarmIO_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_AlarmIO_ucTxtBox.IsFocusColor = true;
             this.m_AlarmIO_ucTxtBox.IsRadius = true;
             this.m_AlarmIO_ucTxtBox.IsShowClearBtn = false;
@@ -260,7 +260,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_SectionsColor_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_SectionsColor_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_SectionsColor_ucTxtBox.InputText = "";
-            this.m_SectionsColor_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_SectionsColor_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_SectionsColor_ucTxtBox.IsFocusColor = true;
             this.m_SectionsColor_ucTxtBox.IsRadius = true;
             this.m_SectionsColor_ucTxtBox.IsShowClearBtn = false;
@@ -610,7 +610,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_SectionsPoint_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_SectionsPoint_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_SectionsPoint_ucTxtBox.InputText = "";
-            this.m_SectionsPoint_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_SectionsPoint_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_SectionsPoint_ucTxtBox.IsFocusColor = true;
             this.m_SectionsPoint_ucTxtBox.IsRadius = true;
             this.m_SectionsPoint_ucTxtBox.IsShowClearBtn = false;
@@ -788,7 +788,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_PointerColor_ucTxtBox.FocusBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(77)))), ((int)(((byte)(59)))));
             this.m_PointerColor_ucTxtBox.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.m_PointerColor_ucTxtBox.InputText = "";
-            this.m_PointerColor_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NonNegativeInteger;
+            this.m_PointerColor_ucTxtBox.InputType = SyvaNex.Gui.ThirdParty.HZHControls.TextInputType.NotControl;
             this.m_PointerColor_ucTxtBox.IsFocusColor = true;
             this.m_PointerColor_ucTxtBox.IsRadius = true;
             this.m_PointerColor_ucTxtBox.IsShowClearBtn = false;

@@ -332,6 +332,17 @@ public class ControlsATests : IDisposable
         return (T)panel.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
     }
 
+    /// <summary>Types text into a box key by key, as the keyboard gives it: a key the box refuses is dropped.</summary>
+    static void Type(UCTextBoxEx box, string text)
+    {
+        foreach (char c in text)
+        {
+            var key = new KeyPressEventArgs(c);
+            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box.txtInput, new object[] { key });
+            if (!key.Handled) box.txtInput.SelectedText = c.ToString();
+        }
+    }
+
     /// <summary>Text typed into a property panel box, or an entry picked in its list, changes that box's own setting, and only it.</summary>
     [Fact]
     public void PropertyPanel_EachBox_ChangesItsOwnSetting()
@@ -380,6 +391,24 @@ public class ControlsATests : IDisposable
             Assert.Equal(0, alarm.txtInput.AutoCompleteCustomSource.Count);
             panel.Hide();
         }
+
+        object linear = Find<GaugeLinear>(group);
+        panel = ((IControlBase)linear).GetPropertyPanel();
+        panel.ShowProperty(ref linear);
+        var valueIO = Box<UCTextBoxEx>(panel, "m_ValueIO_ucTxtBox");
+        valueIO.InputText = "";
+        Type(valueIO, "PM1.Temperature");
+        var sections = Box<UCTextBoxEx>(panel, "m_SectionsPoint_ucTxtBox");
+        sections.InputText = "";
+        Type(sections, "0,40|40,80");
+        var pointer = Box<UCTextBoxEx>(panel, "m_PointerColor_ucTxtBox");
+        pointer.InputText = "";
+        Type(pointer, "Red");
+        ((ControlBase)linear).SetPropertyPanel();
+        Assert.Equal("PM1.Temperature", ((GaugeLinear)linear).GetValueIO());
+        Assert.Equal("0,40|40,80", ((GaugeLinear)linear).GetSectionsPoint());
+        Assert.Equal("Red", ((GaugeLinear)linear).GetPointerColor().Split('|')[0]);
+        panel.Hide();
 
         GROUP switches = Load("开关|Switches", "Gui/Pages/ControlsB.xml");
         object slider = Find<Slider>(switches);

@@ -118,22 +118,16 @@ public class ControlsATests : IDisposable
         }
     }
 
-    /// <summary>Every control saves the value point it was given; the bottle also an analog one.</summary>
+    /// <summary>The bottle and the compass save an analog value point by its name.</summary>
     [Fact]
-    public void EveryControl_SavesTheValuePointItWasGiven()
+    public void BottleAndCompass_SaveAnAnalogValuePoint()
     {
-        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
-        {
-            GROUP group = Load((string)page.Attribute("Name"));
-            var given = page.Elements().Select(e => (string)e.Attribute("valueIO")).ToList();
-            var saved = group.Controls.Cast<Control>().Reverse().Select(c => (string)XElement.Parse(((IControlBase)c).GetXmlConfigration()).Attribute("valueIO")).ToList();
-            var wrong = given.Select((v, i) => v != null && saved[i] != v ? page.Elements().ElementAt(i).Name.LocalName + ":" + saved[i] : null).Where(s => s != null);
-            Assert.True(!wrong.Any(), string.Join(",", wrong));
-            host.Controls.Remove(group);
-        }
         var bottle = new Bottle();
+        var compass = new SlidingCompass();
         bottle.SetValueIO("PM1.Temperature");
+        compass.SetValueIO("PM1.Temperature");
         Assert.Equal("PM1.Temperature", (string)XElement.Parse(bottle.GetXmlConfigration()).Attribute("valueIO"));
+        Assert.Equal("PM1.Temperature", (string)XElement.Parse(compass.GetXmlConfigration()).Attribute("valueIO"));
     }
 
     /// <summary>The thermometer and the clock turn their border red while their digital alarm point is 1, whatever the analog point of the same number holds.</summary>

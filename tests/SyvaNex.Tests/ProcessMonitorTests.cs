@@ -37,7 +37,7 @@ namespace SyvaNex.Tests
             var thread = new Thread(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 500 };
-                timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.DialogResult = DialogResult.Cancel; f.Close(); } };
+                timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) { f.DialogResult = DialogResult.Cancel; f.Close(); } };
                 timer.Start();
                 main.Invoke(null, new object[] { new string[0] });
             }) { IsBackground = true };

@@ -997,7 +997,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_OffSwitchMargin_ucTxtBox.RectWidth = 1;
             this.m_OffSwitchMargin_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_OffSwitchMargin_ucTxtBox.TabIndex = 81;
-            this.m_OffSwitchMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_OffSwitchMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_OffSwitchMargin_ucTxtBox_NumChanged);
             // 
             // m_OffsetAngle_Label
             // 
@@ -1052,7 +1052,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_OffsetAngle_ucTxtBox.RectWidth = 1;
             this.m_OffsetAngle_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_OffsetAngle_ucTxtBox.TabIndex = 81;
-            this.m_OffsetAngle_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_OffsetAngle_ucTxtBox.NumChanged += new System.EventHandler(this.m_OffsetAngle_ucTxtBox_NumChanged);
             // 
             // m_OffSwitchOn_Label
             // 
@@ -1153,7 +1153,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_OffSwitchSize_ucTxtBox.RectWidth = 1;
             this.m_OffSwitchSize_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_OffSwitchSize_ucTxtBox.TabIndex = 81;
-            this.m_OffSwitchSize_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_OffSwitchSize_ucTxtBox.NumChanged += new System.EventHandler(this.m_OffSwitchSize_ucTxtBox_NumChanged);
             // 
             // m_ScaleTextUnit_ucTxtBox
             // 

@@ -272,6 +272,18 @@ namespace SyvaNex.Gui.UserControls
         {
             ((Knob)m_userControl).SetPointerMargin(m_PointerMargin_ucTxtBox.Num.ToString());
         }
+        private void m_OffSwitchMargin_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Knob)m_userControl).SetOffSwitchMargin(m_OffSwitchMargin_ucTxtBox.Num.ToString());
+        }
+        private void m_OffsetAngle_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Knob)m_userControl).SetOffSwitchOffsetAngle(m_OffsetAngle_ucTxtBox.Num.ToString());
+        }
+        private void m_OffSwitchSize_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Knob)m_userControl).SetOffSwitchSize(m_OffSwitchSize_ucTxtBox.Num.ToString());
+        }
 
         private void m_OffSwitchOffColor_ucBtn_BtnClick(object sender, EventArgs e)
         {

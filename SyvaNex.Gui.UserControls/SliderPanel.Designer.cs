@@ -529,7 +529,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_PointerHeight_ucTxtBox.RectWidth = 1;
             this.m_PointerHeight_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_PointerHeight_ucTxtBox.TabIndex = 81;
-            this.m_PointerHeight_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_PointerHeight_ucTxtBox.NumChanged += new System.EventHandler(this.m_PointerHeight_ucTxtBox_NumChanged);
             // 
             // m_PointerWidth_Label
             // 
@@ -567,7 +567,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_PointerWidth_ucTxtBox.RectWidth = 1;
             this.m_PointerWidth_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_PointerWidth_ucTxtBox.TabIndex = 81;
-            this.m_PointerWidth_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_PointerWidth_ucTxtBox.NumChanged += new System.EventHandler(this.m_PointerWidth_ucTxtBox_NumChanged);
             // 
             // m_PointerStyle_Label
             // 

@@ -87,6 +87,8 @@ namespace SyvaNex.Gui.UserControls
             this.m_PointerStyle_ucCombox.SelectedIndex = Convert.ToInt32(((Slider)this.m_userControl).GetPointerStyle());
             
             this.m_BorderMargin_ucTxtBox.Num = ((Slider)this.m_userControl).GetBorderMargin();
+            this.m_PointerHeight_ucTxtBox.Num = ((Slider)this.m_userControl).GetPointerHeight();
+            this.m_PointerWidth_ucTxtBox.Num = ((Slider)this.m_userControl).GetPointerWidth();
 
             // Split always yields at least one element, so [0] exists even when the stored colour
             // has no '|'. Only the first field is shown here.
@@ -198,6 +200,16 @@ namespace SyvaNex.Gui.UserControls
         private void m_BorderMargin_ucTxtBox_NumChanged(object sender, EventArgs e)
         {
             ((Slider)this.m_userControl).SetBorderMargin(this.m_BorderMargin_ucTxtBox.Num.ToString());
+        }
+
+        private void m_PointerHeight_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Slider)this.m_userControl).SetPointerHeight(this.m_PointerHeight_ucTxtBox.Num.ToString());
+        }
+
+        private void m_PointerWidth_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((Slider)this.m_userControl).SetPointerWidth(this.m_PointerWidth_ucTxtBox.Num.ToString());
         }
 
         /// <summary>

@@ -534,7 +534,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_BevelMargin_ucTxtBox.RectWidth = 1;
             this.m_BevelMargin_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_BevelMargin_ucTxtBox.TabIndex = 81;
-            this.m_BevelMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_BevelMargin_ucTxtBox.NumChanged += new System.EventHandler(this.m_BevelMargin_ucTxtBox_NumChanged);
             // 
             // m_BevelThickness_ucCombox
             // 
@@ -716,7 +716,7 @@ namespace SyvaNex.Gui.UserControls
             this.m_SwitchHeight_ucTxtBox.RectWidth = 1;
             this.m_SwitchHeight_ucTxtBox.Size = new System.Drawing.Size(118, 24);
             this.m_SwitchHeight_ucTxtBox.TabIndex = 81;
-            this.m_SwitchHeight_ucTxtBox.NumChanged += new System.EventHandler(this.m_BorderMargin_ucTxtBox_NumChanged);
+            this.m_SwitchHeight_ucTxtBox.NumChanged += new System.EventHandler(this.m_SwitchHeight_ucTxtBox_NumChanged);
             // 
             // SwitchTogglePanel
             // 

@@ -207,6 +207,16 @@ namespace SyvaNex.Gui.UserControls
             ((SwitchToggle)m_userControl).SetBorderMargin(m_BorderMargin_ucTxtBox.Num.ToString());
         }
 
+        private void m_BevelMargin_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((SwitchToggle)m_userControl).SetBevelMargin(m_BevelMargin_ucTxtBox.Num.ToString());
+        }
+
+        private void m_SwitchHeight_ucTxtBox_NumChanged(object sender, EventArgs e)
+        {
+            ((SwitchToggle)m_userControl).SetSwitchHeight(m_SwitchHeight_ucTxtBox.Num.ToString());
+        }
+
         private void m_FocusRectangleShow_ucCombox_SelectedChangedEvent(object sender, EventArgs e)
         {
             ((SwitchToggle)m_userControl).SetFocusRectangleShow(m_FocusRectangleShow_ucCombox.SelectedIndex.ToString());

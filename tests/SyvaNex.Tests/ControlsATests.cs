@@ -410,6 +410,42 @@ public class ControlsATests : IDisposable
         panel.ShowProperty(ref slider);
         Box<UCTextBoxEx>(panel, "m_ScaleTextUnit_ucTxtBox").InputText = "degC";
         Assert.Equal("degC", ((Slider)slider).GetScaleTextUnit());
+        int margin = ((Slider)slider).GetBorderMargin();
+        var height = Box<UCNumTextBox>(panel, "m_PointerHeight_ucTxtBox");
+        var width = Box<UCNumTextBox>(panel, "m_PointerWidth_ucTxtBox");
+        Assert.Equal(((Slider)slider).GetPointerHeight(), (int)height.Num);
+        Assert.Equal(((Slider)slider).GetPointerWidth(), (int)width.Num);
+        height.Num += 3;
+        width.Num += 2;
+        Assert.Equal((int)height.Num, ((Slider)slider).GetPointerHeight());
+        Assert.Equal((int)width.Num, ((Slider)slider).GetPointerWidth());
+        Assert.Equal(margin, ((Slider)slider).GetBorderMargin());
+        panel.Hide();
+
+        object knob = Find<Knob>(group);
+        margin = ((Knob)knob).GetBorderMargin();
+        panel = ((IControlBase)knob).GetPropertyPanel();
+        panel.ShowProperty(ref knob);
+        Assert.Equal(margin, ((Knob)knob).GetBorderMargin());
+        Box<UCNumTextBox>(panel, "m_OffSwitchMargin_ucTxtBox").Num = margin + 3;
+        Box<UCNumTextBox>(panel, "m_OffsetAngle_ucTxtBox").Num = 30;
+        Box<UCNumTextBox>(panel, "m_OffSwitchSize_ucTxtBox").Num = margin + 5;
+        Assert.Equal(margin + 3, ((Knob)knob).GetOffSwitchMargin());
+        Assert.Equal(30, ((Knob)knob).GetOffSwitchOffsetAngle());
+        Assert.Equal(margin + 5, ((Knob)knob).GetOffSwitchSize());
+        Assert.Equal(margin, ((Knob)knob).GetBorderMargin());
+        panel.Hide();
+
+        object toggle = Find<SwitchToggle>(switches);
+        margin = ((SwitchToggle)toggle).GetBorderMargin();
+        panel = ((IControlBase)toggle).GetPropertyPanel();
+        panel.ShowProperty(ref toggle);
+        Assert.Equal(margin, ((SwitchToggle)toggle).GetBorderMargin());
+        Box<UCNumTextBox>(panel, "m_BevelMargin_ucTxtBox").Num = margin + 3;
+        Box<UCNumTextBox>(panel, "m_SwitchHeight_ucTxtBox").Num = 40;
+        Assert.Equal(margin + 3, ((SwitchToggle)toggle).GetBevelMargin());
+        Assert.Equal(40, ((SwitchToggle)toggle).GetSwitchHeight());
+        Assert.Equal(margin, ((SwitchToggle)toggle).GetBorderMargin());
         panel.Hide();
 
         object rotary = Find<SwitchRotary>(group);

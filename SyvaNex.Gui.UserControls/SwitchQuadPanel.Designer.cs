@@ -612,8 +612,6 @@ namespace SyvaNex.Gui.UserControls
             this.m_StepperXSize_ucTxtBox.SearchBtnImage = ((System.Drawing.Image)(resources.GetObject("m_StepperXSize_ucTxtBox.SearchBtnImage")));
             this.m_StepperXSize_ucTxtBox.Size = new System.Drawing.Size(138, 26);
             this.m_StepperXSize_ucTxtBox.TabIndex = 55;
-            this.m_StepperXSize_ucTxtBox.SearchClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_SearchClick);
-            this.m_StepperXSize_ucTxtBox.txtInputClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_Click);
             // 
             // m_StepperYSize_ucTxtBox
             // 
@@ -654,8 +652,6 @@ namespace SyvaNex.Gui.UserControls
             this.m_StepperYSize_ucTxtBox.SearchBtnImage = ((System.Drawing.Image)(resources.GetObject("m_StepperYSize_ucTxtBox.SearchBtnImage")));
             this.m_StepperYSize_ucTxtBox.Size = new System.Drawing.Size(138, 26);
             this.m_StepperYSize_ucTxtBox.TabIndex = 55;
-            this.m_StepperYSize_ucTxtBox.SearchClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_SearchClick);
-            this.m_StepperYSize_ucTxtBox.txtInputClick += new System.EventHandler(this.m_ValueIO_ucTxtBox_Click);
             // 
             // SwitchQuadPanel
             // 

@@ -448,6 +448,16 @@ public class ControlsATests : IDisposable
         Assert.Equal(margin, ((SwitchToggle)toggle).GetBorderMargin());
         panel.Hide();
 
+        object quad = Find<SwitchQuad>(switches);
+        panel = ((IControlBase)quad).GetPropertyPanel();
+        panel.ShowProperty(ref quad);
+        var valueX = Box<UCTextBoxEx>(panel, "m_ValueX_IO_ucTxtBox");
+        valueX.txtInput.AutoCompleteCustomSource.Clear();
+        foreach (string size in new[] { "m_StepperXSize_ucTxtBox", "m_StepperYSize_ucTxtBox" })
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box<UCTextBoxEx>(panel, size).txtInput, new object[] { EventArgs.Empty });
+        Assert.Equal(0, valueX.txtInput.AutoCompleteCustomSource.Count);
+        panel.Hide();
+
         object rotary = Find<SwitchRotary>(group);
         panel = ((IControlBase)rotary).GetPropertyPanel();
         panel.ShowProperty(ref rotary);

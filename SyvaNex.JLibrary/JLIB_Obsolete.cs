@@ -450,8 +450,9 @@ namespace SyvaNex.JLibrary
                 {
                     // Only one instance of this name may exist (maxNumberOfServerInstances 1), so
                     // creation throws IOException while an earlier instance is still open; the
-                    // loop below retries.
-                    _Pipe = new NamedPipeServerStream(FIFO_Name, PipeDirection.InOut, 1,PipeTransmissionMode.Byte,PipeOptions.None);
+                    // loop below retries. The access rule is applied on Windows only: Mono has no pipe
+                    // ACLs and refuses a PipeSecurity.
+                    _Pipe = new NamedPipeServerStream(FIFO_Name, PipeDirection.InOut, 1,PipeTransmissionMode.Byte,PipeOptions.None, 0, 0, Environment.OSVersion.Platform == PlatformID.Win32NT ? PipeAcl : null);
                     // check connected
                     if(_Pipe.IsConnected)
                     {

@@ -290,7 +290,7 @@ namespace SyvaNex.JLibrary
             {
                 if (!m_data.Read_Pipe_Mutx_Map_List.ContainsKey(Pipe_Name)) { m_data.Read_Pipe_Mutx_Map_List[Pipe_Name] = new Mutex(false, Pipe_Name); }
                 Mutx                                      = m_data.Read_Pipe_Mutx_Map_List[Pipe_Name];
-                if (!Mutx.WaitOne(MUTX_TMO)) { JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
+                if (!Mutx.WaitOne(MUTX_TMO)) { Mutx = null; JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
                 
                 string Object_Name                        = FIFO_LOCAL_ADDR + "PRIRIVIK_" + Pipe_Name;
                 Pipe                                      = new NamedPipeClientStream(".", "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
@@ -531,7 +531,7 @@ namespace SyvaNex.JLibrary
             {
                 if (!m_data.Read_Pipe_Mutx_Map_List.ContainsKey(Pipe_Name)) { m_data.Read_Pipe_Mutx_Map_List[Pipe_Name] = new Mutex(false, Pipe_Name); }
                 Mutx                                      = m_data.Read_Pipe_Mutx_Map_List[Pipe_Name];
-                if (!Mutx.WaitOne(MUTX_TMO)) { JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
+                if (!Mutx.WaitOne(MUTX_TMO)) { Mutx = null; JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
                 
                 string Object_Name                        = Pipe_Addr + "PRIRIVIK_" + Pipe_Name;
                 Pipe                                      = new NamedPipeClientStream(".", "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.Threading;
 using SequenceExample;
 using SyvaNex.JLibrary;
 using Xunit;
@@ -35,5 +36,18 @@ public class SequenceTests
     {
         using (Process sequence = Program.Start("1:NO_SUCH_STEP:1:1"))
             Assert.True(sequence.WaitForExit(10000));
+    }
+
+    [Fact]
+    public void Pipe_ReadOnABusyChannel_GivesUpWithFalse()
+    {
+        var held = new ManualResetEvent(false);
+        var done = new ManualResetEvent(false);
+        new Thread(() => { using (var m = new Mutex(false, "BUSY_TEST")) { m.WaitOne(); held.Set(); done.WaitOne(); m.ReleaseMutex(); } }).Start();
+        held.WaitOne();
+        string data;
+        Assert.False(new PRIRIVIK().PRIRIVIK_Read(@"\\.\pipe\", "BUSY_TEST", "<READ>", out data));
+        Assert.False(new PRIRIVIK().PRIRIVIK_Read("BUSY_TEST", "<READ>", out data));
+        done.Set();
     }
 }

@@ -441,7 +441,7 @@ namespace SyvaNex.JLibrary
                 Mutx                                      = m_data.Write_Pipe_Mutx_Map_List[Pipe_Name];
                 if (!Mutx.WaitOne(MUTX_TMO)) { JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消写入! [指令:" + Write_Command + "]"); return false; }
 
-                Pipe                                      = new NamedPipeClientStream(".", "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
+                Pipe                                      = new NamedPipeClientStream(Pipe_Addr.Trim('\\').Split('\\')[0], "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
                 Pipe.Connect(FIFO_TMO);
 
                 byte[] Write_MSG                          = System.Text.Encoding.UTF8.GetBytes(Write_Command + '\0');
@@ -486,7 +486,7 @@ namespace SyvaNex.JLibrary
                 if (!Mutx.WaitOne(MUTX_TMO)) { JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
                 
                 string Object_Name                        = Pipe_Addr + "PRIRIVIK_" + Pipe_Name;
-                Pipe                                      = new NamedPipeClientStream(".", "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
+                Pipe                                      = new NamedPipeClientStream(Pipe_Addr.Trim('\\').Split('\\')[0], "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
                 Pipe.Connect(FIFO_TMO);
 
                 byte[] Write_MSG                          = System.Text.Encoding.UTF8.GetBytes(Read_Command + '\0');
@@ -499,7 +499,7 @@ namespace SyvaNex.JLibrary
                     while ((bytesRead = Pipe.Read(buffer, 0, buffer.Length)) > 0)
                     {
                         Read_Msg_MStream.Write(buffer, 0, bytesRead);
-                        if (Read_Msg_MStream.Length >= Read_Max_Count) { break; }
+                        if (Read_Msg_MStream.Length >= Read_Max_Count || bytesRead < buffer.Length) { break; }
                     }
                     Read_Data_String                      = System.Text.Encoding.UTF8.GetString(Read_Msg_MStream.ToArray()).TrimEnd('\0');
                 }
@@ -534,7 +534,7 @@ namespace SyvaNex.JLibrary
                 if (!Mutx.WaitOne(MUTX_TMO)) { Mutx = null; JPrint.JPrint_Red(m_data.Function_Name, "打开互斥对象:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
                 
                 string Object_Name                        = Pipe_Addr + "PRIRIVIK_" + Pipe_Name;
-                Pipe                                      = new NamedPipeClientStream(".", "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
+                Pipe                                      = new NamedPipeClientStream(Pipe_Addr.Trim('\\').Split('\\')[0], "PRIRIVIK_" + Pipe_Name, PipeDirection.InOut, PipeOptions.Asynchronous);
                 Pipe.Connect(FIFO_TMO);
 
                 if (!Pipe.IsConnected) { JPrint.JPrint_Red(m_data.Function_Name, "连接管道:" + Pipe_Name + " 失败,取消读取! [指令:" + Read_Command + "]"); return false; }
@@ -550,6 +550,7 @@ namespace SyvaNex.JLibrary
                 {
                     string Read_MSG_Data                  = System.Text.Encoding.UTF8.GetString(Read_MSG, 0, Read_Count);
                     Read_MSG_SB.Append(Read_MSG_Data);
+                    if (Read_Count < Read_MSG.Length) { break; }
                 }
                 Read_Data_String                          = Read_MSG_SB.ToString();
 
@@ -690,7 +691,7 @@ namespace SyvaNex.JLibrary
             return true;
         }
         // Engine
-        public bool   PRIRIVIK_Engine_Read_G(string Head, string Pos, string Type, int Point, string Param, string Read_Data, int Read_Max_Count)
+        public bool   PRIRIVIK_Engine_Read_G(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count)
         {
             StringBuilder Plot_String                     = new StringBuilder();
 

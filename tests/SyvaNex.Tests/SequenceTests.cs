@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
+using System.IO.Pipes;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using SequenceExample;
 using SyvaNex.JLibrary;
 using Xunit;
@@ -50,4 +53,35 @@ public class SequenceTests
         Assert.False(new PRIRIVIK().PRIRIVIK_Read("BUSY_TEST", "<READ>", out data));
         done.Set();
     }
+
+    [Fact]
+    public void Pipe_AddressedReadsAndWrites_ExchangeWithTheServerAtThatAddress()
+    {
+        Serve("PRIRIVIK_ADDR_TEST", "<A|B>");
+        Serve("PRIRIVIK_STARTUP_ENGINE_G", "<7>");
+        var pipe = new PRIRIVIK();
+        string data = null;
+        Assert.True(Task.Run(() => pipe.PRIRIVIK_Read(@"\\.\pipe\", "ADDR_TEST", "<READ>", out data)).Wait(10000));
+        Assert.Equal("<A|B>", data);
+        Assert.True(Task.Run(() => pipe.PRIRIVIK_Read(@"\\.\pipe\", "ADDR_TEST", "<READ>", out data, 512)).Wait(10000));
+        Assert.Equal("<A|B>", data);
+        Assert.False(pipe.PRIRIVIK_Write(@"\\NOSUCHHOST\pipe\", "ADDR_TEST", "<WRITE>", false));
+        Assert.True(pipe.PRIRIVIK_Engine_Read_G("$F", "P1", "R1", 7, "", out data, 512));
+        Assert.Equal("7", data);
+    }
+
+    // Serves a pipe as the sequence program's does: takes the request, answers, waits for the "<OK>".
+    static void Serve(string name, string reply) => new Thread(() =>
+    {
+        var pipe = new NamedPipeServerStream(name, PipeDirection.InOut, 1);
+        byte[] buffer = new byte[PRIRIVIK.READ_MAX_COUNT];
+        while (true)
+        {
+            pipe.WaitForConnection();
+            pipe.Read(buffer, 0, buffer.Length);
+            pipe.Write(Encoding.UTF8.GetBytes(reply), 0, reply.Length);
+            pipe.Read(buffer, 0, buffer.Length);
+            pipe.Disconnect();
+        }
+    }) { IsBackground = true }.Start();
 }

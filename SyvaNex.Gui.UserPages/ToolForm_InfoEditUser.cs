@@ -109,9 +109,10 @@ namespace SyvaNex.Gui.UserPages
             JDB.LoginUser_Item item = new JDB.LoginUser_Item();
             item.UserName = m_UserUCTxtBox.InputText;
             item.Password = m_PassWordUCTxtBox.InputText;
-            // Stays 0 if the lookup does not set it for the typed group text.
+            // A group text that names no group (or none chosen) is refused like a mistyped
+            // confirmation: the group box is outlined and the dialog stays open.
             int group_id = 0;
-            JDB.JDB_Get_LoginGroupID(m_GroupUCComBox.txtInput.Text, ref group_id);
+            if (!JDB.JDB_Get_LoginGroupID(m_GroupUCComBox.txtInput.Text, ref group_id)) { lstErrorControl.Add(m_GroupUCComBox); this.Invalidate(true); return; }
             item.GroupID = group_id;
             JDB.JDB_Save_LoginUser(ref item);
 

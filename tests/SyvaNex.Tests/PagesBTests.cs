@@ -181,19 +181,24 @@ public class PagesBTests : IDisposable
         try
         {
             JSeqCon.JSystem_Set_User_Level(9);
-            Answer("ToolForm_InfoEditUser", f =>
+            // A mistyped confirmation, then a group text that names no group and no group at all.
+            foreach (var (confirm, group) in new[] { ("pw2", "ADMIN"), ("pw1", "NOSUCH"), ("pw1", "") })
             {
-                ((UCTextBoxEx)Get(f, "m_UserUCTxtBox")).InputText = name;
-                ((UCTextBoxEx)Get(f, "m_PassWordUCTxtBox")).InputText = "pw1";
-                ((UCTextBoxEx)Get(f, "m_ConfirmUCTxtBox")).InputText = "pw2";
-                ((UCCombox)Get(f, "m_GroupUCComBox")).txtInput.Text = "ADMIN";
-                var close = new System.Windows.Forms.Timer { Interval = 50 };
-                close.Tick += (s, e) => { close.Stop(); if (f.Visible) { stayedOpen = true; f.Close(); } };
-                close.Start();
-            });
-            Click(page, "m_AddUserucBtn_Click");
-            Assert.True(stayedOpen);
-            Assert.False(ToolForm_Login.Login(name, "pw1"));
+                stayedOpen = false;
+                Answer("ToolForm_InfoEditUser", f =>
+                {
+                    ((UCTextBoxEx)Get(f, "m_UserUCTxtBox")).InputText = name;
+                    ((UCTextBoxEx)Get(f, "m_PassWordUCTxtBox")).InputText = "pw1";
+                    ((UCTextBoxEx)Get(f, "m_ConfirmUCTxtBox")).InputText = confirm;
+                    ((UCCombox)Get(f, "m_GroupUCComBox")).txtInput.Text = group;
+                    var close = new System.Windows.Forms.Timer { Interval = 50 };
+                    close.Tick += (s, e) => { close.Stop(); if (f.Visible) { stayedOpen = true; f.Close(); } };
+                    close.Start();
+                });
+                Click(page, "m_AddUserucBtn_Click");
+                Assert.True(stayedOpen, group);
+                Assert.False(ToolForm_Login.Login(name, "pw1"));
+            }
         }
         finally
         {

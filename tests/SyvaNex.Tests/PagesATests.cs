@@ -75,6 +75,22 @@ public class PagesATests : IDisposable
 
     static void AnswerNumber(string text) { Answer("JDigitalBox", box => ((UCTextBoxEx)Get(box, "IOValue")).InputText = text); }
 
+    /// <summary>Answers the next message boxes in turn, each by the named box method (DoEnter2, DoEsc, Close, ...).</summary>
+    static void AnswerBoxes(params string[] methods)
+    {
+        var done = new System.Collections.Generic.List<Form>();
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "JMessageBox" && f.Visible && !done.Contains(f));
+            if (box == null) return;
+            done.Add(box);
+            if (done.Count == methods.Length) timer.Stop();
+            box.GetType().GetMethod(methods[done.Count - 1], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(box, null);
+        };
+        timer.Start();
+    }
+
     static JDB.AlarmLog_Item Alarm(string id, string level, string recover)
     {
         return new JDB.AlarmLog_Item { AlarmName = "PM1_Alarm_" + id, AlarmText = "Alarm " + id + "|报警 " + id, PostTime = Table + " 10:00:0" + id, Recover = recover, RecoverTime = recover == "" ? "" : Table + " 10:05:00", Module = "PM1", AlarmID = id, AlarmLevel = level, CodePosition = "PM1_PROCESS", Description = "test" };
@@ -378,6 +394,30 @@ public class PagesATests : IDisposable
             popup.ShowForm(host);
             timer.Stop();
             Assert.False(shown);
+
+            // Both alarms new in one refresh: each added row shows its own alarm. Then abort all whose
+            // confirmation is closed unanswered aborts nothing.
+            rows.Rows.Clear();
+            string[] seen = null;
+            int level = JSeqCon.JSystem_Get_User_Level();
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                seen = rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value + " " + r.Cells[1].Value).ToArray();
+                JSeqCon.JSystem_Set_User_Level(9);
+                AnswerBoxes("DoEnter2", "Close");
+                Call(popup, "m_alarmqueuedgv_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
+                popup.Close();
+            };
+            timer.Start();
+            try { popup.ShowForm(host); }
+            finally { timer.Stop(); JSeqCon.JSystem_Set_User_Level(level); }
+            Assert.Contains("5001 PM1_Pressure_Out_Of_Range", seen);
+            Assert.Contains("9002 SYS_CDA_Low", seen);
+            var queued = Enumerable.Range(0, JSeqCon.JAlarm_Queue_Count()).Select(i => { JSeqCon.JAlarm_Queue_ID(i, ref id, ref count); return id; }).ToList();
+            Assert.Contains(5001, queued);
+            Assert.Contains(9002, queued);
         }
         finally { popup.Dispose(); JSeqCon.JAlarm_Clear(point); if (other >= 0) JSeqCon.JAlarm_Clear(other); }
     }

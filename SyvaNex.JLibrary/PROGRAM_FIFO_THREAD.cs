@@ -193,7 +193,7 @@ public class PROGRAM_FIFO_THREAD : JThread
         NamedPipeServerStream pipeserver = null;
         if (pipeserver != null) pipeserver.Dispose();
         pipeserver = new NamedPipeServerStream("PRIRIVIK_" + JSeqCon.JFunction_Get_Name(), PipeDirection.InOut, 1,
-            PipeTransmissionMode.Byte, PipeOptions.None);
+            PipeTransmissionMode.Byte, PipeOptions.None, 0, 0, Environment.OSVersion.Platform == PlatformID.Win32NT ? pipeSecurity : null);
         var lifetimeservice = pipeserver.InitializeLifetimeService();
 
         read_data_param = string.Empty;

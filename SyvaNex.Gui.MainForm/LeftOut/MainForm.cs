@@ -1236,7 +1236,7 @@ namespace SyvaNex.Gui.MainForm
             {
                 pipe.Dispose();
             }
-            pipe = new NamedPipeServerStream("PRIRIVIK_GUI_MAINFORM", PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.None);
+            pipe = new NamedPipeServerStream("PRIRIVIK_GUI_MAINFORM", PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.None, 0, 0, Environment.OSVersion.Platform == PlatformID.Win32NT ? ps2 : null);
             pipe.InitializeLifetimeService();
             byte[] bytes = new byte[1024];
             while (!Win32Utility.m_UnhandledExceptionFlag)

@@ -100,9 +100,9 @@ namespace SyvaNex.JLibrary
         #region Control Motocol
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_IsValid@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_IsValid_x64();
+        private static extern byte _dll_JFA_IsValid_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_IsValid@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_IsValid_x86();
+        private static extern byte _dll_JFA_IsValid_x86();
         /// <summary>
         /// Asks the native host link whether it is valid. True only when the native call returns
         /// exactly 1.
@@ -120,9 +120,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Disable@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Disable_x64();
+        private static extern byte _dll_JFA_Request_Disable_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Disable@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Disable_x86();
+        private static extern byte _dll_JFA_Request_Disable_x86();
         /// <summary>
         /// The Request_* wrappers below each send one control request to the native host link. Each
         /// reports true only when the native call returns exactly 1, so a failed request and an
@@ -141,9 +141,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Enable@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Enable_x64();
+        private static extern byte _dll_JFA_Request_Enable_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Enable@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Enable_x86();
+        private static extern byte _dll_JFA_Request_Enable_x86();
         public static bool JFA_Request_Enable()
         {
             if (Environment.Is64BitProcess)
@@ -157,9 +157,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Reconnect@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Reconnect_x64();
+        private static extern byte _dll_JFA_Request_Reconnect_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Reconnect@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Reconnect_x86();
+        private static extern byte _dll_JFA_Request_Reconnect_x86();
         public static bool JFA_Request_Reconnect()
         {
             if (Environment.Is64BitProcess)
@@ -173,9 +173,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Offline@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Offline_x64();
+        private static extern byte _dll_JFA_Request_Offline_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Offline@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Offline_x86();
+        private static extern byte _dll_JFA_Request_Offline_x86();
         public static bool JFA_Request_Offline()
         {
             if (Environment.Is64BitProcess)
@@ -189,9 +189,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Local@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Local_x64();
+        private static extern byte _dll_JFA_Request_Local_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Local@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Local_x86();
+        private static extern byte _dll_JFA_Request_Local_x86();
         public static bool JFA_Request_Local()
         {
             if (Environment.Is64BitProcess)
@@ -205,9 +205,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Request_Remote@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Remote_x64();
+        private static extern byte _dll_JFA_Request_Remote_x64();
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Request_Remote@SyvaNex@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Request_Remote_x86();
+        private static extern byte _dll_JFA_Request_Remote_x86();
         public static bool JFA_Request_Remote()
         {
             if (Environment.Is64BitProcess)
@@ -229,9 +229,9 @@ namespace SyvaNex.JLibrary
         /// null-terminated ANSI copies, so characters outside the system code page may not survive.
         /// </summary>
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_SEND_EVENT@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_SEND_EVENT_x64(string Evt_Param);
+        private static extern byte _dll_JFA_SEND_EVENT_x64(string Evt_Param);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_SEND_EVENT@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_SEND_EVENT_x86(string Evt_Param);
+        private static extern byte _dll_JFA_SEND_EVENT_x86(string Evt_Param);
         /// <summary>
         /// Sends an event string to the host. The format of Evt_Param is defined by the native side
         /// and is not checked here.
@@ -249,9 +249,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Create_x64(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Create_x64(string Lot_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Create_x86(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Create_x86(string Lot_Recipe);
         /// <summary>
         /// The recipe and ECID reports below forward their strings unchanged and return true only
         /// on a native result of 1. A null string reaches the native side as a null pointer.
@@ -269,9 +269,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Edit_x64(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Edit_x64(string Lot_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Edit_x86(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Edit_x86(string Lot_Recipe);
         public static bool JFA_Report_Recipe_Lot_Edit(string Lot_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -285,9 +285,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Delete_x64(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Delete_x64(string Lot_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Lot_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Lot_Delete_x86(string Lot_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Lot_Delete_x86(string Lot_Recipe);
         public static bool JFA_Report_Recipe_Lot_Delete(string Lot_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -301,9 +301,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Create_x64(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Create_x64(string Cluster_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Create_x86(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Create_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Create(string Cluster_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -317,9 +317,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Edit_x64(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Edit_x64(string Cluster_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Edit_x86(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Edit_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Edit(string Cluster_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -333,9 +333,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Delete_x64(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Delete_x64(string Cluster_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_Cluster_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_Cluster_Delete_x86(string Cluster_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_Cluster_Delete_x86(string Cluster_Recipe);
         public static bool JFA_Report_Recipe_Cluster_Delete(string Cluster_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -349,9 +349,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Create@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Create_x64(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Create_x64(string PM_Name, string PM_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Create@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Create_x86(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Create_x86(string PM_Name, string PM_Recipe);
         /// <summary>
         /// The PM reports take two strings, passed to the native side in the order PM_Name, then
         /// PM_Recipe.
@@ -369,9 +369,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Delete@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Delete_x64(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Delete_x64(string PM_Name, string PM_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Delete@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Delete_x86(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Delete_x86(string PM_Name, string PM_Recipe);
         public static bool JFA_Report_Recipe_PM_Delete(string PM_Name, string PM_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -385,9 +385,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Edit@SyvaNex@@YA_NPEBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Edit_x64(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Edit_x64(string PM_Name, string PM_Recipe);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_Recipe_PM_Edit@SyvaNex@@YA_NPBD0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_Recipe_PM_Edit_x86(string PM_Name, string PM_Recipe);
+        private static extern byte _dll_JFA_Report_Recipe_PM_Edit_x86(string PM_Name, string PM_Recipe);
         public static bool JFA_Report_Recipe_PM_Edit(string PM_Name, string PM_Recipe)
         {
             if (Environment.Is64BitProcess)
@@ -401,9 +401,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Create@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Create_x64(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Create_x64(string ItemCollect);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Create@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Create_x86(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Create_x86(string ItemCollect);
         /// <summary>
         /// Reports an ECID creation. ItemCollect is passed through unchanged.
         /// </summary>
@@ -420,9 +420,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Edit@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Edit_x64(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Edit_x64(string ItemCollect);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Edit@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Edit_x86(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Edit_x86(string ItemCollect);
         public static bool JFA_Report_ECID_Edit(string ItemCollect)
         {
             if (Environment.Is64BitProcess)
@@ -436,9 +436,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Report_ECID_Delete@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Delete_x64(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Delete_x64(string ItemCollect);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Report_ECID_Delete@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Report_ECID_Delete_x86(string ItemCollect);
+        private static extern byte _dll_JFA_Report_ECID_Delete_x86(string ItemCollect);
         public static bool JFA_Report_ECID_Delete(string ItemCollect)
         {
             if (Environment.Is64BitProcess)
@@ -756,9 +756,9 @@ namespace SyvaNex.JLibrary
 
         #region SET Connect attribute
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Remote_Port@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Remote_Port_x64(int Remote_Port);
+        private static extern byte _dll_JFA_Set_Remote_Port_x64(int Remote_Port);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Remote_Port@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Remote_Port_x86(int Remote_Port);
+        private static extern byte _dll_JFA_Set_Remote_Port_x86(int Remote_Port);
         /// <summary>
         /// The Set_* wrappers below hand the value straight to the native side with no range check.
         /// A port outside 0–65535 is forwarded as given.
@@ -776,9 +776,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Local_Port@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Local_Port_x64(int Local_Port);
+        private static extern byte _dll_JFA_Set_Local_Port_x64(int Local_Port);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Local_Port@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Local_Port_x86(int Local_Port);
+        private static extern byte _dll_JFA_Set_Local_Port_x86(int Local_Port);
         public static bool JFA_Set_Local_Port(int Local_Port)
         {
             if (Environment.Is64BitProcess)
@@ -792,9 +792,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T0@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T0_x64(int T0);
+        private static extern byte _dll_JFA_Set_T0_x64(int T0);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T0@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T0_x86(int T0);
+        private static extern byte _dll_JFA_Set_T0_x86(int T0);
         public static bool JFA_Set_T0(int T0)
         {
             if (Environment.Is64BitProcess)
@@ -808,9 +808,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T3@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T3_x64(int T3);
+        private static extern byte _dll_JFA_Set_T3_x64(int T3);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T3@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T3_x86(int T3);
+        private static extern byte _dll_JFA_Set_T3_x86(int T3);
         public static bool JFA_Set_T3(int T3)
         {
             if (Environment.Is64BitProcess)
@@ -824,9 +824,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T5@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T5_x64(int T5);
+        private static extern byte _dll_JFA_Set_T5_x64(int T5);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T5@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T5_x86(int T5);
+        private static extern byte _dll_JFA_Set_T5_x86(int T5);
         public static bool JFA_Set_T5(int T5)
         {
             if (Environment.Is64BitProcess)
@@ -840,9 +840,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T6@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T6_x64(int T6);
+        private static extern byte _dll_JFA_Set_T6_x64(int T6);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T6@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T6_x86(int T6);
+        private static extern byte _dll_JFA_Set_T6_x86(int T6);
         public static bool JFA_Set_T6(int T6)
         {
             if (Environment.Is64BitProcess)
@@ -856,9 +856,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T7@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T7_x64(int T7);
+        private static extern byte _dll_JFA_Set_T7_x64(int T7);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T7@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T7_x86(int T7);
+        private static extern byte _dll_JFA_Set_T7_x86(int T7);
         public static bool JFA_Set_T7(int T7)
         {
             if (Environment.Is64BitProcess)
@@ -873,9 +873,9 @@ namespace SyvaNex.JLibrary
 
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_T8@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T8_x64(int T8);
+        private static extern byte _dll_JFA_Set_T8_x64(int T8);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_T8@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_T8_x86(int T8);
+        private static extern byte _dll_JFA_Set_T8_x86(int T8);
         public static bool JFA_Set_T8(int T8)
         {
             if (Environment.Is64BitProcess)
@@ -889,9 +889,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Enable@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Enable_x64(int value);
+        private static extern byte _dll_JFA_Set_Enable_x64(int value);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Enable@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Enable_x86(int value);
+        private static extern byte _dll_JFA_Set_Enable_x86(int value);
         /// <summary>
         /// Forwards the enable flag as an int. Read back with JFA_Get_Enable, where 0 means
         /// disabled and 1 means enabled.
@@ -910,9 +910,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_LinkMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_LinkMD_x64(int value);
+        private static extern byte _dll_JFA_Set_LinkMD_x64(int value);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_LinkMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_LinkMD_x86(int value);
+        private static extern byte _dll_JFA_Set_LinkMD_x86(int value);
         public static bool JFA_Set_LinkMD(int value)
         {
             if (Environment.Is64BitProcess)
@@ -927,9 +927,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_CtrlMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_CtrlMD_x64(int value);
+        private static extern byte _dll_JFA_Set_CtrlMD_x64(int value);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_CtrlMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_CtrlMD_x86(int value);
+        private static extern byte _dll_JFA_Set_CtrlMD_x86(int value);
         public static bool JFA_Set_CtrlMD(int value)
         {
             if (Environment.Is64BitProcess)
@@ -944,9 +944,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_ConnMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_ConnMD_x64(int value);
+        private static extern byte _dll_JFA_Set_ConnMD_x64(int value);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_ConnMD@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_ConnMD_x86(int value);
+        private static extern byte _dll_JFA_Set_ConnMD_x86(int value);
         public static bool JFA_Set_ConnMD(int value)
         {
             if (Environment.Is64BitProcess)
@@ -960,9 +960,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_LinkTest@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_LinkTest_x64(int value);
+        private static extern byte _dll_JFA_Set_LinkTest_x64(int value);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_LinkTest@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_LinkTest_x86(int value);
+        private static extern byte _dll_JFA_Set_LinkTest_x86(int value);
         public static bool JFA_Set_LinkTest(int value)
         {
             if (Environment.Is64BitProcess)
@@ -976,9 +976,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Device_ID@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Device_ID_x64(int Device_ID);
+        private static extern byte _dll_JFA_Set_Device_ID_x64(int Device_ID);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Device_ID@SyvaNex@@YA_NH@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Device_ID_x86(int Device_ID);
+        private static extern byte _dll_JFA_Set_Device_ID_x86(int Device_ID);
         public static bool JFA_Set_Device_ID(int Device_ID)
         {
             if (Environment.Is64BitProcess)
@@ -992,9 +992,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Remote_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Remote_IP_x64(string Remote_IP);
+        private static extern byte _dll_JFA_Set_Remote_IP_x64(string Remote_IP);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Remote_IP@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Remote_IP_x86(string Remote_IP);
+        private static extern byte _dll_JFA_Set_Remote_IP_x86(string Remote_IP);
         public static bool JFA_Set_Remote_IP(string Remote_IP)
         {
             if (Environment.Is64BitProcess)
@@ -1009,9 +1009,9 @@ namespace SyvaNex.JLibrary
 
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?JFA_Set_Local_IP@SyvaNex@@YA_NPEBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Local_IP_x64(string Remote_IP);
+        private static extern byte _dll_JFA_Set_Local_IP_x64(string Remote_IP);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?JFA_Set_Local_IP@SyvaNex@@YA_NPBD@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_JFA_Set_Local_IP_x86(string Remote_IP);
+        private static extern byte _dll_JFA_Set_Local_IP_x86(string Remote_IP);
         /// <summary>
         /// Sets the local IP. The parameter is named Remote_IP, but the value goes to the
         /// Set_Local_IP entry point.
@@ -1032,9 +1032,9 @@ namespace SyvaNex.JLibrary
 
         #region PRIRIVIK
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Write@SyvaNex@@YA_NPEBD000H0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_PRIRIVIK_Engine_Write_x64(string Head, string Pos, string Type, int Point, string Param);
+        private static extern byte _dll_PRIRIVIK_Engine_Write_x64(string Head, string Pos, string Type, int Point, string Param);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Write@SyvaNex@@YA_NPBD000H0@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_PRIRIVIK_Engine_Write_x86(string Head, string Pos, string Type, int Point, string Param);
+        private static extern byte _dll_PRIRIVIK_Engine_Write_x86(string Head, string Pos, string Type, int Point, string Param);
         /// <summary>
         /// Writes one record to the native FIFO engine. Head, Pos, Type and Param are marshalled as
         /// ANSI strings, and Point as an int. True only on a native result of 1.
@@ -1052,9 +1052,9 @@ namespace SyvaNex.JLibrary
         }
 
         [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPEBD000HPAPEAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_PRIRIVIK_Engine_Read_x64(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
+        private static extern byte _dll_PRIRIVIK_Engine_Read_x64(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPBD000HPAPAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern int _dll_PRIRIVIK_Engine_Read_x86(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
+        private static extern byte _dll_PRIRIVIK_Engine_Read_x86(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
         /// <summary>
         /// Reads from the native FIFO engine using the same key fields as the write. Read_Max_Count
         /// is forwarded as the native limit.

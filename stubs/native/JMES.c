@@ -4,6 +4,7 @@
    frames (PRIRIVIK_Engine_Write/Read) go to the engine's pipe as 046 PRIRIVIK sends them. */
 #include "standin.h"
 #include <pthread.h>
+#include <stdbool.h>
 #include <sys/socket.h>
 #include <sys/un.h>
 #include <unistd.h>
@@ -63,28 +64,28 @@ static int set_str(int k, const char* v)
 }
 static int set_int(int k, int v) { char s[16]; snprintf(s, sizeof s, "%d", v); return set_str(k, s); }
 
-#define SETTING(name, k) int JFA_Get_##name(void) { return get_int(k); } int JFA_Set_##name(int v) { return set_int(k, v); }
+#define SETTING(name, k) int JFA_Get_##name(void) { return get_int(k); } bool JFA_Set_##name(int v) { return set_int(k, v); }
 SETTING(Device_ID, DEVICE_ID) SETTING(Remote_Port, REMOTE_PORT) SETTING(Local_Port, LOCAL_PORT)
 SETTING(T0, T0) SETTING(T3, T3) SETTING(T5, T5) SETTING(T6, T6) SETTING(T7, T7) SETTING(T8, T8)
 SETTING(Enable, ENABLE) SETTING(CtrlMD, CTRLMD) SETTING(LinkMD, LINKMD) SETTING(ConnMD, CONNMD) SETTING(LinkTest, LINKTEST)
 const char* JFA_Get_Remote_IP(void) { return get_str(REMOTE_IP); }
 const char* JFA_Get_Local_IP(void) { return get_str(LOCAL_IP); }
-int JFA_Set_Remote_IP(const char* ip) { return set_str(REMOTE_IP, ip); }
-int JFA_Set_Local_IP(const char* ip) { return set_str(LOCAL_IP, ip); }
+bool JFA_Set_Remote_IP(const char* ip) { return set_str(REMOTE_IP, ip); }
+bool JFA_Set_Local_IP(const char* ip) { return set_str(LOCAL_IP, ip); }
 
 /* LinkMD: 0 disconnected, 1 disabled, 2 enabled but not communicating, 3 communicating.
    CtrlMD: 0 offline, 1 online local, 2 online remote (online needs the host). */
 /* The link is valid (the EAP button usable) when its settings file is there. */
-int JFA_IsValid(void) { FILE* f = fopen(cfg_path(), "r"); if (f) fclose(f); return f != NULL; }
-int JFA_Request_Enable(void) { return set_int(ENABLE, 1) && set_int(LINKMD, 2); }
-int JFA_Request_Disable(void) { return set_int(ENABLE, 0) && set_int(LINKMD, 1) && set_int(CTRLMD, 0); }
-int JFA_Request_Offline(void) { return set_int(CTRLMD, 0); }
-int JFA_Request_Reconnect(void) { return 0; }
-int JFA_Request_Local(void) { return 0; }
-int JFA_Request_Remote(void) { return 0; }
+bool JFA_IsValid(void) { FILE* f = fopen(cfg_path(), "r"); if (f) fclose(f); return f != NULL; }
+bool JFA_Request_Enable(void) { return set_int(ENABLE, 1) && set_int(LINKMD, 2); }
+bool JFA_Request_Disable(void) { return set_int(ENABLE, 0) && set_int(LINKMD, 1) && set_int(CTRLMD, 0); }
+bool JFA_Request_Offline(void) { return set_int(CTRLMD, 0); }
+bool JFA_Request_Reconnect(void) { return 0; }
+bool JFA_Request_Local(void) { return 0; }
+bool JFA_Request_Remote(void) { return 0; }
 
-#define REPORT1(name) int JFA_##name(const char* a) { return 0; }
-#define REPORT2(name) int JFA_##name(const char* a, const char* b) { return 0; }
+#define REPORT1(name) bool JFA_##name(const char* a) { return 0; }
+#define REPORT2(name) bool JFA_##name(const char* a, const char* b) { return 0; }
 REPORT1(SEND_EVENT)
 REPORT1(Report_Recipe_Lot_Create) REPORT1(Report_Recipe_Lot_Edit) REPORT1(Report_Recipe_Lot_Delete)
 REPORT1(Report_Recipe_Cluster_Create) REPORT1(Report_Recipe_Cluster_Edit) REPORT1(Report_Recipe_Cluster_Delete)
@@ -112,7 +113,7 @@ static int engine_send(const char* head, const char* pos, const char* type, int 
 
 /* The engine's reply is one read of at most 64 bytes; it is acknowledged with "<OK>" and the write
    succeeds when the reply was "<OK>". */
-int PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, int point, const char* param)
+bool PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, int point, const char* param)
 {
     char reply[65];
     int n, fd = engine_send(head, pos, type, point, param);
@@ -126,7 +127,7 @@ int PRIRIVIK_Engine_Write(const char* head, const char* pos, const char* type, i
 
 /* The reply is read in 512-byte chunks until a short one or max bytes, acknowledged with "<OK>", and
    handed back malloc'ed (the marshaller frees it) without its '<' '>' frame; an unframed reply fails. */
-int PRIRIVIK_Engine_Read(const char* head, const char* pos, const char* type, int point, const char* param, char** data, int max)
+bool PRIRIVIK_Engine_Read(const char* head, const char* pos, const char* type, int point, const char* param, char** data, int max)
 {
     size_t len = 0;
     int n, fd = engine_send(head, pos, type, point, param);

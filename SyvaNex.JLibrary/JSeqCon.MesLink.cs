@@ -1051,7 +1051,7 @@ namespace SyvaNex.JLibrary
             }
         }
 
-        [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPEBD000HPAPEAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("J:/SyvaNex/Library/x64/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPEBD000HPEAPEAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_PRIRIVIK_Engine_Read_x64(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);
         [DllImport("J:/SyvaNex/Library/x86/JMES.dll", EntryPoint = "?PRIRIVIK_Engine_Read@SyvaNex@@YA_NPBD000HPAPAD0H@Z", CallingConvention = CallingConvention.Cdecl)]
         private static extern byte _dll_PRIRIVIK_Engine_Read_x86(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count);

@@ -54,14 +54,14 @@ namespace SyvaNex.JLibrary
         /// must free it after the call returns.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_Get_Path@SyvaNex@@YAPEBDXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern void _dll_JDB_Get_Path_x64(IntPtr Path);
+        private static extern IntPtr _dll_JDB_Get_Path_x64();
 
         /// <summary>
         /// The x86 twin of the previous import. It is kept in step with the x64 signature so a
         /// wrapper can choose between the two by IntPtr.Size.
         /// </summary>
         [DllImport("J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_Get_Path@SyvaNex@@YAPBDXZ", CallingConvention = CallingConvention.Cdecl)]
-        private static extern void _dll_JDB_Get_Path_x86(IntPtr Path);
+        private static extern IntPtr _dll_JDB_Get_Path_x86();
         #endregion
 
 

@@ -88,18 +88,17 @@ namespace SyvaNex.JLibrary
 
         public static void JDB_Get_Path(ref String Path)
         {
-            IntPtr PYD_Path_Ptr = Marshal.AllocHGlobal(255);
-            Marshal.Copy(new byte[255], 0, PYD_Path_Ptr, 255);
+            IntPtr PYD_Path_Ptr;
 
             try
             {
                 if (Environment.Is64BitProcess)
                 {
-                    _dll_JDB_Get_Path_x64(PYD_Path_Ptr);
+                    PYD_Path_Ptr = _dll_JDB_Get_Path_x64();
                 }
                 else
                 {
-                    _dll_JDB_Get_Path_x86(PYD_Path_Ptr);
+                    PYD_Path_Ptr = _dll_JDB_Get_Path_x86();
                 }
 
                 Path = Marshal.PtrToStringAnsi(PYD_Path_Ptr);
@@ -107,10 +106,6 @@ namespace SyvaNex.JLibrary
             catch (Exception ex)
             {
                 JPrint.JPrint_Red("SyvaNex/Gui/JLibrary", ex.ToString());
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(PYD_Path_Ptr);
             }
         }
     }

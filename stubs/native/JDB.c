@@ -6,7 +6,7 @@
    login group and user). A log "table" named by its date (yyyy/MM/dd, as the wrappers ask) is the
    rows of the log's SQL table that carry that TableName.
    Records cross to C# in the layouts of SyvaNex.JLibrary/JDB_Records.cs; every list or get allocates
-   what the wrapper reads, and the matching Free call releases it. Returns follow C#: 1 or 0. */
+   what the wrapper reads, and the matching Free call releases it. Bool returns follow C#: 1 or 0. */
 #include "standin.h"
 #include <sqlite3.h>
 #include <time.h>
@@ -178,7 +178,7 @@ int JDB_Set_Path(cstr path)
     pthread_mutex_unlock(&lock);
     return access(path, W_OK) == 0; /* the database opens there at its next use */
 }
-void JDB_Get_Path(char* buf) { snprintf(buf, 255, "%.254s", db_dir[0] ? db_dir : standin_data_dir()); }
+const char* JDB_Get_Path(void) { return db_dir[0] ? db_dir : standin_data_dir(); }
 
 /* ---- Recipes: PM (per module), lot and cluster, in one table by Kind. Status 3 (DELETED) hides one. ---- */
 enum { PM, LOTR, CLUSTER };

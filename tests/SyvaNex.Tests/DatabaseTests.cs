@@ -25,6 +25,14 @@ public class DatabaseTests : IDisposable
     }
 
     [Fact]
+    public void GetPath_IsTheFolderSet()
+    {
+        string path = null;
+        JDB_Get_Path(ref path);
+        Assert.Equal(dir, path);
+    }
+
+    [Fact]
     public void OpLog_AddsEntriesAndListsTheDay()
     {
         JDB_Add_OpLog("MainForm", "Startup MainForm.");

@@ -769,17 +769,17 @@ namespace SyvaNex.JLibrary
         /// IsAuto is passed straight through as a marshalled bool. What it selects is up to the
         /// native library.
         /// </summary>
-        static bool JDB_New_ProcessID(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto)
+        static string JDB_New_ProcessID(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto)
         {
             if(Environment.Is64BitProcess)
-                return _dll_JDB_New_ProcessID_x64(Key_Name, Table_Name, IsAuto) == 1;
-            return _dll_JDB_New_ProcessID_x86(Key_Name, Table_Name, IsAuto) == 1;
+                return Marshal.PtrToStringAnsi(_dll_JDB_New_ProcessID_x64(Key_Name, Table_Name, IsAuto));
+            return Marshal.PtrToStringAnsi(_dll_JDB_New_ProcessID_x86(Key_Name, Table_Name, IsAuto));
         }
-        public static bool JDB_New_ProcessID(string Key_Name, string Table_Name, bool IsAuto)
+        public static string JDB_New_ProcessID(string Key_Name, string Table_Name, bool IsAuto)
         {
             IntPtr p1 = Marshal.StringToHGlobalAnsi(Key_Name); // 문자열을 unmanaged 메모리로 복사하여 char* 형태의 포인터(IntPtr)로 반환
             IntPtr p2 = Marshal.StringToHGlobalAnsi(Table_Name);
-            bool res = false;
+            string res = string.Empty;
             try
             {
                 res =  JDB_New_ProcessID(p1, p2, IsAuto);

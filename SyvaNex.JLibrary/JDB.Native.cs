@@ -1416,12 +1416,12 @@ namespace SyvaNex.JLibrary
         /// ProcessID Table ID 새로 생성
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x64/JDB.dll", EntryPoint = "?JDB_New_ProcessID@SyvaNex@@YAPEBDPEBD0_N@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern byte _dll_JDB_New_ProcessID_x64(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto);
+        private static extern IntPtr _dll_JDB_New_ProcessID_x64(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto);
         /// <summary>
         /// IsAuto is forwarded as a C++ bool flag.
         /// </summary>
         [DllImport(@"J:/SyvaNex/Library/x86/JDB.dll", EntryPoint = "?JDB_New_ProcessID@SyvaNex@@YAPBDPBD0_N@Z", CallingConvention = CallingConvention.Cdecl)]
-        private static extern byte _dll_JDB_New_ProcessID_x86(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto);
+        private static extern IntPtr _dll_JDB_New_ProcessID_x86(IntPtr Key_Name, IntPtr Table_Name, bool IsAuto);
         #endregion
 
 

@@ -541,11 +541,17 @@ int JDB_Get_Today_ProcessLog(cstr key, void** p, int* n)
     char t[32];
     return log_get(PROCESS, key, TODAY(t), p, n, "");
 }
-/* Counts a new process of the key in the table (C# reads only the success). */
-int JDB_New_ProcessID(cstr key, cstr table, int is_auto)
+/* Counts a new process of the key in the table and returns the new ID (the count, as text; the
+   calling thread's buffer until its next call), or NULL on an error. */
+const char* JDB_New_ProcessID(cstr key, cstr table, int is_auto)
 {
-    return run("INSERT INTO PROCESS_ID(KeyName, TableName, ProcessID) VALUES(?,?,1)"
-               " ON CONFLICT DO UPDATE SET ProcessID=ProcessID+1", ARGS(key, table)) > 0;
+    static __thread char id[32];
+    char* s = scalar("INSERT INTO PROCESS_ID(KeyName, TableName, ProcessID) VALUES(?,?,1)"
+                     " ON CONFLICT DO UPDATE SET ProcessID=ProcessID+1 RETURNING ProcessID", ARGS(key, table));
+    if (!s) return NULL;
+    snprintf(id, sizeof id, "%s", s);
+    free(s);
+    return id;
 }
 
 /* ---- The IO poll list of the data log ---- */

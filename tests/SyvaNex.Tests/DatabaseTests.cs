@@ -222,6 +222,8 @@ public class DatabaseTests : IDisposable
         var processes = new List<ProcessLog_Item>();
         Assert.Equal(1, JDB_Get_ProcessLog(key, table, ref processes));
         Assert.Equal("UNKNOW", processes[0].Status);
+        Assert.Equal("1", JDB_New_ProcessID(key, table, true));
+        Assert.Equal("2", JDB_New_ProcessID(key, table, true));
 
         Assert.Equal(0, JDB_Get_LotLog(new DateTime(2024, 3, 5)).Rows.Count);
         Assert.True(JDB_Outdate_LotLog(new DateTime(2024, 3, 5)));

@@ -540,6 +540,19 @@ namespace SyvaNex.Gui.MainTool
                         tempResult.word = null;
                         switch (i.typenum)
                         {
+                            // Ordering compares the texts character by character, as == does.
+                            case (int)SYN.bra:     //">":
+                                tempResult.word = string.CompareOrdinal(leftVal, rightVal) > 0 ? "1" : "0";
+                                break;
+                            case (int)SYN.ket:     //"<":
+                                tempResult.word = string.CompareOrdinal(leftVal, rightVal) < 0 ? "1" : "0";
+                                break;
+                            case (int)SYN.beq:     //">=":
+                                tempResult.word = string.CompareOrdinal(leftVal, rightVal) >= 0 ? "1" : "0";
+                                break;
+                            case (int)SYN.seq:     //"<=":
+                                tempResult.word = string.CompareOrdinal(leftVal, rightVal) <= 0 ? "1" : "0";
+                                break;
                             case (int)SYN.equal:     //"==":
                                 tempResult.word = leftVal == rightVal ? "1" : "0";
                                 break;

@@ -352,6 +352,22 @@ public class EditorTests : IDisposable
     }
 
     [Fact]
+    public void ExpressionParser_OrdersQuotedText_AsItComparesIt()
+    {
+        Type parser = typeof(Condition).Assembly.GetType("SyvaNex.Gui.MainTool.ExpressionParser");
+        Func<string, bool> holds = text =>
+        {
+            object p = Activator.CreateInstance(parser, true);
+            parser.GetProperty("Expression").SetValue(p, text);
+            return (bool)parser.GetMethod("Calculate").Invoke(p, null);
+        };
+        Assert.True(holds("'b' > 'a'"));
+        Assert.False(holds("'a' >= 'b'"));
+        Assert.True(holds("'ab' <= 'ab'"));
+        Assert.False(holds("'b' < 'a'"));
+    }
+
+    [Fact]
     public void RecipeCreateDetail_ShowsNameCreatorAndTime_OfTheListedRecipe()
     {
         var item = new JDB.PM_Recipe_Item { Name = "detail_test", Module = "PM1", Group = "ADMIN", User = "admin", Time = "2026/01/02 03:04:05", Content = "{}" };

@@ -155,7 +155,7 @@ namespace SyvaNex.Gui.MainTool
                 NewnConNode.SetAttribute("name", name);
                 NewnConNode.SetAttribute("connectionString", ConString);
                 xnconManager.AppendChild(NewnConNode);
-                configuration.AppSettings.Settings.Add(name, ConString);
+                configuration.ConnectionStrings.ConnectionStrings.Add(new System.Configuration.ConnectionStringSettings(name, ConString, "System.Data.SqlClient"));
             }
             //保存
             configuration.Save();

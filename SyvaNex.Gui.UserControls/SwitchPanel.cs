@@ -139,9 +139,8 @@ namespace SyvaNex.Gui.UserControls
             }
             else if(m_clickStyle == ClickStyle.AutoCycle)
             {
-                // The cycle goes 0 to 1, 1 to 2, and anything else back to 0. With a two-position
-                // switch, position 2 is still written, so a click from 1 goes to 2 and not back to
-                // 0.
+                // The cycle goes 0 to 1, 1 to 2 on a three-position switch, and anything else
+                // back to 0, so a two-position switch goes from 1 back to 0.
                 int nValue = JSeqCon.JDigital_Read_Mem(Address_D_ValueIO);
                 if (nValue == 0)
                 {
@@ -149,7 +148,7 @@ namespace SyvaNex.Gui.UserControls
                     m_SwitchPanel.Value = 1;
                     this.Refresh();
                 }
-                else if (nValue == 1)
+                else if (nValue == 1 && GetPositionCount() > 2)
                 {
                     JSeqCon.JDigital_Write(Address_D_ValueIO, 2);
                     m_SwitchPanel.Value = 2;

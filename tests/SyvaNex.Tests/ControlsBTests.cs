@@ -176,6 +176,18 @@ public class ControlsBTests : IDisposable
         }
         Assert.True(unchanged.Count == 0, string.Join(",", unchanged));
 
+        // A two-position panel clicked at its second position goes back to its first.
+        var panel = Find<SwitchPanel>(group);
+        int mode = D("SYS.Mode_Select");
+        try
+        {
+            panel.SetPositionCount("2");
+            SetD("SYS.Mode_Select", 1);
+            Click(panel, new Point(panel.Width / 2, panel.Height / 4));
+            Assert.Equal(0, D("SYS.Mode_Select"));
+        }
+        finally { SetD("SYS.Mode_Select", mode); panel.SetPositionCount("3"); }
+
         // The slider writes its analog point while it is dragged (here to its top, the maximum).
         var slider = Find<Slider>(group).Controls.OfType<Iocomp.Instrumentation.Standard.Slider>().Single();
         int sp = JSeqCon.JIO_Find_Point(IO_TYPE.IO_A, "PM1.Temperature_SP");

@@ -401,26 +401,28 @@ namespace SyvaNex.Gui.UserControls
 		}
 
 		/// <summary>
-		/// Typed text goes through the same padding as the font dialog. "|MiddleCenter" is added
-		/// only in what is sent to the widget, so the box keeps three fields.
+		/// Typed text goes through the same padding as the font dialog. The padding and
+		/// "|MiddleCenter" are added only in what is sent to the widget, so the box keeps the text
+		/// as typed.
 		/// </summary>
 		private void m_PointFont_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
 		{
-			if (this.m_PointFont_ucTxtBox.InputText.Split(new char[]
+			string font = this.m_PointFont_ucTxtBox.InputText;
+			if (font.Split(new char[]
 			{
 				'|'
 			}).Count<string>() == 1)
 			{
-				this.m_PointFont_ucTxtBox.InputText += "|10|Regular";
+				font += "|10|Regular";
 			}
-			if (this.m_PointFont_ucTxtBox.InputText.Split(new char[]
+			if (font.Split(new char[]
 			{
 				'|'
 			}).Count<string>() == 2)
 			{
-				this.m_PointFont_ucTxtBox.InputText += "|Regular";
+				font += "|Regular";
 			}
-			((Cassette)this.m_userControl).SetPointFont(this.m_PointFont_ucTxtBox.InputText + "|MiddleCenter");
+			((Cassette)this.m_userControl).SetPointFont(font + "|MiddleCenter");
 			((Cassette)this.m_userControl).Invalidate();
 		}
 

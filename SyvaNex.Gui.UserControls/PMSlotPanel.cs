@@ -461,20 +461,22 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Runs on every text change, including the assignments made by the padding below and by
-        /// the font dialog. The stored font is therefore rewritten on each keystroke.
+        /// Runs on every text change, including the assignments made by the font dialog. The
+        /// stored font is therefore rewritten on each keystroke; the padding below goes only into
+        /// what is stored, so the box keeps the text as typed.
         /// </summary>
         private void m_PointerFont_ucTxtBox_txtInputTextChanged(object sender, EventArgs e)
         {
-            if (m_PointerFont_ucTxtBox.InputText.Split('|').Count() == 1)
+            string font = m_PointerFont_ucTxtBox.InputText;
+            if (font.Split('|').Count() == 1)
             {
-                m_PointerFont_ucTxtBox.InputText += "|10|Regular";
+                font += "|10|Regular";
             }
-            if (m_PointerFont_ucTxtBox.InputText.Split('|').Count() == 2)
+            if (font.Split('|').Count() == 2)
             {
-                m_PointerFont_ucTxtBox.InputText += "|Regular";
+                font += "|Regular";
             }
-            ((PMSlot)m_userControl).SetPointerFont(m_PointerFont_ucTxtBox.InputText + "|MiddleCenter");
+            ((PMSlot)m_userControl).SetPointerFont(font + "|MiddleCenter");
             ((PMSlot)m_userControl).Invalidate();
         }
 
@@ -570,15 +572,16 @@ namespace SyvaNex.Gui.UserControls
         {
             // Same padding rule as the pointer font text box. For example, "Arial|12" becomes
             // "Arial|12|Regular" before the suffix is added.
-            if (m_WaferFont_ucTxtBox.InputText.Split('|').Count() == 1)
+            string font = m_WaferFont_ucTxtBox.InputText;
+            if (font.Split('|').Count() == 1)
             {
-                m_WaferFont_ucTxtBox.InputText += "|10|Regular";
+                font += "|10|Regular";
             }
-            if (m_WaferFont_ucTxtBox.InputText.Split('|').Count() == 2)
+            if (font.Split('|').Count() == 2)
             {
-                m_WaferFont_ucTxtBox.InputText += "|Regular";
+                font += "|Regular";
             }
-            ((PMSlot)m_userControl).SetWaferFont(m_WaferFont_ucTxtBox.InputText + "|MiddleCenter");
+            ((PMSlot)m_userControl).SetWaferFont(font + "|MiddleCenter");
             ((PMSlot)m_userControl).Invalidate();
         }
 

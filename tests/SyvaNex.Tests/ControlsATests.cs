@@ -477,6 +477,22 @@ public class ControlsATests : IDisposable
         Assert.Equal(outline.SelectedIndex == 1, ((SwitchPanel)switchPanel).GetDrawOutline());
         Assert.Equal(focus, ((SwitchPanel)switchPanel).GetFocusRectangleShow());
         panel.Hide();
+
+        // A font name typed into a cleared font box stays as typed and becomes the stored font.
+        string family = new Font("DejaVu Sans Mono", 10f).FontFamily.Name;
+        GROUP modules = Load(Modules);
+        foreach (var f in new[] { Tuple.Create((Control)Find<PMSlot>(modules), "m_PointerFont_ucTxtBox", "GetPointerFont"), Tuple.Create((Control)Find<PMSlot>(modules), "m_WaferFont_ucTxtBox", "GetWaferFont"), Tuple.Create((Control)Find<Cassette>(modules), "m_PointFont_ucTxtBox", "GetPointFont") })
+        {
+            object slot = f.Item1;
+            panel = ((IControlBase)slot).GetPropertyPanel();
+            panel.ShowProperty(ref slot);
+            var font = (UCTextBoxEx)panel.GetType().GetField(f.Item2, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+            font.InputText = "";
+            Type(font, "DejaVu Sans Mono");
+            Assert.Equal("DejaVu Sans Mono", font.InputText);
+            Assert.Equal(family, ((string)slot.GetType().GetMethod(f.Item3).Invoke(slot, null)).Split('|')[0]);
+            panel.Hide();
+        }
     }
 
     [Fact]

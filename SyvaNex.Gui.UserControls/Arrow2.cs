@@ -572,6 +572,10 @@ namespace SyvaNex.Gui.UserControls
                     case "X270":
                         m_Arrow2.Rotation = RotationQuad.X270;
                         break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_Arrow2.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                        break;
                 }
             }
         }

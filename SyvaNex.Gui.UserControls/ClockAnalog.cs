@@ -658,6 +658,8 @@ namespace SyvaNex.Gui.UserControls
             m_ClockAnalog.Rotation = Iocomp.Types.RotationQuad.X270;
             break;
           default:
+            if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+              m_ClockAnalog.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
             break;
         }
       }

@@ -746,8 +746,8 @@ namespace SyvaNex.Gui.UserControls
         public void SetRotation(string directstr)
         {
             int direct = 0;
-            // A numeric rotation is cast straight to the enum. Otherwise only the four quadrant
-            // names are accepted.
+            // A numeric rotation is cast straight to the enum. Otherwise the four quadrant names
+            // and any other RotationQuad name, as saving writes it, are accepted.
             if (int.TryParse(directstr, out direct))
             {
                 ((Iocomp.Classes.ControlBase)this.m_GaugeAngular).Rotation = (Iocomp.Types.RotationQuad)direct;
@@ -759,7 +759,10 @@ namespace SyvaNex.Gui.UserControls
                 case "X090": ((Iocomp.Classes.ControlBase)this.m_GaugeAngular).Rotation = Iocomp.Types.RotationQuad.X090; break;
                 case "X180": ((Iocomp.Classes.ControlBase)this.m_GaugeAngular).Rotation = Iocomp.Types.RotationQuad.X180; break;
                 case "X270": ((Iocomp.Classes.ControlBase)this.m_GaugeAngular).Rotation = Iocomp.Types.RotationQuad.X270; break;
-                default: break;
+                default:
+                    if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                        ((Iocomp.Classes.ControlBase)this.m_GaugeAngular).Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+                    break;
             }
         }
         public Iocomp.Types.RotationQuad GetRotation()

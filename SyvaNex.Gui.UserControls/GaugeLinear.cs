@@ -622,8 +622,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Accepts either the numeric RotationQuad value or a name from X000 to X270; any other
-        /// text leaves the rotation unchanged.
+        /// Accepts either the numeric RotationQuad value or a RotationQuad name such as X000 to
+        /// X270; any other text leaves the rotation unchanged.
         /// </summary>
         public void SetRotation(string directstr)
         {
@@ -647,6 +647,10 @@ namespace SyvaNex.Gui.UserControls
                     break;
                 case "X270":
                     m_GaugeLinear.Rotation = RotationQuad.X270;
+                    break;
+                default:
+                    if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                        m_GaugeLinear.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                     break;
             }
         }

@@ -614,6 +614,10 @@ namespace SyvaNex.Gui.UserControls
                     case "X270":
                         m_GaugeTube.Rotation = RotationQuad.X270;
                         break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_GaugeTube.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                        break;
                 }
             }
         }

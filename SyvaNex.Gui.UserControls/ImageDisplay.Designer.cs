@@ -299,6 +299,10 @@ public class ImageDisplay : ControlBase, IControlBase
             case "X270":
                 ((Iocomp.Classes.ControlBase)m_ImageDisplay).Rotation = RotationQuad.X270;
                 break;
+            default:
+                if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                    ((Iocomp.Classes.ControlBase)m_ImageDisplay).Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                break;
         }
     }
 

@@ -866,6 +866,8 @@ namespace SyvaNex.Gui.UserControls
                         m_Knob.Rotation = RotationQuad.X270;
                         break;
                     default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_Knob.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

@@ -605,6 +605,10 @@ namespace SyvaNex.Gui.UserControls
                 case "X090": m_Lamp2.Rotation = RotationQuad.X090; break;
                 case "X180": m_Lamp2.Rotation = RotationQuad.X180; break;
                 case "X270": m_Lamp2.Rotation = RotationQuad.X270; break;
+                default:
+                    if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                        m_Lamp2.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                    break;
             }
         }
 

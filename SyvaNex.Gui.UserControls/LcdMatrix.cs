@@ -498,8 +498,8 @@ namespace SyvaNex.Gui.UserControls
             //숫자인 경우
             if (int.TryParse(directstr, out temp))
             {
-                // An integer is cast to RotationQuad without a range check. Names other than the
-                // four listed leave the rotation unchanged.
+                // An integer is cast to RotationQuad without a range check. Names that are not
+                // RotationQuad names leave the rotation unchanged.
                 this.m_LcdMatrix.Rotation = (RotationQuad)temp;
             }
             else
@@ -517,6 +517,10 @@ namespace SyvaNex.Gui.UserControls
                         break;
                     case "X270":
                         this.m_LcdMatrix.Rotation = RotationQuad.Rotate270;
+                        break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            this.m_LcdMatrix.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

@@ -731,7 +731,7 @@ namespace SyvaNex.Gui.UserControls
         {
             int Rotation = 0;
             // A numeric rotation is cast straight to RotationQuad. The names cover the four
-            // quarter turns, and any other name is ignored.
+            // quarter turns and any other RotationQuad name; any other name is ignored.
             if (int.TryParse(directstr, out Rotation))
             {
                 this.m_Motor.Rotation = (RotationQuad)Rotation;
@@ -751,6 +751,10 @@ namespace SyvaNex.Gui.UserControls
                         break;
                     case "X270":
                         this.m_Motor.Rotation = RotationQuad.X270;
+                        break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            this.m_Motor.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

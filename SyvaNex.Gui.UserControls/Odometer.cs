@@ -583,8 +583,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// An integer is cast to the rotation. Only the names X000, X090, X180 and X270 are
-        /// recognised, and any other text leaves the rotation unchanged.
+        /// An integer is cast to the rotation. The names X000, X090, X180 and X270 and any other
+        /// RotationQuad name are recognised, and any other text leaves the rotation unchanged.
         /// </summary>
         public void SetRotation(string directstr)
         {
@@ -599,6 +599,8 @@ namespace SyvaNex.Gui.UserControls
                 this.m_Odometer.Rotation = Iocomp.Types.RotationQuad.X180;
             else if (directstr == "X270")
                 this.m_Odometer.Rotation = Iocomp.Types.RotationQuad.X270;
+            else if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                this.m_Odometer.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
         }
 
         public Iocomp.Types.RotationQuad GetRotation()

@@ -440,8 +440,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Accepts either the numeric enum value or one of X000, X090, X180 or X270. Any other text
-        /// leaves the rotation unchanged.
+        /// Accepts either the numeric enum value or a RotationQuad name such as X000, X090, X180 or
+        /// X270. Any other text leaves the rotation unchanged.
         /// </summary>
         public void SetRotation(string directstr)
         {
@@ -465,6 +465,10 @@ namespace SyvaNex.Gui.UserControls
                         break;
                     case "X270":
                         m_PercentBar.Rotation = RotationQuad.X270;
+                        break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_PercentBar.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

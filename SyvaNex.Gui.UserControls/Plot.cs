@@ -1210,8 +1210,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Accepts a number cast straight to RotationQuad, or one of the names X000, X090, X180 and
-        /// X270. Any other text keeps the current rotation.
+        /// Accepts a number cast straight to RotationQuad, or a RotationQuad name such as X000, X090,
+        /// X180 and X270. Any other text keeps the current rotation.
         /// </summary>
         public void SetRotation(string directstr)
         {
@@ -1237,6 +1237,8 @@ namespace SyvaNex.Gui.UserControls
                         m_Plot.Rotation = Iocomp.Types.RotationQuad.Rotate270;
                         break;
                     default:
+                        if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                            m_Plot.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
                         break;
                 }
             }

@@ -337,6 +337,10 @@ namespace SyvaNex.Gui.UserControls
                     case "X270":
                         this.m_RotationDisplay.Rotation = RotationQuad.Deg270;
                         break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            this.m_RotationDisplay.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                        break;
                 }
             }
 

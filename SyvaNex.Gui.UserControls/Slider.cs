@@ -580,6 +580,8 @@ namespace SyvaNex.Gui.UserControls
                         m_Slider.Rotation = RotationQuad.X270;
                         break;
                     default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_Slider.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

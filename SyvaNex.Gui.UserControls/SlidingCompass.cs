@@ -484,7 +484,10 @@ namespace SyvaNex.Gui.UserControls
 					case "X090": m_SlidingCompass.Rotation = Iocomp.Types.RotationQuad.X090; break;
 					case "X180": m_SlidingCompass.Rotation = Iocomp.Types.RotationQuad.X180; break;
 					case "X270": m_SlidingCompass.Rotation = Iocomp.Types.RotationQuad.X270; break;
-					default: break;
+					default:
+						if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+							m_SlidingCompass.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+						break;
 				}
 			}
 		}

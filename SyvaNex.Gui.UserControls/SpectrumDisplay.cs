@@ -639,6 +639,8 @@ namespace SyvaNex.Gui.UserControls
                         m_SpectrumDisplay.Rotation = RotationQuad.X270;
                         break;
                     default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_SpectrumDisplay.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

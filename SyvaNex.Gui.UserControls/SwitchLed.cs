@@ -710,6 +710,11 @@ namespace SyvaNex.Gui.UserControls
                     m_SwitchLed.Rotation = Iocomp.Types.RotationQuad.X270;
                     return;
                 }
+                else if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                {
+                    m_SwitchLed.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+                    return;
+                }
             }
         }
 

@@ -438,8 +438,8 @@ namespace SyvaNex.Gui.UserControls
         public void SetRotation(string directstr)
         {
             int index = 0;
-            // Rotation accepts either the enum number or one of the "X000" to "X270" names; any
-            // other text leaves the rotation as it is.
+            // Rotation accepts either the enum number or a RotationQuad name such as "X000" to
+            // "X270"; any other text leaves the rotation as it is.
             if (int.TryParse(directstr, out index))
             {
                 m_SwitchLever.Rotation = (RotationQuad)index;
@@ -459,6 +459,10 @@ namespace SyvaNex.Gui.UserControls
                         break;
                     case "X270":
                         m_SwitchLever.Rotation = RotationQuad.Degrees270;
+                        break;
+                    default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            m_SwitchLever.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

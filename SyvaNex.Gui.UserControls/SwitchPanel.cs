@@ -702,9 +702,9 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// A numeric value is cast straight to RotationQuad. Otherwise only the names X000, X090,
-        /// X180 and X270 are accepted, and anything else leaves the rotation unchanged. Saving
-        /// writes the enum name, which is neither of these formats.
+        /// A numeric value is cast straight to RotationQuad. Otherwise the names X000, X090, X180
+        /// and X270 or any RotationQuad name, as saving writes it, are accepted, and anything else
+        /// leaves the rotation unchanged.
         /// </summary>
         public void SetRotation(string directstr)
         {
@@ -721,7 +721,10 @@ namespace SyvaNex.Gui.UserControls
                 case "X090": m_SwitchPanel.Rotation = Iocomp.Types.RotationQuad.Rotate90; break;
                 case "X180": m_SwitchPanel.Rotation = Iocomp.Types.RotationQuad.Rotate180; break;
                 case "X270": m_SwitchPanel.Rotation = Iocomp.Types.RotationQuad.Rotate270; break;
-                default: break;
+                default:
+                    if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                        m_SwitchPanel.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+                    break;
             }
         }
 

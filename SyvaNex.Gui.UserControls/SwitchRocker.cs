@@ -665,6 +665,10 @@ namespace SyvaNex.Gui.UserControls
                 case "X270":
                     m_SwitchRocker.Rotation = RotationQuad.X270;
                     break;
+                default:
+                    if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                        m_SwitchRocker.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                    break;
             }
         }
         public RotationQuad GetRotation()

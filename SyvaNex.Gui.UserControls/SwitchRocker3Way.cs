@@ -408,6 +408,11 @@ namespace SyvaNex.Gui.UserControls
             if (directstr == "X270")
             {
                 this.m_SwitchRocker3Way.Rotation = (Iocomp.Types.RotationQuad.X270);
+                return;
+            }
+            if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+            {
+                this.m_SwitchRocker3Way.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
             }
         }
         public Iocomp.Types.RotationQuad GetRotation()

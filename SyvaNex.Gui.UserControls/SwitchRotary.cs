@@ -529,6 +529,10 @@ namespace SyvaNex.Gui.UserControls
                 case "X270":
                     m_SwitchRotary.Rotation = RotationQuad.X270;
                     break;
+                default:
+                    if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                        m_SwitchRotary.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
+                    break;
             }
         }
 

@@ -719,6 +719,10 @@ namespace SyvaNex.Gui.UserControls
                     case "X270":
                         m_SwitchSlider.Rotation = Iocomp.Types.RotationQuad.X270;
                         break;
+                    default:
+                        if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                            m_SwitchSlider.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+                        break;
                 }
             }
         }

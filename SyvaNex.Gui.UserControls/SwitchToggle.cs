@@ -535,6 +535,8 @@ namespace SyvaNex.Gui.UserControls
                         this.m_SwitchToggle.Rotation = RotationQuad.X270;
                         break;
                     default:
+                        if (Enum.IsDefined(typeof(RotationQuad), directstr))
+                            this.m_SwitchToggle.Rotation = (RotationQuad)Enum.Parse(typeof(RotationQuad), directstr);
                         break;
                 }
             }

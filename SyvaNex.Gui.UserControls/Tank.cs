@@ -602,8 +602,8 @@ namespace SyvaNex.Gui.UserControls
         public void SetRotation(string directstr)
         {
             int nvalue = 0;
-            // The angle is accepted either as an enum integer or as one of X000, X090, X180 and
-            // X270. Anything else is ignored.
+            // The angle is accepted either as an enum integer or as a RotationQuad name such as
+            // X000, X090, X180 and X270. Anything else is ignored.
             if (int.TryParse(directstr, out nvalue) == true)
             {
                 m_Tank.Rotation = (Iocomp.Types.RotationQuad)nvalue;
@@ -623,6 +623,10 @@ namespace SyvaNex.Gui.UserControls
                         break;
                     case "X270":
                         m_Tank.Rotation = Iocomp.Types.RotationQuad.X270;
+                        break;
+                    default:
+                        if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                            m_Tank.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
                         break;
                 }
             }

@@ -891,6 +891,10 @@ namespace SyvaNex.Gui.UserControls
                     case "X270":
                         m_Tank.Rotation = Iocomp.Types.RotationQuad.X270;
                         break;
+                    default:
+                        if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                            m_Tank.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
+                        break;
                 }
             }
         }

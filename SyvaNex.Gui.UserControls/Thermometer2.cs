@@ -451,6 +451,8 @@ public class Thermometer2 : SyvaNex.Gui.MainTool.ControlBase, IControlBase {
                     m_Thermometer2.Rotation = Iocomp.Types.RotationQuad.X270;
                     break;
                 default:
+                    if (Enum.IsDefined(typeof(Iocomp.Types.RotationQuad), directstr))
+                        m_Thermometer2.Rotation = (Iocomp.Types.RotationQuad)Enum.Parse(typeof(Iocomp.Types.RotationQuad), directstr);
                     break;
             }
         }

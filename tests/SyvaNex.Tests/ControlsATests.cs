@@ -289,6 +289,10 @@ public class ControlsATests : IDisposable
             Find<Thermometer2>(group).SetRotation("1");
             Find<Arrow2>(group).SetHeadSize("35");
             Find<Plot>(group).SetShowToolBar("true");
+            // Every other control that turns is turned to 180°, which is saved by a name other than X180.
+            var turned = group.Controls.Cast<Control>().Where(c => c.GetType().GetMethod("SetRotation") != null && !(c is PipeJoint || c is Valve2 || c is ClockAnalog || c is Thermometer2)).Select(c => c.GetType()).ToList();
+            foreach (Control c in group.Controls.Cast<Control>().Where(c => turned.Contains(c.GetType())))
+                c.GetType().GetMethod("SetRotation").Invoke(c, new object[] { "2" });
             group.GetXmlConfigration();
 
             GROUP saved = Load(Main, copy);
@@ -298,6 +302,7 @@ public class ControlsATests : IDisposable
             Assert.Equal(Iocomp.Types.RotationQuad.X090, Find<Thermometer2>(saved).GetRotation());
             Assert.Equal(35, Find<Arrow2>(saved).GetHeadSize());
             Assert.True(Find<Plot>(saved).GetShowToolBar());
+            Assert.Empty(saved.Controls.Cast<Control>().Where(c => turned.Contains(c.GetType()) && Convert.ToInt32(c.GetType().GetMethod("GetRotation").Invoke(c, null)) != 2).Select(c => c.GetType().Name));
         }
         finally { File.Delete(copy); }
     }

@@ -364,6 +364,27 @@ public class ControlsBTests : IDisposable
         }
     }
 
+    /// <summary>A control turned to 180° and saved comes back turned to 180°, though the name saved for it is not X180.</summary>
+    [Fact]
+    public void EveryControl_KeepsTheRotationItWasSaved()
+    {
+        var lost = new System.Collections.Generic.List<string>();
+        foreach (XElement page in XElement.Load(PageFile).Elements("Page"))
+        {
+            GROUP group = Load((string)page.Attribute("Name"));
+            foreach (Control c in group.Controls.Cast<Control>().Where(c => c.GetType().GetMethod("SetRotation") != null))
+            {
+                c.GetType().GetMethod("SetRotation").Invoke(c, new object[] { "2" });
+                string xml = ((IControlBase)c).GetXmlConfigration();
+                var loaded = (IControlBase)Activator.CreateInstance(c.GetType());
+                loaded.SetXmlConfigration(xml, XElement.Parse(xml).Name.LocalName);
+                if (Convert.ToInt32(loaded.GetType().GetMethod("GetRotation").Invoke(loaded, null)) != 2) lost.Add(c.GetType().Name);
+            }
+            host.Controls.Remove(group);
+        }
+        Assert.True(lost.Count == 0, string.Join(",", lost));
+    }
+
     /// <summary>The motor turns its border red while its digital alarm point is 1, whatever the analog point of the same number holds.</summary>
     [Fact]
     public void Motor_BorderIsRedWhileItsAlarmPointIsSet()

@@ -113,6 +113,7 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
         private readonly Panel titlePanel;
         private readonly Label lblTitle;
         private readonly Label btnClose;
+        private bool isShowCloseBtn = true, isShowTitlePanel = true; // Visible reads false until the form shows
         private bool isSkipTitleClick;
 
         public FrmWithTitle()
@@ -131,8 +132,8 @@ namespace SyvaNex.Gui.ThirdParty.HZHControls.Forms
 
         [Browsable(true)]
         public string Title { get { return lblTitle.Text; } set { lblTitle.Text = value; Text = value; } }
-        public bool IsShowCloseBtn { get { return btnClose.Visible; } set { btnClose.Visible = value; } }
-        public bool IsShowTitlePanel { get { return titlePanel.Visible; } set { titlePanel.Visible = value; } }
+        public bool IsShowCloseBtn { get { return isShowCloseBtn; } set { btnClose.Visible = isShowCloseBtn = value; } }
+        public bool IsShowTitlePanel { get { return isShowTitlePanel; } set { titlePanel.Visible = isShowTitlePanel = value; } }
         public int TitleHeight { get { return titlePanel.Height; } set { titlePanel.Height = value; } }
         /// <summary>True: the title no longer moves the form.</summary>
         public bool IsSkipTitleClick { get { return isSkipTitleClick; } set { isSkipTitleClick = value; } }

@@ -486,6 +486,7 @@ public class ControlsATests : IDisposable
         // A font name typed into a cleared font box stays as typed and becomes the stored font.
         string family = new Font("DejaVu Sans Mono", 10f).FontFamily.Name;
         GROUP modules = Load(Modules);
+        Assert.Contains("showTitle=\"True\" showClose=\"True\"", Find<Cassette>(modules).GetXmlConfigration());
         foreach (var f in new[] { Tuple.Create((Control)Find<PMSlot>(modules), "m_PointerFont_ucTxtBox", "GetPointerFont"), Tuple.Create((Control)Find<PMSlot>(modules), "m_WaferFont_ucTxtBox", "GetWaferFont"), Tuple.Create((Control)Find<Cassette>(modules), "m_PointFont_ucTxtBox", "GetPointFont") })
         {
             object slot = f.Item1;

@@ -304,6 +304,7 @@ namespace SyvaNex.Gui.UserPages
             m_flowLayoutPanel.Controls.Clear();
             m_chart.Series.Clear();
             m_chart.Legends.Clear();
+            m_startSavePointIndex = 0;
             List<DataPollItem> PollpointInfo = m_dataPollItemInfo.dataPollItems;
             m_startingPollItemInfoList = new List<DataPollItem>(PollpointInfo);
             int allYIndex = 0;
@@ -610,10 +611,10 @@ namespace SyvaNex.Gui.UserPages
             List<string> list_saveLog = new List<string>();
             string list_head_str = "TIME";
             list_saveLog.Add(list_head_str);
-            // Row 0 is the header and row i+1 belongs to point i. Timestamps come from the first
-            // series only, so every series is expected to hold no more points than Series[0]. At
-            // least one series must exist.
-            for (int index = 0; index < m_chart.Series[0].Points.Count; index++)
+            // Row 0 is the header and row i-m_startSavePointIndex+1 belongs to point i. Timestamps
+            // come from the first series only, so every series is expected to hold no more points
+            // than Series[0]. With no series only the header is made and no file is written.
+            for (int index = m_startSavePointIndex; m_chart.Series.Count > 0 && index < m_chart.Series[0].Points.Count; index++)
             {
                 // Point X values are OLE Automation dates. "ff" writes hundredths of a second,
                 // e.g. 14:35:07:42.
@@ -631,7 +632,7 @@ namespace SyvaNex.Gui.UserPages
                 // are therefore not written a second time.
                 for (int valueindex = m_startSavePointIndex; valueindex < m_chart.Series[seriersindex].Points.Count; valueindex++)
                 {
-                    list_saveLog[valueindex+1] += "," + m_chart.Series[seriersindex].Points[valueindex].YValues[0].ToString();
+                    list_saveLog[valueindex - m_startSavePointIndex + 1] += "," + m_chart.Series[seriersindex].Points[valueindex].YValues[0].ToString();
                 }
             }
             // Points are cleared after each save while the run continues, so each file holds only
@@ -643,6 +644,7 @@ namespace SyvaNex.Gui.UserPages
                 {
                     m_chart.Series[seriersindex].Points.Clear();
                 }
+                m_startSavePointIndex = 0;
             }
             Monitor.Exit(m_startingLocker);
             if (list_saveLog.Count > 1)
@@ -776,7 +778,7 @@ namespace SyvaNex.Gui.UserPages
                     {
                         m_chart.Series[seriersindex].Points.Clear();
                     }
-                    m_startSavePointIndex = 1;
+                    m_startSavePointIndex = 0;
                 }
                 else
                 {
@@ -831,6 +833,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 series.Points.Clear();
             }
+            m_startSavePointIndex = 0;
             // Polling stops after clearing, so the chart stays empty until Start.
             m_StopBtn_Click(null, null);
         }

@@ -51,8 +51,8 @@ public class PagesBTests : IDisposable
     static object Call(object o, string method, params object[] args) { return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args); }
     static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
 
-    /// <summary>Answers the next dialog of the given form type: runs fill on it, then presses OK.</summary>
-    static void Answer(string formType, Action<Form> fill)
+    /// <summary>Answers the next dialog of the given form type: runs fill on it, then presses OK (or the given key handler, e.g. DoEsc).</summary>
+    static void Answer(string formType, Action<Form> fill, string press = "DoEnter")
     {
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
@@ -61,7 +61,7 @@ public class PagesBTests : IDisposable
             if (box == null) return;
             timer.Stop();
             fill(box);
-            box.GetType().GetMethod("DoEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
+            box.GetType().GetMethod(press, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
         };
         timer.Start();
     }
@@ -266,6 +266,10 @@ public class PagesBTests : IDisposable
         var group = ((Dictionary<string, DataPollCollection>)Get(page, "m_dataPollItems"))["PM1"];
         var chart = (Chart)Get(group, "m_chart");
         string folder = JSeqCon.JSystem_Get_History_Full_Path() + "/POLL_LOG/PM1";
+        FieldInfo startTime = typeof(DataPollCollection).GetField("m_startTime", BindingFlags.NonPublic | BindingFlags.Instance);
+        // The lines of the poll log of the interval that began at start; every row is the time and both series' values.
+        string[] Log(DateTime start) { var f = Directory.GetFiles(folder, start.ToString("ddHHmmss") + "_*", SearchOption.AllDirectories); return f.Length == 1 ? File.ReadAllLines(f[0]) : null; }
+        bool Full(string[] log) { return log.Length > 1 && log.Skip(1).All(l => l.Split(',').Length == 3); }
         try
         {
             JSeqCon.JAnalog_Write(point, 123.5);
@@ -278,12 +282,49 @@ public class PagesBTests : IDisposable
             Assert.Contains(123.5, chart.Series[0].Points.Select(p => p.YValues[0]));   // each update plots its own pass
             Assert.Equal(124.5, chart.Series[0].Points.Last().YValues[0]);
 
+            // Start again over these points and remove them (the box's first button): the log holds every new point, the first too.
+            Answer("JMessageBox", box => { });
+            Click(group, "m_StartBtn_Click");
+            for (int i = 0; i < 60 && chart.Series[0].Points.Count < 2; i++) Pump(100);
+            Click(group, "m_StopBtn_Click");
+            Pump(600);                                        // a pass under way at Stop finishes
+            int recorded = chart.Series[0].Points.Count;
+
             // The poll log of an interval that has run out is written under POLL_LOG/<group>/<day>.
-            typeof(DataPollCollection).GetField("m_startTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(group, DateTime.Now.AddHours(-1));
+            DateTime start = DateTime.Now.AddHours(-1);
+            startTime.SetValue(group, start);
             Call(group, "DataAutoSave");
+            Assert.True(Full(Log(start)));
+            Assert.Equal(recorded + 1, Log(start).Length);
             var tree = (TreeView)Get(new PollLogForm("PM1", group.m_dataPollItemInfo), "m_treeViewEx");
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), tree.Nodes[0].Text);
             Assert.NotEmpty(tree.Nodes[0].Nodes.Cast<TreeNode>());
+
+            // Start over kept points (CANCEL): the run's interval saves, made by the poll thread, each hold all their own points.
+            Click(group, "m_StartBtn_Click");
+            for (int i = 0; i < 60 && chart.Series[0].Points.Count < 3; i++) Pump(100);
+            Click(group, "m_StopBtn_Click");
+            Pump(600);
+            int kept = chart.Series[0].Points.Count;
+            Answer("JMessageBox", box => { }, "DoEsc");
+            Click(group, "m_StartBtn_Click");
+            var starts = new List<DateTime>();
+            for (int hours = 2; hours <= 3; hours++)
+            {
+                for (int i = 0; i < 60 && chart.Series[0].Points.Count < (hours == 2 ? kept + 2 : 2); i++) Pump(100);
+                starts.Add(DateTime.Now.AddHours(-hours));
+                startTime.SetValue(group, starts.Last());
+                for (int i = 0; i < 60 && Log(starts.Last()) == null; i++) Pump(100);
+            }
+            Click(group, "m_StopBtn_Click");
+            Pump(600);
+            Assert.All(starts, s => Assert.True(Full(Log(s))));
+
+            // With every item removed the chart has no series; an interval save then writes nothing.
+            Call(group, "DeletePollItem", "PM1.Pressure");
+            Call(group, "DeletePollItem", "PM1.Temperature");
+            startTime.SetValue(group, DateTime.Now.AddHours(-4));
+            Call(group, "DataAutoSave");
         }
         finally
         {

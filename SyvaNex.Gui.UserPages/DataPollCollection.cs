@@ -681,14 +681,14 @@ namespace SyvaNex.Gui.UserPages
 
         /// <summary>
         /// Writes every point to the chosen file and then clears each series. The header holds
-        /// names only, and an existing file is not overwritten.
+        /// names only, and an existing file is overwritten (the save dialog has asked first).
         /// </summary>
         private void ExportDataFile(string FilePath)
         {
             List<string> list_saveLog = new List<string>();
             string list_head_str = "TIME";
             list_saveLog.Add(list_head_str);
-            for (int index = 0; index < m_chart.Series[0].Points.Count; index++)
+            for (int index = 0; m_chart.Series.Count > 0 && index < m_chart.Series[0].Points.Count; index++)
             {
                 list_saveLog.Add(DateTime.FromOADate(m_chart.Series[0].Points[index].XValue).ToString("HH:mm:ss:ff"));
             }
@@ -706,14 +706,12 @@ namespace SyvaNex.Gui.UserPages
                 // after an export.
                 m_chart.Series[seriersindex].Points.Clear();
             }
+            m_startSavePointIndex = 0;
             if (list_saveLog.Count > 1)
             {
 
-                if (!File.Exists(FilePath))
-                {
-                    System.IO.File.WriteAllLines(FilePath, list_saveLog);
-                    list_saveLog.Clear();
-                }
+                System.IO.File.WriteAllLines(FilePath, list_saveLog);
+                list_saveLog.Clear();
             }
         }
 

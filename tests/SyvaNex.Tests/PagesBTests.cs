@@ -337,6 +337,32 @@ public class PagesBTests : IDisposable
     }
 
     [Fact]
+    public void Plotting_ExportOverAnExistingFile_WritesThePoints()
+    {
+        var page = Show(new GuiPlottingManager(), "Gui/Pages/Plotting.xml");
+        var group = ((Dictionary<string, DataPollCollection>)Get(page, "m_dataPollItems"))["PM1"];
+        var chart = (Chart)Get(group, "m_chart");
+        string file = Path.GetTempFileName();                 // an existing file: the save dialog has asked to overwrite it
+        try
+        {
+            foreach (var series in chart.Series) series.Points.AddXY(DateTime.Now, 42.5);
+            Call(group, "ExportDataFile", file);
+            Assert.EndsWith(",42.5,42.5", File.ReadAllLines(file)[1]);
+            // With every item removed there is no series; the export then writes nothing.
+            Call(group, "DeletePollItem", "PM1.Pressure");
+            Call(group, "DeletePollItem", "PM1.Temperature");
+            Call(group, "ExportDataFile", file);
+        }
+        finally
+        {
+            File.Delete(file);
+            SystemPara.ExitFlag = true;
+            ((Thread)Get(group, "m_freshChartHandle"))?.Join(2000);
+            SystemPara.ExitFlag = false;
+        }
+    }
+
+    [Fact]
     public void Plotting_InsertAndDeleteWhileRunning_EachCurveFollowsItsOwnPoint()
     {
         string[] names = { "PM1.Pressure", "PM1.Temperature", "PM1.Gas2_Flow" };

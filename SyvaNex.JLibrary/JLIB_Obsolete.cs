@@ -523,11 +523,10 @@ namespace SyvaNex.JLibrary
                 string localInputString = System.Text.Encoding.Default.GetString(localReadArray, 0, count).TrimEnd('\0');
                 string LocalParetnt = string.Empty;
                 // 等于512 需要继续读取
-                if(count >= READ_MAX_COUNT)
+                if(count >= READ_MAX_COUNT && localReadArray[READ_MAX_COUNT - 1] != 0)
                 {
-                    // Keeps reading while each read fills the buffer, and stops on a short read or
-                    // a zero count (client closed). A payload of exactly 512 bytes therefore costs
-                    // one extra blocking read.
+                    // Keeps reading while each read fills the buffer, and stops on a short read, a
+                    // zero count (client closed) or the request's NUL terminator.
                     while(count >= READ_MAX_COUNT)
                     {
                         Array.Clear(localPackData , 0 , READ_MAX_COUNT);
@@ -540,6 +539,10 @@ namespace SyvaNex.JLibrary
                         // multi-byte character split across two reads decodes wrongly.
                         localInputString+=System.Text.Encoding.Default.GetString(localPackData, 0, count).TrimEnd('\0');
                         localReadCount+=count;
+                        if(localPackData[count - 1] == 0)
+                        {
+                            break;
+                        }
                     }
                 }
 
@@ -595,8 +598,8 @@ namespace SyvaNex.JLibrary
                     }
                 }
 
-                // 写入反馈数据
-                byte[] localAnswerData = System.Text.Encoding.Default.GetBytes(Return);
+                // 写入反馈数据: NUL-terminated, so the client knows where a reply of 512 bytes ends.
+                byte[] localAnswerData = System.Text.Encoding.Default.GetBytes(Return + '\0');
                 _Pipe.Write(localAnswerData,0,localAnswerData.Length);
 
                 // 读取反馈

@@ -380,9 +380,8 @@ namespace SyvaNex.JLibrary
                 pipeClient                                = new NamedPipeClientStream(".", Object_Name.Substring(FIFO_LOCAL_ADDR.Length), PipeDirection.InOut);
                 try
                 {
-                    // Timeouts and I/O errors during Connect release this slot's mutex and fail
-                    // the call. Errors after the connection is made are not caught here and reach
-                    // the caller.
+                    // Timeouts and I/O errors during Connect, or later in the exchange, release this
+                    // slot's mutex and fail the call.
                     pipeClient.Connect(FIFO_TMO);
                 }
                 catch (System.TimeoutException)
@@ -398,28 +397,37 @@ namespace SyvaNex.JLibrary
                     return false;
                 }
 
-                // ASCII encoding turns any non-ASCII character in the command into '?'. The reply
-                // is decoded the same way.
-                byte[] lp_Send_Data                       = System.Text.Encoding.ASCII.GetBytes(Read_Command + '\0');
-                pipeClient.Write(lp_Send_Data, 0, lp_Send_Data.Length);
-
-                byte[] lp_Reay_Data                       = new byte[READ_MAX_COUNT];
-                StringBuilder sb                          = new StringBuilder();
-                int Read_Count                            = pipeClient.Read(lp_Reay_Data, 0, lp_Reay_Data.Length);
-                sb.Append(System.Text.Encoding.ASCII.GetString(lp_Reay_Data, 0, Read_Count));
-                // More data is read only while each read fills the whole 512-byte buffer. A reply
-                // of exactly 512 bytes therefore triggers one more read, which waits for further
-                // data or an end of stream.
-                while(Read_Count >= READ_MAX_COUNT)
+                try
                 {
-                    Read_Count                            = pipeClient.Read(lp_Reay_Data, 0, lp_Reay_Data.Length);
-                    sb.Append(System.Text.Encoding.ASCII.GetString(lp_Reay_Data, 0, Read_Count));
-                }
-                lp_Read_Data                              = sb.ToString();
+                    // ASCII encoding turns any non-ASCII character in the command into '?'. The reply
+                    // is decoded the same way.
+                    byte[] lp_Send_Data                   = System.Text.Encoding.ASCII.GetBytes(Read_Command + '\0');
+                    pipeClient.Write(lp_Send_Data, 0, lp_Send_Data.Length);
 
-                // The acknowledgement is sent without a NUL terminator.
-                byte[] End_Data                           = System.Text.Encoding.ASCII.GetBytes("<OK>");
-                pipeClient.Write(End_Data, 0, End_Data.Length);
+                    byte[] lp_Reay_Data                   = new byte[READ_MAX_COUNT];
+                    StringBuilder sb                      = new StringBuilder();
+                    int Read_Count                        = pipeClient.Read(lp_Reay_Data, 0, lp_Reay_Data.Length);
+                    sb.Append(System.Text.Encoding.ASCII.GetString(lp_Reay_Data, 0, Read_Count));
+                    // More data is read only while each read fills the whole 512-byte buffer and
+                    // does not end with the reply's NUL terminator.
+                    while(Read_Count >= READ_MAX_COUNT && lp_Reay_Data[READ_MAX_COUNT - 1] != 0)
+                    {
+                        Read_Count                        = pipeClient.Read(lp_Reay_Data, 0, lp_Reay_Data.Length);
+                        sb.Append(System.Text.Encoding.ASCII.GetString(lp_Reay_Data, 0, Read_Count));
+                    }
+                    lp_Read_Data                          = sb.ToString().TrimEnd('\0');
+
+                    // The acknowledgement is sent without a NUL terminator.
+                    byte[] End_Data                       = System.Text.Encoding.ASCII.GetBytes("<OK>");
+                    pipeClient.Write(End_Data, 0, End_Data.Length);
+                }
+                catch(System.IO.IOException e)
+                {
+                    JPrint.JPrint_Red(m_data.Function_Name, "管道:" + Pipe_Name + " 读取失败,取消读取! [指令:" + Read_Command + "] - [错误信息:" + e.Message + "]");
+                    Mutx.ReleaseMutex();
+                    pipeClient.Close();
+                    return false;
+                }
 
                 Mutx.ReleaseMutex();
                 pipeClient.Close();

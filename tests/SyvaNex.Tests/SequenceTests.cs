@@ -27,6 +27,14 @@ public class SequenceTests
             Assert.Equal("INIT PM1_PROCESS@7;MAIN RECIPE_A=SYS_SUCCESS;EVENT DOOR_OPEN;", JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG"));
             Assert.Contains("<$F|P5|W1|7|RECIPE_A>", reports);
             Assert.Contains("<$F|P6|W1|7|DOOR_OPEN>", reports);
+            // A pool request or reply of exactly 512 bytes is taken whole.
+            string point = JSeqCon.JFunction_Get_Point().ToString();
+            var pool = Task.Run(() => JSeqCon.JFunction_Run_Pool("PM1_PROCESS", new string('Q', 512 - "<POOL||>".Length - point.Length - 1)));
+            Assert.True(pool.Wait(10000));
+            Assert.True(JSeqCon.JFunction_Send_Event("PM1_PROCESS", new string('P', 510 - "INIT PM1_PROCESS@7;MAIN RECIPE_A=SYS_SUCCESS;EVENT DOOR_OPEN;EVENT ;".Length)));
+            pool = Task.Run(() => JSeqCon.JFunction_Run_Pool("PM1_PROCESS", "LOG"));
+            Assert.True(pool.Wait(10000));
+            Assert.Equal(510, pool.Result.Length);
             Assert.False(new PRIRIVIK().PRIRIVIK_Function_Write("PM1_PROCESS", "JUNK", "", "-1"));
 
             Assert.True(new PRIRIVIK().PRIRIVIK_Function_Exit("PM1_PROCESS", "", "-1"));
@@ -68,6 +76,23 @@ public class SequenceTests
         Assert.False(pipe.PRIRIVIK_Write(@"\\NOSUCHHOST\pipe\", "ADDR_TEST", "<WRITE>", false));
         Assert.True(pipe.PRIRIVIK_Engine_Read_G("$F", "P1", "R1", 7, "", out data, 512));
         Assert.Equal("7", data);
+    }
+
+    [Fact]
+    public void Pipe_PoolReadWhenTheServerDrops_FailsAndFreesTheSlot()
+    {
+        new Thread(() =>
+        {
+            var server = new NamedPipeServerStream("PRIRIVIK_DROP_TEST[0]", PipeDirection.InOut, 1);
+            while (true) { server.WaitForConnection(); server.Read(new byte[PRIRIVIK.READ_MAX_COUNT], 0, PRIRIVIK.READ_MAX_COUNT); server.Disconnect(); }
+        }) { IsBackground = true }.Start();
+        string data;
+        for (int i = 0; i < 2; i++)
+        {
+            var read = Task.Factory.StartNew(() => new PRIRIVIK().PRIRIVIK_Read_Pool("DROP_TEST", "<POOL|LOG|1>", out data, 1), TaskCreationOptions.LongRunning);
+            Assert.True(read.Wait(10000));
+            Assert.False(read.Result);
+        }
     }
 
     // Serves a pipe as the sequence program's does: takes the request, answers, waits for the "<OK>".
